@@ -1,0 +1,45 @@
+namespace VRC.Udon.Graph.NodeRegistries
+{
+    using System.Collections.Generic;
+    using VRC.Udon.Graph.Interfaces;
+
+    /// <summary>
+    /// Node registry exposing UnityEngine.ParticleSystem.ColorOverLifetimeModule to the graph: a
+    /// constant node, a variable node, Equals, GetHashCode, GetType, ToString, and get/set for
+    /// color and enabled.
+    /// </summary>
+    public class UnityEngineParticleSystemColorOverLifetimeModuleNodeRegistry : BaseNodeRegistry
+    {
+        public UnityEngineParticleSystemColorOverLifetimeModuleNodeRegistry() { }
+
+        protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+
+        /// <summary>
+        /// No child registries hang off this one, so the dictionary is left empty rather than null
+        /// to keep the override usable by callers that enumerate it.
+        /// </summary>
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry>
+        {
+        };
+
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+
+        /// <summary>
+        /// Each key is repeated as the second constructor argument, so renaming a node means
+        /// changing both copies or lookups by key and by the definition's own name will disagree.
+        /// </summary>
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>
+        {
+            { "Const_UnityEngineParticleSystemColorOverLifetimeModule", new UdonNodeDefinition("ColorOverLifetimeModule", "Const_UnityEngineParticleSystemColorOverLifetimeModule", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "ColorOverLifetimeModule", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "const", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition("ColorOverLifetimeModule Equals", "UnityEngineParticleSystemColorOverLifetimeModule.__Equals__SystemObject__SystemBoolean", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "__returnValue", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }, true) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__GetHashCode__SystemInt32", new UdonNodeDefinition("ColorOverLifetimeModule GetHashCode", "UnityEngineParticleSystemColorOverLifetimeModule.__GetHashCode__SystemInt32", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "__returnValue", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__GetType__SystemType", new UdonNodeDefinition("ColorOverLifetimeModule GetType", "UnityEngineParticleSystemColorOverLifetimeModule.__GetType__SystemType", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "__returnValue", type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__ToString__SystemString", new UdonNodeDefinition("ColorOverLifetimeModule ToString", "UnityEngineParticleSystemColorOverLifetimeModule.__ToString__SystemString", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "__returnValue", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }, true) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__get_color__UnityEngineParticleSystemMinMaxGradient", new UdonNodeDefinition("ColorOverLifetimeModule get_color", "UnityEngineParticleSystemColorOverLifetimeModule.__get_color__UnityEngineParticleSystemMinMaxGradient", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "__returnValue", type = typeof(UnityEngine.ParticleSystem.MinMaxGradient), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__get_enabled__SystemBoolean", new UdonNodeDefinition("ColorOverLifetimeModule get_enabled", "UnityEngineParticleSystemColorOverLifetimeModule.__get_enabled__SystemBoolean", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "__returnValue", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT }, }, new string[] {  }, new string[] {  }, new object[] {  }) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__set_color__UnityEngineParticleSystemMinMaxGradient__SystemVoid", new UdonNodeDefinition("ColorOverLifetimeModule set_color", "UnityEngineParticleSystemColorOverLifetimeModule.__set_color__UnityEngineParticleSystemMinMaxGradient__SystemVoid", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "value", type = typeof(UnityEngine.ParticleSystem.MinMaxGradient), parameterType = UdonNodeParameter.ParameterType.IN }, }, new string[] {  }, new string[] {  }, new object[] {  }, true) },
+            { "UnityEngineParticleSystemColorOverLifetimeModule.__set_enabled__SystemBoolean__SystemVoid", new UdonNodeDefinition("ColorOverLifetimeModule set_enabled", "UnityEngineParticleSystemColorOverLifetimeModule.__set_enabled__SystemBoolean__SystemVoid", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "value", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN }, }, new string[] {  }, new string[] {  }, new object[] {  }, true) },
+            { "Variable_UnityEngineParticleSystemColorOverLifetimeModule", new UdonNodeDefinition("ColorOverLifetimeModule", "Variable_UnityEngineParticleSystemColorOverLifetimeModule", typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), new UdonNodeParameter[] { new UdonNodeParameter() { name = "ColorOverLifetimeModule", type = typeof(UnityEngine.ParticleSystem.ColorOverLifetimeModule), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "name", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "public", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter() { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN }, }, new string[] {  }, new string[] {  }, new object[] { null, "newColorOverLifetimeModuleVariable", false, false, null }) },
+        };
+    }
+}

@@ -1,0 +1,49 @@
+namespace VRC.Udon.Graph.NodeRegistries
+{
+    using System;
+    using System.Collections.Generic;
+    using VRC.Udon.Graph.Interfaces;
+
+    /// <summary>
+    /// Exposes the TextAsset members available to the graph as a fixed table; lookups and traversal
+    /// are left to the base registry, which reads only the two dictionaries supplied here.
+    /// </summary>
+    public class UnityEngineTextAssetNodeRegistry : BaseNodeRegistry
+    {
+        /// <summary>
+        /// Both overrides hand back static dictionaries, so every instance of this registry sees
+        /// the same definitions and any change made through one is visible through all.
+        /// </summary>
+        protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+        /// <summary>
+        /// Empty because no further registries sit under this one; the shared static instance is
+        /// returned for every registry object.
+        /// </summary>
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry>();
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+        /// <summary>
+        /// Keys must match the second constructor argument of each definition exactly, since both
+        /// name the same node; renaming one without the other leaves the entry unreachable by its
+        /// full name. Each key encodes the owning type, member, parameter types and return type, so
+        /// overloads stay distinct, as in
+        /// "__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean".
+        /// </summary>
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>
+        {
+            { "UnityEngineTextAsset.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition("TextAsset Equals", "UnityEngineTextAsset.__Equals__SystemObject__SystemBoolean", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = "other", type = typeof(System.Object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Boolean), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__GetHashCode__SystemInt32", new UdonNodeDefinition("TextAsset GetHashCode", "UnityEngineTextAsset.__GetHashCode__SystemInt32", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__GetInstanceID__SystemInt32", new UdonNodeDefinition("TextAsset GetInstanceID", "UnityEngineTextAsset.__GetInstanceID__SystemInt32", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__GetType__SystemType", new UdonNodeDefinition("TextAsset GetType", "UnityEngineTextAsset.__GetType__SystemType", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__ToString__SystemString", new UdonNodeDefinition("TextAsset ToString", "UnityEngineTextAsset.__ToString__SystemString", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.String), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__get_bytes__SystemByteArray", new UdonNodeDefinition("TextAsset get_bytes", "UnityEngineTextAsset.__get_bytes__SystemByteArray", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Byte[]), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__get_dataSize__SystemInt64", new UdonNodeDefinition("TextAsset get_dataSize", "UnityEngineTextAsset.__get_dataSize__SystemInt64", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__get_name__SystemString", new UdonNodeDefinition("TextAsset get_name", "UnityEngineTextAsset.__get_name__SystemString", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.String), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__get_text__SystemString", new UdonNodeDefinition("TextAsset get_text", "UnityEngineTextAsset.__get_text__SystemString", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.String), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", new UdonNodeDefinition("op_Equality", "UnityEngineTextAsset.__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = null, type = typeof(UnityEngine.Object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(UnityEngine.Object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Boolean), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__op_Implicit__UnityEngineObject__SystemBoolean", new UdonNodeDefinition("op_Implicit", "UnityEngineTextAsset.__op_Implicit__UnityEngineObject__SystemBoolean", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = null, type = typeof(UnityEngine.Object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Boolean), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", new UdonNodeDefinition("op_Inequality", "UnityEngineTextAsset.__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = null, type = typeof(UnityEngine.Object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(UnityEngine.Object), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = null, type = typeof(System.Boolean), parameterType = UdonNodeParameter.ParameterType.OUT } }, new string[0], new string[0], new object[0], false) },
+            { "UnityEngineTextAsset.__set_name__SystemString__SystemVoid", new UdonNodeDefinition("TextAsset set_name", "UnityEngineTextAsset.__set_name__SystemString__SystemVoid", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "instance", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = "value", type = typeof(System.String), parameterType = UdonNodeParameter.ParameterType.IN } }, new string[0], new string[0], new object[0], true) },
+            { "Variable_UnityEngineTextAsset", new UdonNodeDefinition("TextAsset", "Variable_UnityEngineTextAsset", typeof(UnityEngine.TextAsset), new[]{ new UdonNodeParameter {name = "TextAsset", type = typeof(UnityEngine.TextAsset), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = "name", type = typeof(System.String), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = "public", type = typeof(System.Boolean), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = "synced", type = typeof(System.Boolean), parameterType = UdonNodeParameter.ParameterType.IN }, new UdonNodeParameter {name = "syncMode", type = typeof(System.String), parameterType = UdonNodeParameter.ParameterType.IN } }, new string[0], new string[0], new object[]{null, "newTextAssetVariable", false, false, null}, false) },
+        };
+    }
+}

@@ -1,0 +1,207 @@
+using System.Collections.Generic;
+using VRC.Udon.Graph.Interfaces;
+
+namespace VRC.Udon.Graph
+{
+    /// <summary>
+    /// Groups the registries for System value types and their arrays. It has no definitions of its
+    /// own.
+    /// </summary>
+    public class SystemNodeRegistry : BaseNodeRegistry
+    {
+        /// <summary>
+        /// Shared by all instances, with each child constructed once when the class is first used.
+        /// Lookups try children in this listed order, so a name defined in two children resolves to
+        /// the earlier one. Keys are nameof values and must stay unique, or the initializer throws.
+        /// </summary>
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry> {
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemStringNodeRegistry),
+                                                                                                                                   new SystemStringNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemStringArrayNodeRegistry),
+                                                                                                                                   new SystemStringArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemTimeZoneInfoNodeRegistry),
+                                                                                                                                   new SystemTimeZoneInfoNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemTimeZoneInfoArrayNodeRegistry),
+                                                                                                                                   new
+                                                                                                                                           SystemTimeZoneInfoArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemBooleanNodeRegistry),
+                                                                                                                                   new SystemBooleanNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemBooleanArrayNodeRegistry),
+                                                                                                                                   new SystemBooleanArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemByteNodeRegistry),
+                                                                                                                                   new SystemByteNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemByteArrayNodeRegistry),
+                                                                                                                                   new SystemByteArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemCharNodeRegistry),
+                                                                                                                                   new SystemCharNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemCharArrayNodeRegistry),
+                                                                                                                                   new SystemCharArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemDateTimeNodeRegistry),
+                                                                                                                                   new SystemDateTimeNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemDateTimeArrayNodeRegistry),
+                                                                                                                                   new
+                                                                                                                                           SystemDateTimeArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemDoubleNodeRegistry),
+                                                                                                                                   new SystemDoubleNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemDoubleArrayNodeRegistry),
+                                                                                                                                   new SystemDoubleArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemInt32NodeRegistry),
+                                                                                                                                   new SystemInt32NodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemInt32ArrayNodeRegistry),
+                                                                                                                                   new SystemInt32ArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemInt16NodeRegistry),
+                                                                                                                                   new SystemInt16NodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemInt16ArrayNodeRegistry),
+                                                                                                                                   new SystemInt16ArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemInt64NodeRegistry),
+                                                                                                                                   new SystemInt64NodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemInt64ArrayNodeRegistry),
+                                                                                                                                   new SystemInt64ArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemUInt32NodeRegistry),
+                                                                                                                                   new SystemUInt32NodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemUInt32ArrayNodeRegistry),
+                                                                                                                                   new SystemUInt32ArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemUInt16NodeRegistry),
+                                                                                                                                   new SystemUInt16NodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemUInt16ArrayNodeRegistry),
+                                                                                                                                   new SystemUInt16ArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemUInt64NodeRegistry),
+                                                                                                                                   new SystemUInt64NodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemUInt64ArrayNodeRegistry),
+                                                                                                                                   new SystemUInt64ArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemObjectNodeRegistry),
+                                                                                                                                   new SystemObjectNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemObjectArrayNodeRegistry),
+                                                                                                                                   new SystemObjectArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemSByteNodeRegistry),
+                                                                                                                                   new SystemSByteNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemSByteArrayNodeRegistry),
+                                                                                                                                   new SystemSByteArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemSingleNodeRegistry),
+                                                                                                                                   new SystemSingleNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemSingleArrayNodeRegistry),
+                                                                                                                                   new SystemSingleArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemTypeNodeRegistry),
+                                                                                                                                   new SystemTypeNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemTypeArrayNodeRegistry),
+                                                                                                                                   new SystemTypeArrayNodeRegistry()
+                                                                                                                               },
+                                                                                                                               {
+                                                                                                                                   nameof(
+                                                                                                                                       SystemConvertNodeRegistry),
+                                                                                                                                   new SystemConvertNodeRegistry()
+                                                                                                                               }
+                                                                                                                           };
+
+        /// <summary>
+        /// Always empty, so every definition reached through this registry comes from a child.
+        /// </summary>
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions =
+            new Dictionary<string, UdonNodeDefinition>();
+
+        protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+    }
+}
