@@ -1,8 +1,6 @@
 using System;
-using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.Networking;
-using VRC.Core;
 using VRC.SDKBase;
 using Object = UnityEngine.Object;
 

@@ -1,0 +1,6 @@
+namespace VRC.SDK3.Components
+{
+    public class VRCOpenMenu
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.SDK3.Components
+{
+    public class VRCTMPDropdownExtension : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,23 @@
+using UnityEngine;
+
+namespace VRC.SDK3.Components
+{
+    public class VRCUrlInputField : MonoBehaviour
+    {
+        public enum CharacterValidation
+        {
+        }
+
+        public enum ContentType
+        {
+        }
+
+        public enum InputType
+        {
+        }
+
+        public enum LineType
+        {
+        }
+    }
+}

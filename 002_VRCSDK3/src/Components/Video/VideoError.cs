@@ -1,0 +1,11 @@
+namespace VRC.SDK3.Components.Video
+{
+    public enum VideoError
+    {
+        Unknown,
+        InvalidURL,
+        AccessDenied,
+        PlayerError,
+        RateLimited
+    }
+}

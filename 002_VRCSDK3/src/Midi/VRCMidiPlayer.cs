@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.SDK3.Midi
+{
+    public class VRCMidiPlayer : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VRC.SDK3.Network
+{
+    public class Stats
+    {
+    }
+}

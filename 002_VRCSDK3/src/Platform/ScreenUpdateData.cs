@@ -1,0 +1,6 @@
+namespace VRC.SDK3.Platform
+{
+    public struct ScreenUpdateData
+    {
+    }
+}

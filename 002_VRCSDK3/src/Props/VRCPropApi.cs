@@ -1,0 +1,6 @@
+namespace VRC.SDK3.Props
+{
+    public class VRCPropApi
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VRC.SDK3.Rendering
+{
+    public class VRCCameraSettings
+    {
+    }
+}

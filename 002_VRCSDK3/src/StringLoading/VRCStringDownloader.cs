@@ -1,0 +1,6 @@
+namespace VRC.SDK3.StringLoading
+{
+    public class VRCStringDownloader
+    {
+    }
+}

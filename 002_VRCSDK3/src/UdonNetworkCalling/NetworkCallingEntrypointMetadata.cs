@@ -1,0 +1,6 @@
+namespace VRC.SDK3.UdonNetworkCalling
+{
+    public class NetworkCallingEntrypointMetadata
+    {
+    }
+}

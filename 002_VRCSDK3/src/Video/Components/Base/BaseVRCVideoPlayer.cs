@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.SDK3.Video.Components.Base
+{
+    public abstract class BaseVRCVideoPlayer : MonoBehaviour
+    {
+    }
+}

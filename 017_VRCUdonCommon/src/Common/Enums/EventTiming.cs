@@ -1,0 +1,7 @@
+namespace VRC.Udon.Common.Enums
+{
+    public enum EventTiming
+    {
+        Update
+    }
+}

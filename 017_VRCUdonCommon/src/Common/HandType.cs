@@ -1,0 +1,8 @@
+namespace VRC.Udon.Common
+{
+    public enum HandType
+    {
+        RIGHT,
+        LEFT
+    }
+}

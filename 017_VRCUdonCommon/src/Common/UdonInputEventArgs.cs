@@ -1,0 +1,6 @@
+namespace VRC.Udon.Common
+{
+    public class UdonInputEventArgs
+    {
+    }
+}

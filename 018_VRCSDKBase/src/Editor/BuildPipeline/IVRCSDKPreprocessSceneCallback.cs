@@ -1,0 +1,10 @@
+using UnityEngine.SceneManagement;
+
+namespace VRC.SDKBase.Editor.BuildPipeline
+{
+    public interface IVRCSDKPreprocessSceneCallback
+    {
+        int callbackOrder { get; }
+        bool OnPreprocessScene(Scene scene);
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.SDKBase.Network
+{
+    public abstract class VRCNetworkBehaviour : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace VRC.SDKBase.Platform
+{
+    public enum VRCOrientation
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace VRC.SDKBase
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    public class RPC : Attribute
+    {
+        public enum Destination
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace VRC.SDKBase
+{
+    public enum VRCInputSetting
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace VRC.SDKBase
+{
+    public class VRCStation : MonoBehaviour
+    {
+        public enum Mobility
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.SDKBase
+{
+    public abstract class VRC_Interactable : MonoBehaviour
+    {
+    }
+}

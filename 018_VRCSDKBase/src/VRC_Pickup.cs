@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace VRC.SDKBase
+{
+    public class VRC_Pickup : MonoBehaviour
+    {
+        public enum AutoHoldMode
+        {
+        }
+
+        public enum PickupHand
+        {
+        }
+
+        public enum PickupOrientation
+        {
+        }
+    }
+}

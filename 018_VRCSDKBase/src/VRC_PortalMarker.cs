@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace VRC.SDKBase
+{
+    public class VRC_PortalMarker : MonoBehaviour
+    {
+        public enum SortHeading
+        {
+        }
+
+        public enum SortOrder
+        {
+        }
+
+        public enum WeldaRiaWorld
+        {
+        }
+    }
+}

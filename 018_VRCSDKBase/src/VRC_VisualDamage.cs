@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.SDKBase
+{
+    public class VRC_VisualDamage : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace VRC.SDKBase.Validation.Performance.Stats
+{
+    public class AvatarPerformanceStats
+    {
+        public class PhysBoneStats
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace VRC.Dynamics
+{
+    public abstract class ContactBase : MonoBehaviour
+    {
+        public enum ShapeType
+        {
+            Sphere,
+            Capsule
+        }
+    }
+}

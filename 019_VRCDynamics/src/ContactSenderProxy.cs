@@ -1,0 +1,6 @@
+namespace VRC.Dynamics
+{
+    public class ContactSenderProxy
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRC.Dynamics
+{
+    public abstract class DynamicsComponent : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace VRC.Dynamics
+{
+    public enum DynamicsUsage
+    {
+        Avatar,
+        AnimatedPhysics,
+        PublicUser,
+        PuppetUser
+    }
+}

@@ -1,0 +1,9 @@
+namespace VRC.Dynamics
+{
+    public class PhysBoneManager
+    {
+        public class Chain
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace VRC.Dynamics
+{
+    public class VRCPhysBoneColliderBase : MonoBehaviour
+    {
+        public enum ShapeType
+        {
+            Sphere,
+            Capsule,
+            Plane
+        }
+    }
+}

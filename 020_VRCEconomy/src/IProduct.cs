@@ -1,0 +1,6 @@
+namespace VRC.Economy
+{
+    public interface IProduct
+    {
+    }
+}
