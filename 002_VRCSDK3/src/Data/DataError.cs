@@ -1,0 +1,13 @@
+namespace VRC.SDK3.Data
+{
+    public enum DataError
+    {
+        None,
+        KeyDoesNotExist,
+        TypeMismatch,
+        UnableToParse,
+        IndexOutOfRange,
+        TypeUnsupported,
+        ValueUnsupported
+    }
+}

@@ -1,0 +1,8 @@
+namespace VRC.SDK3.Data
+{
+    public enum JsonExportType
+    {
+        Minify,
+        Beautify
+    }
+}
