@@ -24,6 +24,18 @@ namespace VRC.Udon.Graph
         protected abstract Dictionary<string, UdonNodeDefinition> NodeDefinitions { get; }
         protected abstract Dictionary<string, INodeRegistry>      NextRegistries  { get; }
 
+        protected BaseNodeRegistry()
+        {
+        }
+
+        /// <summary>
+        /// Adds the given registry to this registry's children, keyed by its type name.
+        /// </summary>
+        protected BaseNodeRegistry(INodeRegistry nextRegistry)
+        {
+            NextRegistries[nextRegistry.GetType().Name] = nextRegistry;
+        }
+
         /// <summary>
         /// Exact-name lookup that checks this registry first, then the children in dictionary
         /// order. The first child that returns a result wins, so a duplicate name deeper in the

@@ -9,6 +9,11 @@ namespace VRC.Udon.Graph
 {
     public partial class EVNOVANComponentsVRCUrlInputFieldNodeRegistry : BaseNodeRegistry
     {
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+        protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+
         /// <summary>
         /// Runs once, before the registry type is first used, and builds the whole definition table
         /// in a single pass. Every entry goes in through Dictionary.Add, which throws

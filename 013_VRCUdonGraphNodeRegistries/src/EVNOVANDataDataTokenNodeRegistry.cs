@@ -9,9 +9,9 @@ namespace VRC.Udon.Graph.NodeRegistries
         /// <summary>
         /// Static and readonly, so the field is set once per type.
         /// </summary>
-        private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry>();
 
-        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>();
 
         protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
 

@@ -15,7 +15,7 @@ namespace VRC.Udon.Graph.NodeRegistries
     /// each exposed method overload, property accessor and operator, plus one variable node at the
     /// end. All of it is fixed data filled in once; nothing is computed per call.
     /// </summary>
-    public class UnityEngineRigidbodyNodeRegistry : BaseNodeRegistry
+    public partial class UnityEngineRigidbodyNodeRegistry : BaseNodeRegistry
     {
         /// <summary>
         /// Runs once, before the type is first used. Every Add below throws ArgumentException on a

@@ -9,7 +9,7 @@ namespace VRC.Udon.Graph.NodeRegistries
     /// String member overload, each stored under a unique key. The class declares nothing beyond
     /// its static constructor, which fills the inherited static tables.
     /// </summary>
-    public class SystemStringNodeRegistry : BaseNodeRegistry
+    public partial class SystemStringNodeRegistry : BaseNodeRegistry
     {
         /// <summary>
         /// The runtime runs a static constructor once, before the first use of the type, and

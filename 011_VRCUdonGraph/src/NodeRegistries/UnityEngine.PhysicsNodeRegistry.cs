@@ -5,8 +5,8 @@ namespace VRC.Udon.Graph.NodeRegistries
 {
     public partial class UnityEnginePhysicsNodeRegistry : BaseNodeRegistry
     {
-        private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
-        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry>();
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>();
         /// <summary>
         /// Exposes the static table through the base class, so every instance of this registry
         /// shares one set of linked registries.

@@ -11,11 +11,11 @@ namespace VRC.Udon.Graph.NodeRegistries
         /// Static, so one lookup table is shared by every instance; the override below only exposes
         /// it to the base class.
         /// </summary>
-        private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry>();
 
         protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
 
-        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>();
 
         protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
 

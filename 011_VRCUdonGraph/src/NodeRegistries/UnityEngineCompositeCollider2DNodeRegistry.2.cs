@@ -8,6 +8,11 @@ namespace VRC.Udon.Graph.NodeRegistries
 {
     public partial class UnityEngineCompositeCollider2DNodeRegistry : BaseNodeRegistry
     {
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+        protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+
         /// <summary>
         /// Static constructor: the runtime runs it at most once per type, on first access to a
         /// static member or on first construction of an instance. It takes no arguments and cannot

@@ -3,8 +3,13 @@ using VRC.Udon.Graph.Interfaces;
 
 namespace VRC.Udon.Graph.NodeRegistries
 {
-    public class UnityEngineLineRendererNodeRegistry : BaseNodeRegistry
+    public partial class UnityEngineLineRendererNodeRegistry : BaseNodeRegistry
     {
+        private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+        protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+
         static UnityEngineLineRendererNodeRegistry()
         {
             // This registry has no child registries, so an empty map is stored before any

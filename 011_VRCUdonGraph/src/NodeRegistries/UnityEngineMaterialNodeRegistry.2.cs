@@ -9,6 +9,11 @@ namespace VRC.Udon.Graph.NodeRegistries
 {
 	public partial class UnityEngineMaterialNodeRegistry : BaseNodeRegistry
 	{
+		private static readonly Dictionary<string, INodeRegistry> _nextRegistries;
+		private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions;
+		protected override Dictionary<string, INodeRegistry> NextRegistries => _nextRegistries;
+		protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
+
 		/// <summary>
 		/// Static constructor. The runtime runs it once, before the first access to any static
 		/// member of this type. It fills _nextRegistries and _nodeDefinitions and builds 148 node

@@ -6,7 +6,7 @@ namespace VRC.Udon.Graph.NodeRegistries
     /// Graph node table for RectTransform. All of its state is the two dictionaries filled by the
     /// static constructor below; the class declares no instance members.
     /// </summary>
-    public class UnityEngineRectTransformNodeRegistry : BaseNodeRegistry
+    public partial class UnityEngineRectTransformNodeRegistry : BaseNodeRegistry
     {
         /// <summary>
         /// Runs once, before the type is first used. A collection initializer adds each entry with

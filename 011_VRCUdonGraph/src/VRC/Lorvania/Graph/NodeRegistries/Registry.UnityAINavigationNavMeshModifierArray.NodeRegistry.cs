@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using VRC.Lorvania.Graph.Interfaces;
+using VRC.Udon.Graph.Interfaces;
 
-namespace VRC.Lorvania.Graph.NodeRegistries
+namespace VRC.Udon.Graph.NodeRegistries
 {
     /// <summary>
     /// Exposes arrays of NavMeshModifier to graphs as a fixed table of node definitions that the
@@ -18,245 +18,245 @@ namespace VRC.Lorvania.Graph.NodeRegistries
         /// </summary>
         private static readonly Dictionary<string, INodeRegistry> _nextRegistries = new Dictionary<string, INodeRegistry>();
 
-        private static readonly Dictionary<string, LorvaniaNodeDefinition> _nodeDefinitions = new Dictionary<string, LorvaniaNodeDefinition> {
-            { "UnityAINavigationNavMeshModifierArray.__Clone__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] Clone", "UnityAINavigationNavMeshModifierArray.__Clone__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+        private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition> {
+            { "UnityAINavigationNavMeshModifierArray.__Clone__SystemObject", new UdonNodeDefinition("NavMeshModifier[] Clone", "UnityAINavigationNavMeshModifierArray.__Clone__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] CopyTo", "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] CopyTo", "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "array", type = typeof(System.Array), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] CopyTo", "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] CopyTo", "UnityAINavigationNavMeshModifierArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "array", type = typeof(System.Array), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__Equals__SystemObject__SystemBoolean", new LorvaniaNodeDefinition("NavMeshModifier[] Equals", "UnityAINavigationNavMeshModifierArray.__Equals__SystemObject__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition("NavMeshModifier[] Equals", "UnityAINavigationNavMeshModifierArray.__Equals__SystemObject__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "obj", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(bool), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__GetEnumerator__SystemCollectionsIEnumerator", new LorvaniaNodeDefinition("NavMeshModifier[] GetEnumerator", "UnityAINavigationNavMeshModifierArray.__GetEnumerator__SystemCollectionsIEnumerator", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetEnumerator__SystemCollectionsIEnumerator", new UdonNodeDefinition("NavMeshModifier[] GetEnumerator", "UnityAINavigationNavMeshModifierArray.__GetEnumerator__SystemCollectionsIEnumerator", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(System.Collections.IEnumerator), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(System.Collections.IEnumerator), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetHashCode__SystemInt32", new LorvaniaNodeDefinition("NavMeshModifier[] GetHashCode", "UnityAINavigationNavMeshModifierArray.__GetHashCode__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetHashCode__SystemInt32", new UdonNodeDefinition("NavMeshModifier[] GetHashCode", "UnityAINavigationNavMeshModifierArray.__GetHashCode__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetLength__SystemInt32__SystemInt32", new LorvaniaNodeDefinition("NavMeshModifier[] GetLength", "UnityAINavigationNavMeshModifierArray.__GetLength__SystemInt32__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetLength__SystemInt32__SystemInt32", new UdonNodeDefinition("NavMeshModifier[] GetLength", "UnityAINavigationNavMeshModifierArray.__GetLength__SystemInt32__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "dimension", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetLongLength__SystemInt32__SystemInt64", new LorvaniaNodeDefinition("NavMeshModifier[] GetLongLength", "UnityAINavigationNavMeshModifierArray.__GetLongLength__SystemInt32__SystemInt64", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetLongLength__SystemInt32__SystemInt64", new UdonNodeDefinition("NavMeshModifier[] GetLongLength", "UnityAINavigationNavMeshModifierArray.__GetLongLength__SystemInt32__SystemInt64", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "dimension", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetLowerBound__SystemInt32__SystemInt32", new LorvaniaNodeDefinition("NavMeshModifier[] GetLowerBound", "UnityAINavigationNavMeshModifierArray.__GetLowerBound__SystemInt32__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetLowerBound__SystemInt32__SystemInt32", new UdonNodeDefinition("NavMeshModifier[] GetLowerBound", "UnityAINavigationNavMeshModifierArray.__GetLowerBound__SystemInt32__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "dimension", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetType__SystemType", new LorvaniaNodeDefinition("NavMeshModifier[] GetType", "UnityAINavigationNavMeshModifierArray.__GetType__SystemType", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetType__SystemType", new UdonNodeDefinition("NavMeshModifier[] GetType", "UnityAINavigationNavMeshModifierArray.__GetType__SystemType", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(System.Type), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetUpperBound__SystemInt32__SystemInt32", new LorvaniaNodeDefinition("NavMeshModifier[] GetUpperBound", "UnityAINavigationNavMeshModifierArray.__GetUpperBound__SystemInt32__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetUpperBound__SystemInt32__SystemInt32", new UdonNodeDefinition("NavMeshModifier[] GetUpperBound", "UnityAINavigationNavMeshModifierArray.__GetUpperBound__SystemInt32__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "dimension", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32Array__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32Array__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32Array__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32Array__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "indices", type = typeof(int[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index3", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32_SystemInt32__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt32__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64Array__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64Array__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64Array__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64Array__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "indices", type = typeof(long[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index3", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64_SystemInt64__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64__SystemObject", new UdonNodeDefinition("NavMeshModifier[] GetValue", "UnityAINavigationNavMeshModifierArray.__GetValue__SystemInt64__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__Get__SystemInt32__UnityAINavigationNavMeshModifier", new LorvaniaNodeDefinition("NavMeshModifier[] Get", "UnityAINavigationNavMeshModifierArray.__Get__SystemInt32__UnityAINavigationNavMeshModifier", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__Get__SystemInt32__UnityAINavigationNavMeshModifier", new UdonNodeDefinition("NavMeshModifier[] Get", "UnityAINavigationNavMeshModifierArray.__Get__SystemInt32__UnityAINavigationNavMeshModifier", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(Unity.AI.Navigation.NavMeshModifier), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(Unity.AI.Navigation.NavMeshModifier), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__Initialize__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] Initialize", "UnityAINavigationNavMeshModifierArray.__Initialize__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__Initialize__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] Initialize", "UnityAINavigationNavMeshModifierArray.__Initialize__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "indices", type = typeof(int[]), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index3", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt32__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index", type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "indices", type = typeof(long[]), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index3", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index1", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index2", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] SetValue", "UnityAINavigationNavMeshModifierArray.__SetValue__SystemObject_SystemInt64__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "value", type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "index", type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__Set__SystemInt32_UnityAINavigationNavMeshModifier__SystemVoid", new LorvaniaNodeDefinition("NavMeshModifier[] Set", "UnityAINavigationNavMeshModifierArray.__Set__SystemInt32_UnityAINavigationNavMeshModifier__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__Set__SystemInt32_UnityAINavigationNavMeshModifier__SystemVoid", new UdonNodeDefinition("NavMeshModifier[] Set", "UnityAINavigationNavMeshModifierArray.__Set__SystemInt32_UnityAINavigationNavMeshModifier__SystemVoid", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(Unity.AI.Navigation.NavMeshModifier), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(Unity.AI.Navigation.NavMeshModifier), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__ToString__SystemString", new LorvaniaNodeDefinition("NavMeshModifier[] ToString", "UnityAINavigationNavMeshModifierArray.__ToString__SystemString", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__ToString__SystemString", new UdonNodeDefinition("NavMeshModifier[] ToString", "UnityAINavigationNavMeshModifierArray.__ToString__SystemString", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(string), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, true) },
-            { "UnityAINavigationNavMeshModifierArray.__ctor__SystemInt32__UnityAINavigationNavMeshModifierArray", new LorvaniaNodeDefinition("ctor", "UnityAINavigationNavMeshModifierArray.__ctor__SystemInt32__UnityAINavigationNavMeshModifierArray", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__ctor__SystemInt32__UnityAINavigationNavMeshModifierArray", new UdonNodeDefinition("ctor", "UnityAINavigationNavMeshModifierArray.__ctor__SystemInt32__UnityAINavigationNavMeshModifierArray", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_IsFixedSize__SystemBoolean", new LorvaniaNodeDefinition("NavMeshModifier[] get_IsFixedSize", "UnityAINavigationNavMeshModifierArray.__get_IsFixedSize__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_IsFixedSize__SystemBoolean", new UdonNodeDefinition("NavMeshModifier[] get_IsFixedSize", "UnityAINavigationNavMeshModifierArray.__get_IsFixedSize__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(bool), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_IsReadOnly__SystemBoolean", new LorvaniaNodeDefinition("NavMeshModifier[] get_IsReadOnly", "UnityAINavigationNavMeshModifierArray.__get_IsReadOnly__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_IsReadOnly__SystemBoolean", new UdonNodeDefinition("NavMeshModifier[] get_IsReadOnly", "UnityAINavigationNavMeshModifierArray.__get_IsReadOnly__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(bool), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_IsSynchronized__SystemBoolean", new LorvaniaNodeDefinition("NavMeshModifier[] get_IsSynchronized", "UnityAINavigationNavMeshModifierArray.__get_IsSynchronized__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_IsSynchronized__SystemBoolean", new UdonNodeDefinition("NavMeshModifier[] get_IsSynchronized", "UnityAINavigationNavMeshModifierArray.__get_IsSynchronized__SystemBoolean", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(bool), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_Length__SystemInt32", new LorvaniaNodeDefinition("NavMeshModifier[] get_Length", "UnityAINavigationNavMeshModifierArray.__get_Length__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_Length__SystemInt32", new UdonNodeDefinition("NavMeshModifier[] get_Length", "UnityAINavigationNavMeshModifierArray.__get_Length__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_LongLength__SystemInt64", new LorvaniaNodeDefinition("NavMeshModifier[] get_LongLength", "UnityAINavigationNavMeshModifierArray.__get_LongLength__SystemInt64", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_LongLength__SystemInt64", new UdonNodeDefinition("NavMeshModifier[] get_LongLength", "UnityAINavigationNavMeshModifierArray.__get_LongLength__SystemInt64", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(long), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_Rank__SystemInt32", new LorvaniaNodeDefinition("NavMeshModifier[] get_Rank", "UnityAINavigationNavMeshModifierArray.__get_Rank__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_Rank__SystemInt32", new UdonNodeDefinition("NavMeshModifier[] get_Rank", "UnityAINavigationNavMeshModifierArray.__get_Rank__SystemInt32", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(int), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "UnityAINavigationNavMeshModifierArray.__get_SyncRoot__SystemObject", new LorvaniaNodeDefinition("NavMeshModifier[] get_SyncRoot", "UnityAINavigationNavMeshModifierArray.__get_SyncRoot__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "UnityAINavigationNavMeshModifierArray.__get_SyncRoot__SystemObject", new UdonNodeDefinition("NavMeshModifier[] get_SyncRoot", "UnityAINavigationNavMeshModifierArray.__get_SyncRoot__SystemObject", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = null, type = typeof(object), parameterType = LorvaniaNodeParameter.ParameterType.OUT }
+                new UdonNodeParameter() { name = "instance", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT }
             }, new string[]{}, new string[]{}, new object[]{}, false) },
-            { "Variable_UnityAINavigationNavMeshModifierArray", new LorvaniaNodeDefinition("NavMeshModifier[]", "Variable_UnityAINavigationNavMeshModifierArray", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
+            { "Variable_UnityAINavigationNavMeshModifierArray", new UdonNodeDefinition("NavMeshModifier[]", "Variable_UnityAINavigationNavMeshModifierArray", typeof(Unity.AI.Navigation.NavMeshModifier[]), new []
             {
-                new LorvaniaNodeParameter() { name = "NavMeshModifier[]", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "name", type = typeof(string), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "public", type = typeof(bool), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "synced", type = typeof(bool), parameterType = LorvaniaNodeParameter.ParameterType.IN },
-                new LorvaniaNodeParameter() { name = "syncMode", type = typeof(string), parameterType = LorvaniaNodeParameter.ParameterType.IN }
+                new UdonNodeParameter() { name = "NavMeshModifier[]", type = typeof(Unity.AI.Navigation.NavMeshModifier[]), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "name", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "public", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN },
+                new UdonNodeParameter() { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN }
             }, new string[]{}, new string[]{}, new object[]{null,"newNavMeshModifier[]Variable",false,false,null}, false) },
         };
 
@@ -269,6 +269,6 @@ namespace VRC.Lorvania.Graph.NodeRegistries
         /// Hands the base class the same static table on every call. Edits to the returned
         /// dictionary therefore persist and affect every user of this registry.
         /// </summary>
-        protected override Dictionary<string, LorvaniaNodeDefinition> NodeDefinitions => _nodeDefinitions;
+        protected override Dictionary<string, UdonNodeDefinition> NodeDefinitions => _nodeDefinitions;
     }
 }
