@@ -138,7 +138,7 @@ namespace VRC.Udon.Graph
                 for (int i = 0; i < definition.parameters.Count; i++)
                 {
                     UdonNodeParameter parameter = definition.parameters[i];
-                    if (parameter.parameterType == UdonNodeParameter.ParameterType.INPUT)
+                    if (parameter.parameterType == UdonNodeParameter.ParameterType.IN)
                     {
                         typeList.Add(parameter.type);
                     }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using VRC.Udon.Graph.Interfaces;
+using VRC.Udon.Graph.NodeRegistries;
 
 namespace VRC.Udon.Graph
 {
@@ -191,7 +192,43 @@ namespace VRC.Udon.Graph
                                                                                                                                    nameof(
                                                                                                                                        SystemConvertNodeRegistry),
                                                                                                                                    new SystemConvertNodeRegistry()
-                                                                                                                               }
+                                                                                                                               },
+                                                                                                                               { nameof(SystemArrayNodeRegistry), new SystemArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemBitConverterNodeRegistry), new SystemBitConverterNodeRegistry() },
+                                                                                                                               { nameof(SystemBufferNodeRegistry), new SystemBufferNodeRegistry() },
+                                                                                                                               { nameof(SystemDateTimeOffsetArrayNodeRegistry), new SystemDateTimeOffsetArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemDateTimeOffsetNodeRegistry), new SystemDateTimeOffsetNodeRegistry() },
+                                                                                                                               { nameof(SystemDecimalArrayNodeRegistry), new SystemDecimalArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemDecimalNodeRegistry), new SystemDecimalNodeRegistry() },
+                                                                                                                               { nameof(SystemDiagnosticsStopwatchNodeRegistry), new SystemDiagnosticsStopwatchNodeRegistry() },
+                                                                                                                               { nameof(SystemGlobalizationCultureInfoArrayNodeRegistry), new SystemGlobalizationCultureInfoArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemGlobalizationCultureInfoNodeRegistry), new SystemGlobalizationCultureInfoNodeRegistry() },
+                                                                                                                               { nameof(SystemGuidArrayNodeRegistry), new SystemGuidArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemGuidNodeRegistry), new SystemGuidNodeRegistry() },
+                                                                                                                               { nameof(SystemMathNodeRegistry), new SystemMathNodeRegistry() },
+                                                                                                                               { nameof(SystemRandomArrayNodeRegistry), new SystemRandomArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemRandomNodeRegistry), new SystemRandomNodeRegistry() },
+                                                                                                                               { nameof(SystemTextEncodingNodeRegistry), new SystemTextEncodingNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsCaptureArrayNodeRegistry), new SystemTextRegularExpressionsCaptureArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsCaptureCollectionArrayNodeRegistry), new SystemTextRegularExpressionsCaptureCollectionArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsCaptureCollectionNodeRegistry), new SystemTextRegularExpressionsCaptureCollectionNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsCaptureNodeRegistry), new SystemTextRegularExpressionsCaptureNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsGroupArrayNodeRegistry), new SystemTextRegularExpressionsGroupArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsGroupCollectionArrayNodeRegistry), new SystemTextRegularExpressionsGroupCollectionArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsGroupCollectionNodeRegistry), new SystemTextRegularExpressionsGroupCollectionNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsGroupNodeRegistry), new SystemTextRegularExpressionsGroupNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsMatchArrayNodeRegistry), new SystemTextRegularExpressionsMatchArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsMatchCollectionArrayNodeRegistry), new SystemTextRegularExpressionsMatchCollectionArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsMatchCollectionNodeRegistry), new SystemTextRegularExpressionsMatchCollectionNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsMatchNodeRegistry), new SystemTextRegularExpressionsMatchNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsRegexArrayNodeRegistry), new SystemTextRegularExpressionsRegexArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsRegexNodeRegistry), new SystemTextRegularExpressionsRegexNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsRegexOptionsArrayNodeRegistry), new SystemTextRegularExpressionsRegexOptionsArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextRegularExpressionsRegexOptionsNodeRegistry), new SystemTextRegularExpressionsRegexOptionsNodeRegistry() },
+                                                                                                                               { nameof(SystemTextStringBuilderArrayNodeRegistry), new SystemTextStringBuilderArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTextStringBuilderNodeRegistry), new SystemTextStringBuilderNodeRegistry() },
+                                                                                                                               { nameof(SystemTimeSpanArrayNodeRegistry), new SystemTimeSpanArrayNodeRegistry() },
+                                                                                                                               { nameof(SystemTimeSpanNodeRegistry), new SystemTimeSpanNodeRegistry() }
                                                                                                                            };
 
         /// <summary>

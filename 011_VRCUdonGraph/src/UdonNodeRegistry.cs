@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using VRC.Udon.Graph.Interfaces;
+using VRC.Udon.Graph.NodeRegistries;
 
 namespace VRC.Udon.Graph
 {

@@ -14,7 +14,6 @@ namespace VRC.Udon.Graph
         // We only need to construct this dictionary once for all instances of BaseNodeRegistries.
         private static readonly System.Collections.Generic.Dictionary<string, INodeRegistry> _nextRegistries = new System.Collections.Generic.Dictionary<string, INodeRegistry>()
         {
-            { "Unity.UnityEngine.CameraOpsNodeRegistry", new Unity.UnityEngine.CameraOpsNodeRegistry() },
         };
 
         // We only need to construct this once for all instances of the BaseNodeRegistries. It is static so that no heap allocations occur per BaseNodeRegistries added.

@@ -34,22 +34,22 @@ namespace VRC.Udon.Graph.NodeRegistries
             { "EVNOVANDataJsonExportTypeArray.__Clone__SystemObject", new UdonNodeDefinition("JsonExportType[] Clone", "EVNOVANDataJsonExportTypeArray.__Clone__SystemObject", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", new UdonNodeDefinition("JsonExportType[] CopyTo", "EVNOVANDataJsonExportTypeArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition("JsonExportType[] CopyTo", "EVNOVANDataJsonExportTypeArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition("JsonExportType[] Equals", "EVNOVANDataJsonExportTypeArray.__Equals__SystemObject__SystemBoolean", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__GetEnumerator__SystemCollectionsIEnumerator", new UdonNodeDefinition("JsonExportType[] GetEnumerator", "EVNOVANDataJsonExportTypeArray.__GetEnumerator__SystemCollectionsIEnumerator", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(System.Collections.IEnumerator), parameterType = UdonNodeParameter.ParameterType.OUT}
@@ -135,62 +135,62 @@ namespace VRC.Udon.Graph.NodeRegistries
             }) },
             { "EVNOVANDataJsonExportTypeArray.__Initialize__SystemVoid", new UdonNodeDefinition("JsonExportType[] Initialize", "EVNOVANDataJsonExportTypeArray.__Initialize__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt32__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition("JsonExportType[] SetValue", "EVNOVANDataJsonExportTypeArray.__SetValue__SystemObject_SystemInt64__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__Set__SystemInt32_EVNOVANDataJsonExportType__SystemVoid", new UdonNodeDefinition("JsonExportType[] Set", "EVNOVANDataJsonExportTypeArray.__Set__SystemInt32_EVNOVANDataJsonExportType__SystemVoid", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(JsonExportType), parameterType = UdonNodeParameter.ParameterType.IN}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__ToString__SystemString", new UdonNodeDefinition("JsonExportType[] ToString", "EVNOVANDataJsonExportTypeArray.__ToString__SystemString", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = "instance", type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT}
-            }, isExtern: true) },
+            }, methodEvent: true) },
             { "EVNOVANDataJsonExportTypeArray.__ctor__SystemInt32__EVNOVANDataJsonExportTypeArray", new UdonNodeDefinition("ctor", "EVNOVANDataJsonExportTypeArray.__ctor__SystemInt32__EVNOVANDataJsonExportTypeArray", typeof(JsonExportType[]), new UdonNodeParameter[] {
                 new UdonNodeParameter { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN},
                 new UdonNodeParameter { name = null, type = typeof(JsonExportType[]), parameterType = UdonNodeParameter.ParameterType.OUT}

@@ -29,16 +29,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "DateTime[]", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -51,16 +51,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -74,16 +74,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -97,16 +97,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -120,16 +120,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -142,16 +142,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(System.Collections.IEnumerator), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -164,16 +164,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -187,16 +187,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -210,16 +210,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -233,16 +233,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -255,16 +255,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -278,16 +278,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -301,16 +301,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -326,16 +326,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -350,16 +350,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -373,16 +373,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -396,16 +396,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -421,16 +421,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -445,16 +445,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -468,16 +468,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -491,16 +491,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(System.DateTime), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -512,16 +512,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     				parameters: new UdonNodeParameter[] {
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -535,16 +535,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -560,16 +560,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -584,16 +584,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -607,16 +607,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -630,16 +630,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -655,16 +655,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -679,16 +679,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -702,16 +702,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -725,16 +725,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(System.DateTime), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: true
+    				isStatic: true
     			)
     		},
     		{ 
@@ -747,16 +747,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -769,16 +769,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -791,16 +791,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -813,16 +813,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -835,16 +835,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -857,16 +857,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -879,16 +879,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -901,16 +901,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -923,16 +923,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "instance", type = typeof(System.DateTime[]), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     		{ 
@@ -948,16 +948,16 @@ namespace VRC.Udon.Graph.NodeRegistries
     					new UdonNodeParameter() { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN },
     					new UdonNodeParameter() { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN },
     				},
-    				externs: new string[] {
+    				eventNames: new string[] {
     					
     				},
-    				keywords: new string[] {
+    				synonyms: new string[] {
     					
     				},
-    				extraData: new object[] {
+    				nodeValues: new object[] {
     					null, "newDateTime[]Variable", false, false, null
     				},
-    				containsQueryableMethodDefinitions: false
+    				isStatic: false
     			)
     		},
     	};

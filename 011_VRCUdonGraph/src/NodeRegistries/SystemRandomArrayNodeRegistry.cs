@@ -39,135 +39,135 @@ namespace VRC.Udon.Graph.NodeRegistries
         private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>
         {
             { // Random[] Clone
-                "SystemRandomArray.__Clone__SystemObject", new UdonNodeDefinition(nodeName: "Random[] Clone", fullName: "SystemRandomArray.__Clone__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__Clone__SystemObject", new UdonNodeDefinition(nodeName: "Random[] Clone", fullName: "SystemRandomArray.__Clone__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] CopyTo
-                "SystemRandomArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] CopyTo", fullName: "SystemRandomArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] CopyTo", fullName: "SystemRandomArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] CopyTo
-                "SystemRandomArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] CopyTo", fullName: "SystemRandomArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] CopyTo", fullName: "SystemRandomArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] Equals
-                "SystemRandomArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] Equals", fullName: "SystemRandomArray.__Equals__SystemObject__SystemBoolean", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] Equals", fullName: "SystemRandomArray.__Equals__SystemObject__SystemBoolean", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] GetEnumerator
-                "SystemRandomArray.__GetEnumerator__SystemCollectionsIEnumerator", new UdonNodeDefinition(nodeName: "Random[] GetEnumerator", fullName: "SystemRandomArray.__GetEnumerator__SystemCollectionsIEnumerator", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetEnumerator__SystemCollectionsIEnumerator", new UdonNodeDefinition(nodeName: "Random[] GetEnumerator", fullName: "SystemRandomArray.__GetEnumerator__SystemCollectionsIEnumerator", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(System.Collections.IEnumerator), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetHashCode
-                "SystemRandomArray.__GetHashCode__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetHashCode", fullName: "SystemRandomArray.__GetHashCode__SystemInt32", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetHashCode__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetHashCode", fullName: "SystemRandomArray.__GetHashCode__SystemInt32", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetLength
-                "SystemRandomArray.__GetLength__SystemInt32__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetLength", fullName: "SystemRandomArray.__GetLength__SystemInt32__SystemInt32", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetLength__SystemInt32__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetLength", fullName: "SystemRandomArray.__GetLength__SystemInt32__SystemInt32", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetLongLength
-                "SystemRandomArray.__GetLongLength__SystemInt32__SystemInt64", new UdonNodeDefinition(nodeName: "Random[] GetLongLength", fullName: "SystemRandomArray.__GetLongLength__SystemInt32__SystemInt64", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetLongLength__SystemInt32__SystemInt64", new UdonNodeDefinition(nodeName: "Random[] GetLongLength", fullName: "SystemRandomArray.__GetLongLength__SystemInt32__SystemInt64", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetLowerBound
-                "SystemRandomArray.__GetLowerBound__SystemInt32__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetLowerBound", fullName: "SystemRandomArray.__GetLowerBound__SystemInt32__SystemInt32", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetLowerBound__SystemInt32__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetLowerBound", fullName: "SystemRandomArray.__GetLowerBound__SystemInt32__SystemInt32", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetType
-                "SystemRandomArray.__GetType__SystemType", new UdonNodeDefinition(nodeName: "Random[] GetType", fullName: "SystemRandomArray.__GetType__SystemType", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetType__SystemType", new UdonNodeDefinition(nodeName: "Random[] GetType", fullName: "SystemRandomArray.__GetType__SystemType", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetUpperBound
-                "SystemRandomArray.__GetUpperBound__SystemInt32__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetUpperBound", fullName: "SystemRandomArray.__GetUpperBound__SystemInt32__SystemInt32", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetUpperBound__SystemInt32__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] GetUpperBound", fullName: "SystemRandomArray.__GetUpperBound__SystemInt32__SystemInt32", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt32Array__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32Array__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt32Array__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32Array__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
@@ -175,46 +175,46 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter{ name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32_SystemInt32__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32_SystemInt32__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt32__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt32__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt32__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt64Array__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64Array__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt64Array__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64Array__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
@@ -222,66 +222,66 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter{ name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64_SystemInt64__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64_SystemInt64__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] GetValue
-                "SystemRandomArray.__GetValue__SystemInt64__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__GetValue__SystemInt64__SystemObject", new UdonNodeDefinition(nodeName: "Random[] GetValue", fullName: "SystemRandomArray.__GetValue__SystemInt64__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] Get
-                "SystemRandomArray.__Get__SystemInt32__SystemRandom", new UdonNodeDefinition(nodeName: "Random[] Get", fullName: "SystemRandomArray.__Get__SystemInt32__SystemRandom", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__Get__SystemInt32__SystemRandom", new UdonNodeDefinition(nodeName: "Random[] Get", fullName: "SystemRandomArray.__Get__SystemInt32__SystemRandom", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(System.Random), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] Initialize
-                "SystemRandomArray.__Initialize__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] Initialize", fullName: "SystemRandomArray.__Initialize__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__Initialize__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] Initialize", fullName: "SystemRandomArray.__Initialize__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
@@ -289,46 +289,46 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter{ name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt32__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
@@ -336,136 +336,136 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter{ name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] SetValue
-                "SystemRandomArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] SetValue", fullName: "SystemRandomArray.__SetValue__SystemObject_SystemInt64__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] Set
-                "SystemRandomArray.__Set__SystemInt32_SystemRandom__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] Set", fullName: "SystemRandomArray.__Set__SystemInt32_SystemRandom__SystemVoid", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__Set__SystemInt32_SystemRandom__SystemVoid", new UdonNodeDefinition(nodeName: "Random[] Set", fullName: "SystemRandomArray.__Set__SystemInt32_SystemRandom__SystemVoid", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(System.Random), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] ToString
-                "SystemRandomArray.__ToString__SystemString", new UdonNodeDefinition(nodeName: "Random[] ToString", fullName: "SystemRandomArray.__ToString__SystemString", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__ToString__SystemString", new UdonNodeDefinition(nodeName: "Random[] ToString", fullName: "SystemRandomArray.__ToString__SystemString", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: true)
             },
             { // Random[] ctor
-                "SystemRandomArray.__ctor__SystemInt32__SystemRandomArray", new UdonNodeDefinition(nodeName: "ctor", fullName: "SystemRandomArray.__ctor__SystemInt32__SystemRandomArray", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__ctor__SystemInt32__SystemRandomArray", new UdonNodeDefinition(nodeName: "ctor", fullName: "SystemRandomArray.__ctor__SystemInt32__SystemRandomArray", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_IsFixedSize
-                "SystemRandomArray.__get_IsFixedSize__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] get_IsFixedSize", fullName: "SystemRandomArray.__get_IsFixedSize__SystemBoolean", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_IsFixedSize__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] get_IsFixedSize", fullName: "SystemRandomArray.__get_IsFixedSize__SystemBoolean", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_IsReadOnly
-                "SystemRandomArray.__get_IsReadOnly__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] get_IsReadOnly", fullName: "SystemRandomArray.__get_IsReadOnly__SystemBoolean", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_IsReadOnly__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] get_IsReadOnly", fullName: "SystemRandomArray.__get_IsReadOnly__SystemBoolean", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_IsSynchronized
-                "SystemRandomArray.__get_IsSynchronized__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] get_IsSynchronized", fullName: "SystemRandomArray.__get_IsSynchronized__SystemBoolean", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_IsSynchronized__SystemBoolean", new UdonNodeDefinition(nodeName: "Random[] get_IsSynchronized", fullName: "SystemRandomArray.__get_IsSynchronized__SystemBoolean", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_Length
-                "SystemRandomArray.__get_Length__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] get_Length", fullName: "SystemRandomArray.__get_Length__SystemInt32", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_Length__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] get_Length", fullName: "SystemRandomArray.__get_Length__SystemInt32", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_LongLength
-                "SystemRandomArray.__get_LongLength__SystemInt64", new UdonNodeDefinition(nodeName: "Random[] get_LongLength", fullName: "SystemRandomArray.__get_LongLength__SystemInt64", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_LongLength__SystemInt64", new UdonNodeDefinition(nodeName: "Random[] get_LongLength", fullName: "SystemRandomArray.__get_LongLength__SystemInt64", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_Rank
-                "SystemRandomArray.__get_Rank__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] get_Rank", fullName: "SystemRandomArray.__get_Rank__SystemInt32", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_Rank__SystemInt32", new UdonNodeDefinition(nodeName: "Random[] get_Rank", fullName: "SystemRandomArray.__get_Rank__SystemInt32", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Random[] get_SyncRoot
-                "SystemRandomArray.__get_SyncRoot__SystemObject", new UdonNodeDefinition(nodeName: "Random[] get_SyncRoot", fullName: "SystemRandomArray.__get_SyncRoot__SystemObject", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "SystemRandomArray.__get_SyncRoot__SystemObject", new UdonNodeDefinition(nodeName: "Random[] get_SyncRoot", fullName: "SystemRandomArray.__get_SyncRoot__SystemObject", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "instance", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                 }, isStatic: false)
             },
             { // Variable_SystemRandomArray
-                "Variable_SystemRandomArray", new UdonNodeDefinition(nodeName: "Random[]", fullName: "Variable_SystemRandomArray", domain: typeof(System.Random[]), parameters: new UdonNodeParameter[]
+                "Variable_SystemRandomArray", new UdonNodeDefinition(nodeName: "Random[]", fullName: "Variable_SystemRandomArray", type: typeof(System.Random[]), parameters: new UdonNodeParameter[]
                 {
                     new UdonNodeParameter{ name = "Random[]", type = typeof(System.Random[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "name", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN },
@@ -473,8 +473,8 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter{ name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter{ name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, eventNames: new string[] {
-                }, eventPath: new string[] {
-                }, order: new object[] {
+                }, synonyms: new string[] {
+                }, nodeValues: new object[] {
                     null,
                     "newRandom[]Variable",
                     false,

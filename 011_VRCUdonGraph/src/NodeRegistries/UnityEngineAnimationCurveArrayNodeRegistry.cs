@@ -17,7 +17,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
@@ -26,7 +26,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "array", type = typeof(Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
@@ -35,7 +35,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "array", type = typeof(Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__Equals__SystemObject__SystemBoolean",
@@ -44,7 +44,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetEnumerator__SystemCollectionsIEnumerator",
@@ -52,7 +52,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(System.Collections.IEnumerator), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetHashCode__SystemInt32",
@@ -60,7 +60,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetLength__SystemInt32__SystemInt32",
@@ -69,7 +69,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetLongLength__SystemInt32__SystemInt64",
@@ -78,7 +78,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetLowerBound__SystemInt32__SystemInt32",
@@ -87,7 +87,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetType__SystemType",
@@ -95,7 +95,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetUpperBound__SystemInt32__SystemInt32",
@@ -104,7 +104,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt32Array__SystemObject",
@@ -113,7 +113,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject",
@@ -124,7 +124,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt32_SystemInt32__SystemObject",
@@ -134,7 +134,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt32__SystemObject",
@@ -143,7 +143,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt64Array__SystemObject",
@@ -152,7 +152,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject",
@@ -163,7 +163,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt64_SystemInt64__SystemObject",
@@ -173,7 +173,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__GetValue__SystemInt64__SystemObject",
@@ -182,7 +182,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__Get__SystemInt32__UnityEngineAnimationCurve",
@@ -191,14 +191,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.AnimationCurve), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__Initialize__SystemVoid",
                 new UdonNodeDefinition("AnimationCurve[] Initialize", "UnityEngineAnimationCurveArray.__Initialize__SystemVoid", typeof(UnityEngine.AnimationCurve[]), new[]
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
@@ -207,7 +207,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
@@ -218,7 +218,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
@@ -228,7 +228,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
@@ -237,7 +237,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
@@ -246,7 +246,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
@@ -257,7 +257,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
@@ -267,7 +267,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
@@ -276,7 +276,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__Set__SystemInt32_UnityEngineAnimationCurve__SystemVoid",
@@ -285,7 +285,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.AnimationCurve), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__ToString__SystemString",
@@ -293,7 +293,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: true)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: true)
             },
             {
                 "UnityEngineAnimationCurveArray.__ctor__SystemInt32__UnityEngineAnimationCurveArray",
@@ -301,7 +301,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_IsFixedSize__SystemBoolean",
@@ -309,7 +309,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_IsReadOnly__SystemBoolean",
@@ -317,7 +317,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_IsSynchronized__SystemBoolean",
@@ -325,7 +325,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_Length__SystemInt32",
@@ -333,7 +333,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_LongLength__SystemInt64",
@@ -341,7 +341,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_Rank__SystemInt32",
@@ -349,7 +349,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "UnityEngineAnimationCurveArray.__get_SyncRoot__SystemObject",
@@ -357,7 +357,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.AnimationCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                }, new string[]{ }, new string[]{ }, new object[] { }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { }, isStatic: false)
             },
             {
                 "Variable_UnityEngineAnimationCurveArray",
@@ -368,7 +368,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "public", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN },
-                }, new string[]{ }, new string[]{ }, new object[] { null, @"newAnimationCurve[]Variable", false, false, null }, isExtern: false)
+                }, new string[]{ }, new string[]{ }, new object[] { null, @"newAnimationCurve[]Variable", false, false, null }, isStatic: false)
             },
         };
 

@@ -40,7 +40,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Color32),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__Equals__SystemObject__SystemBoolean",
@@ -65,7 +65,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(bool),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__GetHashCode__SystemInt32",
@@ -83,7 +83,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(int),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__GetType__SystemType",
@@ -102,7 +102,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Type),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__LerpUnclamped__UnityEngineColor32_UnityEngineColor32_SystemSingle__UnityEngineColor32",
@@ -134,7 +134,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Color32),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__Lerp__UnityEngineColor32_UnityEngineColor32_SystemSingle__UnityEngineColor32",
@@ -165,7 +165,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Color32),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__ToString__SystemString",
@@ -185,7 +185,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(string),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__ToString__SystemString_SystemIFormatProvider__SystemString",
@@ -216,7 +216,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(string),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__ToString__SystemString__SystemString",
@@ -241,7 +241,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(string),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__ctor__SystemByte_SystemByte_SystemByte_SystemByte__UnityEngineColor32",
@@ -279,7 +279,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Color32),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__get_Item__SystemInt32__SystemByte",
@@ -304,7 +304,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__get_a__SystemByte",
@@ -323,7 +323,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__get_b__SystemByte",
@@ -341,7 +341,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__get_g__SystemByte",
@@ -359,7 +359,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__get_r__SystemByte",
@@ -377,7 +377,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__op_Implicit__UnityEngineColor32__UnityEngineColor",
@@ -396,7 +396,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Color),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__op_Implicit__UnityEngineColor__UnityEngineColor32",
@@ -415,7 +415,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(Color32),
 				parameterType = UdonNodeParameter.ParameterType.OUT
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: false)
+		}, new string[0], new string[0], new object[0], isStatic: false)
 	},
 	{
 		"UnityEngineColor32.__set_Item__SystemInt32_SystemByte__SystemVoid",
@@ -442,7 +442,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.IN
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__set_a__SystemByte",
@@ -463,7 +463,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.IN
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__set_b__SystemByte",
@@ -482,7 +482,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.IN
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__set_g__SystemByte",
@@ -501,7 +501,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.IN
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"UnityEngineColor32.__set_r__SystemByte",
@@ -520,7 +520,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 				type = typeof(byte),
 				parameterType = UdonNodeParameter.ParameterType.IN
 			}
-		}, new string[0], new string[0], new object[0], eventOnly: true)
+		}, new string[0], new string[0], new object[0], isStatic: true)
 	},
 	{
 		"Variable_UnityEngineColor32",
@@ -567,7 +567,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 			false,
 			false,
 			null
-		}, eventOnly: false)
+		}, isStatic: false)
 	}
 };
 

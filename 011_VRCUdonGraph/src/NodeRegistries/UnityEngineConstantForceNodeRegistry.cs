@@ -5,7 +5,7 @@ namespace VRC.Udon.Graph.NodeRegistries {
 /// property getters and setters, the UnityEngine.Object operators and one variable node.
 /// BaseNodeRegistry reads the two overridden properties, so this class only supplies data.
 /// </summary>
-public class UnityEngineConstantForceNodeRegistry : VRC.Udon.Graph.NodeRegistries.BaseNodeRegistry
+public class UnityEngineConstantForceNodeRegistry : VRC.Udon.Graph.BaseNodeRegistry
 {
     /// <summary>
     /// Readonly static: set only in the static constructor and shared by every instance of this

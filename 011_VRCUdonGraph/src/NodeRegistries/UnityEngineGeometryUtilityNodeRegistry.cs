@@ -59,11 +59,11 @@ namespace VRC.Udon.Graph.NodeRegistries
                 },
                 {
                     "UnityEngineGeometryUtility.__GetHashCode__SystemInt32",
-                    new UdonNodeDefinition("GeometryUtility GetHashCode", "UnityEngineGeometryUtility.__GetHashCode__SystemInt32", typeof(UnityEngine.GeometryUtility), new UdonNodeParameter[] {new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.GeometryUtility), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, }, }, isPooled: false)
+                    new UdonNodeDefinition("GeometryUtility GetHashCode", "UnityEngineGeometryUtility.__GetHashCode__SystemInt32", typeof(UnityEngine.GeometryUtility), new UdonNodeParameter[] {new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.GeometryUtility), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, }, }, methodEvent: false)
                 },
                 {
                     "UnityEngineGeometryUtility.__GetType__SystemType",
-                    new UdonNodeDefinition("GeometryUtility GetType", "UnityEngineGeometryUtility.__GetType__SystemType", typeof(UnityEngine.GeometryUtility), new UdonNodeParameter[] {new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.GeometryUtility), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT, }, }, isPooled: false)
+                    new UdonNodeDefinition("GeometryUtility GetType", "UnityEngineGeometryUtility.__GetType__SystemType", typeof(UnityEngine.GeometryUtility), new UdonNodeParameter[] {new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.GeometryUtility), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT, }, }, methodEvent: false)
                 },
                 {
                     "UnityEngineGeometryUtility.__TestPlanesAABB__UnityEnginePlaneArray_UnityEngineBounds__SystemBoolean",
@@ -79,7 +79,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 },
                 {
                     "Variable_UnityEngineGeometryUtility",
-                    new UdonNodeDefinition("GeometryUtility", "Variable_UnityEngineGeometryUtility", typeof(UnityEngine.GeometryUtility), new UdonNodeParameter[] {new UdonNodeParameter { name = "GeometryUtility", type = typeof(UnityEngine.GeometryUtility), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "name", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "public", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN, }, }, isPooled: false, values: new object[] { null, "newGeometryUtilityVariable", false, false, null, })
+                    new UdonNodeDefinition("GeometryUtility", "Variable_UnityEngineGeometryUtility", typeof(UnityEngine.GeometryUtility), new UdonNodeParameter[] {new UdonNodeParameter { name = "GeometryUtility", type = typeof(UnityEngine.GeometryUtility), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "name", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "public", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN, }, new UdonNodeParameter { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN, }, }, methodEvent: false, defaultValues: new object[] { null, "newGeometryUtilityVariable", false, false, null, })
                 },
             };
     }

@@ -20,36 +20,36 @@ namespace VRC.Udon.Graph.NodeRegistries
         private static readonly Dictionary<string, UdonNodeDefinition> _nodeDefinitions = new Dictionary<string, UdonNodeDefinition>()
         {
             { "Const_UnityEngineSoftJointLimitArray", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[]",
-                uid: "Const_UnityEngineSoftJointLimitArray",
+                nodeName: "SoftJointLimit[]",
+                fullName: "Const_UnityEngineSoftJointLimitArray",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "SoftJointLimit[]", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__Clone__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] Clone",
-                uid: "UnityEngineSoftJointLimitArray.__Clone__SystemObject",
+                nodeName: "SoftJointLimit[] Clone",
+                fullName: "UnityEngineSoftJointLimitArray.__Clone__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__CopyTo__SystemArray_SystemInt32__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] CopyTo",
-                uid: "UnityEngineSoftJointLimitArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
+                nodeName: "SoftJointLimit[] CopyTo",
+                fullName: "UnityEngineSoftJointLimitArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -57,14 +57,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] CopyTo",
-                uid: "UnityEngineSoftJointLimitArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
+                nodeName: "SoftJointLimit[] CopyTo",
+                fullName: "UnityEngineSoftJointLimitArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -72,14 +72,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] Equals",
-                uid: "UnityEngineSoftJointLimitArray.__Equals__SystemObject__SystemBoolean",
+                nodeName: "SoftJointLimit[] Equals",
+                fullName: "UnityEngineSoftJointLimitArray.__Equals__SystemObject__SystemBoolean",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -87,42 +87,42 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__GetEnumerator__SystemCollectionsIEnumerator", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetEnumerator",
-                uid: "UnityEngineSoftJointLimitArray.__GetEnumerator__SystemCollectionsIEnumerator",
+                nodeName: "SoftJointLimit[] GetEnumerator",
+                fullName: "UnityEngineSoftJointLimitArray.__GetEnumerator__SystemCollectionsIEnumerator",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(System.Collections.IEnumerator), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetHashCode__SystemInt32", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetHashCode",
-                uid: "UnityEngineSoftJointLimitArray.__GetHashCode__SystemInt32",
+                nodeName: "SoftJointLimit[] GetHashCode",
+                fullName: "UnityEngineSoftJointLimitArray.__GetHashCode__SystemInt32",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetLength__SystemInt32__SystemInt32", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetLength",
-                uid: "UnityEngineSoftJointLimitArray.__GetLength__SystemInt32__SystemInt32",
+                nodeName: "SoftJointLimit[] GetLength",
+                fullName: "UnityEngineSoftJointLimitArray.__GetLength__SystemInt32__SystemInt32",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -130,14 +130,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetLongLength__SystemInt32__SystemInt64", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetLongLength",
-                uid: "UnityEngineSoftJointLimitArray.__GetLongLength__SystemInt32__SystemInt64",
+                nodeName: "SoftJointLimit[] GetLongLength",
+                fullName: "UnityEngineSoftJointLimitArray.__GetLongLength__SystemInt32__SystemInt64",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -145,14 +145,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetLowerBound__SystemInt32__SystemInt32", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetLowerBound",
-                uid: "UnityEngineSoftJointLimitArray.__GetLowerBound__SystemInt32__SystemInt32",
+                nodeName: "SoftJointLimit[] GetLowerBound",
+                fullName: "UnityEngineSoftJointLimitArray.__GetLowerBound__SystemInt32__SystemInt32",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -160,28 +160,28 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetType__SystemType", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetType",
-                uid: "UnityEngineSoftJointLimitArray.__GetType__SystemType",
+                nodeName: "SoftJointLimit[] GetType",
+                fullName: "UnityEngineSoftJointLimitArray.__GetType__SystemType",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(System.Type), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetUpperBound__SystemInt32__SystemInt32", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetUpperBound",
-                uid: "UnityEngineSoftJointLimitArray.__GetUpperBound__SystemInt32__SystemInt32",
+                nodeName: "SoftJointLimit[] GetUpperBound",
+                fullName: "UnityEngineSoftJointLimitArray.__GetUpperBound__SystemInt32__SystemInt32",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -189,14 +189,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "dimension", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32Array__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32Array__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32Array__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -204,14 +204,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -221,14 +221,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32_SystemInt32__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32_SystemInt32__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32_SystemInt32__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -237,14 +237,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt32__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -252,14 +252,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64Array__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64Array__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64Array__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -267,14 +267,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -284,14 +284,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64_SystemInt64__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64_SystemInt64__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64_SystemInt64__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -300,14 +300,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] GetValue",
-                uid: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64__SystemObject",
+                nodeName: "SoftJointLimit[] GetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__GetValue__SystemInt64__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -315,14 +315,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__Get__SystemInt32__UnityEngineSoftJointLimit", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] Get",
-                uid: "UnityEngineSoftJointLimitArray.__Get__SystemInt32__UnityEngineSoftJointLimit",
+                nodeName: "SoftJointLimit[] Get",
+                fullName: "UnityEngineSoftJointLimitArray.__Get__SystemInt32__UnityEngineSoftJointLimit",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -330,27 +330,27 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.SoftJointLimit), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__Initialize__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] Initialize",
-                uid: "UnityEngineSoftJointLimitArray.__Initialize__SystemVoid",
+                nodeName: "SoftJointLimit[] Initialize",
+                fullName: "UnityEngineSoftJointLimitArray.__Initialize__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -358,14 +358,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -375,14 +375,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -391,14 +391,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -406,14 +406,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -421,14 +421,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -438,14 +438,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -454,14 +454,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] SetValue",
-                uid: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
+                nodeName: "SoftJointLimit[] SetValue",
+                fullName: "UnityEngineSoftJointLimitArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -469,14 +469,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__Set__SystemInt32_UnityEngineSoftJointLimit__SystemVoid", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] Set",
-                uid: "UnityEngineSoftJointLimitArray.__Set__SystemInt32_UnityEngineSoftJointLimit__SystemVoid",
+                nodeName: "SoftJointLimit[] Set",
+                fullName: "UnityEngineSoftJointLimitArray.__Set__SystemInt32_UnityEngineSoftJointLimit__SystemVoid",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -484,140 +484,140 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.SoftJointLimit), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__ToString__SystemString", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] ToString",
-                uid: "UnityEngineSoftJointLimitArray.__ToString__SystemString",
+                nodeName: "SoftJointLimit[] ToString",
+                fullName: "UnityEngineSoftJointLimitArray.__ToString__SystemString",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: true)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: true)
             },
             { "UnityEngineSoftJointLimitArray.__ctor__SystemInt32__UnityEngineSoftJointLimitArray", new UdonNodeDefinition(
-                fullName: "ctor",
-                uid: "UnityEngineSoftJointLimitArray.__ctor__SystemInt32__UnityEngineSoftJointLimitArray",
+                nodeName: "ctor",
+                fullName: "UnityEngineSoftJointLimitArray.__ctor__SystemInt32__UnityEngineSoftJointLimitArray",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_IsFixedSize__SystemBoolean", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_IsFixedSize",
-                uid: "UnityEngineSoftJointLimitArray.__get_IsFixedSize__SystemBoolean",
+                nodeName: "SoftJointLimit[] get_IsFixedSize",
+                fullName: "UnityEngineSoftJointLimitArray.__get_IsFixedSize__SystemBoolean",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_IsReadOnly__SystemBoolean", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_IsReadOnly",
-                uid: "UnityEngineSoftJointLimitArray.__get_IsReadOnly__SystemBoolean",
+                nodeName: "SoftJointLimit[] get_IsReadOnly",
+                fullName: "UnityEngineSoftJointLimitArray.__get_IsReadOnly__SystemBoolean",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_IsSynchronized__SystemBoolean", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_IsSynchronized",
-                uid: "UnityEngineSoftJointLimitArray.__get_IsSynchronized__SystemBoolean",
+                nodeName: "SoftJointLimit[] get_IsSynchronized",
+                fullName: "UnityEngineSoftJointLimitArray.__get_IsSynchronized__SystemBoolean",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_Length__SystemInt32", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_Length",
-                uid: "UnityEngineSoftJointLimitArray.__get_Length__SystemInt32",
+                nodeName: "SoftJointLimit[] get_Length",
+                fullName: "UnityEngineSoftJointLimitArray.__get_Length__SystemInt32",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_LongLength__SystemInt64", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_LongLength",
-                uid: "UnityEngineSoftJointLimitArray.__get_LongLength__SystemInt64",
+                nodeName: "SoftJointLimit[] get_LongLength",
+                fullName: "UnityEngineSoftJointLimitArray.__get_LongLength__SystemInt64",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(long), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_Rank__SystemInt32", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_Rank",
-                uid: "UnityEngineSoftJointLimitArray.__get_Rank__SystemInt32",
+                nodeName: "SoftJointLimit[] get_Rank",
+                fullName: "UnityEngineSoftJointLimitArray.__get_Rank__SystemInt32",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "UnityEngineSoftJointLimitArray.__get_SyncRoot__SystemObject", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[] get_SyncRoot",
-                uid: "UnityEngineSoftJointLimitArray.__get_SyncRoot__SystemObject",
+                nodeName: "SoftJointLimit[] get_SyncRoot",
+                fullName: "UnityEngineSoftJointLimitArray.__get_SyncRoot__SystemObject",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.SoftJointLimit[]), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{},
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{},
+                isStatic: false)
             },
             { "Variable_UnityEngineSoftJointLimitArray", new UdonNodeDefinition(
-                fullName: "SoftJointLimit[]",
-                uid: "Variable_UnityEngineSoftJointLimitArray",
+                nodeName: "SoftJointLimit[]",
+                fullName: "Variable_UnityEngineSoftJointLimitArray",
                 type: typeof(UnityEngine.SoftJointLimit[]),
                 parameters: new []
                 {
@@ -627,10 +627,10 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "synced", type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.IN, },
                     new UdonNodeParameter() { name = "syncMode", type = typeof(string), parameterType = UdonNodeParameter.ParameterType.IN, },
                 },
-                methods: new string[]{},
                 eventNames: new string[]{},
-                defaultTypes: new object[]{ null, "newSoftJointLimit[]Variable", false, false, null },
-                isInstance: false)
+                synonyms: new string[]{},
+                nodeValues: new object[]{ null, "newSoftJointLimit[]Variable", false, false, null },
+                isStatic: false)
             },
         };
 

@@ -59,8 +59,8 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     "UnityEngineSpringJointArray.__Clone__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] Clone",
-                        uniqueId: "UnityEngineSpringJointArray.__Clone__SystemObject",
+                        nodeName: "SpringJoint[] Clone",
+                        fullName: "UnityEngineSpringJointArray.__Clone__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -68,18 +68,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] CopyTo",
-                        uniqueId: "UnityEngineSpringJointArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
+                        nodeName: "SpringJoint[] CopyTo",
+                        fullName: "UnityEngineSpringJointArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -88,18 +88,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] CopyTo",
-                        uniqueId: "UnityEngineSpringJointArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
+                        nodeName: "SpringJoint[] CopyTo",
+                        fullName: "UnityEngineSpringJointArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -108,18 +108,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__Equals__SystemObject__SystemBoolean",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] Equals",
-                        uniqueId: "UnityEngineSpringJointArray.__Equals__SystemObject__SystemBoolean",
+                        nodeName: "SpringJoint[] Equals",
+                        fullName: "UnityEngineSpringJointArray.__Equals__SystemObject__SystemBoolean",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -128,18 +128,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetEnumerator__SystemCollectionsIEnumerator",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetEnumerator",
-                        uniqueId: "UnityEngineSpringJointArray.__GetEnumerator__SystemCollectionsIEnumerator",
+                        nodeName: "SpringJoint[] GetEnumerator",
+                        fullName: "UnityEngineSpringJointArray.__GetEnumerator__SystemCollectionsIEnumerator",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -147,18 +147,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetHashCode__SystemInt32",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetHashCode",
-                        uniqueId: "UnityEngineSpringJointArray.__GetHashCode__SystemInt32",
+                        nodeName: "SpringJoint[] GetHashCode",
+                        fullName: "UnityEngineSpringJointArray.__GetHashCode__SystemInt32",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -166,18 +166,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetLength__SystemInt32__SystemInt32",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetLength",
-                        uniqueId: "UnityEngineSpringJointArray.__GetLength__SystemInt32__SystemInt32",
+                        nodeName: "SpringJoint[] GetLength",
+                        fullName: "UnityEngineSpringJointArray.__GetLength__SystemInt32__SystemInt32",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -186,18 +186,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetLongLength__SystemInt32__SystemInt64",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetLongLength",
-                        uniqueId: "UnityEngineSpringJointArray.__GetLongLength__SystemInt32__SystemInt64",
+                        nodeName: "SpringJoint[] GetLongLength",
+                        fullName: "UnityEngineSpringJointArray.__GetLongLength__SystemInt32__SystemInt64",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -206,18 +206,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetLowerBound__SystemInt32__SystemInt32",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetLowerBound",
-                        uniqueId: "UnityEngineSpringJointArray.__GetLowerBound__SystemInt32__SystemInt32",
+                        nodeName: "SpringJoint[] GetLowerBound",
+                        fullName: "UnityEngineSpringJointArray.__GetLowerBound__SystemInt32__SystemInt32",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -226,18 +226,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetType__SystemType",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetType",
-                        uniqueId: "UnityEngineSpringJointArray.__GetType__SystemType",
+                        nodeName: "SpringJoint[] GetType",
+                        fullName: "UnityEngineSpringJointArray.__GetType__SystemType",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -245,18 +245,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetUpperBound__SystemInt32__SystemInt32",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetUpperBound",
-                        uniqueId: "UnityEngineSpringJointArray.__GetUpperBound__SystemInt32__SystemInt32",
+                        nodeName: "SpringJoint[] GetUpperBound",
+                        fullName: "UnityEngineSpringJointArray.__GetUpperBound__SystemInt32__SystemInt32",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -265,18 +265,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt32Array__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt32Array__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt32Array__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -285,18 +285,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -307,18 +307,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt32_SystemInt32__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt32_SystemInt32__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt32_SystemInt32__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -328,18 +328,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt32__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt32__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt32__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -348,18 +348,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt64Array__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt64Array__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt64Array__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -368,18 +368,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -390,18 +390,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt64_SystemInt64__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt64_SystemInt64__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt64_SystemInt64__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -411,18 +411,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__GetValue__SystemInt64__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] GetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__GetValue__SystemInt64__SystemObject",
+                        nodeName: "SpringJoint[] GetValue",
+                        fullName: "UnityEngineSpringJointArray.__GetValue__SystemInt64__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -431,18 +431,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__Get__SystemInt32__UnityEngineSpringJoint",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] Get",
-                        uniqueId: "UnityEngineSpringJointArray.__Get__SystemInt32__UnityEngineSpringJoint",
+                        nodeName: "SpringJoint[] Get",
+                        fullName: "UnityEngineSpringJointArray.__Get__SystemInt32__UnityEngineSpringJoint",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -451,36 +451,36 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__Initialize__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] Initialize",
-                        uniqueId: "UnityEngineSpringJointArray.__Initialize__SystemVoid",
+                        nodeName: "SpringJoint[] Initialize",
+                        fullName: "UnityEngineSpringJointArray.__Initialize__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -489,18 +489,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -511,18 +511,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -532,18 +532,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -552,18 +552,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -572,18 +572,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -594,18 +594,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -615,18 +615,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] SetValue",
-                        uniqueId: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
+                        nodeName: "SpringJoint[] SetValue",
+                        fullName: "UnityEngineSpringJointArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -635,18 +635,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__Set__SystemInt32_UnityEngineSpringJoint__SystemVoid",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] Set",
-                        uniqueId: "UnityEngineSpringJointArray.__Set__SystemInt32_UnityEngineSpringJoint__SystemVoid",
+                        nodeName: "SpringJoint[] Set",
+                        fullName: "UnityEngineSpringJointArray.__Set__SystemInt32_UnityEngineSpringJoint__SystemVoid",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -655,18 +655,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: true
+                        isStatic: true
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__ToString__SystemString",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] ToString",
-                        uniqueId: "UnityEngineSpringJointArray.__ToString__SystemString",
+                        nodeName: "SpringJoint[] ToString",
+                        fullName: "UnityEngineSpringJointArray.__ToString__SystemString",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -674,18 +674,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__ctor__SystemInt32__UnityEngineSpringJointArray",
                     new UdonNodeDefinition(
-                        fullName: "ctor",
-                        uniqueId: "UnityEngineSpringJointArray.__ctor__SystemInt32__UnityEngineSpringJointArray",
+                        nodeName: "ctor",
+                        fullName: "UnityEngineSpringJointArray.__ctor__SystemInt32__UnityEngineSpringJointArray",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -693,18 +693,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_IsFixedSize__SystemBoolean",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_IsFixedSize",
-                        uniqueId: "UnityEngineSpringJointArray.__get_IsFixedSize__SystemBoolean",
+                        nodeName: "SpringJoint[] get_IsFixedSize",
+                        fullName: "UnityEngineSpringJointArray.__get_IsFixedSize__SystemBoolean",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -712,18 +712,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_IsReadOnly__SystemBoolean",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_IsReadOnly",
-                        uniqueId: "UnityEngineSpringJointArray.__get_IsReadOnly__SystemBoolean",
+                        nodeName: "SpringJoint[] get_IsReadOnly",
+                        fullName: "UnityEngineSpringJointArray.__get_IsReadOnly__SystemBoolean",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -731,18 +731,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_IsSynchronized__SystemBoolean",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_IsSynchronized",
-                        uniqueId: "UnityEngineSpringJointArray.__get_IsSynchronized__SystemBoolean",
+                        nodeName: "SpringJoint[] get_IsSynchronized",
+                        fullName: "UnityEngineSpringJointArray.__get_IsSynchronized__SystemBoolean",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -750,18 +750,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_Length__SystemInt32",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_Length",
-                        uniqueId: "UnityEngineSpringJointArray.__get_Length__SystemInt32",
+                        nodeName: "SpringJoint[] get_Length",
+                        fullName: "UnityEngineSpringJointArray.__get_Length__SystemInt32",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -769,18 +769,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_LongLength__SystemInt64",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_LongLength",
-                        uniqueId: "UnityEngineSpringJointArray.__get_LongLength__SystemInt64",
+                        nodeName: "SpringJoint[] get_LongLength",
+                        fullName: "UnityEngineSpringJointArray.__get_LongLength__SystemInt64",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -788,18 +788,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_Rank__SystemInt32",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_Rank",
-                        uniqueId: "UnityEngineSpringJointArray.__get_Rank__SystemInt32",
+                        nodeName: "SpringJoint[] get_Rank",
+                        fullName: "UnityEngineSpringJointArray.__get_Rank__SystemInt32",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -807,18 +807,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "UnityEngineSpringJointArray.__get_SyncRoot__SystemObject",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[] get_SyncRoot",
-                        uniqueId: "UnityEngineSpringJointArray.__get_SyncRoot__SystemObject",
+                        nodeName: "SpringJoint[] get_SyncRoot",
+                        fullName: "UnityEngineSpringJointArray.__get_SyncRoot__SystemObject",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -826,18 +826,18 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
                 {
                     "Variable_UnityEngineSpringJointArray",
                     new UdonNodeDefinition(
-                        fullName: "SpringJoint[]",
-                        uniqueId: "Variable_UnityEngineSpringJointArray",
+                        nodeName: "SpringJoint[]",
+                        fullName: "Variable_UnityEngineSpringJointArray",
                         type: typeof(UnityEngine.SpringJoint[]),
                         parameters: new UdonNodeParameter[] {
                             new UdonNodeParameter { name = "SpringJoint[]", type = typeof(UnityEngine.SpringJoint[]), parameterType = UdonNodeParameter.ParameterType.IN},
@@ -848,16 +848,16 @@ namespace VRC.Udon.Graph.NodeRegistries
                         },
                         eventNames: new string[]{
                         },
-                        capturedVariables: new string[]{
+                        synonyms: new string[]{
                         },
-                        callbackEventTypes: new object[]{
+                        nodeValues: new object[]{
                             null,
                             "newSpringJoint[]Variable",
                             false,
                             false,
                             null,
                         },
-                        isPublic: false
+                        isStatic: false
                     )
                 },
             };

@@ -70,7 +70,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] CopyTo",
@@ -82,7 +82,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition(
                 "Transform[] Equals",
@@ -282,7 +282,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.Transform[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -294,7 +294,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "indices", type = typeof(System.Int32[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -308,7 +308,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index3", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -321,7 +321,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index1", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -333,7 +333,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -345,7 +345,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "indices", type = typeof(System.Int64[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -359,7 +359,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index3", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -372,7 +372,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index1", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -384,7 +384,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__Set__SystemInt32_UnityEngineTransform__SystemVoid", new UdonNodeDefinition(
                 "Transform[] Set",
@@ -396,7 +396,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "", type = typeof(UnityEngine.Transform), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__ToString__SystemString", new UdonNodeDefinition(
                 "Transform[] ToString",

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using static VRC.Udon.Graph.NodeRegistryUtils;
+using static VRC.Udon.Graph.NodeRegistryUtilities;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;

@@ -38,7 +38,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 new UdonNodeDefinition("WheelFrictionCurve[] Clone", "UnityEngineWheelFrictionCurveArray.__Clone__SystemObject", typeof(UnityEngine.WheelFrictionCurve[]), new[] {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(object), parameterType = UdonNodeParameter.ParameterType.OUT },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__CopyTo__SystemArray_SystemInt32__SystemVoid",
@@ -46,7 +46,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__CopyTo__SystemArray_SystemInt64__SystemVoid",
@@ -54,7 +54,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__Equals__SystemObject__SystemBoolean",
@@ -62,7 +62,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "obj", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(bool), parameterType = UdonNodeParameter.ParameterType.OUT },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__GetEnumerator__SystemCollectionsIEnumerator",
@@ -199,7 +199,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 "UnityEngineWheelFrictionCurveArray.__Initialize__SystemVoid",
                 new UdonNodeDefinition("WheelFrictionCurve[] Initialize", "UnityEngineWheelFrictionCurveArray.__Initialize__SystemVoid", typeof(UnityEngine.WheelFrictionCurve[]), new[] {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid",
@@ -207,7 +207,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "indices", type = typeof(int[]), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid",
@@ -217,7 +217,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index3", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid",
@@ -226,7 +226,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index1", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt32__SystemVoid",
@@ -234,7 +234,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid",
@@ -242,7 +242,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "indices", type = typeof(long[]), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid",
@@ -252,7 +252,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index3", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid",
@@ -261,7 +261,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index1", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index2", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__SetValue__SystemObject_SystemInt64__SystemVoid",
@@ -269,7 +269,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = "index", type = typeof(long), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__Set__SystemInt32_UnityEngineWheelFrictionCurve__SystemVoid",
@@ -277,14 +277,14 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(UnityEngine.WheelFrictionCurve), parameterType = UdonNodeParameter.ParameterType.IN },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__ToString__SystemString",
                 new UdonNodeDefinition("WheelFrictionCurve[] ToString", "UnityEngineWheelFrictionCurveArray.__ToString__SystemString", typeof(UnityEngine.WheelFrictionCurve[]), new[] {
                     new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.WheelFrictionCurve[]), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter() { name = null, type = typeof(string), parameterType = UdonNodeParameter.ParameterType.OUT },
-                },isExtern: true)
+                },methodEvent: true)
             },
             {
                 "UnityEngineWheelFrictionCurveArray.__ctor__SystemInt32__UnityEngineWheelFrictionCurveArray",
