@@ -6,8 +6,6 @@ using VRC.Core;
 using VRC.SDKBase;
 using VRC.Udon;
 using VRC.Udon.Common;
-using UdonPublicType = VRC.Udon.Common.Interfaces.PublicAttribute;
-using UdonPrivateType = VRC.Udon.Common.Interfaces.PrivateAttribute;
 
 namespace VRC.Udon.Wrapper.Modules
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefScans;
+using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 using VRC.Udon.Common.Delegates;
 using VRC.Udon.Common.Interfaces;

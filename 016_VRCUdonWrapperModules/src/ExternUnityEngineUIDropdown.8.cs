@@ -4,7 +4,6 @@ using UnhollowerBaseLib;
 using UnityEngine.UI;
 using VRC.Udon.Security;
 using VRC.Udon.Security.Interfaces;
-using VRC.Udon.Wrapper.Interfaces;
 
 namespace VRC.Udon.Wrapper.Modules
 {

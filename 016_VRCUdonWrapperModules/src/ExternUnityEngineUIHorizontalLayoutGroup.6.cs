@@ -3,7 +3,6 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using VRC.Udon.Security;
 using VRC.Udon.Security.Interfaces;
-using VRC.Udon.Wrapper.Interfaces;
 using VRC.Udon.Common.Interfaces;
 using Il2CppSystem;
 using IntPtr = System.IntPtr;

@@ -7,7 +7,6 @@ using VRC.Udon.Common.Attributes;
 using VRC.Udon.Common.Interfaces;
 using VRC.Udon.Security.Interfaces;
 using VRC.Udon.Wrapper;
-using VRC.Udon.Wrapper.Interfaces;
 
 namespace VRC.Udon.Wrapper.Modules
 {

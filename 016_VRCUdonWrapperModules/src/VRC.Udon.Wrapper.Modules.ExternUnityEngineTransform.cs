@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefScans;
+using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 namespace VRC.Udon.Wrapper.Modules 
