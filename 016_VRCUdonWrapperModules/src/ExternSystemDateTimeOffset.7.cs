@@ -9,7 +9,7 @@ using VRC.Udon.Security.Interfaces;
 
 namespace VRC.Udon.Wrapper.Modules
 {
-    public class ExternSystemDateTimeOffset : Il2CppSystem.Object
+    public partial class ExternSystemDateTimeOffset : Il2CppSystem.Object
     {
         public unsafe Dictionary<string, int> _parameterCounts 
         {

@@ -9,15 +9,6 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternSystemDateTimeOffset : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Every pointer here is static readonly, so it can only be set by the static initialiser.
-        /// Each member below passes its handle straight to the runtime, so a handle that was never
-        /// resolved fails at the call and not at load time.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
         /// <summary>
         /// This is the native constructor handle used by the public constructor. It takes the

@@ -13,7 +13,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// Managed view of a native object: it holds no state of its own, and every property reads or
     /// writes the native field in place.
     /// </summary>
-    public class ExternSystemString : Il2CppSystem.Object
+    public partial class ExternSystemString : Il2CppSystem.Object
     {
         // Field and Method definitions for Il2Cpp interop
 

@@ -115,17 +115,9 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        /// <summary>
-        /// Native field handles; the fields are read and written only on the native side through
-        /// these handles.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
         /// <summary>
         /// Native method handles, one per exposed operation, looked up once when the type is set

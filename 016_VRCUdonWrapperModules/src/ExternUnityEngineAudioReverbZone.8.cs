@@ -9,15 +9,11 @@ using VRC.Udon.Security.Interfaces;
 
 namespace VRC.Udon.Wrapper.Modules
 {
-	public class ExternUnityEngineAudioReverbZone : Il2CppSystem.Object
+	public partial class ExternUnityEngineAudioReverbZone : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-		private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-		private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-		private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
 		/// <summary>
 		/// Wraps an existing native object by its pointer. The object must stay alive on the native

@@ -8,7 +8,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// Managed view of a native engine object; each property reads or writes one field directly in
     /// native memory.
     /// </summary>
-    public class ExternUnityEngineCanvas : Il2CppSystem.Object
+    public partial class ExternUnityEngineCanvas : Il2CppSystem.Object
     {
 
 		[System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

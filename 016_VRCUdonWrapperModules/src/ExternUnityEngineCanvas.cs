@@ -193,18 +193,9 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
-        /// <summary>
-        /// Native field handles, filled in by the static initialiser. Being readonly and static,
-        /// they are shared by every instance and must stay set before any member that uses them is
-        /// called.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
         /// <summary>
         /// Native method handles for every member this wrapper can forward. Each name encodes the

@@ -7,7 +7,7 @@ using VRC.Udon.Security.Interfaces;
 namespace VRC.Udon.Wrapper.Modules
 {
     // Namespace: VRC.Udon.Wrapper.Modules
-    public class ExternUnityEngineMesh : Il2CppSystem.Object
+    public partial class ExternUnityEngineMesh : Il2CppSystem.Object
     {
         /// <summary>
         /// Returns the runtime type built from this class's native class pointer.

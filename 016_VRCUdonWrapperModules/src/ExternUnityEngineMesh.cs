@@ -10,14 +10,6 @@ using IntPtr = System.IntPtr;
 namespace VRC.Udon.Wrapper.Modules {
     public partial class ExternUnityEngineMesh : Il2CppSystem.Object {
         /// <summary>
-        /// Native field handles, one per field of the wrapped class. Fields are reached only
-        /// through these handles, never through managed storage.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
-        /// <summary>
         /// Each method handle is passed to il2cpp_runtime_invoke. The name spells out the native
         /// signature, so the argument array built for a handle must match that signature's count
         /// and order.

@@ -4,7 +4,7 @@ using Object = Il2CppSystem.Object;
 namespace VRC.Udon.Wrapper.Modules
 {
     // VRC.Udon.Wrapper.Modules.ExternUnityEnginePhysics
-    public class ExternUnityEnginePhysics : Object
+    public partial class ExternUnityEnginePhysics : Object
     {
         /// <summary>
         /// The handle fields are static readonly, so C# only lets them be assigned in a static

@@ -14,7 +14,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// Managed view over a native object of this type; holds no state of its own and reads and
     /// writes every field directly in native memory.
     /// </summary>
-    public class ExternUnityEngineRectTransform : Il2CppSystem.Object
+    public partial class ExternUnityEngineRectTransform : Il2CppSystem.Object
     {
         /// <summary>
         /// Takes a pointer to an existing native instance; no native object is created here.

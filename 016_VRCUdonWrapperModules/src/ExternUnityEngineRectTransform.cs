@@ -8,18 +8,9 @@ namespace VRC.Udon.Wrapper.Modules
 {
 	public partial class ExternUnityEngineRectTransform : Il2CppSystem.Object
 	{
-		/// <summary>
-		/// These are handles of the native fields named parameter counts, function delegates,
-		/// component getter and blacklist. They identify the fields and do not hold the field
-		/// values.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-		private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-		private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-		private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
 		/// <summary>
 		/// These are handles of native methods. Each one is passed to il2cpp_runtime_invoke as the

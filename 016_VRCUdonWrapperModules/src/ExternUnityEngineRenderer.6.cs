@@ -9,7 +9,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// <summary>
     /// Each property maps one native field through its stored field handle and offset.
     /// </summary>
-    public class ExternUnityEngineRenderer : Il2CppSystem.Object
+    public partial class ExternUnityEngineRenderer : Il2CppSystem.Object
     {
         /// <summary>
         /// Wraps an existing native instance; the pointer is taken as is and not checked here.

@@ -7,7 +7,7 @@ namespace VRC.Udon.Wrapper.Modules {
     /// this.Pointer plus the offset looked up from its field-info handle, so nothing is cached on
     /// the managed side.
     /// </summary>
-    public class ExternUnityEngineRigidbody2D : Il2CppSystem.Object {
+    public partial class ExternUnityEngineRigidbody2D : Il2CppSystem.Object {
         /// <summary>
         /// This handle, and the other field-info handles, must be set before any property is used,
         /// or the offset lookup has no valid field to resolve.

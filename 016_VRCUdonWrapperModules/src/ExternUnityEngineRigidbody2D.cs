@@ -20,16 +20,6 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineRigidbody2D : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Each handle identifies one native field or method, and its name spells out the member's
-        /// name and signature. The values never change after the type is set up. The four field
-        /// handles here hold the per-signature parameter counts, the per-signature handlers, the
-        /// component source and the blocklist.
-        /// </summary>
-        private static readonly nint NativeFieldInfoPtr__parameterCounts;
-        private static readonly nint NativeFieldInfoPtr__functionDelegates;
-        private static readonly nint NativeFieldInfoPtr__componentGetter;
-        private static readonly nint NativeFieldInfoPtr__blacklist;
         private static readonly nint NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
         private static readonly nint NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0;
         private static readonly nint NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;

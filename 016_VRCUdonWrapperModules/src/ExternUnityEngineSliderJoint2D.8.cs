@@ -10,7 +10,7 @@ namespace VRC.Udon.Wrapper.Modules
 	/// Managed view over a native object: every property reads or writes the native field directly,
 	/// and no state is held on the managed side.
 	/// </summary>
-	public class ExternUnityEngineSliderJoint2D : Il2CppSystem.Object
+	public partial class ExternUnityEngineSliderJoint2D : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Collections.Generic.Dictionary<string, int> _parameterCounts
 		{

@@ -215,18 +215,9 @@ namespace VRC.Udon.Wrapper.Modules
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		/// <summary>
-		/// These static fields hold native field and method handles used by the wrappers above.
-		/// Each is read-only after type initialization. A zero handle here would make the matching
-		/// wrapper call fail at invoke time.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-		private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-		private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-		private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
 		/// <summary>
 		/// The long suffixes encode the native visibility, return type and parameter list. Changing

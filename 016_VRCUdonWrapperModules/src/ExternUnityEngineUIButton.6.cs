@@ -10,7 +10,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// field in place, so changes are seen by native code at once and nothing is cached on the
     /// managed side.
     /// </summary>
-    public class ExternUnityEngineUIButton : Il2CppSystem.Object
+    public partial class ExternUnityEngineUIButton : Il2CppSystem.Object
     {
         public ExternUnityEngineUIButton(IntPtr d) : base(d)
         {

@@ -8,15 +8,6 @@ namespace VRC.Udon.Wrapper.Modules
     public partial class ExternUnityEngineUIButton : Il2CppSystem.Object
     {
         /// <summary>
-        /// These static pointers identify native fields and methods. Every wrapper member below
-        /// uses its own pointer, so each must refer to the matching native member or the invoke
-        /// targets the wrong code.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
-        /// <summary>
         /// Method pointers from here on are keys passed to il2cpp_runtime_invoke, one per wrapped
         /// native method. Several lookups below use them for virtual resolution, and others pass
         /// them directly.

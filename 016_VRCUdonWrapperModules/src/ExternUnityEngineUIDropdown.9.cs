@@ -10,7 +10,7 @@ namespace VRC.Udon.Wrapper.Modules {
     /// the offset held in its NativeFieldInfoPtr static, so those statics must be filled before any
     /// property is used.
     /// </summary>
-    public class ExternUnityEngineUIDropdown : Il2CppSystem.Object {
+    public partial class ExternUnityEngineUIDropdown : Il2CppSystem.Object {
         private static readonly System.IntPtr NativeFieldInfoPtr__parameterCounts;
         private static readonly System.IntPtr NativeFieldInfoPtr__functionDelegates;
         private static readonly System.IntPtr NativeFieldInfoPtr__componentGetter;

@@ -7,14 +7,6 @@ namespace VRC.Udon.Wrapper.Modules
     public partial class ExternUnityEngineUIDropdown : Il2CppSystem.Object
     {
         /// <summary>
-        /// Native field handles for the wrapped object's state. They are only read, never written,
-        /// in the members below.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
-        /// <summary>
         /// One native method handle per script-callable entry. The name records the native
         /// routine's visibility, return type and parameter list, so two overloads of the same
         /// script entry keep distinct handles.

@@ -13,7 +13,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// argument-slot array to that handle. Results are written back through the value store, never
     /// returned.
     /// </summary>
-    public class ExternUnityEngineUIHorizontalOrVerticalLayoutGroup : Il2CppSystem.Object
+    public partial class ExternUnityEngineUIHorizontalOrVerticalLayoutGroup : Il2CppSystem.Object
     {
         #region Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2
         

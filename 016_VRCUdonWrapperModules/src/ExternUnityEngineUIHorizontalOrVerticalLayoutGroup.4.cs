@@ -7,19 +7,11 @@ namespace VRC.Udon.Wrapper.Modules
     /// Managed view over a native object; every property reads or writes the native field in place,
     /// so nothing is cached and changes are seen by native code at once.
     /// </summary>
-    public class ExternUnityEngineUIHorizontalOrVerticalLayoutGroup : Il2CppSystem.Object
+    public partial class ExternUnityEngineUIHorizontalOrVerticalLayoutGroup : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Field-info handles for the native fields; the getters and setters below depend on them
-        /// being set before any property is used.
-        /// </summary>
-        private static readonly nint NativeFieldInfoPtr__parameterCounts;
 
-        private static readonly nint NativeFieldInfoPtr__functionDelegates;
 
-        private static readonly nint NativeFieldInfoPtr__componentGetter;
 
-        private static readonly nint NativeFieldInfoPtr__blacklist;
 
         /// <summary>
         /// Wraps an existing native pointer; this constructor allocates nothing on the native side.

@@ -4,7 +4,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// Managed proxy for a native IL2CPP object; every method forwards to the native method whose
     /// info pointer is held in a static field, so behaviour lives entirely in the native runtime.
     /// </summary>
-    public class ExternUnityEngineUIScrollbar : Il2CppSystem.Object
+    public partial class ExternUnityEngineUIScrollbar : Il2CppSystem.Object
     {
         /// <summary>
         /// One method info pointer per wrapper method; each must point at the native method

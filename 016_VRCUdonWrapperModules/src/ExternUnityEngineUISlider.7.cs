@@ -8,7 +8,7 @@ namespace VRC.Udon.Wrapper.Modules {
     /// Each call passes a heap and an array of heap addresses; the native method reads its inputs
     /// from those slots and writes any result to a slot in the heap, so every wrapper returns void.
     /// </summary>
-    public class ExternUnityEngineUISlider : Il2CppSystem.Object {
+    public partial class ExternUnityEngineUISlider : Il2CppSystem.Object {
         /// <summary>
         /// Pointers to the native method descriptors, one per wrapper; each is used as the method
         /// handle for il2cpp_runtime_invoke.

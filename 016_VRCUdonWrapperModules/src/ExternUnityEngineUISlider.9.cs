@@ -3,7 +3,7 @@ using System;
 namespace VRC.Udon.Wrapper.Modules
 {
     // UnityEngine.UI.Slider
-    public class ExternUnityEngineUISlider : Il2CppSystem.Object
+    public partial class ExternUnityEngineUISlider : Il2CppSystem.Object
     {
         /// <summary>
         /// Wraps an existing native object at the given pointer; it does not create a native

@@ -162,17 +162,9 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-		/// <summary>
-		/// These four field pointers identify the native instance fields for the parameter counts,
-		/// function delegates, component getter and blacklist.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-		private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-		private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-		private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
 		/// <summary>
 		/// Each pointer here identifies one native method; all are set once, before any wrapper
@@ -389,24 +381,14 @@ namespace VRC.Udon.Wrapper.Modules
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11;
 
-		private static readonly IntPtr NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12;
 
-		private static readonly IntPtr NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 
-		private static readonly IntPtr NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
     }
 }

@@ -6,12 +6,6 @@ namespace VRC.Udon.Wrapper.Modules
 {
 	public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Object
 	{
-		/// <summary>
-		/// Wraps an existing native object at the given pointer; no native object is created here.
-		/// </summary>
-		public ExternUnityEngineUIVerticalLayoutGroup(IntPtr d) : base(d)
-		{
-		}
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType

@@ -5,19 +5,11 @@ using UnhollowerBaseLib.Runtime;
 using UnhollowerBaseLib.Attributes;
 namespace VRC.Udon.Wrapper.Modules
 {
-    public class ExternUnityEnginePhysics : Il2CppSystem.Object
+    public partial class ExternUnityEnginePhysics : Il2CppSystem.Object
     {
-        /// <summary>
-        /// These field handles locate each stored field; the accessors add the field's offset to
-        /// the object's native address, so every handle must be set before any property is touched.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
         
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
         
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
         
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
         
         /// <summary>
         /// Wraps an existing native object; the pointer must refer to an instance of this class,
