@@ -27,10 +27,10 @@ namespace VRC.Udon.Wrapper.Modules
             void** __args = stackalloc void*[2];
             // A null heap becomes a zero pointer rather than a managed error; any failure then
             // comes back from the native side through the exception slot.
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             // The address array is passed as a native array object, not copied element by element,
             // so the native method reads the same slot numbers the caller filled in.
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method returns void, so this result carries nothing. Any outcome the
             // script sees must come back through the heap slots named in the address array.
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Add__SystemTimeSpan__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
@@ -50,8 +50,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddDays__SystemDouble__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             // Raises a native range error, for example one the add reports for a result outside
             // the representable date span, as a managed exception here.
@@ -68,8 +68,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddHours__SystemDouble__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -84,8 +84,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddMilliseconds__SystemDouble__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -100,8 +100,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddMinutes__SystemDouble__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -116,8 +116,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddMonths__SystemInt32__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -132,8 +132,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddSeconds__SystemDouble__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -148,8 +148,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddTicks__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -163,8 +163,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddYears__SystemInt32__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -179,8 +179,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemDateTime_SystemDateTime__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -195,8 +195,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -211,8 +211,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemDateTime__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -228,8 +228,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DaysInMonth__SystemInt32_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -243,8 +243,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -259,8 +259,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemDateTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -275,8 +275,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemDateTime_SystemDateTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -291,8 +291,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromBinary__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -307,8 +307,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromFileTime__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -323,8 +323,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default(IntPtr);
             void** __args = stackalloc void*[2];
-            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            __args[0] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            __args[1] = (void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromFileTimeUtc__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -156,7 +156,7 @@ namespace VRC.Udon.Wrapper.Modules
 				// The getter takes no arguments, so the argument array passed is null rather than
 				// an empty buffer.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				// This must come before the string conversion. It turns a native exception into a
 				// managed throw, so a failed call never reaches the conversion.
 				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The virtual lookup happens on every call. The stored handle names the declaring
 			// method, not the final override.
-			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// A native exception surfaces here as a managed throw, before the return pointer is
 			// examined.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -218,7 +218,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Called through the stored method handle with no virtual lookup. This always runs the
 			// implementation declared on this class, even if a derived native class overrides it.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// This is the only way a native failure in the entry reaches the caller. Without it
 			// the exception would be silently dropped.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -241,7 +241,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the handle resolved in the static constructor. No per-call
 			// lookup is made.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -259,7 +259,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses its own stored handle, distinct from the equality handle, so each entry reaches
 			// only its own native method.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Runs the native height getter directly. There is no virtual lookup, unlike Name and
 			// the Method_Private entries.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Reaches its own native method through its own handle. A change to the getter entry
 			// does not affect it.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -316,7 +316,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses the radius getter handle resolved in the static constructor, and must not run
 			// before that constructor.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Any exception from the native setter, for example while applying the value, comes
 			// back through intPtr and is raised just below.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -350,7 +350,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The vector travels only through the heap. This wrapper never sees its components.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -367,7 +367,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Only the heap and address array pointers cross into native code; no
 			// vector is passed here.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_velocity__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_velocity__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -383,7 +383,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Same two-slot layout as the scalar getters. Only the native method handle differs.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carving__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carving__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -401,7 +401,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native setter gets the flag through the heap, not through the argument buffer
 			// built above.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carving__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carving__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -417,7 +417,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Calls the native getter directly through its stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carveOnlyStationary__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carveOnlyStationary__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -435,7 +435,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Exceptions from the native setter are reported through intPtr, the same as in every
 			// other entry.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carveOnlyStationary__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carveOnlyStationary__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -451,7 +451,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the threshold getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingMoveThreshold__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingMoveThreshold__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -468,7 +468,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The value reaches native code only by way of the heap and address array.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingMoveThreshold__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingMoveThreshold__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -484,7 +484,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct dispatch. A derived native class cannot redirect this entry.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingTimeToStationary__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingTimeToStationary__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -501,7 +501,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Native exceptions from the setter become managed ones in the next step.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingTimeToStationary__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingTimeToStationary__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -518,7 +518,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The enumeration value is placed through the heap. This wrapper passes only pointers.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_shape__UnityEngineAINavMeshObstacleShape_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_shape__UnityEngineAINavMeshObstacleShape_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -534,7 +534,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the shape setter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_shape__UnityEngineAINavMeshObstacleShape__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_shape__UnityEngineAINavMeshObstacleShape__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -551,7 +551,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses the center getter handle, which is distinct from the velocity handle even
 			// though both return vectors.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -567,7 +567,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// As with every setter entry, nothing is returned to the managed caller.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -583,7 +583,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the size getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -599,7 +599,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Any native failure while storing the size is raised on the next line.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -615,7 +615,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the enabled getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -632,7 +632,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native setter reads the flag from the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -650,7 +650,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native getter is called directly. The Transform result goes into the heap, not
 			// to this wrapper.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -666,7 +666,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the gameObject getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -682,7 +682,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The type argument is read from the heap on the native side.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -698,7 +698,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own handle, separate from the type-taking lookup above.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -716,7 +716,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The lookup runs per call. A derived native class that overrides this method gets its
 			// own version invoked.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -734,7 +734,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The string stays in the heap. This wrapper converts nothing, unlike
 			// GetExternFunctionDelegate.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -751,7 +751,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Both inputs are read from the heap in the order the signature lists
 			// them.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -768,7 +768,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses its own handle, so the one-input and two-input forms never share dispatch.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -784,7 +784,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -801,7 +801,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is looked up on the object's class before each invoke.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -817,7 +817,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -833,7 +833,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native override, if any, is picked per call, not once per process.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -850,7 +850,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The array result is placed through the heap. The managed caller receives nothing.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -866,7 +866,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -883,7 +883,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Native exceptions are raised just below.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -900,7 +900,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Looks up the method on this object's actual class and invokes the result.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -917,7 +917,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The list is named by an address in the heap, not passed through this buffer.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -933,7 +933,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is chosen on each call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -949,7 +949,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -965,7 +965,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The virtual lookup means a derived native class decides which code runs.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -981,7 +981,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The list stays on the native side.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -997,7 +997,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The method is resolved on the object's class before invoking.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1013,7 +1013,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the parent-search handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1029,7 +1029,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Has its own handle, distinct from the type-taking parent search.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1045,7 +1045,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is looked up per call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1062,7 +1062,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Inputs are read from the heap in signature order.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1078,7 +1078,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1094,7 +1094,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Native exceptions from the search surface on the next line.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1110,7 +1110,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved on the object's class for every invocation.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1126,7 +1126,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Nothing comes back through the managed return.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1142,7 +1142,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Picks the override on the object's class before calling.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1158,7 +1158,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1174,7 +1174,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The virtual lookup runs each call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1190,7 +1190,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The array is delivered through the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1207,7 +1207,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own handle, separate from the array-returning form.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1224,7 +1224,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1240,7 +1240,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is chosen on the object's class each call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1256,7 +1256,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Native failures are raised just below.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1272,7 +1272,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved on the object's class before each invoke.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1288,7 +1288,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The integer reaches script code only through the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1305,7 +1305,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the hash code handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1322,7 +1322,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The compared object is read from the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1339,7 +1339,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the name getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1356,7 +1356,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The string stays in the heap. No managed-to-native conversion happens here.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1372,7 +1372,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1388,7 +1388,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Compare with prop_Type_0, which uses a virtual lookup.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1405,7 +1405,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr intPtr = IntPtr.Zero;
 				// The property takes no arguments, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				// Raised before the handle is used, so a failed call never gets wrapped.
 				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr handle = intPtr2;
@@ -1439,7 +1439,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((long)ptr + (long)((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Invoked directly through the constructor handle. The object already exists at this
 			// point, so a throw here leaves an allocated but unconstructed native instance.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Raises any constructor exception to the managed caller, so the wrapper is never
 			// handed back after a failed constructor.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1458,7 +1458,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), (void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Raised before unboxing, so a failed call never has its result read.
 			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native runtime returns value types boxed. Unboxing gives a pointer to the int

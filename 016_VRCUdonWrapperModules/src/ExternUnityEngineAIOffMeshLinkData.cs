@@ -40,8 +40,8 @@ namespace VRC.Udon.Wrapper.Modules
             // signature declares them.
             void** args = stackalloc void*[2];
             // A null getter or blacklist is passed as a zero pointer rather than rejected here.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is invoked directly, not through the virtual table, because it is
             // not a virtual method.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
@@ -57,7 +57,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[1];
             // The managed signature string is copied into a new native string for the call.
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native int comes back boxed, so it is unboxed and read as a 32-bit value.
@@ -70,7 +70,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[1];
-            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __result = ret;
@@ -89,8 +89,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These private heap functions are invoked directly by method pointer, without a
             // virtual lookup.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_valid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
@@ -103,8 +103,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_activated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -115,8 +115,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_linkType__UnityEngineAIOffMeshLinkType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -127,8 +127,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startPos__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -139,8 +139,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_endPos__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -151,8 +151,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_offMeshLink__UnityEngineAIOffMeshLink_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -167,8 +167,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -179,8 +179,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -191,8 +191,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -203,8 +203,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** args = stackalloc void*[2];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

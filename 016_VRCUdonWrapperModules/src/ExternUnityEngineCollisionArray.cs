@@ -155,8 +155,8 @@ namespace VRC.Udon.Wrapper.Modules
             // Two pointer-sized slots hold the arguments in the native parameter order. Swapping
             // the two stores would pass each object as the wrong parameter type.
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             
             // The chained constructor has already allocated an empty native object of this class.
             // This call then runs the native two-argument initialiser on that object. A null
@@ -181,7 +181,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The signature string is converted into a new native string so that it can be passed
             // as the only argument.
             IntPtr* e = stackalloc IntPtr[1];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             
             // The lookup is dispatched virtually, in the same way as the Name getter.
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollisionArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr d = default;
             // There is one argument slot, for the signature string.
             IntPtr* e = stackalloc IntPtr[1];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollisionArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -237,8 +237,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The buffer lives only until this method returns. That is enough because the native
             // call below completes synchronously.
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             // These entry points are invoked through their stored method pointer with no virtual
             // lookup.
@@ -261,8 +261,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The heap goes into the first slot and the address array into the second, matching
             // the native parameter order.
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCollision__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -279,8 +279,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCollision_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -297,8 +297,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -314,8 +314,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -328,8 +328,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -342,8 +342,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -356,8 +356,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -370,8 +370,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -384,8 +384,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -398,8 +398,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -415,8 +415,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -429,8 +429,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -443,8 +443,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -457,8 +457,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -471,8 +471,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -485,8 +485,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -499,8 +499,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -513,8 +513,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -531,8 +531,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -545,8 +545,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -559,8 +559,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -573,8 +573,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -587,8 +587,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -604,8 +604,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -621,8 +621,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -635,8 +635,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -652,8 +652,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -666,8 +666,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -684,8 +684,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -701,8 +701,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -715,8 +715,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -729,8 +729,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -743,8 +743,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -757,8 +757,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -775,8 +775,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -789,8 +789,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -803,8 +803,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
@@ -817,8 +817,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             IntPtr d = default;
             IntPtr* e = stackalloc IntPtr[2];
-            *(IntPtr*) ((UIntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*) ((UIntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);

@@ -38,7 +38,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method receives the instance pointer and the two-slot argument block. Any
 			// exception thrown on the native side is not raised here; it is stored into intPtr
 			// instead.
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			// This must come right after the invoke: it turns a stored native exception into a
 			// managed one. Without it a failed physics query would return as if it had succeeded,
 			// leaving the heap result slots unwritten or stale.
@@ -61,7 +61,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineVector3_SystemSingle_UnityEngineVector3_SystemSingle__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -81,7 +81,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineVector3_SystemSingle_UnityEngineVector3__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -101,7 +101,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -120,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle_SystemInt32__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -139,7 +139,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -179,7 +179,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -198,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -217,7 +217,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapSphere__UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -256,7 +256,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapSphere__UnityEngineVector3_SystemSingle_SystemInt32__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapSphere__UnityEngineVector3_SystemSingle__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -295,7 +295,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___Simulate__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SyncTransforms__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -335,7 +335,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___get_reuseCollisionCallbacks__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -354,7 +354,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___set_reuseCollisionCallbacks__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -376,7 +376,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___ComputePenetration__UnityEngineCollider_UnityEngineVector3_UnityEngineQuaternion_UnityEngineCollider_UnityEngineVector3_UnityEngineQuaternion_UnityEngineVector3Ref_SystemSingleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

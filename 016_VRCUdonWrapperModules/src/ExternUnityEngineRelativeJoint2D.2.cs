@@ -23,10 +23,10 @@ namespace VRC.Udon.Wrapper.Modules
             // buffer holds two pointers. Reordering or resizing it would pass the wrong object to
             // the native method.
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             // Il2CppObjectBaseToPtr, unlike the NotNull variant, passes a null array through as a
             // null pointer. The native method then decides how to handle missing slot addresses.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method returns void, so result is always a null pointer and is never
             // read. The new max torque comes from the heap slot named in parameterAddresses, not
             // from a C# argument.
@@ -47,8 +47,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_correctionScale__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -62,8 +62,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_correctionScale__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -77,8 +77,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_autoConfigureOffset__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -93,8 +93,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_autoConfigureOffset__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -108,8 +108,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_linearOffset__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -123,8 +123,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_linearOffset__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -138,8 +138,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_angularOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -153,8 +153,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_angularOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -169,8 +169,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_target__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -184,8 +184,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -200,8 +200,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_connectedBody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -215,8 +215,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_connectedBody__UnityEngineRigidbody2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -230,8 +230,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enableCollision__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -245,8 +245,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enableCollision__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -260,8 +260,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_breakForce__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -275,8 +275,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_breakForce__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -290,8 +290,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_breakTorque__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -307,8 +307,8 @@ namespace VRC.Udon.Wrapper.Modules
             var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exception = default(IntPtr);
             var args = stackalloc void*[2];
-            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_breakTorque__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, thisPtr, args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

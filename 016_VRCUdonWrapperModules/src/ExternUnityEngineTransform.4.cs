@@ -24,7 +24,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Reserves one pointer-sized slot per native parameter: 2 * 8 = 16 bytes in a 64-bit
             // process, or 2 * 4 = 8 in a 32-bit one. The slot count must equal the native method's
             // parameter count, and slot order must follow its signature, heap first.
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked(2 * sizeof (IntPtr)))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked(2 * sizeof (IntPtr)))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The native method returns void, so the returned pointer carries no value. Any result
@@ -49,7 +49,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr num = IntPtr.Zero;
             // Same two-slot buffer as the other entry points. The unsigned multiply and checked
             // cast give the same 16 bytes on 64-bit.
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The method-info pointer picks the overload. Pairing a wrapper with the wrong pointer
@@ -63,7 +63,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -81,7 +81,7 @@ namespace VRC.Udon.Wrapper.Modules
             // managed error.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -96,7 +96,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -124,7 +124,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -139,7 +139,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -151,7 +151,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -178,7 +178,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___RotateAround__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -210,7 +210,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
             // reaches il2cpp_runtime_invoke with a partly filled argument array.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
@@ -285,7 +285,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr num = IntPtr.Zero;
-            IntPtr* intPtrArray1 = (IntPtr*) stackalloc byte[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
+            IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);

@@ -24,7 +24,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The argument block must list the heap first and the address array second, matching
 			// the native signature. Unlike the instance, either argument may be null and is then
 			// passed as a zero pointer.
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			// The native method returns void, so the result is never read. Everything the call
 			// produces is written into the heap at the slots named in parameterAddresses.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_template__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
@@ -43,7 +43,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_template__UnityEngineRectTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -57,7 +57,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_captionText__UnityEngineUIText_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -70,7 +70,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_captionText__UnityEngineUIText__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -83,7 +83,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_captionImage__UnityEngineUIImage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -96,7 +96,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_captionImage__UnityEngineUIImage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -109,7 +109,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_itemText__UnityEngineUIText_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -122,7 +122,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_itemText__UnityEngineUIText__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_itemImage__UnityEngineUIImage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -148,7 +148,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_itemImage__UnityEngineUIImage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_options__SystemCollectionsGenericListUnityEngineUIDropdownOptionData_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -175,7 +175,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_options__SystemCollectionsGenericListUnityEngineUIDropdownOptionData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -188,7 +188,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_value__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -202,7 +202,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_value__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -216,7 +216,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RefreshShownValue__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddOptions__SystemCollectionsGenericListUnityEngineUIDropdownOptionData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddOptions__SystemCollectionsGenericListSystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -255,7 +255,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddOptions__SystemCollectionsGenericListUnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -269,7 +269,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			void** ptr = stackalloc void*[2] { IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
+			void** ptr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(heap), (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses) };
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClearOptions__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

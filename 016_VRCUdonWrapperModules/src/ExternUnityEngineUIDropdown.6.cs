@@ -21,7 +21,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// One pointer slot per native parameter. On a 64-bit process that is 2 * 8 = 16 bytes,
 			// and on 32-bit it is 2 * 4 = 8. The checked multiply fails loudly instead of
 			// allocating a short buffer.
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			// The order must match the native signature, with the heap first and the address array
 			// second. Swapping them would hand the runtime the wrong object types.
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -46,7 +46,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The method info is resolved against the runtime class of this first, so a subclass
@@ -65,7 +65,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -81,7 +81,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -97,7 +97,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -143,7 +143,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -189,7 +189,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -219,7 +219,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -235,7 +235,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
@@ -296,7 +296,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* array = (IntPtr*)stackalloc byte[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
+			IntPtr* array = stackalloc IntPtr[(int)(checked((nuint)2u) * (nuint)sizeof(IntPtr))];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);

@@ -22,8 +22,8 @@ namespace VRC.Udon.Wrapper.Modules
             // native signature. The buffer lives only for this call, so the native side must not
             // keep the pointer.
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The native method returns void, so __result carries nothing. Output values are
             // written by the native body into the heap at the addresses given, not returned here.
@@ -49,8 +49,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The call is non-virtual, with a fixed method pointer, so only the base
             // implementation ever runs for this entry.
@@ -68,8 +68,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The method slot is resolved against the runtime class of this object before the
             // call, so an override in a derived native class runs instead of the base body.
@@ -89,8 +89,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The method pointer is fixed, with no virtual lookup, and both arguments are passed
             // by position.
@@ -104,8 +104,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The slot is looked up on the object's actual native class, so a derived override is
             // the one invoked, as for the other virtual entries.
@@ -123,8 +123,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // This is a direct invoke on the fixed method pointer; any native throw is reported
             // through exceptionPtr.
@@ -138,8 +138,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The virtual slot is resolved per call from this object, so the target can differ
             // between instances of different native subclasses.
@@ -157,8 +157,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // This is a non-virtual call. The result lands in the heap, not in __result.
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
@@ -175,8 +175,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -191,8 +191,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -204,8 +204,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // The target is resolved through the object's virtual table before invoking, so
             // replacing this with a direct method pointer would change which body runs for
@@ -224,8 +224,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // This is a direct call on a fixed pointer; __result stays unused because the native
             // method returns void.
@@ -239,8 +239,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // Virtual dispatch happens here, so the invoked body depends on the concrete native
             // class of this object.
@@ -258,8 +258,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // This is a non-virtual invoke; the result goes only through the heap.
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
@@ -276,8 +276,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -293,8 +293,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // This is a direct call. A native exception from the comparison surfaces on the next
             // line.
@@ -311,8 +311,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -328,8 +328,8 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default(System.IntPtr);
             System.IntPtr* __args = stackalloc System.IntPtr[2];
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(System.IntPtr*)((IntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)0u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(System.IntPtr*)((UIntPtr)__args + (UIntPtr)1u * (UIntPtr)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
             // This is a non-virtual call on a fixed method pointer.
             System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIGraphic.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exceptionPtr);

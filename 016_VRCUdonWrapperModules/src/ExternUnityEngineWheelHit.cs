@@ -72,8 +72,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         // Argument slots follow the native parameter order: slot 0 is the component getter and
         // slot 1 is the blacklist. Swapping them would pass each object as the wrong type.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
         // The constructor is invoked through its method handle directly, without a virtual lookup,
         // because a constructor is not dispatched.
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -88,7 +88,7 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
         // Virtual dispatch through the object's own method table, as this method is a virtual
         // interface implementation.
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -104,7 +104,7 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
         IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr = val;
@@ -137,8 +137,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         // Two argument slots: slot 0 is the heap and slot 1 is the address array. The native side
         // expects this exact order.
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         // Non-virtual invoke, because the target native method is private and bound by its own
         // handle.
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_collider__UnityEngineCollider_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -152,8 +152,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_collider__UnityEngineCollider__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -164,8 +164,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_point__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -176,8 +176,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_point__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -188,8 +188,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_normal__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -200,8 +200,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_normal__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -212,8 +212,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_forwardDir__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -224,8 +224,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_forwardDir__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -236,8 +236,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sidewaysDir__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -248,8 +248,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sidewaysDir__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -264,8 +264,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_force__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -276,8 +276,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_force__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -288,8 +288,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_forwardSlip__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -300,8 +300,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_forwardSlip__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -312,8 +312,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sidewaysSlip__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -324,8 +324,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sidewaysSlip__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -341,8 +341,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -353,8 +353,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -365,8 +365,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -377,8 +377,8 @@ public class ExternUnityEngineWheelHit : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+        ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

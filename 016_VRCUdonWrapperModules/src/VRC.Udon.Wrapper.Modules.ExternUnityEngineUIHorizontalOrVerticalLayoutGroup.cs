@@ -232,8 +232,8 @@ namespace VRC.Udon.Wrapper.Modules
             var ___args = stackalloc void*[2];
             // Il2CppObjectBaseToPtr rather than the NotNull form, so a null getter or blacklist is
             // passed through as a zero pointer and any rejection happens natively.
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Called directly without virtual lookup, since a constructor is never dispatched
             // virtually.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr returnValue;
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[1];
-            ___args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            ___args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
             // The native method returns a boxed int, so the result is unboxed and read as a 4-byte
@@ -270,7 +270,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr returnValue;
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[1];
-            ___args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            ___args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
             VRC.Udon.Common.Delegates.UdonExternDelegate __result;
@@ -296,8 +296,8 @@ namespace VRC.Udon.Wrapper.Modules
             var ___args = stackalloc void*[2];
             // Argument order is heap then addresses for all externs; the native side reads slots
             // from the address array in the order the signature lists its parameters and result.
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked through the stored method pointer without virtual lookup, unlike the public
             // members above, so these private externs always run the base native implementation.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
@@ -316,8 +316,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
@@ -328,8 +328,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
@@ -344,8 +344,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_spacing__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
@@ -360,8 +360,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_spacing__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
@@ -376,8 +376,8 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ___exceptionPtr = default(IntPtr);
             var ___args = stackalloc void*[2];
-            ___args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            ___args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            ___args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            ___args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_childForceExpandWidth__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)___args, ref ___exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(___exceptionPtr);
         }
