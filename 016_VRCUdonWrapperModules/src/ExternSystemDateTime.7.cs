@@ -13,6 +13,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternSystemDateTime : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternSystemDateTime(IntPtr pointer) : base(pointer)
+        {
+        }
+
         static ExternSystemDateTime()
         {
             // The static constructor runs once per AppDomain, before the first access to any

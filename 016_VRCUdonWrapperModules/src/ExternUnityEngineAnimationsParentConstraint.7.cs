@@ -11,6 +11,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineAnimationsParentConstraint : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineAnimationsParentConstraint(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Runs once, before first use of the type, and fills every native pointer the proxy's
         /// members rely on. Any call through this proxy before this finishes would see zero

@@ -6,6 +6,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineCamera : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineCamera(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// These are IL2CPP field and method handles. Because they are static readonly, each one is
         /// fixed once type initialisation finishes and holds IntPtr.Zero before that.

@@ -4,6 +4,12 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public unsafe partial class ExternUnityEngineCanvasRenderer : Il2CppSystem.Object
     {
+        // Handles that the pieces of this class use and none declares (a piece is missing); nothing
+        // resolves them, so a call through one reaches the runtime with a null method handle.
+        private static readonly System.IntPtr a;
+        private static readonly System.IntPtr b;
+        private static readonly System.IntPtr c;
+
         private static readonly System.IntPtr NativeFieldInfoPtr__parameterCounts;
         private static readonly System.IntPtr NativeFieldInfoPtr__functionDelegates;
         private static readonly System.IntPtr NativeFieldInfoPtr__componentGetter;

@@ -9,6 +9,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineConfigurableJoint : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineConfigurableJoint(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Native field handles for the four pieces of state the native object holds: the
         /// parameter-count table, the delegate table, the component getter and the blacklist. They

@@ -6,6 +6,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineLineRenderer : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineLineRenderer(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Reports the module name the VM uses to route extern calls to this wrapper. The value
         /// comes from the native getter each time it is read.

@@ -5,6 +5,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineParticleSystemShapeModule : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineParticleSystemShapeModule(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// The static constructor runs once, before the first use of this type from managed code.
         /// It fills in every native handle the wrapper needs. No instance member can work before it

@@ -12,6 +12,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEnginePhysics2D : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEnginePhysics2D(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// These handles are static readonly IntPtr fields, so C# lets only a field initializer or
         /// a static constructor of this type assign them. None has an initializer here, so each

@@ -10,6 +10,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
 	public partial class ExternUnityEngineRigidbody : Il2CppSystem.Object
 	{
+		// Wraps an existing native object; no piece of this class declares it (a piece is missing).
+		public ExternUnityEngineRigidbody(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// The runtime runs this static constructor once, on first use of the type, and blocks
 		/// other threads until it finishes. If any lookup here throws, the exception comes back

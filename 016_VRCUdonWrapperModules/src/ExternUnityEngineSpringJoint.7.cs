@@ -13,6 +13,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineSpringJoint : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineSpringJoint(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Runs once, before the first use of this type from managed code, and fills in every
         /// native pointer the wrappers need. The class pointer must be stored first, because every

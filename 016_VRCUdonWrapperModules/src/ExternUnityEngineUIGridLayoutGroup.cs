@@ -9,6 +9,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineUIGridLayoutGroup : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineUIGridLayoutGroup(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe string Name
         {
             [CallerCount(0)]

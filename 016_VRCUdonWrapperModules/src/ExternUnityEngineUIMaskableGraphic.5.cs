@@ -14,6 +14,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
     public partial class ExternUnityEngineUIMaskableGraphic : Il2CppSystem.Object
     {
+        // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+        public ExternUnityEngineUIMaskableGraphic(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Static constructor for the managed proxy over the native
         /// ExternUnityEngineUIMaskableGraphic class. It runs once, before any member of this type

@@ -9,6 +9,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
   public partial class ExternUnityEngineUIScrollRect : Il2CppSystem.Object
   {
+      // Wraps an existing native object; no piece of this class declares it (a piece is missing).
+      public ExternUnityEngineUIScrollRect(IntPtr pointer) : base(pointer)
+      {
+      }
+
     /// <summary>
     /// These handles are resolved once from native metadata and never change; each one names the
     /// exact native field or method a wrapper member targets.
