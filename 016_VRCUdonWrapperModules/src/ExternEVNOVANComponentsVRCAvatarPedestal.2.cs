@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// false both for a null reference and for an object that has been destroyed, so scripts
         /// can test a destroyed pedestal as if it were null.
         /// </summary>
-        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __system_boolean_out = (bool)heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             heap.SetHeapVariable(parameterAddresses[1], __system_boolean_out);
@@ -60,7 +60,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Uses Unity's overloaded == on UnityEngine.Object, so a destroyed object compares equal
         /// to null here, unlike a plain reference comparison. The result goes to slot 2.
         /// </summary>
-        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __unityengineobject_in_0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __unityengineobject_in_1 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The negation of the Unity equality above, with the same treatment of destroyed objects
         /// as null.
         /// </summary>
-        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __unityengineobject_in_0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __unityengineobject_in_1 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -85,7 +85,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// this section cast the pedestal to VRC.SDKBase.VRC_AvatarPedestal so that they reach the
         /// members declared on that base type.
         /// </summary>
-        private void __get_blueprintId__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_blueprintId__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __ret = ((VRC.SDKBase.VRC_AvatarPedestal)__instance).blueprintId;
@@ -96,7 +96,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 holds the new id. The value is stored without any check, so an empty or null id
         /// is passed straight to the pedestal.
         /// </summary>
-        private void __set_blueprintId__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_blueprintId__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the Transform the pedestal reports as its Placement, or null if none is set.
         /// </summary>
-        private void __get_Placement__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_Placement__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __ret = ((VRC.SDKBase.VRC_AvatarPedestal)__instance).Placement;
@@ -116,7 +116,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Accepts any Transform from slot 1, including null, and assigns it without validation.
         /// </summary>
-        private void __set_Placement__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_Placement__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<UnityEngine.Transform>(parameterAddresses[1]);
@@ -126,14 +126,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the flag that controls whether using the pedestal changes the avatar.
         /// </summary>
-        private void __get_ChangeAvatarsOnUse__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_ChangeAvatarsOnUse__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __ret = ((VRC.SDKBase.VRC_AvatarPedestal)__instance).ChangeAvatarsOnUse;
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
 
-        private void __set_ChangeAvatarsOnUse__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_ChangeAvatarsOnUse__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -143,7 +143,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the scale value as a float in slot 1.
         /// </summary>
-        private void __get_scale__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_scale__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __ret = ((VRC.SDKBase.VRC_AvatarPedestal)__instance).scale;
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The float from slot 1 is assigned as given, with no clamping, so zero or negative values
         /// reach the pedestal unchanged.
         /// </summary>
-        private void __set_scale__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_scale__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -165,7 +165,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads the target directly as VRC_AvatarPedestal, without a cast, and passes the id from
         /// slot 1 through unchanged. Nothing is written back, because the call returns void.
         /// </summary>
-        private static void __SwitchAvatar__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SwitchAvatar__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDKBase.VRC_AvatarPedestal>(parameterAddresses[0]);
             var __blueprintId_0 = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -176,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 holds the player to pass to SetAvatarUse. A null player is handed to the call as
         /// it is.
         /// </summary>
-        private static void __SetAvatarUse__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetAvatarUse__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDKBase.VRC_AvatarPedestal>(parameterAddresses[0]);
             var __player_0 = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[1]);
@@ -187,7 +187,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// From here on the externs are inherited members. They read slot 0 as the base type that
         /// declares the member: Behaviour, Component or Object.
         /// </summary>
-        private static void __get_enabled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_enabled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             var __ret = __instance.enabled;
@@ -198,21 +198,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// Turning enabled off stops Unity from calling this behaviour's update callbacks until it
         /// is turned on again.
         /// </summary>
-        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             __instance.enabled = __value;
         }
 
-        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.transform;
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
 
-        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.gameObject;
@@ -223,7 +223,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The argument in slot 1 is a runtime Type. The result is null when no component of that
         /// type exists on the same GameObject.
         /// </summary>
-        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -235,7 +235,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The generic externs skip slot 1 and write their result to slot 2, so their registered
         /// parameter count has to cover that unused slot.
         /// </summary>
-        private static void __GetComponent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.GetComponent<T>();
@@ -246,7 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Looks the component up by its type name as a string rather than by a Type, and gives
         /// null when no component matches.
         /// </summary>
-        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
@@ -258,7 +258,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// includeInactive in slot 2 widens the search to child objects that are inactive. The
         /// search also includes the object's own GameObject.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret);
         }
 
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The generic form with includeInactive reads slot 1 and writes its result to slot 3,
         /// leaving slot 2 unused.
         /// </summary>
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive_0 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret);
         }
 
-        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.GetComponentInChildren<T>();
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns an array that is empty, not null, when nothing matches. The array goes to slot
         /// 3.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -307,7 +307,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret);
         }
 
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -318,7 +318,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Like the other generic forms, this writes the array to slot 3 and leaves slot 2 unused.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive_0 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -330,7 +330,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the list supplied by the caller instead of returning a new array. The list is
         /// typed as List of Object, and there is no result slot.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive_0 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -338,7 +338,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance.GetComponentsInChildren(__includeInactive_0, __results_1);
         }
 
-        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.GetComponentsInChildren<T>();
@@ -349,7 +349,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the caller's list in slot 1 with all components found in the children and returns
         /// nothing.
         /// </summary>
-        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __results_0 = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -360,7 +360,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Searches this GameObject and then each of its parents in turn, and gives null when no
         /// component matches.
         /// </summary>
-        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -368,7 +368,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret);
         }
 
-        private static void __GetComponentInParent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.GetComponentInParent<T>();
@@ -379,7 +379,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns every match found upward through the parents. includeInactive in slot 2 adds
         /// parents that are inactive.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -388,7 +388,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret);
         }
 
-        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -400,7 +400,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The generic form writes to slot 3, leaving slot 2 unused, the same as the other generic
         /// externs.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive_0 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -412,7 +412,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the caller's list in slot 2 with the components found in the parents and returns
         /// nothing.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive_0 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -420,7 +420,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance.GetComponentsInParent(__includeInactive_0, __results_1);
         }
 
-        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.GetComponentsInParent<T>();
@@ -431,7 +431,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Searches only this GameObject and returns an array that is empty when no component
         /// matches.
         /// </summary>
-        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -443,7 +443,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The caller supplies a typed List of Component in slot 2, which is filled with the
         /// matches of the Type in slot 1.
         /// </summary>
-        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type_0 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -455,14 +455,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the caller's list in slot 1 with the components on this GameObject and returns
         /// nothing.
         /// </summary>
-        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __results_0 = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
             __instance.GetComponents(__results_0);
         }
 
-        private static void __GetComponents__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __ret = __instance.GetComponents<T>();
@@ -472,14 +472,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the identifier Unity assigns to this object instance.
         /// </summary>
-        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __ret = __instance.GetInstanceID();
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
 
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __ret = __instance.GetHashCode();
@@ -490,7 +490,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Calls Equals as declared on UnityEngine.Object, passing the value in slot 1 as
         /// System.Object, and writes the result to slot 2.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __other_0 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -502,21 +502,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// Unlike the Unity equality operators, reading or writing name on a destroyed object
         /// throws rather than treating it as null.
         /// </summary>
-        private static void __get_name__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_name__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __ret = __instance.name;
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
 
-        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<string>(parameterAddresses[1]);
             __instance.name = __value;
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __ret = __instance.ToString();
@@ -527,7 +527,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 is read as a plain object, so this works for any heap value. A null value throws
         /// NullReferenceException.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var __ret = __instance.GetType();

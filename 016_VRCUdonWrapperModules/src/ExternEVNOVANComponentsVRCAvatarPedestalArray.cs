@@ -133,7 +133,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// length and slot 1 receives the new array. A negative length throws OverflowException,
         /// and zero gives an empty array.
         /// </summary>
-        private void __ctor__SystemInt32__EVNOVANComponentsVRCAvatarPedestalArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__EVNOVANComponentsVRCAvatarPedestalArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
             // Every element starts as null until set through __Set__ or SetValue.
@@ -145,7 +145,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// 0..Length-1 throws IndexOutOfRangeException, and a null array slot throws
         /// NullReferenceException.
         /// </summary>
-        private static void __Set__SystemInt32_EVNOVANComponentsVRCAvatarPedestal__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_EVNOVANComponentsVRCAvatarPedestal__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal[]>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -157,7 +157,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slots are array, index, result. An element never assigned comes back as null.
         /// </summary>
-        private static void __Get__SystemInt32__EVNOVANComponentsVRCAvatarPedestal(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__EVNOVANComponentsVRCAvatarPedestal(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<VRC.SDK3.Components.VRCAvatarPedestal[]>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -168,7 +168,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 holds one index per dimension. Its length must equal the array's Rank, or
         /// Array.GetValue throws ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // Read as System.Array rather than the typed array, so the GetValue/SetValue externs
             // accept any array stored in the slot, not only pedestal arrays.
@@ -177,14 +177,14 @@ namespace VRC.Udon.Wrapper.Modules
             var ret = param1.GetValue(param2);
             heap.SetHeapVariable(parameterAddresses[2],ret);
         }
-        private static void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             var ret = param1.GetValue(param2);
             heap.SetHeapVariable(parameterAddresses[2],ret);
         }
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ret = param1.GetValue(param2, param3);
             heap.SetHeapVariable(parameterAddresses[3],ret);
         }
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -207,14 +207,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// The Int64 overloads exist for index values held as long. Each index must still lie
         /// inside its dimension, or ArgumentOutOfRangeException is thrown.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
             var ret = param1.GetValue(param2);
             heap.SetHeapVariable(parameterAddresses[2],ret);
         }
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ret = param1.GetValue(param2, param3);
             heap.SetHeapVariable(parameterAddresses[3],ret);
         }
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
@@ -231,7 +231,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ret = param1.GetValue(param2, param3, param4);
             heap.SetHeapVariable(parameterAddresses[4],ret);
         }
-        private static void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For SetValue, the value comes before the index in both the slot order and the call. For
         /// example, slots (arr, pedestal, 2) store the pedestal at arr[2].
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -252,7 +252,7 @@ namespace VRC.Udon.Wrapper.Modules
             // clears the element.
             param1.SetValue(param2, param3);
         }
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -260,7 +260,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param4 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             param1.SetValue(param2, param3, param4);
         }
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -269,7 +269,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param5 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
             param1.SetValue(param2, param3, param4, param5);
         }
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -277,14 +277,14 @@ namespace VRC.Udon.Wrapper.Modules
             // Slot 2 holds one index per dimension, so its length must equal Rank.
             param1.SetValue(param2, param3);
         }
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             var param3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             param1.SetValue(param2, param3);
         }
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -292,7 +292,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param4 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
             param1.SetValue(param2, param3, param4);
         }
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -301,7 +301,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param5 = heap.GetHeapVariable<System.Int64>(parameterAddresses[4]);
             param1.SetValue(param2, param3, param4, param5);
         }
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param2 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -312,7 +312,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is a zero-based dimension. For a one-dimensional array only 0 is valid, and other
         /// values throw IndexOutOfRangeException.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -323,25 +323,25 @@ namespace VRC.Udon.Wrapper.Modules
         /// SyncRoot of an array is the array itself, so the result slot ends up referring to the
         /// same instance.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.SyncRoot;
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.IsSynchronized;
@@ -351,7 +351,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array.Clone is shallow. The new array holds the same pedestal references, so only the
         /// slots are independent and the components are shared.
         /// </summary>
-        private static void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.Clone();
@@ -362,7 +362,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// room for Length elements from that index, or ArgumentException is thrown. For example, 3
         /// elements copied at index 2 need a destination of length at least 5.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
@@ -371,7 +371,7 @@ namespace VRC.Udon.Wrapper.Modules
             // ArrayTypeMismatchException or InvalidCastException is thrown.
             instance.CopyTo(param1, param2);
         }
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
@@ -382,13 +382,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// The enumerator is stored on the heap and walks the live array, so it reflects element
         /// changes made after it was created.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.LongLength;
@@ -398,25 +398,25 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array.Initialize runs value-type constructors only. For an array of a reference type
         /// like this one it leaves every element unchanged.
         /// </summary>
-        private static void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             instance.Initialize();
         }
-        private static void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.Length;
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             var ret = instance.GetLength(param1);
             heap.SetHeapVariable(parameterAddresses[2],ret);
         }
-        private static void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var ret = instance.Rank;
@@ -426,14 +426,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// For a zero-based array, the upper bound is Length - 1. An empty array therefore gives
         /// -1.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             var ret = instance.GetUpperBound(param1);
             heap.SetHeapVariable(parameterAddresses[2],ret);
         }
-        private static void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -444,7 +444,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// These four read the instance as System.Object, so they work on any heap value and are
         /// not limited to arrays. A null instance throws NullReferenceException.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -453,19 +453,19 @@ namespace VRC.Udon.Wrapper.Modules
             var ret = instance.Equals(param1);
             heap.SetHeapVariable(parameterAddresses[2],ret);
         }
-        private static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var ret = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var ret = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1],ret);
         }
-        private static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var ret = instance.ToString();

@@ -87,7 +87,7 @@ namespace VRC.Udon.Wrapper.Modules
                 { "__get_transform__UnityEngineTransform", __get_transform__UnityEngineTransform },
                 { "__get_gameObject__UnityEngineGameObject", __get_gameObject__UnityEngineGameObject },
                 { "__GetComponent__SystemType__UnityEngineComponent", __GetComponent__SystemType__UnityEngineComponent },
-                { "__GetComponent__T", (IUdonHeap h, uint[] p) =>
+                { "__GetComponent__T", (IUdonHeap h, Span<uint> p) =>
                     {
                         // With three addresses, the requested type is the middle slot, p[1]; the
                         // first address comes before it and the result address comes after it. The
@@ -306,7 +306,7 @@ namespace VRC.Udon.Wrapper.Modules
                 { "__GetComponent__SystemString__UnityEngineComponent", __GetComponent__SystemString__UnityEngineComponent },
                 { "__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent },
                 { "__GetComponentInChildren__SystemType__UnityEngineComponent", __GetComponentInChildren__SystemType__UnityEngineComponent },
-                { "__GetComponentInChildren__SystemBoolean__T", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentInChildren__SystemBoolean__T", (IUdonHeap h, Span<uint> p) =>
                     {
                         // This form has four addresses because the bool argument sits between the
                         // first address and the requested type. The type therefore lives at p[2],
@@ -533,7 +533,7 @@ namespace VRC.Udon.Wrapper.Modules
                             throw new System.NotSupportedException($"The generic node '__GetComponentInChildren__SystemBoolean__T' doesn't support the type {type}; Consider using the non-generic form of this node if it's available");
                     }
                 },
-                { "__GetComponentInChildren__T", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentInChildren__T", (IUdonHeap h, Span<uint> p) =>
                     {
                         // This form has no bool argument and three addresses, so the requested
                         // type is p[1], one slot earlier than in the boolean overload above. The
@@ -757,7 +757,7 @@ namespace VRC.Udon.Wrapper.Modules
                 },
                 { "__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray },
                 { "__GetComponentsInChildren__SystemType__UnityEngineComponentArray", __GetComponentsInChildren__SystemType__UnityEngineComponentArray },
-                { "__GetComponentsInChildren__SystemBoolean__TArray", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentsInChildren__SystemBoolean__TArray", (IUdonHeap h, Span<uint> p) =>
                     {
                         // The bool argument comes before the requested type, giving four
                         // addresses, so the type is read from p[2]. This matches the single-result
@@ -983,7 +983,7 @@ namespace VRC.Udon.Wrapper.Modules
                     }
                 },
                 { "__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid },
-                { "__GetComponentsInChildren__TArray", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentsInChildren__TArray", (IUdonHeap h, Span<uint> p) =>
                     {
                         // The array form without the bool argument uses three addresses, so the
                         // requested type is p[1]. It has the same slot layout as
@@ -1204,7 +1204,7 @@ namespace VRC.Udon.Wrapper.Modules
                 },
                 { "__GetComponentsInChildren__ListT__SystemVoid", __GetComponentsInChildren__ListT__SystemVoid },
                 { "__GetComponentInParent__SystemType__UnityEngineComponent", __GetComponentInParent__SystemType__UnityEngineComponent },
-                { "__GetComponentInParent__T", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentInParent__T", (IUdonHeap h, Span<uint> p) =>
                     {
                         // Three addresses, so the requested type is p[1] and the result follows
                         // it. Among the single-result parent lookups, only this generic form and
@@ -1427,7 +1427,7 @@ namespace VRC.Udon.Wrapper.Modules
                 },
                 { "__GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray },
                 { "__GetComponentsInParent__SystemType__UnityEngineComponentArray", __GetComponentsInParent__SystemType__UnityEngineComponentArray },
-                { "__GetComponentsInParent__SystemBoolean__TArray", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentsInParent__SystemBoolean__TArray", (IUdonHeap h, Span<uint> p) =>
                     {
                         // The bool argument comes before the requested type, giving four
                         // addresses, so the type is p[2]. Using p[1], as the three-slot parent
@@ -1648,7 +1648,7 @@ namespace VRC.Udon.Wrapper.Modules
                     }
                 },
                 { "__GetComponentsInParent__SystemBoolean_ListT__SystemVoid", __GetComponentsInParent__SystemBoolean_ListT__SystemVoid },
-                { "__GetComponentsInParent__TArray", (IUdonHeap h, uint[] p) =>
+                { "__GetComponentsInParent__TArray", (IUdonHeap h, Span<uint> p) =>
                     {
                         // Three addresses and no bool, so the requested type is p[1]. This is the
                         // same layout as
@@ -1871,7 +1871,7 @@ namespace VRC.Udon.Wrapper.Modules
                 { "__GetComponents__SystemType__UnityEngineComponentArray", __GetComponents__SystemType__UnityEngineComponentArray },
                 { "__GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid", __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid },
                 { "__GetComponents__ListT__SystemVoid", __GetComponents__ListT__SystemVoid },
-                { "__GetComponents__TArray", (IUdonHeap h, uint[] p) =>
+                { "__GetComponents__TArray", (IUdonHeap h, Span<uint> p) =>
                     {
                         // Three addresses, so the requested type is p[1], with the result slot
                         // after it. This is the only array-returning generic form for the target

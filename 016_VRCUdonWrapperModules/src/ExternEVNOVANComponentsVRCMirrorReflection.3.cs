@@ -14,121 +14,6 @@ namespace VRC.Udon.Wrapper.Modules
     public partial class ExternEVNOVANComponentsVRCMirrorReflection : IUdonWrapperModule
     {
         /// <summary>
-        /// Each count covers every heap slot the signature uses, inputs and output alike. For
-        /// example, the equality operator takes two operands plus one result slot, which makes 3.
-        /// Setters count only the instance and the value, so they have no result slot.
-        /// OnWillRenderObject counts just the instance. Any key added here needs a matching key in
-        /// _functionDelegates.
-        /// </summary>
-        private readonly Dictionary<string, int> _parameterCounts = new Dictionary<string, int>()
-        {
-            {"__op_Implicit__UnityEngineObject__SystemBoolean", 2},
-            {"__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", 3},
-            {"__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", 3},
-            {"__get_m_DisablePixelLights__SystemBoolean", 2},
-            {"__set_m_DisablePixelLights__SystemBoolean", 2},
-            {"__get_TurnOffMirrorOcclusion__SystemBoolean", 2},
-            {"__set_TurnOffMirrorOcclusion__SystemBoolean", 2},
-            {"__get_m_ReflectLayers__UnityEngineLayerMask", 2},
-            {"__set_m_ReflectLayers__UnityEngineLayerMask", 2},
-            {"__OnWillRenderObject__SystemVoid", 1},
-            {"__CameraPostRender__UnityEngineCamera__SystemVoid", 2},
-            {"__get_enabled__SystemBoolean", 2},
-            {"__set_enabled__SystemBoolean__SystemVoid", 2},
-            {"__get_transform__UnityEngineTransform", 2},
-            {"__get_gameObject__UnityEngineGameObject", 2},
-            {"__GetComponent__SystemType__UnityEngineComponent", 3},
-            {"__GetComponent__T", 3},
-            {"__GetComponent__SystemString__UnityEngineComponent", 3},
-            {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", 4},
-            {"__GetComponentInChildren__SystemType__UnityEngineComponent", 3},
-            {"__GetComponentInChildren__SystemBoolean__T", 4},
-            {"__GetComponentInChildren__T", 3},
-            {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", 4},
-            {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponentsInChildren__SystemBoolean__TArray", 4},
-            {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", 3},
-            {"__GetComponentsInChildren__TArray", 3},
-            {"__GetComponentsInChildren__ListT__SystemVoid", 2},
-            {"__GetComponentInParent__SystemType__UnityEngineComponent", 3},
-            {"__GetComponentInParent__T", 3},
-            {"__GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray", 4},
-            {"__GetComponentsInParent__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponentsInParent__SystemBoolean__TArray", 4},
-            {"__GetComponentsInParent__SystemBoolean_ListT__SystemVoid", 3},
-            {"__GetComponentsInParent__TArray", 3},
-            {"__GetComponents__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid", 3},
-            {"__GetComponents__ListT__SystemVoid", 2},
-            {"__GetComponents__TArray", 3},
-            {"__GetInstanceID__SystemInt32", 2},
-            {"__GetHashCode__SystemInt32", 2},
-            {"__Equals__SystemObject__SystemBoolean", 3},
-            {"__get_name__SystemString", 2},
-            {"__set_name__SystemString__SystemVoid", 2},
-            {"__ToString__SystemString", 2},
-            {"__GetType__SystemType", 2}
-        };
-
-        private readonly Dictionary<string, UdonExternDelegate> _functionDelegates;
-
-        public ExternEVNOVANComponentsVRCMirrorReflection()
-        {
-            // Keys must match _parameterCounts exactly. If a signature appears in only one table,
-            // one lookup succeeds and the other throws. Generic handlers are closed over
-            // UnityEngine.Object so they fit the non-generic UdonExternDelegate shape.
-            _functionDelegates = new Dictionary<string, UdonExternDelegate>()
-            {
-                {"__op_Implicit__UnityEngineObject__SystemBoolean", __op_Implicit__UnityEngineObject__SystemBoolean},
-                {"__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean},
-                {"__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean},
-                {"__get_m_DisablePixelLights__SystemBoolean", __get_m_DisablePixelLights__SystemBoolean},
-                {"__set_m_DisablePixelLights__SystemBoolean", __set_m_DisablePixelLights__SystemBoolean},
-                {"__get_TurnOffMirrorOcclusion__SystemBoolean", __get_TurnOffMirrorOcclusion__SystemBoolean},
-                {"__set_TurnOffMirrorOcclusion__SystemBoolean", __set_TurnOffMirrorOcclusion__SystemBoolean},
-                {"__get_m_ReflectLayers__UnityEngineLayerMask", __get_m_ReflectLayers__UnityEngineLayerMask},
-                {"__set_m_ReflectLayers__UnityEngineLayerMask", __set_m_ReflectLayers__UnityEngineLayerMask},
-                {"__OnWillRenderObject__SystemVoid", __OnWillRenderObject__SystemVoid},
-                {"__CameraPostRender__UnityEngineCamera__SystemVoid", __CameraPostRender__UnityEngineCamera__SystemVoid},
-                {"__get_enabled__SystemBoolean", __get_enabled__SystemBoolean},
-                {"__set_enabled__SystemBoolean__SystemVoid", __set_enabled__SystemBoolean__SystemVoid},
-                {"__get_transform__UnityEngineTransform", __get_transform__UnityEngineTransform},
-                {"__get_gameObject__UnityEngineGameObject", __get_gameObject__UnityEngineGameObject},
-                {"__GetComponent__SystemType__UnityEngineComponent", __GetComponent__SystemType__UnityEngineComponent},
-                {"__GetComponent__T", __GetComponent__T<UnityEngine.Object>},
-                {"__GetComponent__SystemString__UnityEngineComponent", __GetComponent__SystemString__UnityEngineComponent},
-                {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent},
-                {"__GetComponentInChildren__SystemType__UnityEngineComponent", __GetComponentInChildren__SystemType__UnityEngineComponent},
-                {"__GetComponentInChildren__SystemBoolean__T", __GetComponentInChildren__SystemBoolean__T<UnityEngine.Object>},
-                {"__GetComponentInChildren__T", __GetComponentInChildren__T<UnityEngine.Object>},
-                {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray},
-                {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", __GetComponentsInChildren__SystemType__UnityEngineComponentArray},
-                {"__GetComponentsInChildren__SystemBoolean__TArray", __GetComponentsInChildren__SystemBoolean__TArray<UnityEngine.Object>},
-                {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid},
-                {"__GetComponentsInChildren__TArray", __GetComponentsInChildren__TArray<UnityEngine.Object>},
-                {"__GetComponentsInChildren__ListT__SystemVoid", __GetComponentsInChildren__ListT__SystemVoid},
-                {"__GetComponentInParent__SystemType__UnityEngineComponent", __GetComponentInParent__SystemType__UnityEngineComponent},
-                {"__GetComponentInParent__T", __GetComponentInParent__T<UnityEngine.Object>},
-                {"__GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray},
-                {"__GetComponentsInParent__SystemType__UnityEngineComponentArray", __GetComponentsInParent__SystemType__UnityEngineComponentArray},
-                {"__GetComponentsInParent__SystemBoolean__TArray", __GetComponentsInParent__SystemBoolean__TArray<UnityEngine.Object>},
-                {"__GetComponentsInParent__SystemBoolean_ListT__SystemVoid", __GetComponentsInParent__SystemBoolean_ListT__SystemVoid},
-                {"__GetComponentsInParent__TArray", __GetComponentsInParent__TArray<UnityEngine.Object>},
-                {"__GetComponents__SystemType__UnityEngineComponentArray", __GetComponents__SystemType__UnityEngineComponentArray},
-                {"__GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid", __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid},
-                {"__GetComponents__ListT__SystemVoid", __GetComponents__ListT__SystemVoid},
-                {"__GetComponents__TArray", __GetComponents__TArray<UnityEngine.Object>},
-                {"__GetInstanceID__SystemInt32", __GetInstanceID__SystemInt32},
-                {"__GetHashCode__SystemInt32", __GetHashCode__SystemInt32},
-                {"__Equals__SystemObject__SystemBoolean", __Equals__SystemObject__SystemBoolean},
-                {"__get_name__SystemString", __get_name__SystemString},
-                {"__set_name__SystemString__SystemVoid", __set_name__SystemString__SystemVoid},
-                {"__ToString__SystemString", __ToString__SystemString},
-                {"__GetType__SystemType", __GetType__SystemType}
-            };
-        }
-
-        /// <summary>
         /// Returns the slot count the runtime uses to size parameterAddresses for this signature.
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
@@ -164,7 +49,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Converts the heap object with Unity's bool operator and stores the result in slot 1.
         /// </summary>
-        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The explicit bool conversion uses Unity's overloaded operator. It yields false for
             // null and also for an engine object that has been destroyed, not just for a null
@@ -176,7 +61,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Compares two heap objects and stores the result in slot 2.
         /// </summary>
-        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Object __instance_0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
             Object __instance_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
@@ -188,7 +73,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Stores the negation of the Unity equality check in slot 2.
         /// </summary>
-        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Object __instance_0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
             Object __instance_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
@@ -201,7 +86,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the pixel-light setting from the mirror in slot 0 and writes it to slot 1.
         /// </summary>
-        private void __get_m_DisablePixelLights__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_m_DisablePixelLights__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The heap value is fetched as the SDK3 mirror type and then viewed through the
             // SDKBase base type that declares the field. If the `as` cast produces null, the field
@@ -213,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes slot 1 into the mirror's pixel-light field. Nothing is written back to the heap.
         /// </summary>
-        private void __set_m_DisablePixelLights__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_m_DisablePixelLights__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDK3.Components.VRCMirrorReflection __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCMirrorReflection>(parameterAddresses[0]);
             bool __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -223,7 +108,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the occlusion setting from the mirror in slot 0 into slot 1.
         /// </summary>
-        private void __get_TurnOffMirrorOcclusion__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_TurnOffMirrorOcclusion__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool __result = (heap.GetHeapVariable<VRC.SDK3.Components.VRCMirrorReflection>(parameterAddresses[0]) as VRC.SDKBase.VRC_MirrorReflection).TurnOffMirrorOcclusion;
             heap.SetHeapVariable<bool>(parameterAddresses[1], __result);
@@ -232,7 +117,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes slot 1 into the occlusion setting. The count of 2 leaves no result slot.
         /// </summary>
-        private void __set_TurnOffMirrorOcclusion__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_TurnOffMirrorOcclusion__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDK3.Components.VRCMirrorReflection __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCMirrorReflection>(parameterAddresses[0]);
             bool __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -242,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// LayerMask is a value type, so slot 1 receives its own copy of the mask.
         /// </summary>
-        private void __get_m_ReflectLayers__UnityEngineLayerMask(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_m_ReflectLayers__UnityEngineLayerMask(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.LayerMask __result = (heap.GetHeapVariable<VRC.SDK3.Components.VRCMirrorReflection>(parameterAddresses[0]) as VRC.SDKBase.VRC_MirrorReflection).m_ReflectLayers;
             heap.SetHeapVariable<UnityEngine.LayerMask>(parameterAddresses[1], __result);
@@ -252,7 +137,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Assigns the whole mask at once. To change a single layer, read the mask, change it, and
         /// set it again.
         /// </summary>
-        private void __set_m_ReflectLayers__UnityEngineLayerMask(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_m_ReflectLayers__UnityEngineLayerMask(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDK3.Components.VRCMirrorReflection __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCMirrorReflection>(parameterAddresses[0]);
             // A default LayerMask has value 0, which selects no layers.
@@ -264,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads slot 0 as the SDKBase mirror type rather than the SDK3 one. It calls the engine
         /// render hook directly, outside Unity's own render callback.
         /// </summary>
-        private static void __OnWillRenderObject__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnWillRenderObject__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             heap.GetHeapVariable<VRC.SDKBase.VRC_MirrorReflection>(parameterAddresses[0]).OnWillRenderObject();
         }
@@ -273,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 holds the mirror and slot 1 the camera. The camera is passed through unchanged,
         /// null included.
         /// </summary>
-        private static void __CameraPostRender__UnityEngineCamera__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CameraPostRender__UnityEngineCamera__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRC_MirrorReflection __instance = heap.GetHeapVariable<VRC.SDKBase.VRC_MirrorReflection>(parameterAddresses[0]);
             UnityEngine.Camera __cam = heap.GetHeapVariable<UnityEngine.Camera>(parameterAddresses[1]);
@@ -284,7 +169,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Accepts any Behaviour in slot 0, not only a mirror, because the value is read as the
         /// Behaviour base type.
         /// </summary>
-        private static void __get_enabled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_enabled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool __result = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]).enabled;
             heap.SetHeapVariable<bool>(parameterAddresses[1], __result);
@@ -294,7 +179,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Sets enabled from slot 1. Disabling a behaviour stops its update callbacks but keeps its
         /// GameObject active.
         /// </summary>
-        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Behaviour __instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             bool __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -305,7 +190,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Every Component has a Transform, so the result is non-null whenever slot 0 holds a live
         /// component.
         /// </summary>
-        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Transform __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).transform;
             heap.SetHeapVariable<UnityEngine.Transform>(parameterAddresses[1], __result);
@@ -314,7 +199,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Stores the owning GameObject of the component in slot 0 into slot 1.
         /// </summary>
-        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.GameObject __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).gameObject;
             heap.SetHeapVariable<UnityEngine.GameObject>(parameterAddresses[1], __result);
@@ -324,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 holds the component, slot 1 the Type to find, and slot 2 receives the first match
         /// on the same GameObject, or null.
         /// </summary>
-        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -336,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is never read. The result goes to slot 2, which matches the count of 3 registered
         /// for this signature.
         /// </summary>
-        private static void __GetComponent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponent<T>();
             heap.SetHeapVariable<T>(parameterAddresses[2], __result);
@@ -345,7 +230,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Looks the component up by its type name string rather than by a Type object.
         /// </summary>
-        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             string __type = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -357,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 2 holds the includeInactive flag. When it is true, children on inactive GameObjects
         /// are searched too.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -370,7 +255,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Without the flag, inactive children are skipped. The search includes the GameObject
         /// itself before its children.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -381,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the flag from slot 1 and writes the result to slot 3. Slot 2 is not read.
         /// </summary>
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -393,7 +278,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is not read. The result is the first match found in the hierarchy, written to
         /// slot 2.
         /// </summary>
-        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponentInChildren<T>();
             heap.SetHeapVariable<T>(parameterAddresses[2], __result);
@@ -403,7 +288,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns every match in the component's GameObject and its descendants. An empty array
         /// means nothing matched, not null.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -415,7 +300,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Searches active children only, and writes the array to slot 2.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -426,7 +311,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the flag from slot 1 and stores the array in slot 3.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -438,7 +323,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the list held in slot 2 in place. The list object itself receives the results and
         /// no heap slot is written, which is why there is no result slot.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -449,7 +334,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 is not read. The array goes to slot 2.
         /// </summary>
-        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T[] __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponentsInChildren<T>();
             heap.SetHeapVariable<T[]>(parameterAddresses[2], __result);
@@ -458,7 +343,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list from slot 1 in place and writes nothing back to the heap.
         /// </summary>
-        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Collections.Generic.List<UnityEngine.Object> __results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -469,7 +354,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Walks from the component's GameObject up through its parents and returns the first
         /// match, or null.
         /// </summary>
-        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -480,7 +365,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 is not read. The result is written to slot 2.
         /// </summary>
-        private static void __GetComponentInParent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponentInParent<T>();
             heap.SetHeapVariable<T>(parameterAddresses[2], __result);
@@ -490,7 +375,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 2 holds the includeInactive flag for the upward search. The array is written to
         /// slot 3.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -502,7 +387,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Searches active parents only, and writes the array to slot 2.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -513,7 +398,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the flag from slot 1 and writes the array to slot 3.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -524,7 +409,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list from slot 2 in place. Nothing is returned.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -535,7 +420,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 is not read. The parent-search array is written to slot 2.
         /// </summary>
-        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T[] __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponentsInParent<T>();
             heap.SetHeapVariable<T[]>(parameterAddresses[2], __result);
@@ -545,7 +430,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Looks on the same GameObject only, with no hierarchy walk. The result may hold several
         /// components of the type.
         /// </summary>
-        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -556,7 +441,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The results land in the caller's list from slot 2 rather than in a new array.
         /// </summary>
-        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Type __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -567,7 +452,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list from slot 1 in place.
         /// </summary>
-        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             System.Collections.Generic.List<UnityEngine.Object> __results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -577,7 +462,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 is not read. The array is written to slot 2.
         /// </summary>
-        private static void __GetComponents__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T[] __result = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponents<T>();
             heap.SetHeapVariable<T[]>(parameterAddresses[2], __result);
@@ -586,7 +471,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The instance ID identifies this engine object while it exists in the running session.
         /// </summary>
-        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             int __result = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]).GetInstanceID();
             heap.SetHeapVariable<int>(parameterAddresses[1], __result);
@@ -596,7 +481,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads slot 0 as a UnityEngine.Object, so the value must be one. The hash is stored in
         /// slot 1.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             int __result = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]).GetHashCode();
             heap.SetHeapVariable<int>(parameterAddresses[1], __result);
@@ -606,7 +491,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Unlike the == operator handler, this calls Equals on the instance itself, so a null
         /// value in slot 0 throws.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Object __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             object __other = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -617,7 +502,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the engine object's name into slot 1.
         /// </summary>
-        private static void __get_name__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_name__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             string __result = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]).name;
             heap.SetHeapVariable<string>(parameterAddresses[1], __result);
@@ -626,7 +511,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Renames the engine object from slot 1. Nothing is written back.
         /// </summary>
-        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Object __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             string __value = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -636,7 +521,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The string comes from Unity's ToString override for the object in slot 0.
         /// </summary>
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             string __result = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]).ToString();
             heap.SetHeapVariable<string>(parameterAddresses[1], __result);
@@ -646,7 +531,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads slot 0 as a plain object, so any heap value works here. A null value throws when
         /// GetType is called.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Type __result = heap.GetHeapVariable<object>(parameterAddresses[0]).GetType();
             heap.SetHeapVariable<System.Type>(parameterAddresses[1], __result);

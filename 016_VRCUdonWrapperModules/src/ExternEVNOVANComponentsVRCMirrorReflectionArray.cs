@@ -141,7 +141,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This is the only instance handler, although it uses no instance state. The heap slot
         /// order is the length first, then the slot that receives the new array.
         /// </summary>
-        private void __ctor__SystemInt32__EVNOVANComponentsVRCMirrorReflectionArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__EVNOVANComponentsVRCMirrorReflectionArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
             // A negative length makes the array allocation throw OverflowException. A length of
@@ -150,7 +150,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], array);
         }
 
-        private static void __Set__SystemInt32_EVNOVANComponentsVRCMirrorReflection__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_EVNOVANComponentsVRCMirrorReflection__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<VRCMirrorReflection[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -161,7 +161,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[index] = value;
         }
 
-        private static void __Get__SystemInt32__EVNOVANComponentsVRCMirrorReflection(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__EVNOVANComponentsVRCMirrorReflection(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<VRCMirrorReflection[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -171,7 +171,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], value);
         }
 
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The Array-typed handlers accept any array held in the heap slot, not only
             // VRCMirrorReflection[]. They rely on System.Array to reject a wrong rank, or an index
@@ -184,7 +184,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], value);
         }
 
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], value);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], value);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], value);
         }
 
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The long index overloads let the caller pass Int64 values. Each index must still
@@ -223,7 +223,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], value);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -232,7 +232,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], value);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], value);
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
@@ -256,7 +256,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// read fail or store into the wrong element. The other SetValue handlers keep the same
         /// order.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The value is read as object and the array type is only checked inside
@@ -268,7 +268,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, index);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -277,7 +277,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -295,7 +295,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, indices);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -303,7 +303,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, index);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -312,7 +312,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -330,7 +330,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.SetValue(value, indices);
         }
 
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -341,35 +341,35 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], length);
         }
 
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var syncRoot = array.SyncRoot;
             heap.SetHeapVariable(parameterAddresses[1], syncRoot);
         }
 
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var isReadOnly = array.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], isReadOnly);
         }
 
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var isFixedSize = array.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], isFixedSize);
         }
 
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var isSynchronized = array.IsSynchronized;
             heap.SetHeapVariable(parameterAddresses[1], isSynchronized);
         }
 
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // Clone is shallow: the new array holds the same component references, so changing a
@@ -379,7 +379,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], clone);
         }
 
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var destination = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -390,7 +390,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.CopyTo(destination, index);
         }
 
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var destination = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -398,7 +398,7 @@ namespace VRC.Udon.Wrapper.Modules
             array.CopyTo(destination, index);
         }
 
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The enumerator walks the live array, so element changes made after this call are
@@ -407,14 +407,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], enumerator);
         }
 
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var longLength = array.LongLength;
             heap.SetHeapVariable(parameterAddresses[1], longLength);
         }
 
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // For an array of reference-type elements, Array.Initialize runs no constructors and
@@ -423,14 +423,14 @@ namespace VRC.Udon.Wrapper.Modules
             array.Initialize();
         }
 
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var length = array.Length;
             heap.SetHeapVariable(parameterAddresses[1], length);
         }
 
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -438,14 +438,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], length);
         }
 
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var rank = array.Rank;
             heap.SetHeapVariable(parameterAddresses[1], rank);
         }
 
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -455,7 +455,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], upperBound);
         }
 
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -463,7 +463,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], lowerBound);
         }
 
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Equals, GetHashCode, GetType and ToString dispatch on whatever object is in the
             // first slot. A null instance throws NullReferenceException instead of writing a
@@ -476,21 +476,21 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], equals);
         }
 
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var hashCode = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], hashCode);
         }
 
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var type = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], type);
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var text = instance.ToString();

@@ -143,7 +143,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {"__get_gameObject__UnityEngineGameObject", __get_gameObject__UnityEngineGameObject},
                 {"__GetComponent__SystemType__UnityEngineComponent", __GetComponent__SystemType__UnityEngineComponent},
 
-                {"__GetComponent__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponent__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // The requested component type is read from slot 1. With a parameter count of
                     // 3, this leaves slot 0 and slot 2 for the other values the generic method
                     // reads. If this index changes, the index in the matching non-boolean
@@ -281,7 +281,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent},
                 {"__GetComponentInChildren__SystemType__UnityEngineComponent", __GetComponentInChildren__SystemType__UnityEngineComponent},
 
-                {"__GetComponentInChildren__SystemBoolean__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentInChildren__SystemBoolean__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // This signature has a boolean parameter ahead of the type, so the type is
                     // read from slot 2 instead of slot 1. The entry's parameter count of 4 leaves
                     // room for the instance, the boolean, the type and the result.
@@ -400,7 +400,7 @@ namespace VRC.Udon.Wrapper.Modules
                     throw new System.NotSupportedException(string.Format("The generic node '__GetComponentInChildren__SystemBoolean__T' doesn't support the type {0}; Consider using the non-generic form of this node if it's available", type));
                 }},
 
-                {"__GetComponentInChildren__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentInChildren__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // No boolean parameter here, so the type comes from slot 1, the same layout as
                     // "__GetComponent__T" with a count of 3.
                     var type = h.GetHeapVariable<System.Type>(p[1]);
@@ -517,7 +517,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray},
                 {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", __GetComponentsInChildren__SystemType__UnityEngineComponentArray},
 
-                {"__GetComponentsInChildren__SystemBoolean__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentsInChildren__SystemBoolean__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // This is the array form with a boolean, so the type is read from slot 2. The
                     // count of 4 covers the instance, the boolean, the type and the returned
                     // array.
@@ -634,7 +634,7 @@ namespace VRC.Udon.Wrapper.Modules
 
                 {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid},
 
-                {"__GetComponentsInChildren__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentsInChildren__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // The array form without a boolean reads the type from slot 1, matching its
                     // count of 3.
                     var type = h.GetHeapVariable<System.Type>(p[1]);
@@ -750,7 +750,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {"__GetComponentsInChildren__ListT__SystemVoid", __GetComponentsInChildren__ListT__SystemVoid},
                 {"__GetComponentInParent__SystemType__UnityEngineComponent", __GetComponentInParent__SystemType__UnityEngineComponent},
 
-                {"__GetComponentInParent__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentInParent__T", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // Reads the type from slot 1. The layout is the same as "__GetComponent__T",
                     // with a count of 3.
                     var type = h.GetHeapVariable<System.Type>(p[1]);
@@ -867,7 +867,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {"__GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray},
                 {"__GetComponentsInParent__SystemType__UnityEngineComponentArray", __GetComponentsInParent__SystemType__UnityEngineComponentArray},
 
-                {"__GetComponentsInParent__SystemBoolean__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentsInParent__SystemBoolean__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // The boolean comes first in this signature, so the type is read from slot 2,
                     // matching the count of 4.
                     var type = h.GetHeapVariable<System.Type>(p[2]);
@@ -983,7 +983,7 @@ namespace VRC.Udon.Wrapper.Modules
 
                 {"__GetComponentsInParent__SystemBoolean_ListT__SystemVoid", __GetComponentsInParent__SystemBoolean_ListT__SystemVoid},
 
-                {"__GetComponentsInParent__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponentsInParent__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // The type is read from slot 1 for this three-slot signature.
                     var type = h.GetHeapVariable<System.Type>(p[1]);
                     // This has the same list and order as every other generic dispatcher. The
@@ -1099,7 +1099,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {"__GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid", __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid},
                 {"__GetComponents__ListT__SystemVoid", __GetComponents__ListT__SystemVoid},
 
-                {"__GetComponents__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, uint[] p) => {
+                {"__GetComponents__TArray", (VRC.Udon.Common.Interfaces.IUdonHeap h, System.Span<uint> p) => {
                     // The type is read from slot 1, as in the other three-slot generic signatures.
                     var type = h.GetHeapVariable<System.Type>(p[1]);
                     // Only components on this object are looked up by this signature. As

@@ -64,7 +64,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// conversion uses the engine's overloaded operator, not a plain null check. It returns
         /// false both for null and for an object whose native side has been destroyed.
         /// </summary>
-        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Object instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             // Casting to bool, rather than comparing with null, keeps the engine's
@@ -82,7 +82,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Address layout: [0] left, [1] right, [2] result. The comparison uses the engine's
         /// overloaded == on UnityEngine.Object, so a destroyed object compares equal to null.
         /// </summary>
-        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Object left = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             UnityEngine.Object right = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -100,7 +100,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Same address layout as equality. The result is always the opposite of what the equality
         /// method returns for the same two objects.
         /// </summary>
-        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Object left = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             UnityEngine.Object right = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -117,7 +117,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// value to [1]; a setter reads the new value from [1]. A null or destroyed pickup in [0]
         /// makes the member access throw, and no result is written.
         /// </summary>
-        private void __get_MomentumTransferMethod__UnityEngineForceMode(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_MomentumTransferMethod__UnityEngineForceMode(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.ForceMode value = default(UnityEngine.ForceMode);
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// A setter writes nothing back to the heap, so its signature carries only two addresses:
         /// the target and the new value.
         /// </summary>
-        private void __set_MomentumTransferMethod__UnityEngineForceMode(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_MomentumTransferMethod__UnityEngineForceMode(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             // The enum value is copied out of the heap as is. Its range is not checked here, so
@@ -152,7 +152,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads the theft flag into [1]. The local is first set to its default and then replaced,
         /// so the default is never written to the heap.
         /// </summary>
-        private void __get_DisallowTheft__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_DisallowTheft__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             bool value = default(bool);
@@ -167,7 +167,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Sets the theft flag from the bool at [1].
         /// </summary>
-        private void __set_DisallowTheft__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_DisallowTheft__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             bool value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -182,7 +182,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads the ExactGun transform into [1]. The result may be null when no transform is
         /// assigned; it is written either way.
         /// </summary>
-        private void __get_ExactGun__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_ExactGun__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.Transform value = default(UnityEngine.Transform);
@@ -198,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Assigns the transform at [1] as the ExactGun. A null value at [1] is passed on
         /// unchanged.
         /// </summary>
-        private void __set_ExactGun__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_ExactGun__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.Transform value = heap.GetHeapVariable<UnityEngine.Transform>(parameterAddresses[1]);
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the ExactGrip transform into [1]. A null result is written as is.
         /// </summary>
-        private void __get_ExactGrip__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_ExactGrip__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.Transform value = default(UnityEngine.Transform);
@@ -228,7 +228,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Assigns the transform at [1] as the ExactGrip. A null value at [1] is passed on
         /// unchanged.
         /// </summary>
-        private void __set_ExactGrip__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_ExactGrip__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.Transform value = heap.GetHeapVariable<UnityEngine.Transform>(parameterAddresses[1]);
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads allowManipulationWhenEquipped into [1].
         /// </summary>
-        private void __get_allowManipulationWhenEquipped__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_allowManipulationWhenEquipped__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             bool value = default(bool);
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Sets allowManipulationWhenEquipped from the bool at [1].
         /// </summary>
-        private void __set_allowManipulationWhenEquipped__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_allowManipulationWhenEquipped__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             bool value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -272,7 +272,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The orientation enum is nested in VRC_Pickup. The signature spells its full name with
         /// '+', the runtime's separator for nested types.
         /// </summary>
-        private void __get_orientation__SYRINORBaseVRC_PickupPickupOrientation(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_orientation__SYRINORBaseVRC_PickupPickupOrientation(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             VRC_Pickup.PickupOrientation value = default(VRC_Pickup.PickupOrientation);
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the PickupOrientation at [1] to the pickup without checking its range.
         /// </summary>
-        private void __set_orientation__SYRINORBaseVRC_PickupPickupOrientation(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_orientation__SYRINORBaseVRC_PickupPickupOrientation(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             VRC_Pickup.PickupOrientation value = heap.GetHeapVariable<VRC_Pickup.PickupOrientation>(parameterAddresses[1]);
@@ -301,7 +301,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// AutoHoldMode is also nested in VRC_Pickup, hence the '+' in its signature name.
         /// </summary>
-        private void __get_AutoHold__SYRINORBaseVRC_PickupAutoHoldMode(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_AutoHold__SYRINORBaseVRC_PickupAutoHoldMode(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             VRC_Pickup.AutoHoldMode value = default(VRC_Pickup.AutoHoldMode);
@@ -316,7 +316,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the AutoHoldMode at [1] to the pickup without checking its range.
         /// </summary>
-        private void __set_AutoHold__SYRINORBaseVRC_PickupAutoHoldMode(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_AutoHold__SYRINORBaseVRC_PickupAutoHoldMode(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             VRC_Pickup.AutoHoldMode value = heap.GetHeapVariable<VRC_Pickup.AutoHoldMode>(parameterAddresses[1]);
@@ -331,7 +331,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads InteractionText into [1]. A null string is written as null, not as an empty
         /// string.
         /// </summary>
-        private void __get_InteractionText__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_InteractionText__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             string value = default(string);
@@ -346,7 +346,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the string at [1], including null, to InteractionText.
         /// </summary>
-        private void __set_InteractionText__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_InteractionText__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             string value = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -360,7 +360,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads UseText into [1]. A null string is written as null.
         /// </summary>
-        private void __get_UseText__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_UseText__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             string value = default(string);
@@ -375,7 +375,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the string at [1], including null, to UseText.
         /// </summary>
-        private void __set_UseText__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_UseText__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             string value = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -389,7 +389,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads ThrowVelocityBoostMinSpeed into [1] as a single-precision float.
         /// </summary>
-        private void __get_ThrowVelocityBoostMinSpeed__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_ThrowVelocityBoostMinSpeed__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             float value = default(float);
@@ -405,7 +405,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Assigns the float at [1] without clamping. Negative, NaN and infinite values reach the
         /// property unchanged.
         /// </summary>
-        private void __set_ThrowVelocityBoostMinSpeed__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_ThrowVelocityBoostMinSpeed__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -419,7 +419,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads ThrowVelocityBoostScale into [1].
         /// </summary>
-        private void __get_ThrowVelocityBoostScale__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_ThrowVelocityBoostScale__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             float value = default(float);
@@ -434,7 +434,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the float at [1] to ThrowVelocityBoostScale without clamping.
         /// </summary>
-        private void __set_ThrowVelocityBoostScale__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_ThrowVelocityBoostScale__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -450,7 +450,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Component, so a script gets the base type and must cast it to use anything more
         /// specific.
         /// </summary>
-        private void __get_currentlyHeldBy__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_currentlyHeldBy__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.Component value = default(UnityEngine.Component);
@@ -465,7 +465,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the Component at [1] as the holder. A null value at [1] is stored as null.
         /// </summary>
-        private void __set_currentlyHeldBy__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_currentlyHeldBy__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             UnityEngine.Component value = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[1]);
@@ -479,7 +479,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads currentLocalPlayer into [1] as a VRCPlayerApi reference.
         /// </summary>
-        private void __get_currentLocalPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_currentLocalPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             VRCPlayerApi value = default(VRCPlayerApi);
@@ -494,7 +494,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the VRCPlayerApi at [1] to currentLocalPlayer; null is passed on unchanged.
         /// </summary>
-        private void __set_currentLocalPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_currentLocalPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             VRCPlayerApi value = heap.GetHeapVariable<VRCPlayerApi>(parameterAddresses[1]);
@@ -508,7 +508,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the pickupable flag into [1].
         /// </summary>
-        private void __get_pickupable__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_pickupable__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             bool value = default(bool);
@@ -523,7 +523,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Sets the pickupable flag from the bool at [1].
         /// </summary>
-        private void __set_pickupable__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_pickupable__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             bool value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -537,7 +537,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the proximity value into [1].
         /// </summary>
-        private void __get_proximity__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_proximity__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             float value = default(float);
@@ -552,7 +552,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the float at [1] to proximity without clamping.
         /// </summary>
-        private void __set_proximity__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_proximity__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPickup pickup = heap.GetHeapVariable<VRCPickup>(parameterAddresses[0]);
             float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -567,7 +567,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// From here on the methods are static and read the target directly as VRC_Pickup, so no
         /// cast is needed. There is no setter for currentPlayer here, so scripts can only read it.
         /// </summary>
-        private static void __get_currentPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_currentPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             VRCPlayerApi value = default(VRCPlayerApi);
@@ -582,7 +582,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Read-only: writes IsHeld to [1]. No setter signature is provided for it.
         /// </summary>
-        private static void __get_IsHeld__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsHeld__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             bool value = default(bool);
@@ -598,7 +598,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Read-only: writes the holding hand enum to [1]. PickupHand is nested in VRC_Pickup,
         /// hence the '+'.
         /// </summary>
-        private static void __get_currentHand__SYRINORBaseVRC_PickupPickupHand(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_currentHand__SYRINORBaseVRC_PickupPickupHand(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             VRC_Pickup.PickupHand value = default(VRC_Pickup.PickupHand);
@@ -613,7 +613,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Takes only the target at [0] and writes no result, so the signature uses one address.
         /// </summary>
-        private static void __Drop__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Drop__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             pickup.Drop();
@@ -627,7 +627,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Address layout: [0] pickup, [1] player. The player is read from the heap and passed to
         /// Drop as is, including null.
         /// </summary>
-        private static void __Drop__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Drop__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             VRCPlayerApi player = heap.GetHeapVariable<VRCPlayerApi>(parameterAddresses[1]);
@@ -643,7 +643,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// must match the signature; swapping addresses would silently exchange values of the same
         /// type.
         /// </summary>
-        private static void __GenerateHapticEvent__SystemSingle_SystemSingle_SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GenerateHapticEvent__SystemSingle_SystemSingle_SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             float duration = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -659,7 +659,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Takes only the target at [0] and returns nothing.
         /// </summary>
-        private static void __PlayHaptics__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __PlayHaptics__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC_Pickup pickup = heap.GetHeapVariable<VRC_Pickup>(parameterAddresses[0]);
             pickup.PlayHaptics();
@@ -673,7 +673,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads [0] as a Behaviour, not as a pickup, so this works for any behaviour the script
         /// passes in.
         /// </summary>
-        private static void __get_enabled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_enabled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Behaviour behaviour = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             bool value = default(bool);
@@ -689,7 +689,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Unlike the other setters, this signature ends in SystemVoid. The key under which it is
         /// stored must use that exact form.
         /// </summary>
-        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Behaviour behaviour = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             bool value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -703,7 +703,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads [0] as a plain Component, so this works on any component, not only pickups.
         /// </summary>
-        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             UnityEngine.Transform value = default(UnityEngine.Transform);
@@ -718,7 +718,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the GameObject that owns the component at [0] to [1].
         /// </summary>
-        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             UnityEngine.GameObject value = default(UnityEngine.GameObject);
@@ -734,7 +734,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Address layout: [0] component, [1] Type, [2] result. When nothing matches, [2] receives
         /// null.
         /// </summary>
-        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -750,7 +750,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The generic form takes its type from T instead of from a heap value. It reads only [0]
         /// before writing the result.
         /// </summary>
-        private static void __GetComponent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T result = component.GetComponent<T>();
@@ -765,7 +765,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Looks up the component by type name from [1]. A name that matches nothing gives null in
         /// [2].
         /// </summary>
-        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             string typeName = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -781,7 +781,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Address layout: [0] component, [1] Type, [2] includeInactive, [3] result. When
         /// includeInactive is false, components on inactive objects are skipped.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -798,7 +798,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Same as the two-argument form but with the engine's default for inactive objects. The
         /// result goes to [2].
         /// </summary>
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -813,7 +813,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic form with an includeInactive flag read from [1].
         /// </summary>
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -828,7 +828,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic form with no arguments beyond the component at [0].
         /// </summary>
-        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T result = component.GetComponentInChildren<T>();
@@ -843,7 +843,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns an array that is empty, not null, when nothing matches. Address layout: [0], [1]
         /// Type, [2] flag, [3] result.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -859,7 +859,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Array form without the flag; the result goes to [2].
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -874,7 +874,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic array form with the includeInactive flag read from [1].
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -890,7 +890,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the list at [2] instead of returning an array, so there is no result address. The
         /// list is read from the heap and filled in place.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -905,7 +905,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic array form with no flag.
         /// </summary>
-        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T[] result = component.GetComponentsInChildren<T>();
@@ -919,7 +919,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list read from [1] in place; nothing is written back to the heap.
         /// </summary>
-        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             List<UnityEngine.Object> results = heap.GetHeapVariable<List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -934,7 +934,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Searches the component's own object and then its ancestors. Address layout: [0], [1]
         /// Type, [2] result; null when nothing is found.
         /// </summary>
-        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -949,7 +949,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic form of the parent search, reading only [0].
         /// </summary>
-        private static void __GetComponentInParent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T result = component.GetComponentInParent<T>();
@@ -963,7 +963,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Address layout: [0], [1] Type, [2] includeInactive, [3] result array.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -979,7 +979,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Parent array search without the flag; the result goes to [2].
         /// </summary>
-        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
@@ -994,7 +994,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic parent array search with the flag read from [1].
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -1010,7 +1010,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the list at [2] with matches from the parent chain. The list is changed in place
         /// and no result is written.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -1025,7 +1025,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The generic parent array search with no flag.
         /// </summary>
-        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component component = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T[] result = component.GetComponentsInParent<T>();

@@ -9,14 +9,6 @@ namespace VRC.Udon.Wrapper.Modules
     public partial class ExternEVNOVANComponentsVRCPickup : IUdonWrapperModule
     {
         /// <summary>
-        /// Keyed by operation name; holds the argument count a script must supply for that
-        /// operation.
-        /// </summary>
-        private readonly Dictionary<string, int> _parameterCounts;
-
-        private readonly Dictionary<string, UdonExternDelegate> _functionDelegates;
-
-        /// <summary>
         /// Module name scripts use to find this wrapper's operations.
         /// </summary>
         public string Name => "EVNOVANComponentsVRCPickup";

@@ -53,7 +53,7 @@ namespace VRC.Udon.Wrapper.Modules
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
-        private void __ctor__SystemInt32__EVNOVANComponentsVRCPickupArray (IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__EVNOVANComponentsVRCPickupArray (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The int at address 0 becomes the length, and the new array goes to address 1. Length
             // 0 gives an empty array, and a negative length throws OverflowException. Every
@@ -62,7 +62,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __instance_0);
         }
 
-        private static void __Set__SystemInt32_EVNOVANComponentsVRCPickup__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_EVNOVANComponentsVRCPickup__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __arrayRef_1 = heap.GetHeapVariable<VRC.SDK3.Components.VRCPickup[]>(parameterAddresses[0]);
             var __param_0_1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arrayRef_1[__param_0_1] = __param_1_1;
         }
 
-        private static void __Get__SystemInt32__EVNOVANComponentsVRCPickup (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__EVNOVANComponentsVRCPickup (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __arrayRef_2 = heap.GetHeapVariable<VRC.SDK3.Components.VRCPickup[]>(parameterAddresses[0]);
             var __param_0_2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -81,7 +81,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_2);
         }
 
-        private static void __GetValue__SystemInt32Array__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_3 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_3 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
@@ -92,7 +92,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_3);
         }
 
-        private static void __GetValue__SystemInt32__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_4 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_4 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -100,7 +100,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_4);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_5 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_5 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -111,7 +111,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret_5);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_6 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_6 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -123,7 +123,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], __ret_6);
         }
 
-        private static void __GetValue__SystemInt64__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_7 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_7 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
@@ -133,7 +133,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_7);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_8 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_8 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
@@ -142,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret_8);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_9 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_9 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
@@ -152,7 +152,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], __ret_9);
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_10 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_10 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
@@ -160,7 +160,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_10);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_11 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_11 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -171,7 +171,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_11.SetValue(__param_0_11, __param_1_11);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_12 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_12 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -182,7 +182,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_12.SetValue(__param_0_12, __param_1_12, __param_2_12);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_13 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_13 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_13.SetValue(__param_0_13, __param_1_13, __param_2_13, __param_3_13);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_14 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_14 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -202,7 +202,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_14.SetValue(__param_0_14, __param_1_14);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_15 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_15 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_15.SetValue(__param_0_15, __param_1_15);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_16 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_16 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_16.SetValue(__param_0_16, __param_1_16, __param_2_16);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_17 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_17 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -231,7 +231,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_17.SetValue(__param_0_17, __param_1_17, __param_2_17, __param_3_17);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_18 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_18 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_18.SetValue(__param_0_18, __param_1_18);
         }
 
-        private static void __GetLongLength__SystemInt32__SystemInt64 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_19 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_19 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_19);
         }
 
-        private static void __get_SyncRoot__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_20 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // For an array, SyncRoot is the array itself, so locking on it locks the same object
@@ -258,7 +258,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_20);
         }
 
-        private static void __get_IsReadOnly__SystemBoolean (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_21 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // Arrays always report false here, even though their elements can be written through
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_21);
         }
 
-        private static void __get_IsFixedSize__SystemBoolean (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_22 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // Arrays always report true: the length is fixed at construction and can only change
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_22);
         }
 
-        private static void __get_IsSynchronized__SystemBoolean (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_23 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // Arrays always report false here, so element access through this module has no
@@ -285,7 +285,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_23);
         }
 
-        private static void __Clone__SystemObject (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_24 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // Clone is shallow. The copy is a new array of the same length, but it holds the same
@@ -295,7 +295,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_24);
         }
 
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_25 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_25 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
@@ -307,7 +307,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_25.CopyTo(__param_0_25, __param_1_25);
         }
 
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_26 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_26 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
@@ -316,7 +316,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_26.CopyTo(__param_0_26, __param_1_26);
         }
 
-        private static void __GetEnumerator__SystemCollectionsIEnumerator (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_27 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __ret_27 = __instance_27.GetEnumerator();
@@ -325,7 +325,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_27);
         }
 
-        private static void __get_LongLength__SystemInt64 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_28 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // This equals Length for any array this module creates, but it is returned as a long.
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_28);
         }
 
-        private static void __Initialize__SystemVoid (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_29 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // Initialize only runs value-type element constructors. On an array of pickup
@@ -341,14 +341,14 @@ namespace VRC.Udon.Wrapper.Modules
             __instance_29.Initialize();
         }
 
-        private static void __get_Length__SystemInt32 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_30 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __ret_30 = __instance_30.Length;
             heap.SetHeapVariable(parameterAddresses[1], __ret_30);
         }
 
-        private static void __GetLength__SystemInt32__SystemInt32 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_31 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_31 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -358,7 +358,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_31);
         }
 
-        private static void __get_Rank__SystemInt32 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_32 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // Always 1 for arrays built by the constructor in this module.
@@ -366,7 +366,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_32);
         }
 
-        private static void __GetUpperBound__SystemInt32__SystemInt32 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_33 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_33 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -376,7 +376,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_33);
         }
 
-        private static void __GetLowerBound__SystemInt32__SystemInt32 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_34 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var __param_0_34 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
@@ -385,7 +385,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_34);
         }
 
-        private static void __Equals__SystemObject__SystemBoolean (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_35 = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var __param_0_35 = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -397,7 +397,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret_35);
         }
 
-        private static void __GetHashCode__SystemInt32 (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32 (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_36 = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // For arrays the hash follows identity, not contents, in line with the Equals result
@@ -406,7 +406,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_36);
         }
 
-        private static void __GetType__SystemType (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_37 = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // Returns the runtime type, so an array from the constructor reports VRCPickup[], not
@@ -415,7 +415,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret_37);
         }
 
-        private static void __ToString__SystemString (IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString (IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance_38 = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // For arrays this gives the type name, not the element values. A null instance throws.

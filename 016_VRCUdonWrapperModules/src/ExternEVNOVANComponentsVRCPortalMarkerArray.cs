@@ -362,7 +362,7 @@ namespace VRC.Udon.Wrapper.Modules
             throw new System.NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
-        private void __ctor__SystemInt32__EVNOVANComponentsVRCPortalMarkerArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__EVNOVANComponentsVRCPortalMarkerArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Slot 0 supplies the requested length even though the constant is named
             // addressInstance.
@@ -377,7 +377,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<VRC.SDK3.Components.VRCPortalMarker[]>(parameterAddresses[addressResult], new VRC.SDK3.Components.VRCPortalMarker[heap.GetHeapVariable<int>(parameterAddresses[addressInstance])]);
         }
 
-        private static void __Set__SystemInt32_EVNOVANComponentsVRCPortalMarker__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_EVNOVANComponentsVRCPortalMarker__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex = 1;
@@ -389,7 +389,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker[]>(parameterAddresses[addressInstance])[heap.GetHeapVariable<int>(parameterAddresses[addressIndex])] = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[addressValue]);
         }
 
-        private static void __Get__SystemInt32__EVNOVANComponentsVRCPortalMarker(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__EVNOVANComponentsVRCPortalMarker(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex = 1;
@@ -400,7 +400,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[addressResult], heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker[]>(parameterAddresses[addressInstance])[heap.GetHeapVariable<int>(parameterAddresses[addressIndex])]);
         }
 
-        private static void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndices = 1;
@@ -412,7 +412,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetValue(heap.GetHeapVariable<int[]>(parameterAddresses[addressIndices])));
         }
 
-        private static void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex = 1;
@@ -425,7 +425,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The two-index and three-index forms need an array of rank 2 or 3. A VRCPortalMarker[]
         /// has rank 1, so on such an instance these throw ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex1 = 1;
@@ -435,7 +435,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetValue(heap.GetHeapVariable<int>(parameterAddresses[addressIndex1]), heap.GetHeapVariable<int>(parameterAddresses[addressIndex2])));
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex1 = 1;
@@ -451,7 +451,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// throws ArgumentOutOfRangeException, and it does so before the bounds check against
         /// Length is made.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex = 1;
@@ -460,7 +460,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetValue(heap.GetHeapVariable<long>(parameterAddresses[addressIndex])));
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex1 = 1;
@@ -470,7 +470,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetValue(heap.GetHeapVariable<long>(parameterAddresses[addressIndex1]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex2])));
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndex1 = 1;
@@ -481,7 +481,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetValue(heap.GetHeapVariable<long>(parameterAddresses[addressIndex1]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex2]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex3])));
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressIndices = 1;
@@ -495,7 +495,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// int). The __Set handler puts the index first instead, so the two layouts must not be
         /// mixed up when slots are reordered.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -507,7 +507,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).SetValue(heap.GetHeapVariable<object>(parameterAddresses[addressValue]), heap.GetHeapVariable<int>(parameterAddresses[addressIndex]));
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -517,7 +517,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).SetValue(heap.GetHeapVariable<object>(parameterAddresses[addressValue]), heap.GetHeapVariable<int>(parameterAddresses[addressIndex1]), heap.GetHeapVariable<int>(parameterAddresses[addressIndex2]));
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -532,7 +532,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This uses the same rank rule as the index-array GetValue: the array of indices needs one
         /// entry per dimension of the target array.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -541,7 +541,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).SetValue(heap.GetHeapVariable<object>(parameterAddresses[addressValue]), heap.GetHeapVariable<int[]>(parameterAddresses[addressIndices]));
         }
 
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -550,7 +550,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).SetValue(heap.GetHeapVariable<object>(parameterAddresses[addressValue]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex]));
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -560,7 +560,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).SetValue(heap.GetHeapVariable<object>(parameterAddresses[addressValue]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex1]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex2]));
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -571,7 +571,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).SetValue(heap.GetHeapVariable<object>(parameterAddresses[addressValue]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex1]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex2]), heap.GetHeapVariable<long>(parameterAddresses[addressIndex3]));
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressValue = 1;
@@ -584,7 +584,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The dimension argument is zero-based. A one-dimensional array accepts only 0, and any
         /// other value throws IndexOutOfRangeException.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressDimension = 1;
@@ -597,7 +597,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// SyncRoot on a plain array is the array itself, so the result slot ends up holding
         /// another reference to the same instance.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -609,7 +609,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For an ordinary array, IsReadOnly and IsSynchronized are always false and IsFixedSize is
         /// always true. The results do not vary per instance.
         /// </summary>
-        private static void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -617,7 +617,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<bool>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).IsReadOnly);
         }
 
-        private static void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -625,7 +625,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<bool>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).IsFixedSize);
         }
 
-        private static void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -637,7 +637,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Clone makes a shallow copy. The new array holds the same component references, so
         /// changing a marker through one array is visible through the other.
         /// </summary>
-        private static void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -650,7 +650,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// onward. For example, copying 3 markers to index 2 needs a destination length of at least
         /// 5, or ArgumentException is thrown.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressArray = 1;
@@ -659,7 +659,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).CopyTo(heap.GetHeapVariable<System.Array>(parameterAddresses[addressArray]), heap.GetHeapVariable<int>(parameterAddresses[addressIndex]));
         }
 
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressArray = 1;
@@ -672,7 +672,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The enumerator is stored on the heap so the script can step through it in later calls.
         /// It reads the live array, so elements set in the meantime are seen.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -683,7 +683,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// LongLength counts elements across all dimensions, as a 64-bit value.
         /// </summary>
-        private static void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -695,7 +695,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array.Initialize runs value-type constructors only. For an array of component references
         /// it changes nothing, and every element keeps its current value.
         /// </summary>
-        private static void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
 
@@ -706,7 +706,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Length is the total element count across all dimensions, while GetLength below counts
         /// only one dimension.
         /// </summary>
-        private static void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -714,7 +714,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<int>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).Length);
         }
 
-        private static void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressDimension = 1;
@@ -723,7 +723,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<int>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetLength(heap.GetHeapVariable<int>(parameterAddresses[addressDimension])));
         }
 
-        private static void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -734,7 +734,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For a zero-length array, GetUpperBound(0) returns -1 and GetLowerBound(0) returns 0.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressDimension = 1;
@@ -743,7 +743,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<int>(parameterAddresses[addressResult], heap.GetHeapVariable<System.Array>(parameterAddresses[addressInstance]).GetUpperBound(heap.GetHeapVariable<int>(parameterAddresses[addressDimension])));
         }
 
-        private static void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressDimension = 1;
@@ -757,7 +757,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// means reference equality. Two arrays with the same markers compare false unless they are
         /// the same array. A null instance throws NullReferenceException.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressObj = 1;
@@ -766,7 +766,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<bool>(parameterAddresses[addressResult], heap.GetHeapVariable<object>(parameterAddresses[addressInstance]).Equals(heap.GetHeapVariable<object>(parameterAddresses[addressObj])));
         }
 
-        private static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -778,7 +778,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This reports the runtime type of the instance on the heap, not of the declared marker
         /// array type.
         /// </summary>
-        private static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;
@@ -786,7 +786,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<System.Type>(parameterAddresses[addressResult], heap.GetHeapVariable<object>(parameterAddresses[addressInstance]).GetType());
         }
 
-        private static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
             const int addressInstance = 0;
             const int addressResult = 1;

@@ -62,7 +62,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// both for null and for an object that has been destroyed, so scripts can test whether an
         /// object is still alive.
         /// </summary>
-        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __param_obj = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             // This line relies on Unity's operator rather than a plain reference check. Replacing
@@ -74,7 +74,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slots 0 and 1 are the two operands, and slot 2 receives the result.
         /// </summary>
-        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __param_x = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __param_y = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -85,7 +85,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<bool>(parameterAddresses[2], __returnValue);
         }
 
-        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __param_x = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __param_y = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -100,7 +100,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// through a cast to the SDKBase type, because the members live there. If the slot holds a
         /// different type, the cast fails before any value is read or written.
         /// </summary>
-        private void __get_PlayerMobility__SYRINORBaseVRCStationMobility(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_PlayerMobility__SYRINORBaseVRCStationMobility(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             // A null instance here throws NullReferenceException out of the delegate, and the
@@ -112,56 +112,56 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Setters write nothing back to the heap. Slot 1 is the input value, not a result.
         /// </summary>
-        private void __set_PlayerMobility__SYRINORBaseVRCStationMobility(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_PlayerMobility__SYRINORBaseVRCStationMobility(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<VRC.SDKBase.VRCStation.Mobility>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).PlayerMobility = __value;
         }
 
-        private void __get_canUseStationFromStation__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_canUseStationFromStation__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).canUseStationFromStation;
             heap.SetHeapVariable<bool>(parameterAddresses[1], __returnValue);
         }
 
-        private void __set_canUseStationFromStation__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_canUseStationFromStation__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).canUseStationFromStation = __value;
         }
 
-        private void __get_animatorController__UnityEngineRuntimeAnimatorController(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_animatorController__UnityEngineRuntimeAnimatorController(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).animatorController;
             heap.SetHeapVariable<UnityEngine.RuntimeAnimatorController>(parameterAddresses[1], __returnValue);
         }
 
-        private void __set_animatorController__UnityEngineRuntimeAnimatorController(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_animatorController__UnityEngineRuntimeAnimatorController(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<UnityEngine.RuntimeAnimatorController>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).animatorController = __value;
         }
 
-        private void __get_disableStationExit__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_disableStationExit__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).disableStationExit;
             heap.SetHeapVariable<bool>(parameterAddresses[1], __returnValue);
         }
 
-        private void __set_disableStationExit__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_disableStationExit__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).disableStationExit = __value;
         }
 
-        private void __get_seated__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_seated__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).seated;
@@ -172,49 +172,49 @@ namespace VRC.Udon.Wrapper.Modules
         /// This sets the flag directly on the station. It does not seat or unseat anyone; use
         /// UseStation and ExitStation for that.
         /// </summary>
-        private void __set_seated__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_seated__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).seated = __value;
         }
 
-        private void __get_stationEnterPlayerLocation__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_stationEnterPlayerLocation__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).stationEnterPlayerLocation;
             heap.SetHeapVariable<UnityEngine.Transform>(parameterAddresses[1], __returnValue);
         }
 
-        private void __set_stationEnterPlayerLocation__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_stationEnterPlayerLocation__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<UnityEngine.Transform>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).stationEnterPlayerLocation = __value;
         }
 
-        private void __get_stationExitPlayerLocation__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_stationExitPlayerLocation__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).stationExitPlayerLocation;
             heap.SetHeapVariable<UnityEngine.Transform>(parameterAddresses[1], __returnValue);
         }
 
-        private void __set_stationExitPlayerLocation__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_stationExitPlayerLocation__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<UnityEngine.Transform>(parameterAddresses[1]);
             ((VRC.SDKBase.VRCStation)__instance).stationExitPlayerLocation = __value;
         }
 
-        private void __get_controlsObject__SYRINORBaseVRC_ObjectApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_controlsObject__SYRINORBaseVRC_ObjectApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __returnValue = ((VRC.SDKBase.VRCStation)__instance).controlsObject;
             heap.SetHeapVariable<VRC.SDKBase.VRC_ObjectApi>(parameterAddresses[1], __returnValue);
         }
 
-        private void __set_controlsObject__SYRINORBaseVRC_ObjectApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_controlsObject__SYRINORBaseVRC_ObjectApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCStation>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<VRC.SDKBase.VRC_ObjectApi>(parameterAddresses[1]);
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Unlike the property accessors, this reads the instance directly as the SDKBase type with
         /// no cast. Slot 0 is the station and slot 1 is the player.
         /// </summary>
-        private static void __UseStation__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __UseStation__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDKBase.VRCStation>(parameterAddresses[0]);
             var __player = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[1]);
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 is the station and slot 1 is the player. Nothing is written back.
         /// </summary>
-        private static void __ExitStation__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ExitStation__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<VRC.SDKBase.VRCStation>(parameterAddresses[0]);
             var __player = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[1]);
@@ -248,14 +248,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads the instance as UnityEngine.Behaviour, so this works on any behaviour and not only
         /// on stations.
         /// </summary>
-        private static void __get_enabled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_enabled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             var __returnValue = __instance.enabled;
             heap.SetHeapVariable<bool>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -264,14 +264,14 @@ namespace VRC.Udon.Wrapper.Modules
             __instance.enabled = __value;
         }
 
-        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.transform;
             heap.SetHeapVariable<UnityEngine.Transform>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.gameObject;
@@ -282,7 +282,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is the Type, and slot 2 receives the first matching component on the same
         /// GameObject, or null if none matches.
         /// </summary>
-        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -290,7 +290,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetComponent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.GetComponent<T>();
@@ -301,7 +301,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This overload looks the component up by its type name in slot 1. A name that matches
         /// nothing yields null.
         /// </summary>
-        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slots are the instance, Type, includeInactive, then the result. When includeInactive is
         /// true, inactive children are searched too.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -327,7 +327,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Without the bool argument, only active objects are searched.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -335,7 +335,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -343,7 +343,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<T>(parameterAddresses[3], __returnValue);
         }
 
-        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.GetComponentInChildren<T>();
@@ -353,7 +353,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns a new array on each call. If nothing matches, the array is empty, not null.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -362,7 +362,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component[]>(parameterAddresses[3], __returnValue);
         }
 
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -370,7 +370,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component[]>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -382,7 +382,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The list read from slot 2 is filled in place, and no result slot is written. The list
         /// object must already exist in script memory.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -392,7 +392,7 @@ namespace VRC.Udon.Wrapper.Modules
             __instance.GetComponentsInChildren<UnityEngine.Object>(__includeInactive, __results);
         }
 
-        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.GetComponentsInChildren<T>();
@@ -403,7 +403,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Uses the same in-place fill as above, with the list in slot 1 and only active objects
         /// searched.
         /// </summary>
-        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -413,7 +413,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The search starts on this GameObject and walks up through its parents.
         /// </summary>
-        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -421,7 +421,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetComponentInParent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.GetComponentInParent<T>();
@@ -431,7 +431,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The array result goes in slot 3, after the Type and bool inputs.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -440,7 +440,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component[]>(parameterAddresses[3], __returnValue);
         }
 
-        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -448,7 +448,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Component[]>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -456,7 +456,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<T[]>(parameterAddresses[3], __returnValue);
         }
 
-        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -464,14 +464,14 @@ namespace VRC.Udon.Wrapper.Modules
             __instance.GetComponentsInParent<UnityEngine.Object>(__includeInactive, __results);
         }
 
-        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.GetComponentsInParent<T>();
             heap.SetHeapVariable<T[]>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -483,7 +483,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The list in slot 2 is filled in place with components of the given Type, and nothing is
         /// returned.
         /// </summary>
-        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -495,14 +495,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the list in slot 1 with every component on this GameObject, typed as
         /// UnityEngine.Object.
         /// </summary>
-        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
             __instance.GetComponents<UnityEngine.Object>(__results);
         }
 
-        private static void __GetComponents__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var __returnValue = __instance.GetComponents<T>();
@@ -513,7 +513,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The instance ID is unique among loaded objects. It is not stable between sessions, so it
         /// should not be stored as a lasting key.
         /// </summary>
-        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __returnValue = __instance.GetInstanceID();
@@ -523,7 +523,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The hash is taken from the UnityEngine.Object instance, and the result goes in slot 1.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __returnValue = __instance.GetHashCode();
@@ -534,7 +534,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The other operand is read as System.Object, so it may be any heap value, including a
         /// non-Unity one.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __other = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -545,7 +545,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The name belongs to the object, so for a component it is the name of its GameObject.
         /// </summary>
-        private static void __get_name__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_name__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __returnValue = __instance.name;
@@ -555,14 +555,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Renaming changes the name seen by every other lookup that uses it.
         /// </summary>
-        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
             __instance.name = __value;
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var __returnValue = __instance.ToString();
@@ -573,7 +573,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads the instance as System.Object so that any heap value works. It returns the runtime
         /// type, not the declared one, and a null instance throws NullReferenceException.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var __returnValue = __instance.GetType();

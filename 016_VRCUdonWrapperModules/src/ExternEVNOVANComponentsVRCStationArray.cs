@@ -142,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This is the only instance method among the delegates; the others are static. Address 0
         /// holds the length and address 1 receives the new array.
         /// </summary>
-        private void __ctor__SystemInt32__EVNOVANComponentsVRCStationArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__EVNOVANComponentsVRCStationArray(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var @length = heap.GetHeapVariable<Int32>(parameterAddresses[0]);
             // A negative length throws OverflowException here and nothing is written to the heap;
@@ -156,7 +156,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// IndexOutOfRangeException and the array is left unchanged. A null value is stored as an
         /// empty slot.
         /// </summary>
-        private static void __Set__SystemInt32_EVNOVANComponentsVRCStation__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_EVNOVANComponentsVRCStation__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation[]>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -167,7 +167,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Addresses are array, index, result. The result slot is written only if the index read
         /// succeeds.
         /// </summary>
-        private static void __Get__SystemInt32__EVNOVANComponentsVRCStation(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__EVNOVANComponentsVRCStation(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation[]>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -179,7 +179,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// ranks. The indices array must hold exactly one entry per dimension, or Array.GetValue
         /// throws.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
@@ -190,7 +190,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For a one-dimensional station array this returns the same element as Get, but boxed as
         /// object.
         /// </summary>
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array.GetValue with two indices needs a rank-2 array. On the one-dimensional arrays the
         /// constructor makes, it throws ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -209,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2);
             heap.SetHeapVariable(parameterAddresses[3], ___0__technologist___);
         }
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -222,14 +222,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// The Int64 overloads exist for callers that keep indices as long. An index above
         /// Int32.MaxValue still fails on any array this module can create.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
             var ___0__technologist___ = (object)__instance__.GetValue(@index);
             heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
         }
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2);
             heap.SetHeapVariable(parameterAddresses[3], ___0__technologist___);
         }
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
@@ -246,7 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2, @index3);
             heap.SetHeapVariable(parameterAddresses[4], ___0__technologist___);
         }
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
@@ -257,14 +257,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// The value comes before the indices in the address list, matching Array.SetValue's
         /// parameter order. A value that isn't a VRCStation or null throws InvalidCastException.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             __instance__.SetValue(@value, @index);
         }
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -272,7 +272,7 @@ namespace VRC.Udon.Wrapper.Modules
             var @index2 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
             __instance__.SetValue(@value, @index1, @index2);
         }
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -284,21 +284,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// As with GetValue, the indices array length must equal the array's rank.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[2]);
             __instance__.SetValue(@value, @indices);
         }
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
             __instance__.SetValue(@value, @index);
         }
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -306,7 +306,7 @@ namespace VRC.Udon.Wrapper.Modules
             var @index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
             __instance__.SetValue(@value, @index1, @index2);
         }
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
             var @index3 = heap.GetHeapVariable<Int64>(parameterAddresses[4]);
             __instance__.SetValue(@value, @index1, @index2, @index3);
         }
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -325,7 +325,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Dimension is zero-based; 0 is the only valid value for arrays made by the constructor.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -335,7 +335,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the array's SyncRoot as an object, for callers that need it.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (object)__instance__.SyncRoot;
@@ -345,19 +345,19 @@ namespace VRC.Udon.Wrapper.Modules
         /// For an ordinary array like the one the constructor makes, this is false and IsFixedSize
         /// is true.
         /// </summary>
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (Boolean)__instance__.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
         }
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (Boolean)__instance__.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
         }
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (Boolean)__instance__.IsSynchronized;
@@ -367,7 +367,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Clone is shallow: the new array holds the same component references, so changes to a
         /// station through either array are visible through both.
         /// </summary>
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (object)__instance__.Clone();
@@ -377,14 +377,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// The destination must have room for every element from index onward. For example, copying
         /// 3 elements into a 4-slot array at index 2 throws ArgumentException.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @array = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             __instance__.CopyTo(@array, @index);
         }
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @array = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
@@ -395,13 +395,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// The enumerator reflects the array as it is when enumerated, not a snapshot. Only
         /// MoveNext and Current are available to the caller through IEnumerator.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (global::System.Collections.IEnumerator)__instance__.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
         }
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (Int64)__instance__.LongLength;
@@ -411,12 +411,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// Initialize only runs constructors on value-type elements, so for an array of component
         /// references it leaves every slot as it is.
         /// </summary>
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             __instance__.Initialize();
         }
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (Int32)__instance__.Length;
@@ -426,14 +426,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// GetLength of dimension 0 equals Length for a one-dimensional array. For example, an
         /// array of 5 gives 5.
         /// </summary>
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             var ___0__technologist___ = (Int32)__instance__.GetLength(@dimension);
             heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
         }
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var ___0__technologist___ = (Int32)__instance__.Rank;
@@ -443,14 +443,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Upper bound is length minus one, so an empty array reports -1. A dimension outside
         /// 0..Rank-1 throws IndexOutOfRangeException.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             var ___0__technologist___ = (Int32)__instance__.GetUpperBound(@dimension);
             heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
         }
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -462,7 +462,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// ToString also accept non-array heap values. Array equality here is by reference, so two
         /// arrays with the same contents compare unequal.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // A null instance slot makes the call below throw NullReferenceException, and no
             // result is written.
@@ -471,14 +471,14 @@ namespace VRC.Udon.Wrapper.Modules
             var ___0__technologist___ = (Boolean)__instance__.Equals(@__0__parameter);
             heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
         }
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // The hash of an array is based on its identity, not its contents.
             var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var ___0__technologist___ = (Int32)__instance__.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
         }
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var ___0__technologist___ = (global::System.Type)__instance__.GetType();
@@ -488,7 +488,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The output is the runtime type name, not the elements, so it can't be used to inspect
         /// contents.
         /// </summary>
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var ___0__technologist___ = (String)__instance__.ToString();

@@ -8,7 +8,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Dispatches a drag event to the input field. Slot 0 holds the field and slot 1 holds the
         /// pointer event data. No result slot is written.
         /// </summary>
-        private static void __OnDrag__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnDrag__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // The instance is read as InputField here, so slot 0 must hold an InputField or a
             // subclass of it.
@@ -24,7 +24,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Counterpart of the drag entry for the end of a drag. It uses the same two-slot layout
         /// and writes nothing back.
         /// </summary>
-        private static void __OnEndDrag__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnEndDrag__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.InputField>(parameterAddresses[0]);
             var eventData = heap.GetHeapVariable<UnityEngine.EventSystems.PointerEventData>(parameterAddresses[1]);
@@ -38,7 +38,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 is read as InputField but the call is made through the Selectable type. Slot 1
         /// supplies the pointer event data.
         /// </summary>
-        private static void __OnPointerDown__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnPointerDown__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.InputField>(parameterAddresses[0]);
             var eventData = heap.GetHeapVariable<UnityEngine.EventSystems.PointerEventData>(parameterAddresses[1]);
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// copy. Editing that copy in a script changes nothing until it is passed back through the
         /// setter.
         /// </summary>
-        private static void __get_navigation__UnityEngineUINavigation(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_navigation__UnityEngineUINavigation(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Navigation value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).navigation;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -67,7 +67,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Assigns a whole Navigation value. A script that wants to change one field of it must
         /// read, modify and write the value back, because the struct is copied in both directions.
         /// </summary>
-        private static void __set_navigation__UnityEngineUINavigation__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_navigation__UnityEngineUINavigation__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Navigation arg1 = heap.GetHeapVariable<UnityEngine.UI.Navigation>(parameterAddresses[1]);
@@ -81,7 +81,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Transition is an enum, so the value written to slot 1 is independent of the component
         /// after the read.
         /// </summary>
-        private static void __get_transition__UnityEngineUISelectableTransition(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transition__UnityEngineUISelectableTransition(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable.Transition value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).transition;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -94,7 +94,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 must hold a Selectable.Transition value. The new mode affects how the colors,
         /// sprite state or animation triggers are applied.
         /// </summary>
-        private static void __set_transition__UnityEngineUISelectableTransition__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_transition__UnityEngineUISelectableTransition__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Selectable.Transition arg1 = heap.GetHeapVariable<UnityEngine.UI.Selectable.Transition>(parameterAddresses[1]);
@@ -108,7 +108,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// ColorBlock is a struct, so the script gets a snapshot. Changing a tint on it has no
         /// visible effect until the block is written back with the setter.
         /// </summary>
-        private static void __get_colors__UnityEngineUIColorBlock(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_colors__UnityEngineUIColorBlock(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.ColorBlock value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).colors;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -121,7 +121,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Replaces all tint colors at once. This is the only way the changes on a ColorBlock copy
         /// reach the component.
         /// </summary>
-        private static void __set_colors__UnityEngineUIColorBlock__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_colors__UnityEngineUIColorBlock__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.ColorBlock arg1 = heap.GetHeapVariable<UnityEngine.UI.ColorBlock>(parameterAddresses[1]);
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// SpriteState is a struct, so the same rule holds as for colors: read, modify, then write
         /// back through the setter.
         /// </summary>
-        private static void __get_spriteState__UnityEngineUISpriteState(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_spriteState__UnityEngineUISpriteState(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.SpriteState value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).spriteState;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -147,7 +147,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the full sprite set. Slot 1 must hold a SpriteState value.
         /// </summary>
-        private static void __set_spriteState__UnityEngineUISpriteState__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_spriteState__UnityEngineUISpriteState__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.SpriteState arg1 = heap.GetHeapVariable<UnityEngine.UI.SpriteState>(parameterAddresses[1]);
@@ -161,7 +161,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// AnimationTriggers is a class, so slot 1 receives a reference to the component's own
         /// trigger object rather than a snapshot.
         /// </summary>
-        private static void __get_animationTriggers__UnityEngineUIAnimationTriggers(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_animationTriggers__UnityEngineUIAnimationTriggers(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.AnimationTriggers value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).animationTriggers;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -173,7 +173,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Replaces the trigger object reference held by the Selectable with the one in slot 1.
         /// </summary>
-        private static void __set_animationTriggers__UnityEngineUIAnimationTriggers__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_animationTriggers__UnityEngineUIAnimationTriggers__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.AnimationTriggers arg1 = heap.GetHeapVariable<UnityEngine.UI.AnimationTriggers>(parameterAddresses[1]);
@@ -186,7 +186,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the Graphic that transitions are applied to. It may be null if none is assigned.
         /// </summary>
-        private static void __get_targetGraphic__UnityEngineUIGraphic(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_targetGraphic__UnityEngineUIGraphic(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Graphic value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).targetGraphic;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -199,7 +199,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 may hold any Graphic. The Selectable applies its transitions to this graphic from
         /// then on.
         /// </summary>
-        private static void __set_targetGraphic__UnityEngineUIGraphic__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_targetGraphic__UnityEngineUIGraphic__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Graphic arg1 = heap.GetHeapVariable<UnityEngine.UI.Graphic>(parameterAddresses[1]);
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This reports only the component's own flag. It can differ from IsInteractable, which
         /// also considers enclosing groups.
         /// </summary>
-        private static void __get_interactable__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_interactable__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             System.Boolean value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).interactable;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Setting this to false also blocks pointer and selection input on the field.
         /// </summary>
-        private static void __set_interactable__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_interactable__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             System.Boolean arg1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns targetGraphic viewed as an Image. The result is null when the target graphic is
         /// not an Image.
         /// </summary>
-        private static void __get_image__UnityEngineUIImage(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_image__UnityEngineUIImage(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Image value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).image;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Assigns the target graphic through its Image view.
         /// </summary>
-        private static void __set_image__UnityEngineUIImage__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_image__UnityEngineUIImage__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.UI.Selectable arg0 = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Image arg1 = heap.GetHeapVariable<UnityEngine.UI.Image>(parameterAddresses[1]);
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Read-only. There is no matching setter entry, because the Animator comes from the same
         /// GameObject.
         /// </summary>
-        private static void __get_animator__UnityEngineAnimator(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_animator__UnityEngineAnimator(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.Animator value = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]).animator;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -278,7 +278,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Unlike the interactable getter, this also takes enclosing CanvasGroup settings into
         /// account, so it can be false while the interactable flag is true.
         /// </summary>
-        private static void __IsInteractable__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsInteractable__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             System.Boolean returnValue = instance.IsInteractable();
@@ -292,7 +292,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is a direction vector. Slot 2 receives the nearest Selectable in that direction,
         /// or null if there is none.
         /// </summary>
-        private static void __FindSelectable__UnityEngineVector3__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __FindSelectable__UnityEngineVector3__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             var dir = heap.GetHeapVariable<UnityEngine.Vector3>(parameterAddresses[1]);
@@ -308,7 +308,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// the neighbour. Explicit navigation settings can change which neighbour is returned, and
         /// the result may be null.
         /// </summary>
-        private static void __FindSelectableOnLeft__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __FindSelectableOnLeft__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Selectable returnValue = instance.FindSelectableOnLeft();
@@ -321,7 +321,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same layout as the left finder, looking right.
         /// </summary>
-        private static void __FindSelectableOnRight__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __FindSelectableOnRight__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Selectable returnValue = instance.FindSelectableOnRight();
@@ -334,7 +334,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same layout as the left finder, looking up.
         /// </summary>
-        private static void __FindSelectableOnUp__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __FindSelectableOnUp__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Selectable returnValue = instance.FindSelectableOnUp();
@@ -347,7 +347,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same layout as the left finder, looking down.
         /// </summary>
-        private static void __FindSelectableOnDown__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __FindSelectableOnDown__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             UnityEngine.UI.Selectable returnValue = instance.FindSelectableOnDown();
@@ -361,7 +361,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Feeds an axis move event to the Selectable, which may move the selection to a neighbour.
         /// Nothing is written back.
         /// </summary>
-        private static void __OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             var eventData = heap.GetHeapVariable<UnityEngine.EventSystems.AxisEventData>(parameterAddresses[1]);
@@ -375,7 +375,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Pointer release. This entry and the enter and exit entries below all use slot 0 for the
         /// instance and slot 1 for the event data.
         /// </summary>
-        private static void __OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             var eventData = heap.GetHeapVariable<UnityEngine.EventSystems.PointerEventData>(parameterAddresses[1]);
@@ -388,7 +388,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Pointer hover start. It drives the highlighted transition state.
         /// </summary>
-        private static void __OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             var eventData = heap.GetHeapVariable<UnityEngine.EventSystems.PointerEventData>(parameterAddresses[1]);
@@ -401,7 +401,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Pointer hover end. It returns the visual state from highlighted.
         /// </summary>
-        private static void __OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             var eventData = heap.GetHeapVariable<UnityEngine.EventSystems.PointerEventData>(parameterAddresses[1]);
@@ -414,7 +414,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Makes this element the current selection. There is no argument and no result slot.
         /// </summary>
-        private static void __Select__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Select__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.Selectable>(parameterAddresses[0]);
             instance.Select();
@@ -427,7 +427,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads through the UIBehaviour base type. The result is true only when the component is
         /// enabled and its GameObject is active in the hierarchy.
         /// </summary>
-        private static void __IsActive__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsActive__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.EventSystems.UIBehaviour>(parameterAddresses[0]);
             System.Boolean returnValue = instance.IsActive();
@@ -441,7 +441,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Lets a script tell whether the native object behind the component has already been
         /// destroyed.
         /// </summary>
-        private static void __IsDestroyed__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsDestroyed__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.EventSystems.UIBehaviour>(parameterAddresses[0]);
             System.Boolean returnValue = instance.IsDestroyed();
@@ -455,7 +455,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads through Behaviour, so it works for any Behaviour, not just the input field. This
         /// flag ignores whether the GameObject is active.
         /// </summary>
-        private static void __get_enabled__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_enabled__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             System.Boolean value = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]).enabled;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -468,7 +468,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Disabling the component stops its updates and input handling, but leaves the GameObject
         /// active.
         /// </summary>
-        private static void __set_enabled__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_enabled__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.Behaviour arg0 = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             System.Boolean arg1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -482,7 +482,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Every Component has a Transform, so this returns one whenever the component itself is
         /// alive.
         /// </summary>
-        private static void __get_transform__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transform__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.Transform value = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).transform;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -494,7 +494,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the GameObject this component is attached to.
         /// </summary>
-        private static void __get_gameObject__UnityEngineGameObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_gameObject__UnityEngineGameObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.GameObject value = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).gameObject;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -507,7 +507,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is a System.Type and slot 2 receives the first matching component on the same
         /// GameObject, or null.
         /// </summary>
-        private static void __GetComponent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -522,7 +522,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The type comes from the generic argument. The result is written to slot 2 and nothing is
         /// read from slot 1.
         /// </summary>
-        private static void __GetComponent__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T returnValue = instance.GetComponent<T>();
@@ -535,7 +535,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// This overload matches by a type name held in a string in slot 1, not by a Type object.
         /// </summary>
-        private static void __GetComponent__SystemString__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemString__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
@@ -550,7 +550,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 2 decides whether inactive children are searched. The component's own GameObject is
         /// searched first.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -565,7 +565,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Without the flag, only active children are searched.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -579,7 +579,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 carries the inactive flag and the result goes to slot 3.
         /// </summary>
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -593,7 +593,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic form with no flag. The result is written to slot 2.
         /// </summary>
-        private static void __GetComponentInChildren__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T returnValue = instance.GetComponentInChildren<T>();
@@ -607,7 +607,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns every match in the hierarchy below and including this object. The array is empty
         /// rather than null when nothing is found.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -622,7 +622,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same as the overload above, limited to active objects.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -636,7 +636,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic array form. Slot 1 is the flag and the result goes to slot 3.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -652,7 +652,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// must contain a list before the call. The element type is fixed to UnityEngine.Object
         /// here.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -666,7 +666,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic array form with no flag. The result is written to slot 2.
         /// </summary>
-        private static void __GetComponentsInChildren__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T[] returnValue = instance.GetComponentsInChildren<T>();
@@ -679,7 +679,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list held in slot 1. There is no separate result slot.
         /// </summary>
-        private static void __GetComponentsInChildren__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -692,7 +692,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Walks from this object up through its parents and returns the first match, or null.
         /// </summary>
-        private static void __GetComponentInParent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -706,7 +706,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic upward search. The result is written to slot 2.
         /// </summary>
-        private static void __GetComponentInParent__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInParent__T<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T returnValue = instance.GetComponentInParent<T>();
@@ -719,7 +719,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 2 decides whether inactive parents are included. The array goes to slot 3.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -734,7 +734,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Upward search with the default flag. The array goes to slot 2.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -748,7 +748,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic upward search. Slot 1 is the flag and the result goes to slot 3.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -762,7 +762,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list held in slot 2 with the matches found up the hierarchy.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
@@ -776,7 +776,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic upward array form. The result is written to slot 2.
         /// </summary>
-        private static void __GetComponentsInParent__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInParent__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T[] returnValue = instance.GetComponentsInParent<T>();
@@ -789,7 +789,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Only the components on this same GameObject are searched, not children or parents.
         /// </summary>
-        private static void __GetComponents__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -803,7 +803,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list of Component held in slot 2. That list must already exist.
         /// </summary>
-        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -817,7 +817,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list of UnityEngine.Object held in slot 1.
         /// </summary>
-        private static void __GetComponents__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -830,7 +830,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic array form. The result is written to slot 2.
         /// </summary>
-        private static void __GetComponents__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponents__TArray<T>(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             T[] returnValue = instance.GetComponents<T>();
@@ -844,7 +844,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The ID is distinct among the objects that exist at the same time, but it is not stable
         /// across sessions.
         /// </summary>
-        private static void __GetInstanceID__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetInstanceID__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             System.Int32 returnValue = instance.GetInstanceID();
@@ -857,7 +857,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Calls GetHashCode through UnityEngine.Object. Scripts should not persist the value.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             System.Int32 returnValue = instance.GetHashCode();
@@ -871,7 +871,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The comparison is made through UnityEngine.Object, whose equality also treats a
         /// destroyed object as equal to null.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var other = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -885,7 +885,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// This is the name of the owning object, shared by all components on the same GameObject.
         /// </summary>
-        private static void __get_name__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_name__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             System.String value = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]).name;
             heap.SetHeapVariable(parameterAddresses[1], value);
@@ -897,7 +897,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Renames the GameObject that owns this component.
         /// </summary>
-        private static void __set_name__SystemString__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_name__SystemString__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             UnityEngine.Object arg0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             System.String arg1 = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
@@ -910,7 +910,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The text comes from UnityEngine.Object's ToString.
         /// </summary>
-        private static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             System.String returnValue = instance.ToString();
@@ -923,7 +923,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads slot 0 as System.Object, so this works for any value, not just Unity objects.
         /// </summary>
-        private static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             System.Type returnValue = instance.GetType();

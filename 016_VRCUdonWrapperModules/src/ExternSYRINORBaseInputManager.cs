@@ -80,14 +80,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// The new instance goes into the single slot parameterAddresses[0], which is the reason
         /// this signature's count is 1.
         /// </summary>
-        void __ctor____SYRINORBaseInputManager(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        void __ctor____SYRINORBaseInputManager(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance = new VRC.SDKBase.InputManager();
 
             heap.SetHeapVariable(parameterAddresses[0], __instance);
         }
 
-        void __get__IsUsingHandController__SystemFuncSystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        void __get__IsUsingHandController__SystemFuncSystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // Hands the script the current static delegate itself, not the result of calling it.
             var __value = VRC.SDKBase.InputManager._IsUsingHandController;
@@ -95,7 +95,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[0], __value);
         }
 
-        void __set__IsUsingHandController__SystemFuncSystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        void __set__IsUsingHandController__SystemFuncSystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // Replaces the static delegate that IsUsingHandController calls, so the change affects
             // every later caller in the process, not just this script. The value is read from the
@@ -103,14 +103,14 @@ namespace VRC.Udon.Wrapper.Modules
             VRC.SDKBase.InputManager._IsUsingHandController = heap.GetHeapVariable<System.Func<bool>>(parameterAddresses[0]);
         }
 
-        void __get__GetLastUsedInputMethod__SystemFuncSYRINORBaseVRCInputMethod(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        void __get__GetLastUsedInputMethod__SystemFuncSYRINORBaseVRCInputMethod(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __value = VRC.SDKBase.InputManager._GetLastUsedInputMethod;
 
             heap.SetHeapVariable(parameterAddresses[0], __value);
         }
 
-        void __set__GetLastUsedInputMethod__SystemFuncSYRINORBaseVRCInputMethod(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        void __set__GetLastUsedInputMethod__SystemFuncSYRINORBaseVRCInputMethod(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // Swaps the static delegate behind GetLastUsedInputMethod for the whole process, in
             // the same way as the hand-controller setter.
@@ -120,14 +120,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Takes no arguments, so the only slot, index 0, receives the result.
         /// </summary>
-        static void __IsUsingHandController__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __IsUsingHandController__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __ret = VRC.SDKBase.InputManager.IsUsingHandController();
 
             heap.SetHeapVariable(parameterAddresses[0], __ret);
         }
 
-        static void __GetLastUsedInputMethod__SYRINORBaseVRCInputMethod(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __GetLastUsedInputMethod__SYRINORBaseVRCInputMethod(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __ret = VRC.SDKBase.InputManager.GetLastUsedInputMethod();
 
@@ -138,7 +138,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 holds the GameObject and slot 1 the flag. The call returns nothing, so no slot is
         /// written back.
         /// </summary>
-        static void __EnableObjectHighlight__UnityEngineGameObject_SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __EnableObjectHighlight__UnityEngineGameObject_SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
             var enable = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The same as the GameObject overload, but it reads a Renderer from slot 0.
         /// </summary>
-        static void __EnableObjectHighlight__UnityEngineRenderer_SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __EnableObjectHighlight__UnityEngineRenderer_SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var renderer = heap.GetHeapVariable<UnityEngine.Renderer>(parameterAddresses[0]);
             var enable = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -161,7 +161,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 is the instance and slot 1 the argument; the result is written to slot 2. Equals
         /// is called on the instance itself, so a null instance throws.
         /// </summary>
-        static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 is the instance and slot 1 receives the result. A null instance throws.
         /// </summary>
-        static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
 
@@ -187,7 +187,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Gives the runtime type of whatever object is stored in slot 0, which is not necessarily
         /// InputManager.
         /// </summary>
-        static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
 
@@ -199,7 +199,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 is the instance and slot 1 receives the string. A null instance throws.
         /// </summary>
-        static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, uint[] parameterAddresses)
+        static void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
 

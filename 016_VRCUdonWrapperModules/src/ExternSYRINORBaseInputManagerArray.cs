@@ -69,7 +69,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// allocation throw OverflowException, and a count of zero gives an empty array. Every
         /// element starts as null.
         /// </summary>
-        private void __ctor__SystemInt32__SYRINORBaseInputManagerArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__SYRINORBaseInputManagerArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             InputManager[] __interested_arrayOfTypeFromSystemArray = new InputManager[heap.GetHeapVariable<int>(parameterAddresses[0])];
             heap.SetHeapVariable(parameterAddresses[1], __interested_arrayOfTypeFromSystemArray);
@@ -80,7 +80,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// handlers below, where the value comes before the index. An index outside 0 to Length - 1
         /// throws IndexOutOfRangeException, and a null array throws NullReferenceException.
         /// </summary>
-        private static void __Set__SystemInt32_SYRINORBaseInputManager__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_SYRINORBaseInputManager__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.InputManager[] __0___instance = heap.GetHeapVariable<VRC.SDKBase.InputManager[]>(parameterAddresses[0]);
             int __1_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -92,7 +92,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads one element and writes it to index 2. An unset slot yields null, and an
         /// out-of-range index throws IndexOutOfRangeException.
         /// </summary>
-        private static void __Get__SystemInt32__SYRINORBaseInputManager(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__SYRINORBaseInputManager(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.InputManager[] __0___instance = heap.GetHeapVariable<VRC.SDKBase.InputManager[]>(parameterAddresses[0]);
             int __1_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// index per dimension, so a one-dimensional InputManager[] only accepts an indices array
         /// of length 1.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int[] __1_indices__SystemInt32Array = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
@@ -114,7 +114,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
         }
 
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -126,7 +126,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The two-index and three-index forms need an array of rank 2 or 3. Called on a
         /// one-dimensional InputManager[], Array.GetValue throws ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_index1__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __0_returnValue);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_index1__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -150,7 +150,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// value such as 5000000000 throws ArgumentOutOfRangeException for any array that Length
         /// can describe.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             long __1_index__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             long __1_index1__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -167,7 +167,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __0_returnValue);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             long __1_index1__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], __0_returnValue);
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             long[] __1_indices__SystemInt64Array = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
@@ -191,7 +191,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// InputManager[] a value of another type throws InvalidCastException, while null clears
         /// the slot.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// As with GetValue, the multi-index forms need an array whose rank equals the number of
         /// indices given.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt32, __3_index2__SystemInt32);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt32, __3_index2__SystemInt32, __4_index3__SystemInt32);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -230,7 +230,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.SetValue(__1_value__SystemObject, __2_indices__SystemInt32Array);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -238,7 +238,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.SetValue(__1_value__SystemObject, __2_index__SystemInt64);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -247,7 +247,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt64, __3_index2__SystemInt64);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt64, __3_index2__SystemInt64, __4_index3__SystemInt64);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -269,7 +269,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The dimension must be between 0 and Rank - 1. For an InputManager[] only 0 is valid, and
         /// any other value throws IndexOutOfRangeException.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -277,28 +277,28 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
         }
 
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __0_returnValue = __0___instance.SyncRoot;
             heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
         }
 
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             bool __0_returnValue = __0___instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
         }
 
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             bool __0_returnValue = __0___instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
         }
 
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             bool __0_returnValue = __0___instance.IsSynchronized;
@@ -310,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// references, so changing an element's object through the copy also changes it as seen
         /// through the source. The result is written as object, not as InputManager[].
         /// </summary>
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             object __0_returnValue = __0___instance.Clone();
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// 3 elements into a 4-slot array at index 2 throws ArgumentException, since only 2 slots
         /// remain.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Array __1_array__SystemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
@@ -330,7 +330,7 @@ namespace VRC.Udon.Wrapper.Modules
             __0___instance.CopyTo(__1_array__SystemArray, __2_index__SystemInt32);
         }
 
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Array __1_array__SystemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
@@ -342,14 +342,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes a non-generic enumerator to the heap. It holds a reference to this array, so its
         /// elements are read when the script steps through it, not when the enumerator is created.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Collections.IEnumerator __0_returnValue = __0___instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
         }
 
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             long __0_returnValue = __0___instance.LongLength;
@@ -361,7 +361,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// reference elements such as InputManager it changes nothing, and elements stay as they
         /// are.
         /// </summary>
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             __0___instance.Initialize();
@@ -371,14 +371,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Length counts elements across all dimensions. For a one-dimensional array it matches
         /// GetLength(0).
         /// </summary>
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __0_returnValue = __0___instance.Length;
             heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
         }
 
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -386,7 +386,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
         }
 
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __0_returnValue = __0___instance.Rank;
@@ -396,7 +396,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For a zero-based one-dimensional array this is Length - 1, so an empty array gives -1.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -404,7 +404,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
         }
 
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -418,7 +418,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// elements are unequal unless they are the same object. A null instance throws
         /// NullReferenceException.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             object __1_obj__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -426,7 +426,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
         }
 
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             int __0_returnValue = __0___instance.GetHashCode();
@@ -437,14 +437,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reports the runtime type of whatever value is at index 0. For an array made by the
         /// constructor above, that is InputManager[].
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             System.Type __0_returnValue = __0___instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             string __0_returnValue = __0___instance.ToString();

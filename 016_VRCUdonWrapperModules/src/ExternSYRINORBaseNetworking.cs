@@ -117,119 +117,119 @@ namespace VRC.Udon.Wrapper.Modules
             throw new System.NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
-        private void __get__IsNetworkSettled__SystemFuncSystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__IsNetworkSettled__SystemFuncSystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<System.Boolean> __output__value0 = VRC.SDKBase.Networking._IsNetworkSettled;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__IsNetworkSettled__SystemFuncSystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__IsNetworkSettled__SystemFuncSystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._IsNetworkSettled = heap.GetHeapVariable<System.Func<System.Boolean>>(parameterAddresses[0]);
         }
 
-        private void __get__IsMaster__SystemFuncSystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__IsMaster__SystemFuncSystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<System.Boolean> __output__value0 = VRC.SDKBase.Networking._IsMaster;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__IsMaster__SystemFuncSystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__IsMaster__SystemFuncSystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._IsMaster = heap.GetHeapVariable<System.Func<System.Boolean>>(parameterAddresses[0]);
         }
 
-        private void __get__LocalPlayer__SystemFuncSYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__LocalPlayer__SystemFuncSYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<VRC.SDKBase.VRCPlayerApi> __output__value0 = VRC.SDKBase.Networking._LocalPlayer;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__LocalPlayer__SystemFuncSYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__LocalPlayer__SystemFuncSYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._LocalPlayer = heap.GetHeapVariable<System.Func<VRC.SDKBase.VRCPlayerApi>>(parameterAddresses[0]);
         }
 
-        private void __get__SceneEventHandler__SystemFuncSYRINORBaseVRC_EventHandler(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__SceneEventHandler__SystemFuncSYRINORBaseVRC_EventHandler(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<VRC.SDKBase.VRC_EventHandler> __output__value0 = VRC.SDKBase.Networking._SceneEventHandler;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__SceneEventHandler__SystemFuncSYRINORBaseVRC_EventHandler(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__SceneEventHandler__SystemFuncSYRINORBaseVRC_EventHandler(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._SceneEventHandler = heap.GetHeapVariable<System.Func<VRC.SDKBase.VRC_EventHandler>>(parameterAddresses[0]);
         }
 
-        private void __get__GetNetworkDateTime__SystemFuncSystemDateTime(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__GetNetworkDateTime__SystemFuncSystemDateTime(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<System.DateTime> __output__value0 = VRC.SDKBase.Networking._GetNetworkDateTime;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__GetNetworkDateTime__SystemFuncSystemDateTime(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__GetNetworkDateTime__SystemFuncSystemDateTime(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._GetNetworkDateTime = heap.GetHeapVariable<System.Func<System.DateTime>>(parameterAddresses[0]);
         }
 
-        private void __get__GetServerTimeInSeconds__SystemFuncSystemDouble(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__GetServerTimeInSeconds__SystemFuncSystemDouble(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<System.Double> __output__value0 = VRC.SDKBase.Networking._GetServerTimeInSeconds;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__GetServerTimeInSeconds__SystemFuncSystemDouble(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__GetServerTimeInSeconds__SystemFuncSystemDouble(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._GetServerTimeInSeconds = heap.GetHeapVariable<System.Func<System.Double>>(parameterAddresses[0]);
         }
 
-        private void __get__GetServerTimeInMilliseconds__SystemFuncSystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__GetServerTimeInMilliseconds__SystemFuncSystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<System.Int32> __output__value0 = VRC.SDKBase.Networking._GetServerTimeInMilliseconds;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__GetServerTimeInMilliseconds__SystemFuncSystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__GetServerTimeInMilliseconds__SystemFuncSystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._GetServerTimeInMilliseconds = heap.GetHeapVariable<System.Func<System.Int32>>(parameterAddresses[0]);
         }
 
-        private void __get__GetEventDispatcher__SystemFuncSYRINORBaseVRC_EventDispatcher(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get__GetEventDispatcher__SystemFuncSYRINORBaseVRC_EventDispatcher(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Func<VRC.SDKBase.VRC_EventDispatcher> __output__value0 = VRC.SDKBase.Networking._GetEventDispatcher;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
     
-        private void __set__GetEventDispatcher__SystemFuncSYRINORBaseVRC_EventDispatcher(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set__GetEventDispatcher__SystemFuncSYRINORBaseVRC_EventDispatcher(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking._GetEventDispatcher = heap.GetHeapVariable<System.Func<VRC.SDKBase.VRC_EventDispatcher>>(parameterAddresses[0]);
         }
 
-        private static void __get_SceneEventHandler__SYRINORBaseVRC_EventHandler(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SceneEventHandler__SYRINORBaseVRC_EventHandler(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRC_EventHandler __output__value0 = VRC.SDKBase.Networking.SceneEventHandler;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __get_IsNetworkSettled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsNetworkSettled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Boolean __output__value0 = VRC.SDKBase.Networking.IsNetworkSettled;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __get_IsMaster__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsMaster__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Boolean __output__value0 = VRC.SDKBase.Networking.IsMaster;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __get_LocalPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LocalPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRCPlayerApi __output__value0 = VRC.SDKBase.Networking.LocalPlayer;
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __IsOwner__SYRINORBaseVRCPlayerApi_UnityEngineGameObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsOwner__SYRINORBaseVRCPlayerApi_UnityEngineGameObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRCPlayerApi __player__value0 = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             UnityEngine.GameObject __obj__value1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[1]);
@@ -237,61 +237,61 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __output__value2);
         }
 
-        private static void __IsOwner__UnityEngineGameObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsOwner__UnityEngineGameObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Boolean __output__value0 = VRC.SDKBase.Networking.IsOwner(heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);
         }
 
-        private static void __GetOwner__UnityEngineGameObject__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetOwner__UnityEngineGameObject__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRCPlayerApi __output__value0 = VRC.SDKBase.Networking.GetOwner(heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);
         }
 
-        private static void __SetOwner__SYRINORBaseVRCPlayerApi_UnityEngineGameObject__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetOwner__SYRINORBaseVRCPlayerApi_UnityEngineGameObject__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRCPlayerApi __player__value0 = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             UnityEngine.GameObject __obj__value1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[1]);
             VRC.SDKBase.Networking.SetOwner(__player__value0, __obj__value1);
         }
 
-        private static void __IsObjectReady__UnityEngineGameObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsObjectReady__UnityEngineGameObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Boolean __output__value0 = VRC.SDKBase.Networking.IsObjectReady(heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);
         }
 
-        private static void __Destroy__UnityEngineGameObject__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Destroy__UnityEngineGameObject__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.Networking.Destroy(heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
         }
 
-        private static void __GetUniqueName__UnityEngineGameObject__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUniqueName__UnityEngineGameObject__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.String __output__value0 = VRC.SDKBase.Networking.GetUniqueName(heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);
         }
 
-        private static void __GetNetworkDateTime__SystemDateTime(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetNetworkDateTime__SystemDateTime(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.DateTime __output__value0 = VRC.SDKBase.Networking.GetNetworkDateTime();
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __GetServerTimeInSeconds__SystemDouble(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetServerTimeInSeconds__SystemDouble(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Double __output__value0 = VRC.SDKBase.Networking.GetServerTimeInSeconds();
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __GetServerTimeInMilliseconds__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetServerTimeInMilliseconds__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Int32 __output__value0 = VRC.SDKBase.Networking.GetServerTimeInMilliseconds();
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __CalculateServerDeltaTime__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CalculateServerDeltaTime__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Double __serverTime__value0 = heap.GetHeapVariable<System.Double>(parameterAddresses[0]);
             System.Double __deltaTime__value1 = heap.GetHeapVariable<System.Double>(parameterAddresses[1]);
@@ -299,13 +299,13 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __output__value2);
         }
 
-        private static void __GetEventDispatcher__SYRINORBaseVRC_EventDispatcher(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEventDispatcher__SYRINORBaseVRC_EventDispatcher(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDKBase.VRC_EventDispatcher __output__value0 = VRC.SDKBase.Networking.GetEventDispatcher();
             heap.SetHeapVariable(parameterAddresses[0], __output__value0);
         }
 
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Object __instance__value0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             System.Object __obj__value1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -313,19 +313,19 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __output__value2);
         }
 
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Int32 __output__value0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]).GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);
         }
 
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Type __output__value0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]).GetType();
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.String __output__value0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]).ToString();
             heap.SetHeapVariable(parameterAddresses[1], __output__value0);

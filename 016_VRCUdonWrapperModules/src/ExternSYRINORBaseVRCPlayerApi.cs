@@ -196,7 +196,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Creates a new player object and stores it in slot 0. Nothing is read from the heap
         /// first.
         /// </summary>
-        private void __ctor____SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor____SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = new VRC.SDKBase.VRCPlayerApi();
             heap.SetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0], __this_object);
@@ -206,7 +206,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot layout for instance getters: slot 0 holds the player, and slot 1 receives the
         /// value.
         /// </summary>
-        private void __get_isLocal__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_isLocal__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             // If slot 0 holds null, reading the member throws NullReferenceException before
@@ -219,14 +219,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Setters write nothing back to the heap. The only effect is on the player object read
         /// from slot 0.
         /// </summary>
-        private void __set_isLocal__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_isLocal__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             __this_object.isLocal = __value;
         }
 
-        private void __get_displayName__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_displayName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.displayName;
@@ -236,21 +236,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The string read from slot 1 is assigned as is; no check is made on it here.
         /// </summary>
-        private void __set_displayName__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_displayName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<string>(parameterAddresses[1]);
             __this_object.displayName = __value;
         }
 
-        private static void __get_isMaster__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_isMaster__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.isMaster;
             heap.SetHeapVariable<bool>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __IsPlayerGrounded__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsPlayerGrounded__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.IsPlayerGrounded();
@@ -260,7 +260,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Static getter with no instance. Slot 0 receives the list the property returns.
         /// </summary>
-        private static void __get_AllPlayers__SystemCollectionsGenericListSYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_AllPlayers__SystemCollectionsGenericListSYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __returnValue = VRC.SDKBase.VRCPlayerApi.AllPlayers;
             heap.SetHeapVariable<System.Collections.Generic.List<VRC.SDKBase.VRCPlayerApi>>(parameterAddresses[0], __returnValue);
@@ -270,14 +270,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Static method: slot 0 is the player argument, not an instance, and slot 1 receives the
         /// id.
         /// </summary>
-        private static void __GetPlayerId__SYRINORBaseVRCPlayerApi__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetPlayerId__SYRINORBaseVRCPlayerApi__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __player = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = VRC.SDKBase.VRCPlayerApi.GetPlayerId(__player);
             heap.SetHeapVariable<int>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __get_playerId__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_playerId__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.playerId;
@@ -288,7 +288,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Static method: slot 0 holds the integer id, and slot 1 receives the player that
         /// GetPlayerById returns.
         /// </summary>
-        private static void __GetPlayerById__SystemInt32__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetPlayerById__SystemInt32__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __playerId = heap.GetHeapVariable<int>(parameterAddresses[0]);
             var __returnValue = VRC.SDKBase.VRCPlayerApi.GetPlayerById(__playerId);
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 holds the GameObject being checked, and slot 2 receives the boolean result.
         /// </summary>
-        private static void __IsOwner__UnityEngineGameObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsOwner__UnityEngineGameObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __obj = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[1]);
@@ -310,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 holds the tracking-data type enum. The TrackingData result is written to slot 2
         /// under that exact type.
         /// </summary>
-        private static void __GetTrackingData__SYRINORBaseVRCPlayerApiTrackingDataType__SYRINORBaseVRCPlayerApiTrackingData(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetTrackingData__SYRINORBaseVRCPlayerApiTrackingDataType__SYRINORBaseVRCPlayerApiTrackingData(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __trackingDataType = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi.TrackingDataType>(parameterAddresses[1]);
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The bone-position and bone-rotation handlers read the same bone enum from slot 1 and
         /// differ only in the result type written to slot 2.
         /// </summary>
-        private static void __GetBonePosition__UnityEngineHumanBodyBones__UnityEngineVector3(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetBonePosition__UnityEngineHumanBodyBones__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __bone = heap.GetHeapVariable<UnityEngine.HumanBodyBones>(parameterAddresses[1]);
@@ -330,7 +330,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<UnityEngine.Vector3>(parameterAddresses[2], __returnValue);
         }
 
-        private static void __GetBoneRotation__UnityEngineHumanBodyBones__UnityEngineQuaternion(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetBoneRotation__UnityEngineHumanBodyBones__UnityEngineQuaternion(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __bone = heap.GetHeapVariable<UnityEngine.HumanBodyBones>(parameterAddresses[1]);
@@ -341,7 +341,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Three-slot overload: player, position and rotation. No orientation argument is passed.
         /// </summary>
-        private static void __TeleportTo__UnityEngineVector3_UnityEngineQuaternion__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __TeleportTo__UnityEngineVector3_UnityEngineQuaternion__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __position = heap.GetHeapVariable<UnityEngine.Vector3>(parameterAddresses[1]);
@@ -353,7 +353,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Four-slot overload: the spawn orientation is read from slot 3 and passed on as a third
         /// argument.
         /// </summary>
-        private static void __TeleportTo__UnityEngineVector3_UnityEngineQuaternion_SYRINORBaseVRC_SceneDescriptorSpawnOrientation__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __TeleportTo__UnityEngineVector3_UnityEngineQuaternion_SYRINORBaseVRC_SceneDescriptorSpawnOrientation__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __position = heap.GetHeapVariable<UnityEngine.Vector3>(parameterAddresses[1]);
@@ -362,7 +362,7 @@ namespace VRC.Udon.Wrapper.Modules
             __this_object.TeleportTo(__position, __rotation, __orientation);
         }
 
-        private static void __EnablePickups__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __EnablePickups__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -373,7 +373,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is the tag key and slot 2 is its value. Reversing the slots would store the key
         /// under the value's name.
         /// </summary>
-        private static void __SetPlayerTag__SystemString_SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetPlayerTag__SystemString_SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __key = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -381,7 +381,7 @@ namespace VRC.Udon.Wrapper.Modules
             __this_object.SetPlayerTag(__key, __value);
         }
 
-        private static void __GetPlayerTag__SystemString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetPlayerTag__SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __key = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -393,7 +393,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads the key and value from slots 1 and 2 and writes the list of integers that
         /// GetPlayersWithTag returns to slot 3.
         /// </summary>
-        private static void __GetPlayersWithTag__SystemString_SystemString__SystemCollectionsGenericListSystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetPlayersWithTag__SystemString_SystemString__SystemCollectionsGenericListSystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __key = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -402,7 +402,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<System.Collections.Generic.List<System.Int32>>(parameterAddresses[3], __returnValue);
         }
 
-        private static void __ClearPlayerTags__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ClearPlayerTags__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.ClearPlayerTags();
@@ -412,7 +412,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 is an integer player id, not a player object, followed by the tag key and value
         /// in slots 2 and 3.
         /// </summary>
-        private static void __SetSilencedToTagged__SystemInt32_SystemString_SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetSilencedToTagged__SystemInt32_SystemString_SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __targetPlayer = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -424,7 +424,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same slot layout as SetSilencedToTagged; only the method called differs.
         /// </summary>
-        private static void __SetSilencedToUntagged__SystemInt32_SystemString_SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetSilencedToUntagged__SystemInt32_SystemString_SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __targetPlayer = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -437,21 +437,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// The speed, jump and gravity setters all read a single float from slot 1 and pass it on
         /// unchanged.
         /// </summary>
-        private static void __SetRunSpeed__SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetRunSpeed__SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __speed = heap.GetHeapVariable<float>(parameterAddresses[1]);
             __this_object.SetRunSpeed(__speed);
         }
 
-        private static void __SetWalkSpeed__SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetWalkSpeed__SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __speed = heap.GetHeapVariable<float>(parameterAddresses[1]);
             __this_object.SetWalkSpeed(__speed);
         }
 
-        private static void __SetJumpImpulse__SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetJumpImpulse__SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -462,42 +462,42 @@ namespace VRC.Udon.Wrapper.Modules
         /// The float getters write their result to slot 1 using the float type, matching the Single
         /// in the signature.
         /// </summary>
-        private static void __GetGravityStrength__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetGravityStrength__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetGravityStrength();
             heap.SetHeapVariable<float>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __GetRunSpeed__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetRunSpeed__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetRunSpeed();
             heap.SetHeapVariable<float>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __GetWalkSpeed__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetWalkSpeed__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetWalkSpeed();
             heap.SetHeapVariable<float>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __GetJumpImpulse__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetJumpImpulse__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetJumpImpulse();
             heap.SetHeapVariable<float>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __IsUserInVR__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsUserInVR__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.IsUserInVR();
             heap.SetHeapVariable<bool>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __SetGravityStrength__SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetGravityStrength__SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<float>(parameterAddresses[1]);
@@ -507,57 +507,57 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Handlers with no arguments use only slot 0 and write nothing back.
         /// </summary>
-        private static void __UseLegacyLocomotion__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __UseLegacyLocomotion__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.UseLegacyLocomotion();
         }
 
-        private static void __UseAttachedStation__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __UseAttachedStation__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.UseAttachedStation();
         }
 
-        private static void __ClearSilence__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ClearSilence__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.ClearSilence();
         }
 
-        private static void __AddToList__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __AddToList__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.AddToList();
         }
 
-        private static void __RemoveFromList__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __RemoveFromList__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.RemoveFromList();
         }
 
-        private static void __CombatSetup__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatSetup__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.CombatSetup();
         }
 
-        private static void __CombatSetMaxHitpoints__SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatSetMaxHitpoints__SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __hitpoints = heap.GetHeapVariable<float>(parameterAddresses[1]);
             __this_object.CombatSetMaxHitpoints(__hitpoints);
         }
 
-        private static void __CombatSetCurrentHitpoints__SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatSetCurrentHitpoints__SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __hitpoints = heap.GetHeapVariable<float>(parameterAddresses[1]);
             __this_object.CombatSetCurrentHitpoints(__hitpoints);
         }
 
-        private static void __CombatGetCurrentHitpoints__SystemSingle(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatGetCurrentHitpoints__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.CombatGetCurrentHitpoints();
@@ -568,7 +568,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The slot order must follow the signature: the respawn flag in slot 1, the delay in slot
         /// 2, and the destination Transform in slot 3.
         /// </summary>
-        private static void __CombatSetRespawn__SystemBoolean_SystemSingle_UnityEngineTransform__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatSetRespawn__SystemBoolean_SystemSingle_UnityEngineTransform__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __respawn = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -577,7 +577,7 @@ namespace VRC.Udon.Wrapper.Modules
             __this_object.CombatSetRespawn(__respawn, __respawnDelay, __respawnDestination);
         }
 
-        private static void __CombatSetDamageGraphic__UnityEngineGameObject__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatSetDamageGraphic__UnityEngineGameObject__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __damageGraphic = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[1]);
@@ -588,7 +588,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The result is stored under the interface type IVRC_Destructible, not under a concrete
         /// type.
         /// </summary>
-        private static void __CombatGetDestructible__SYRINORBaseIVRC_Destructible(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CombatGetDestructible__SYRINORBaseIVRC_Destructible(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.CombatGetDestructible();
@@ -599,14 +599,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 1 holds the animator controller passed to PushAnimations. PopAnimations below takes
         /// no argument.
         /// </summary>
-        private static void __PushAnimations__UnityEngineRuntimeAnimatorController__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __PushAnimations__UnityEngineRuntimeAnimatorController__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __targetAnimatorController = heap.GetHeapVariable<UnityEngine.RuntimeAnimatorController>(parameterAddresses[1]);
             __this_object.PushAnimations(__targetAnimatorController);
         }
 
-        private static void __PopAnimations__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __PopAnimations__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             __this_object.PopAnimations();
@@ -615,7 +615,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// A single boolean in slot 1 is passed on to Immobilize unchanged.
         /// </summary>
-        private static void __Immobilize__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Immobilize__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -625,28 +625,28 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 holds the velocity vector, which is passed straight to SetVelocity.
         /// </summary>
-        private static void __SetVelocity__UnityEngineVector3__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetVelocity__UnityEngineVector3__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __velocity = heap.GetHeapVariable<UnityEngine.Vector3>(parameterAddresses[1]);
             __this_object.SetVelocity(__velocity);
         }
 
-        private static void __GetVelocity__UnityEngineVector3(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetVelocity__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetVelocity();
             heap.SetHeapVariable<UnityEngine.Vector3>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __GetPosition__UnityEngineVector3(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetPosition__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetPosition();
             heap.SetHeapVariable<UnityEngine.Vector3>(parameterAddresses[1], __returnValue);
         }
 
-        private static void __GetRotation__UnityEngineQuaternion(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetRotation__UnityEngineQuaternion(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<VRC.SDKBase.VRCPlayerApi>(parameterAddresses[0]);
             var __returnValue = __this_object.GetRotation();
@@ -657,7 +657,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 is read as System.Object, so Equals dispatches to the runtime type's override.
         /// Slot 1 may hold any object.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var __obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
@@ -669,7 +669,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads slot 0 as System.Object, so the hash code comes from whatever override the stored
         /// object's runtime type has.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var __returnValue = __this_object.GetHashCode();
@@ -680,7 +680,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes the runtime type of the object in slot 0, which may be more derived than the
         /// player type.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var __returnValue = __this_object.GetType();
@@ -690,7 +690,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The string comes from the stored object's own ToString override, if one exists.
         /// </summary>
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __this_object = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             var __returnValue = __this_object.ToString();

@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// empty array, and a negative length throws OverflowException. Slot 0 holds the length and
         /// slot 1 receives the new array, which makes 2 addresses.
         /// </summary>
-        private void __ctor__SystemInt32__SYRINORBaseVRCPlayerApiArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__SYRINORBaseVRCPlayerApiArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
 
@@ -161,7 +161,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot order is array, index, value. The index must be in [0, Length) or
         /// IndexOutOfRangeException is thrown, and a null value simply empties that slot.
         /// </summary>
-        private static void __Set__SystemInt32_SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<VRCPlayerApi[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -172,7 +172,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot order is array, index, result. An empty slot yields null rather than throwing.
         /// </summary>
-        private static void __Get__SystemInt32__SYRINORBaseVRCPlayerApi(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<VRCPlayerApi[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -184,7 +184,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The length of indices must equal the array's rank, so a one-dimensional array needs an
         /// int[] of length 1.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], Result);
         }
 
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array.GetValue with two indices needs an array of rank 2 and otherwise throws
         /// ArgumentException. The same holds for the three-index forms, which need rank 3.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], Result);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -226,7 +226,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// A long index must fall within int range and within the bounds, or the call throws.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], Result);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -243,7 +243,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], Result);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -253,7 +253,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], Result);
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// through Array, so anything that is not a VRCPlayerApi throws InvalidCastException, while
         /// null clears the slot.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.SetValue(value, index);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -284,7 +284,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -306,7 +306,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This follows the same slot order as the Int32 form: array, value, index. A long index
         /// outside int range throws ArgumentOutOfRangeException.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -314,7 +314,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.SetValue(value, index);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -323,7 +323,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -344,7 +344,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// This takes the same dimension rule as GetLength but returns the length as a long.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -355,7 +355,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For a plain array this returns the array itself.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object Result = instance.SyncRoot;
@@ -365,21 +365,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Plain arrays always report false here, while IsFixedSize reports true.
         /// </summary>
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             bool Result = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], Result);
         }
 
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             bool Result = instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], Result);
         }
 
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             bool Result = instance.IsSynchronized;
@@ -390,7 +390,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This is a shallow copy: the new array holds the same player references, so it only
         /// decouples which slots point to which player.
         /// </summary>
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object Result = instance.Clone();
@@ -402,7 +402,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// for all of this array's elements from that position on, and must accept VRCPlayerApi
         /// elements, or the call throws.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -413,7 +413,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The long start index must fit in int range.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -424,14 +424,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The enumerator walks the live array, so writes made while enumerating are seen by it.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             IEnumerator Result = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], Result);
         }
 
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long Result = instance.LongLength;
@@ -442,13 +442,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// For an array of reference elements such as players this leaves every slot unchanged; it
         /// does not reset them to null.
         /// </summary>
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             instance.Initialize();
         }
 
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int Result = instance.Length;
@@ -459,7 +459,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The dimension must be in [0, Rank), or IndexOutOfRangeException is thrown. For a
         /// one-dimensional array only 0 is valid.
         /// </summary>
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -467,7 +467,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], Result);
         }
 
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int Result = instance.Rank;
@@ -478,7 +478,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The upper bound is the length of that dimension minus one. A length-4 array gives 3, and
         /// an empty array gives -1.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -489,7 +489,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For arrays made by the constructor above this is 0, since they are zero-based.
         /// </summary>
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -502,7 +502,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// instance throws NullReferenceException. For arrays, equality is by reference, not by
         /// contents.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -514,7 +514,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For an array this hash is per instance, so two arrays with the same players hash
         /// differently.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             int Result = instance.GetHashCode();
@@ -525,14 +525,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// The type is reported from the runtime value, so any non-array value stored in the
         /// instance slot reports its own type.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             Type Result = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], Result);
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             string Result = instance.ToString();

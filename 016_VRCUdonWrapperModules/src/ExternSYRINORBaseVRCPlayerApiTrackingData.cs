@@ -10,7 +10,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads position and rotation from slots 0 and 1 and writes the new record to slot 2,
         /// which matches the count of 3 registered for this signature.
         /// </summary>
-        private void __ctor__UnityEngineVector3_UnityEngineQuaternion__SYRINORBaseVRCPlayerApiTrackingData(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__UnityEngineVector3_UnityEngineQuaternion__SYRINORBaseVRCPlayerApiTrackingData(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             Vector3 __position__param = heap.GetHeapVariable<Vector3>(parameterAddresses[0]);
             Quaternion __rotation__param = heap.GetHeapVariable<Quaternion>(parameterAddresses[1]);
@@ -18,7 +18,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __instance__param);
         }
         
-        private void __get_position__UnityEngineVector3(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_position__UnityEngineVector3(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             VRCPlayerApi.TrackingData __instance__param = heap.GetHeapVariable<VRCPlayerApi.TrackingData>(parameterAddresses[0]);
             Vector3 __return__param = __instance__param.position;
@@ -29,7 +29,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// TrackingData is a struct, so the heap hands back a copy. Changing the copy's position
         /// does nothing until it is written back into slot 0.
         /// </summary>
-        private void __set_position__UnityEngineVector3(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_position__UnityEngineVector3(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             VRCPlayerApi.TrackingData __instance__param = heap.GetHeapVariable<VRCPlayerApi.TrackingData>(parameterAddresses[0]);
             Vector3 __value__param = heap.GetHeapVariable<Vector3>(parameterAddresses[1]);
@@ -39,7 +39,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[0], __instance__param);
         }
         
-        private void __get_rotation__UnityEngineQuaternion(IUdonHeap heap, uint[] parameterAddresses)
+        private void __get_rotation__UnityEngineQuaternion(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             VRCPlayerApi.TrackingData __instance__param = heap.GetHeapVariable<VRCPlayerApi.TrackingData>(parameterAddresses[0]);
             Quaternion __return__param = __instance__param.rotation;
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This works like the position setter. The copy is changed, then stored back over the
         /// instance in slot 0, so the heap holds the updated rotation.
         /// </summary>
-        private void __set_rotation__UnityEngineQuaternion(IUdonHeap heap, uint[] parameterAddresses)
+        private void __set_rotation__UnityEngineQuaternion(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             VRCPlayerApi.TrackingData __instance__param = heap.GetHeapVariable<VRCPlayerApi.TrackingData>(parameterAddresses[0]);
             Quaternion __value__param = heap.GetHeapVariable<Quaternion>(parameterAddresses[1]);
@@ -62,7 +62,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Static handlers need no instance of this module. The receiver is read as
         /// System.ValueType, so the struct's own value-based Equals is used on the boxed value.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             System.ValueType __instance__param = heap.GetHeapVariable<System.ValueType>(parameterAddresses[0]);
             object __obj__param = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -72,14 +72,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __return__param);
         }
         
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             System.ValueType __instance__param = heap.GetHeapVariable<System.ValueType>(parameterAddresses[0]);
             string __return__param = __instance__param.ToString();
             heap.SetHeapVariable(parameterAddresses[1], __return__param);
         }
         
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             System.ValueType __instance__param = heap.GetHeapVariable<System.ValueType>(parameterAddresses[0]);
             int __return__param = __instance__param.GetHashCode();
@@ -90,7 +90,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The receiver is read as object rather than ValueType, and GetType reports the boxed
         /// value's runtime type.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             object __instance__param = heap.GetHeapVariable<object>(parameterAddresses[0]);
             System.Type __return__param = __instance__param.GetType();

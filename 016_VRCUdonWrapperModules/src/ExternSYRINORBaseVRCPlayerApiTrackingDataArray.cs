@@ -133,7 +133,7 @@ namespace VRC.Udon.Wrapper.Modules
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
     
-        private void __ctor__SystemInt32__SYRINORBaseVRCPlayerApiTrackingDataArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__SYRINORBaseVRCPlayerApiTrackingDataArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The element count is read from slot 0 and the new array is written to slot 1; a
             // negative count throws OverflowException from the array allocation, and zero yields
@@ -147,7 +147,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Reads are typed to TrackingData arrays here, so an index outside 0 to Length minus 1
         /// throws IndexOutOfRangeException, which propagates to the caller.
         /// </summary>
-        private static void __Get__SystemInt32__SYRINORBaseVRCPlayerApiTrackingData(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__SYRINORBaseVRCPlayerApiTrackingData(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPlayerApi.TrackingData[] _this = heap.GetHeapVariable<VRCPlayerApi.TrackingData[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// SetValue variants; the void return means no result slot is written, so the count of 3
         /// covers inputs only.
         /// </summary>
-        private static void __Set__SystemInt32_SYRINORBaseVRCPlayerApiTrackingData__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_SYRINORBaseVRCPlayerApiTrackingData__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRCPlayerApi.TrackingData[] _this = heap.GetHeapVariable<VRCPlayerApi.TrackingData[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -176,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// by this module have rank 1, so only a one-element index array is accepted there, and the
         /// multi-index forms throw ArgumentException on them.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
@@ -186,7 +186,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret);
         }
     
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// instance as a plain Array, they act on any array stored in the slot, not only
         /// TrackingData arrays.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret);
         }
     
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -228,7 +228,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Long indices let scripts address with 64-bit values, but each index must still fall
         /// within the dimension's bounds or the call throws.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -238,7 +238,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret);
         }
     
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], __ret);
         }
     
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -261,7 +261,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], __ret);
         }
     
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// in slot 1, indices after it), which is the reverse of the signature's usual reading
         /// order for Set; swapping them would read an index as the value.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, index);
         }
     
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -297,7 +297,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, index1, index2);
         }
     
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -308,7 +308,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, index1, index2, index3);
         }
     
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -317,7 +317,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, indices);
         }
     
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -326,7 +326,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, index);
         }
     
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -336,7 +336,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, index1, index2);
         }
     
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -347,7 +347,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.SetValue(value, index1, index2, index3);
         }
     
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -360,7 +360,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The dimension is zero-based and must be below Rank; for these one-dimensional arrays
         /// only 0 is valid.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -373,7 +373,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For a plain array the sync root is the array itself.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -382,7 +382,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -391,7 +391,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -400,7 +400,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -413,7 +413,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Clone is shallow, and because TrackingData is a struct the copy holds its own element
         /// values; writes to the clone do not show in the source.
         /// </summary>
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -427,7 +427,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// at index 2 needs a destination of at least 6, otherwise the call throws
         /// ArgumentException.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -436,7 +436,7 @@ namespace VRC.Udon.Wrapper.Modules
             _this.CopyTo(array, index);
         }
     
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -449,7 +449,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The enumerator walks the array live, so later element writes show up in an enumeration
         /// still in progress.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -458,7 +458,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -471,7 +471,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Initialize only runs a value type's parameterless constructor where one exists, and
         /// writes nothing back, so it uses a single slot.
         /// </summary>
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -480,7 +480,7 @@ namespace VRC.Udon.Wrapper.Modules
     
         }
     
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -489,7 +489,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -499,7 +499,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret);
         }
     
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
     
@@ -512,7 +512,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For a zero-based array of length 5, the upper bound of dimension 0 is 4; for an empty
         /// array it is -1.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -522,7 +522,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], __ret);
         }
     
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array _this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -536,7 +536,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The instance is read as object, so a null in slot 0 throws NullReferenceException
         /// instead of returning false; arrays compare by reference.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object _this = heap.GetHeapVariable<object>(parameterAddresses[0]);
             object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -550,7 +550,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The hash follows reference identity for arrays, so two arrays with equal contents
         /// usually give different values.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object _this = heap.GetHeapVariable<object>(parameterAddresses[0]);
     
@@ -559,7 +559,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object _this = heap.GetHeapVariable<object>(parameterAddresses[0]);
     
@@ -568,7 +568,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], __ret);
         }
     
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object _this = heap.GetHeapVariable<object>(parameterAddresses[0]);
     

@@ -72,13 +72,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// Takes no input. Slot 0 is the output that receives the new instance, which is why the
         /// count is 1.
         /// </summary>
-        private void __ctor____SYRINORBaseVRCUrl(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor____SYRINORBaseVRCUrl(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var commandLine = new VRCUrl();
             heap.SetHeapVariable<VRCUrl>(parameterAddresses[0], commandLine);
         }
     
-        private static void __Get__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Slot 0 is the instance and slot 1 receives its text. A null instance throws
             // NullReferenceException.
@@ -86,7 +86,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
     
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Slot 0 is the receiver, slot 1 the argument and slot 2 the boolean result. The
             // receiver must not be null, but the argument may be.
@@ -94,20 +94,20 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
     
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Read as object, so the override of the stored runtime type is the one used.
             var result = heap.GetHeapVariable<object>(parameterAddresses[0]).GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
     
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var result = heap.GetHeapVariable<object>(parameterAddresses[0]).GetType();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
     
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var result = heap.GetHeapVariable<object>(parameterAddresses[0]).ToString();
             heap.SetHeapVariable(parameterAddresses[1], result);

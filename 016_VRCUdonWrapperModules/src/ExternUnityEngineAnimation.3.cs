@@ -14,149 +14,6 @@ namespace VRC.Udon.Wrapper.Modules
     
     public partial class ExternUnityEngineAnimation : IUdonWrapperModule
     {
-        private readonly Dictionary<string, int> _parameterCounts = new Dictionary<string, int>()
-        {
-            {"__op_Implicit__UnityEngineObject__SystemBoolean", 2},
-            {"__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", 3},
-            {"__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", 3},
-            {"__get_clip__UnityEngineAnimationClip", 2},
-            {"__set_clip__UnityEngineAnimationClip__SystemVoid", 2},
-            {"__get_playAutomatically__SystemBoolean", 2},
-            {"__set_playAutomatically__SystemBoolean__SystemVoid", 2},
-            {"__get_wrapMode__UnityEngineWrapMode", 2},
-            {"__set_wrapMode__UnityEngineWrapMode__SystemVoid", 2},
-            {"__Stop__SystemVoid", 1},
-            {"__Stop__SystemString__SystemVoid", 2},
-            {"__Rewind__SystemString__SystemVoid", 2},
-            {"__Rewind__SystemVoid", 1},
-            {"__Sample__SystemVoid", 1},
-            {"__get_isPlaying__SystemBoolean", 2},
-            {"__IsPlaying__SystemString__SystemBoolean", 3},
-            {"__get_Item__SystemString__UnityEngineAnimationState", 3},
-            {"__Play__SystemBoolean", 2},
-            {"__Play__UnityEnginePlayMode__SystemBoolean", 3},
-            {"__Play__SystemString_UnityEnginePlayMode__SystemBoolean", 4},
-            {"__Play__SystemString__SystemBoolean", 3},
-            {"__CrossFade__SystemString_SystemSingle_UnityEnginePlayMode__SystemVoid", 4},
-            {"__CrossFade__SystemString_SystemSingle__SystemVoid", 3},
-            {"__CrossFade__SystemString__SystemVoid", 2},
-            {"__Blend__SystemString_SystemSingle_SystemSingle__SystemVoid", 4},
-            {"__Blend__SystemString_SystemSingle__SystemVoid", 3},
-            {"__Blend__SystemString__SystemVoid", 2},
-            {"__CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState", 6},
-            {"__CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode__UnityEngineAnimationState", 5},
-            {"__CrossFadeQueued__SystemString_SystemSingle__UnityEngineAnimationState", 4},
-            {"__CrossFadeQueued__SystemString__UnityEngineAnimationState", 3},
-            {"__PlayQueued__SystemString_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState", 5},
-            {"__PlayQueued__SystemString_UnityEngineQueueMode__UnityEngineAnimationState", 4},
-            {"__PlayQueued__SystemString__UnityEngineAnimationState", 3},
-            {"__AddClip__UnityEngineAnimationClip_SystemString__SystemVoid", 3},
-            {"__AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32_SystemBoolean__SystemVoid", 6},
-            {"__AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32__SystemVoid", 5},
-            {"__RemoveClip__UnityEngineAnimationClip__SystemVoid", 2},
-            {"__RemoveClip__SystemString__SystemVoid", 2},
-            {"__GetClipCount__SystemInt32", 2},
-            {"__SyncLayer__SystemInt32__SystemVoid", 2},
-            {"__GetEnumerator__SystemCollectionsIEnumerator", 2},
-            {"__GetClip__SystemString__UnityEngineAnimationClip", 3},
-            {"__get_animatePhysics__SystemBoolean", 2},
-            {"__set_animatePhysics__SystemBoolean__SystemVoid", 2},
-            {"__get_cullingType__UnityEngineAnimationCullingType", 2},
-            {"__set_cullingType__UnityEngineAnimationCullingType__SystemVoid", 2},
-            {"__get_localBounds__UnityEngineBounds", 2},
-            {"__set_localBounds__UnityEngineBounds__SystemVoid", 2},
-            {"__get_enabled__SystemBoolean", 2},
-            {"__set_enabled__SystemBoolean__SystemVoid", 2},
-            {"__get_transform__UnityEngineTransform", 2},
-            {"__get_gameObject__UnityEngineGameObject", 2},
-            {"__GetComponent__SystemType__UnityEngineComponent", 3},
-            {"__GetComponent__T", 3},
-            {"__GetComponent__SystemString__UnityEngineComponent", 3},
-            {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", 4},
-            {"__GetComponentInChildren__SystemType__UnityEngineComponent", 3},
-            {"__GetComponentInChildren__SystemBoolean__T", 4},
-            {"__GetComponentInChildren__T", 3},
-            {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", 4},
-            {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponentsInChildren__SystemBoolean__TArray", 4},
-            {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", 3},
-            {"__GetComponentsInChildren__TArray", 3},
-        };
-        
-        private readonly Dictionary<string, UdonExternDelegate> _functionDelegates;
-
-        public ExternUnityEngineAnimation()
-        {
-            _functionDelegates = new Dictionary<string, UdonExternDelegate>()
-            {
-                {"__op_Implicit__UnityEngineObject__SystemBoolean", ((UdonExternDelegate)(__op_Implicit__UnityEngineObject__SystemBoolean))},
-                {"__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", ((UdonExternDelegate)(__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean))},
-                {"__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", ((UdonExternDelegate)(__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean))},
-                {"__get_clip__UnityEngineAnimationClip", ((UdonExternDelegate)(__get_clip__UnityEngineAnimationClip))},
-                {"__set_clip__UnityEngineAnimationClip__SystemVoid", ((UdonExternDelegate)(__set_clip__UnityEngineAnimationClip__SystemVoid))},
-                {"__get_playAutomatically__SystemBoolean", ((UdonExternDelegate)(__get_playAutomatically__SystemBoolean))},
-                {"__set_playAutomatically__SystemBoolean__SystemVoid", ((UdonExternDelegate)(__set_playAutomatically__SystemBoolean__SystemVoid))},
-                {"__get_wrapMode__UnityEngineWrapMode", ((UdonExternDelegate)(__get_wrapMode__UnityEngineWrapMode))},
-                {"__set_wrapMode__UnityEngineWrapMode__SystemVoid", ((UdonExternDelegate)(__set_wrapMode__UnityEngineWrapMode__SystemVoid))},
-                {"__Stop__SystemVoid", ((UdonExternDelegate)(__Stop__SystemVoid))},
-                {"__Stop__SystemString__SystemVoid", ((UdonExternDelegate)(__Stop__SystemString__SystemVoid))},
-                {"__Rewind__SystemString__SystemVoid", ((UdonExternDelegate)(__Rewind__SystemString__SystemVoid))},
-                {"__Rewind__SystemVoid", ((UdonExternDelegate)(__Rewind__SystemVoid))},
-                {"__Sample__SystemVoid", ((UdonExternDelegate)(__Sample__SystemVoid))},
-                {"__get_isPlaying__SystemBoolean", ((UdonExternDelegate)(__get_isPlaying__SystemBoolean))},
-                {"__IsPlaying__SystemString__SystemBoolean", ((UdonExternDelegate)(__IsPlaying__SystemString__SystemBoolean))},
-                {"__get_Item__SystemString__UnityEngineAnimationState", ((UdonExternDelegate)(__get_Item__SystemString__UnityEngineAnimationState))},
-                {"__Play__SystemBoolean", ((UdonExternDelegate)(__Play__SystemBoolean))},
-                {"__Play__UnityEnginePlayMode__SystemBoolean", ((UdonExternDelegate)(__Play__UnityEnginePlayMode__SystemBoolean))},
-                {"__Play__SystemString_UnityEnginePlayMode__SystemBoolean", ((UdonExternDelegate)(__Play__SystemString_UnityEnginePlayMode__SystemBoolean))},
-                {"__Play__SystemString__SystemBoolean", ((UdonExternDelegate)(__Play__SystemString__SystemBoolean))},
-                {"__CrossFade__SystemString_SystemSingle_UnityEnginePlayMode__SystemVoid", ((UdonExternDelegate)(__CrossFade__SystemString_SystemSingle_UnityEnginePlayMode__SystemVoid))},
-                {"__CrossFade__SystemString_SystemSingle__SystemVoid", ((UdonExternDelegate)(__CrossFade__SystemString_SystemSingle__SystemVoid))},
-                {"__CrossFade__SystemString__SystemVoid", ((UdonExternDelegate)(__CrossFade__SystemString__SystemVoid))},
-                {"__Blend__SystemString_SystemSingle_SystemSingle__SystemVoid", ((UdonExternDelegate)(__Blend__SystemString_SystemSingle_SystemSingle__SystemVoid))},
-                {"__Blend__SystemString_SystemSingle__SystemVoid", ((UdonExternDelegate)(__Blend__SystemString_SystemSingle__SystemVoid))},
-                {"__Blend__SystemString__SystemVoid", ((UdonExternDelegate)(__Blend__SystemString__SystemVoid))},
-                {"__CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState", ((UdonExternDelegate)(__CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState))},
-                {"__CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode__UnityEngineAnimationState", ((UdonExternDelegate)(__CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode__UnityEngineAnimationState))},
-                {"__CrossFadeQueued__SystemString_SystemSingle__UnityEngineAnimationState", ((UdonExternDelegate)(__CrossFadeQueued__SystemString_SystemSingle__UnityEngineAnimationState))},
-                {"__CrossFadeQueued__SystemString__UnityEngineAnimationState", ((UdonExternDelegate)(__CrossFadeQueued__SystemString__UnityEngineAnimationState))},
-                {"__PlayQueued__SystemString_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState", ((UdonExternDelegate)(__PlayQueued__SystemString_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState))},
-                {"__PlayQueued__SystemString_UnityEngineQueueMode__UnityEngineAnimationState", ((UdonExternDelegate)(__PlayQueued__SystemString_UnityEngineQueueMode__UnityEngineAnimationState))},
-                {"__PlayQueued__SystemString__UnityEngineAnimationState", ((UdonExternDelegate)(__PlayQueued__SystemString__UnityEngineAnimationState))},
-                {"__AddClip__UnityEngineAnimationClip_SystemString__SystemVoid", ((UdonExternDelegate)(__AddClip__UnityEngineAnimationClip_SystemString__SystemVoid))},
-                {"__AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32_SystemBoolean__SystemVoid", ((UdonExternDelegate)(__AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32_SystemBoolean__SystemVoid))},
-                {"__AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32__SystemVoid", ((UdonExternDelegate)(__AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32__SystemVoid))},
-                {"__RemoveClip__UnityEngineAnimationClip__SystemVoid", ((UdonExternDelegate)(__RemoveClip__UnityEngineAnimationClip__SystemVoid))},
-                {"__RemoveClip__SystemString__SystemVoid", ((UdonExternDelegate)(__RemoveClip__SystemString__SystemVoid))},
-                {"__GetClipCount__SystemInt32", ((UdonExternDelegate)(__GetClipCount__SystemInt32))},
-                {"__SyncLayer__SystemInt32__SystemVoid", ((UdonExternDelegate)(__SyncLayer__SystemInt32__SystemVoid))},
-                {"__GetEnumerator__SystemCollectionsIEnumerator", ((UdonExternDelegate)(__GetEnumerator__SystemCollectionsIEnumerator))},
-                {"__GetClip__SystemString__UnityEngineAnimationClip", ((UdonExternDelegate)(__GetClip__SystemString__UnityEngineAnimationClip))},
-                {"__get_animatePhysics__SystemBoolean", ((UdonExternDelegate)(__get_animatePhysics__SystemBoolean))},
-                {"__set_animatePhysics__SystemBoolean__SystemVoid", ((UdonExternDelegate)(__set_animatePhysics__SystemBoolean__SystemVoid))},
-                {"__get_cullingType__UnityEngineAnimationCullingType", ((UdonExternDelegate)(__get_cullingType__UnityEngineAnimationCullingType))},
-                {"__set_cullingType__UnityEngineAnimationCullingType__SystemVoid", ((UdonExternDelegate)(__set_cullingType__UnityEngineAnimationCullingType__SystemVoid))},
-                {"__get_localBounds__UnityEngineBounds", ((UdonExternDelegate)(__get_localBounds__UnityEngineBounds))},
-                {"__set_localBounds__UnityEngineBounds__SystemVoid", ((UdonExternDelegate)(__set_localBounds__UnityEngineBounds__SystemVoid))},
-                {"__get_enabled__SystemBoolean", ((UdonExternDelegate)(__get_enabled__SystemBoolean))},
-                {"__set_enabled__SystemBoolean__SystemVoid", ((UdonExternDelegate)(__set_enabled__SystemBoolean__SystemVoid))},
-                {"__get_transform__UnityEngineTransform", ((UdonExternDelegate)(__get_transform__UnityEngineTransform))},
-                {"__get_gameObject__UnityEngineGameObject", ((UdonExternDelegate)(__get_gameObject__UnityEngineGameObject))},
-                {"__GetComponent__SystemType__UnityEngineComponent", ((UdonExternDelegate)(__GetComponent__SystemType__UnityEngineComponent))},
-                {"__GetComponent__T", ((UdonExternDelegate)(__GetComponent__T<Object>))},
-                {"__GetComponent__SystemString__UnityEngineComponent", ((UdonExternDelegate)(__GetComponent__SystemString__UnityEngineComponent))},
-                {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", ((UdonExternDelegate)(__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent))},
-                {"__GetComponentInChildren__SystemType__UnityEngineComponent", ((UdonExternDelegate)(__GetComponentInChildren__SystemType__UnityEngineComponent))},
-                {"__GetComponentInChildren__SystemBoolean__T", ((UdonExternDelegate)(__GetComponentInChildren__SystemBoolean__T<Object>))},
-                {"__GetComponentInChildren__T", ((UdonExternDelegate)(__GetComponentInChildren__T<Object>))},
-                {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", ((UdonExternDelegate)(__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray))},
-                {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", ((UdonExternDelegate)(__GetComponentsInChildren__SystemType__UnityEngineComponentArray))},
-                {"__GetComponentsInChildren__SystemBoolean__TArray", ((UdonExternDelegate)(__GetComponentsInChildren__SystemBoolean__TArray<Object>))},
-                {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", ((UdonExternDelegate)(__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid))},
-                {"__GetComponentsInChildren__TArray", ((UdonExternDelegate)(__GetComponentsInChildren__TArray<Object>))},
-            };
-        }
-        
         /// <summary>
         /// Get number of arguments for an extern function
         /// </summary>
@@ -181,13 +38,13 @@ namespace VRC.Udon.Wrapper.Modules
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
-        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool returnValue = (bool)heap.GetHeapVariable<Object>(parameterAddresses[0]);
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Object a = heap.GetHeapVariable<Object>(parameterAddresses[0]);
             Object b = heap.GetHeapVariable<Object>(parameterAddresses[1]);
@@ -195,7 +52,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Object a = heap.GetHeapVariable<Object>(parameterAddresses[0]);
             Object b = heap.GetHeapVariable<Object>(parameterAddresses[1]);
@@ -203,84 +60,84 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __get_clip__UnityEngineAnimationClip(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_clip__UnityEngineAnimationClip(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.AnimationClip returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).clip;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_clip__UnityEngineAnimationClip__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_clip__UnityEngineAnimationClip__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.AnimationClip>(parameterAddresses[1]);
             instance.clip = value;
         }
         
-        private static void __get_playAutomatically__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_playAutomatically__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).playAutomatically;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_playAutomatically__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_playAutomatically__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             instance.playAutomatically = value;
         }
         
-        private static void __get_wrapMode__UnityEngineWrapMode(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_wrapMode__UnityEngineWrapMode(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.WrapMode returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).wrapMode;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_wrapMode__UnityEngineWrapMode__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_wrapMode__UnityEngineWrapMode__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.WrapMode>(parameterAddresses[1]);
             instance.wrapMode = value;
         }
         
-        private static void __Stop__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Stop__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             instance.Stop();
         }
         
-        private static void __Stop__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Stop__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var name = heap.GetHeapVariable<string>(parameterAddresses[1]);
             instance.Stop(name);
         }
         
-        private static void __Rewind__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Rewind__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var name = heap.GetHeapVariable<string>(parameterAddresses[1]);
             instance.Rewind(name);
         }
         
-        private static void __Rewind__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Rewind__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             instance.Rewind();
         }
         
-        private static void __Sample__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Sample__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             instance.Sample();
         }
         
-        private static void __get_isPlaying__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_isPlaying__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).isPlaying;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __IsPlaying__SystemString__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __IsPlaying__SystemString__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var name = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -288,7 +145,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __get_Item__SystemString__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Item__SystemString__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var name = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -296,13 +153,13 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __Play__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Play__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).Play();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __Play__UnityEnginePlayMode__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Play__UnityEnginePlayMode__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var mode = heap.GetHeapVariable<UnityEngine.PlayMode>(parameterAddresses[1]);
@@ -310,7 +167,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __Play__SystemString_UnityEnginePlayMode__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Play__SystemString_UnityEnginePlayMode__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -319,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __Play__SystemString__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Play__SystemString__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -327,7 +184,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __CrossFade__SystemString_SystemSingle_UnityEnginePlayMode__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFade__SystemString_SystemSingle_UnityEnginePlayMode__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -336,7 +193,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.CrossFade(animation, fadeLength, mode);
         }
         
-        private static void __CrossFade__SystemString_SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFade__SystemString_SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -344,14 +201,14 @@ namespace VRC.Udon.Wrapper.Modules
             instance.CrossFade(animation, fadeLength);
         }
         
-        private static void __CrossFade__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFade__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
             instance.CrossFade(animation);
         }
         
-        private static void __Blend__SystemString_SystemSingle_SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Blend__SystemString_SystemSingle_SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -360,7 +217,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.Blend(animation, targetWeight, fadeLength);
         }
         
-        private static void __Blend__SystemString_SystemSingle__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Blend__SystemString_SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -368,14 +225,14 @@ namespace VRC.Udon.Wrapper.Modules
             instance.Blend(animation, targetWeight);
         }
         
-        private static void __Blend__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Blend__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
             instance.Blend(animation);
         }
         
-        private static void __CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -386,7 +243,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[5], returnValue);
         }
         
-        private static void __CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFadeQueued__SystemString_SystemSingle_UnityEngineQueueMode__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -396,7 +253,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], returnValue);
         }
         
-        private static void __CrossFadeQueued__SystemString_SystemSingle__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFadeQueued__SystemString_SystemSingle__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -405,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __CrossFadeQueued__SystemString__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CrossFadeQueued__SystemString__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -413,7 +270,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __PlayQueued__SystemString_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __PlayQueued__SystemString_UnityEngineQueueMode_UnityEnginePlayMode__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -423,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], returnValue);
         }
         
-        private static void __PlayQueued__SystemString_UnityEngineQueueMode__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __PlayQueued__SystemString_UnityEngineQueueMode__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -432,7 +289,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __PlayQueued__SystemString__UnityEngineAnimationState(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __PlayQueued__SystemString__UnityEngineAnimationState(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var animation = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -440,7 +297,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __AddClip__UnityEngineAnimationClip_SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __AddClip__UnityEngineAnimationClip_SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var clip = heap.GetHeapVariable<UnityEngine.AnimationClip>(parameterAddresses[1]);
@@ -448,7 +305,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.AddClip(clip, newName);
         }
         
-        private static void __AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32_SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32_SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var clip = heap.GetHeapVariable<UnityEngine.AnimationClip>(parameterAddresses[1]);
@@ -459,7 +316,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.AddClip(clip, newName, firstFrame, lastFrame, addLoopFrame);
         }
         
-        private static void __AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __AddClip__UnityEngineAnimationClip_SystemString_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var clip = heap.GetHeapVariable<UnityEngine.AnimationClip>(parameterAddresses[1]);
@@ -469,40 +326,40 @@ namespace VRC.Udon.Wrapper.Modules
             instance.AddClip(clip, newName, firstFrame, lastFrame);
         }
         
-        private static void __RemoveClip__UnityEngineAnimationClip__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __RemoveClip__UnityEngineAnimationClip__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var clip = heap.GetHeapVariable<UnityEngine.AnimationClip>(parameterAddresses[1]);
             instance.RemoveClip(clip);
         }
         
-        private static void __RemoveClip__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __RemoveClip__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var clipName = heap.GetHeapVariable<string>(parameterAddresses[1]);
             instance.RemoveClip(clipName);
         }
         
-        private static void __GetClipCount__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetClipCount__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             int returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).GetClipCount();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __SyncLayer__SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SyncLayer__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var layer = heap.GetHeapVariable<int>(parameterAddresses[1]);
             instance.SyncLayer(layer);
         }
         
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Collections.IEnumerator returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __GetClip__SystemString__UnityEngineAnimationClip(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetClip__SystemString__UnityEngineAnimationClip(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var name = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -510,71 +367,71 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __get_animatePhysics__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_animatePhysics__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).animatePhysics;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_animatePhysics__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_animatePhysics__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             instance.animatePhysics = value;
         }
         
-        private static void __get_cullingType__UnityEngineAnimationCullingType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_cullingType__UnityEngineAnimationCullingType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.AnimationCullingType returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).cullingType;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_cullingType__UnityEngineAnimationCullingType__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_cullingType__UnityEngineAnimationCullingType__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.AnimationCullingType>(parameterAddresses[1]);
             instance.cullingType = value;
         }
         
-        private static void __get_localBounds__UnityEngineBounds(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_localBounds__UnityEngineBounds(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Bounds returnValue = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]).localBounds;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_localBounds__UnityEngineBounds__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_localBounds__UnityEngineBounds__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation instance = heap.GetHeapVariable<UnityEngine.Animation>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.Bounds>(parameterAddresses[1]);
             instance.localBounds = value;
         }
         
-        private static void __get_enabled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_enabled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             bool returnValue = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]).enabled;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Behaviour instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
             instance.enabled = value;
         }
         
-        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Transform returnValue = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).transform;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.GameObject returnValue = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).gameObject;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         
-        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -582,13 +439,13 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __GetComponent__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T returnValue = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponent<T>();
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -596,7 +453,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -605,7 +462,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -613,7 +470,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -621,13 +478,13 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T returnValue = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponentInChildren<T>();
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -636,7 +493,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -644,7 +501,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -652,7 +509,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
         
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -660,7 +517,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.GetComponentsInChildren<UnityEngine.Object>(includeInactive, results);
         }
         
-        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             T[] returnValue = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]).GetComponentsInChildren<T>();
             heap.SetHeapVariable(parameterAddresses[2], returnValue);

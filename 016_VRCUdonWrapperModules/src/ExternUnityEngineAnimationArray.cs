@@ -155,7 +155,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// array. A negative length makes the array creation throw OverflowException. Every element
         /// starts as null.
         /// </summary>
-        private void __ctor__SystemInt32__UnityEngineAnimationArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__UnityEngineAnimationArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation[] thisArray = new UnityEngine.Animation[heap.GetHeapVariable<int>(parameterAddresses[0])];
             heap.SetHeapVariable(parameterAddresses[1], thisArray);
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// where the value comes before the index. An index outside 0..Length-1 throws
         /// IndexOutOfRangeException and leaves the array unchanged.
         /// </summary>
-        private static void __Set__SystemInt32_UnityEngineAnimation__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_UnityEngineAnimation__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation[] thisArray = heap.GetHeapVariable<UnityEngine.Animation[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The result slot receives null when the element was never set.
         /// </summary>
-        private static void __Get__SystemInt32__UnityEngineAnimation(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__UnityEngineAnimation(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             UnityEngine.Animation[] thisArray = heap.GetHeapVariable<UnityEngine.Animation[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -189,7 +189,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The index array must hold one entry per dimension of the array. A length mismatch throws
         /// ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int[] index = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The single-index form works only on one-dimensional arrays. A multidimensional array
         /// throws ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The two-index form needs an array of rank 2. The Animation[] built by the constructor
         /// has rank 1, so passing it here throws ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The three-index form needs an array of rank 3. Rank 1 or 2 throws ArgumentException.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The long index must still fall inside the array's bounds. Values beyond the int range
         /// throw ArgumentOutOfRangeException, since arrays here are indexed within int range.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -247,7 +247,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], value);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -256,7 +256,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], value);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -266,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], value);
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long[] index = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// "SystemObject_SystemInt32". Swapping them would read the index as the value. For an
         /// Animation[], a value that is not an Animation throws InvalidCastException.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -291,7 +291,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The number of indices must equal the array's rank. A rank-1 Animation[] throws
         /// ArgumentException here.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -300,7 +300,7 @@ namespace VRC.Udon.Wrapper.Modules
             thisArray.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -314,7 +314,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The index array's length must equal the rank. Each entry is checked against the bounds
         /// of its own dimension.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -326,7 +326,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The long index is range-checked like the int form, and values outside the array's bounds
         /// throw.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -334,7 +334,7 @@ namespace VRC.Udon.Wrapper.Modules
             thisArray.SetValue(value, index);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -343,7 +343,7 @@ namespace VRC.Udon.Wrapper.Modules
             thisArray.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -353,7 +353,7 @@ namespace VRC.Udon.Wrapper.Modules
             thisArray.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -365,7 +365,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The dimension is zero-based. For a one-dimensional array, only 0 is valid and anything
         /// else throws IndexOutOfRangeException. An array of 5 gives 5 for dimension 0.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -376,7 +376,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For an array, SyncRoot is the array itself, so locking on it locks the shared instance.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = thisArray.SyncRoot;
@@ -386,7 +386,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Arrays report false: elements can be replaced even though the length cannot change.
         /// </summary>
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             bool value = thisArray.IsReadOnly;
@@ -396,7 +396,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Arrays always report true, because their length is fixed at creation.
         /// </summary>
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             bool value = thisArray.IsFixedSize;
@@ -406,7 +406,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Arrays report false. Callers needing thread safety must lock on SyncRoot.
         /// </summary>
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             bool value = thisArray.IsSynchronized;
@@ -418,7 +418,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// changing a component through one array is visible through the other. Only replacing
         /// elements stays independent.
         /// </summary>
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = thisArray.Clone();
@@ -430,7 +430,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// must have room for Length elements from that position, or ArgumentException is thrown.
         /// Example: copying 3 elements at index 2 needs a destination of at least 5.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -441,7 +441,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same rules as the Int32 form, with the start position given as a long.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -453,7 +453,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The enumerator starts before the first element. MoveNext must be called before Current
         /// is read.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             IEnumerator value = thisArray.GetEnumerator();
@@ -463,7 +463,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Equals Length for arrays within int range. For example, an array of 10 gives 10L.
         /// </summary>
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long value = thisArray.LongLength;
@@ -474,7 +474,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array.Initialize only runs constructors of value-type elements. For Animation[], whose
         /// elements are references, it leaves every element untouched.
         /// </summary>
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             thisArray.Initialize();
@@ -483,14 +483,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Length is the total element count across all dimensions. A 2x3 array gives 6.
         /// </summary>
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int value = thisArray.Length;
             heap.SetHeapVariable(parameterAddresses[1], value);
         }
 
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -501,7 +501,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns 1 for the arrays created by the constructor.
         /// </summary>
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int value = thisArray.Rank;
@@ -512,7 +512,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For a zero-based dimension, the result is Length-1 of that dimension. An empty array
         /// gives -1, so a loop from the lower to the upper bound runs zero times.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -523,7 +523,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Arrays created here are zero-based, so this yields 0.
         /// </summary>
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array thisArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -535,7 +535,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Array Equals compares references, not contents. Two separately built arrays holding the
         /// same components return false.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object thisObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
             object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -546,7 +546,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// The hash follows reference identity, consistent with the Equals handler above.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object thisObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
             int value = thisObject.GetHashCode();
@@ -556,7 +556,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For the constructor's arrays, the result is the type UnityEngine.Animation[].
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object thisObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
             Type value = thisObject.GetType();
@@ -566,7 +566,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For an array, this yields the type name, not the elements.
         /// </summary>
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object thisObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
             string value = thisObject.ToString();

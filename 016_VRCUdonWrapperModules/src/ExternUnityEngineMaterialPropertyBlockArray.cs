@@ -146,7 +146,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The constructor is the only handler that does not read an existing array. Its first
         /// address holds the length and its second receives the new array.
         /// </summary>
-        public void __ctor__SystemInt32__UnityEngineMaterialPropertyBlockArray(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __ctor__SystemInt32__UnityEngineMaterialPropertyBlockArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Int32 length = heap.GetHeapVariable<Int32>(parameterAddresses[0]);
             // A negative length makes the array creation throw OverflowException, and a length of
@@ -155,7 +155,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[1], new MaterialPropertyBlock[length]);
         }
 
-        public void __Set__SystemInt32_UnityEngineMaterialPropertyBlock__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __Set__SystemInt32_UnityEngineMaterialPropertyBlock__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr[index] = input;
         }
 
-        public void __Get__SystemInt32__UnityEngineMaterialPropertyBlock(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __Get__SystemInt32__UnityEngineMaterialPropertyBlock(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -175,7 +175,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<MaterialPropertyBlock>(parameterAddresses[2], __arr[index]);
         }
 
-        public void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32[] indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
@@ -184,7 +184,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[2], __arr.GetValue(indices));
         }
 
-        public void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[2], __arr.GetValue(index));
         }
 
-        public void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[3], __arr.GetValue(index1, index2));
         }
 
-        public void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[4], __arr.GetValue(index1, index2, index3));
         }
 
-        public void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int64 index = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[2], __arr.GetValue(index));
         }
 
-        public void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int64 index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[3], __arr.GetValue(index1, index2));
         }
 
-        public void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int64 index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
@@ -238,7 +238,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[4], __arr.GetValue(index1, index2, index3));
         }
 
-        public void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int64[] indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
@@ -246,7 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[2], __arr.GetValue(indices));
         }
 
-        public void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, index);
         }
 
-        public void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -268,7 +268,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, index1, index2);
         }
 
-        public void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -278,7 +278,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, index1, index2, index3);
         }
 
-        public void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -286,7 +286,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, indices);
         }
 
-        public void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, index);
         }
 
-        public void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -303,7 +303,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, index1, index2);
         }
 
-        public void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -313,7 +313,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, index1, index2, index3);
         }
 
-        public void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -323,7 +323,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.SetValue(value, indices);
         }
 
-        public void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -332,14 +332,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Int64>(parameterAddresses[2], __arr.GetLongLength(dimension));
         }
 
-        public void __get_SyncRoot__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // An array's SyncRoot is the array itself, so locking on it locks on this instance.
             heap.SetHeapVariable<object>(parameterAddresses[1], __arr.SyncRoot);
         }
 
-        public void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // Arrays report IsReadOnly false, IsFixedSize true and IsSynchronized false. Slots can
@@ -347,19 +347,19 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Boolean>(parameterAddresses[1], __arr.IsReadOnly);
         }
 
-        public void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             heap.SetHeapVariable<Boolean>(parameterAddresses[1], __arr.IsFixedSize);
         }
 
-        public void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             heap.SetHeapVariable<Boolean>(parameterAddresses[1], __arr.IsSynchronized);
         }
 
-        public void __Clone__SystemObject(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // Clone is shallow: the new array holds the same block references. Changing a block
@@ -368,7 +368,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<object>(parameterAddresses[1], __arr.Clone());
         }
 
-        public void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Array destination = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -380,7 +380,7 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.CopyTo(destination, index);
         }
 
-        public void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Array destination = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -389,21 +389,21 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.CopyTo(destination, index);
         }
 
-        public void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // The enumerator walks slots in index order and yields null for unset ones.
             heap.SetHeapVariable<System.Collections.IEnumerator>(parameterAddresses[1], __arr.GetEnumerator());
         }
 
-        public void __get_LongLength__SystemInt64(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // For this rank-1 array, LongLength always equals Length.
             heap.SetHeapVariable<Int64>(parameterAddresses[1], __arr.LongLength);
         }
 
-        public void __Initialize__SystemVoid(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // Array.Initialize only runs constructors of value-type elements, so on this array of
@@ -412,13 +412,13 @@ namespace VRC.Udon.Wrapper.Modules
             __arr.Initialize();
         }
 
-        public void __get_Length__SystemInt32(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             heap.SetHeapVariable<Int32>(parameterAddresses[1], __arr.Length);
         }
 
-        public void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -427,14 +427,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Int32>(parameterAddresses[2], __arr.GetLength(dimension));
         }
 
-        public void __get_Rank__SystemInt32(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // Always 1 for this array type.
             heap.SetHeapVariable<Int32>(parameterAddresses[1], __arr.Rank);
         }
 
-        public void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -444,7 +444,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Int32>(parameterAddresses[2], __arr.GetUpperBound(dimension));
         }
 
-        public void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             Int32 dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
@@ -453,7 +453,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Int32>(parameterAddresses[2], __arr.GetLowerBound(dimension));
         }
 
-        public void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             object other = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -462,14 +462,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Boolean>(parameterAddresses[2], __arr.Equals(other));
         }
 
-        public void __GetHashCode__SystemInt32(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // The hash code follows reference identity, consistent with Equals.
             heap.SetHeapVariable<Int32>(parameterAddresses[1], __arr.GetHashCode());
         }
 
-        public void __GetType__SystemType(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // Always reports MaterialPropertyBlock[], since the heap variable is read as that
@@ -477,7 +477,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<Type>(parameterAddresses[1], __arr.GetType());
         }
 
-        public void __ToString__SystemString(IUdonHeap heap, UInt32[] parameterAddresses)
+        public void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             MaterialPropertyBlock[] __arr = heap.GetHeapVariable<MaterialPropertyBlock[]>(parameterAddresses[0]);
             // ToString gives the array's type name, not its contents.

@@ -61,13 +61,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes a new empty event into the single slot at address 0; this is why the signature's
         /// parameter count is 1.
         /// </summary>
-        private void __ctor____UnityEngineUIInputFieldOnChangeEvent(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor____UnityEngineUIInputFieldOnChangeEvent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var onChangeEvent = new UnityEngine.UI.InputField.OnChangeEvent();
             heap.SetHeapVariable(parameterAddresses[0], onChangeEvent);
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Reads the instance as UnityEventBase, the base of OnChangeEvent, so the heap value
             // must be of that type.
@@ -75,7 +75,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[1], text);
         }
 
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             object other = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -84,13 +84,13 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], isEqual);
         }
 
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             int hashCode = heap.GetHeapVariable<object>(parameterAddresses[0]).GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], hashCode);
         }
 
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Returns the runtime type of the stored value, which may differ from the declared
             // event type.

@@ -389,7 +389,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// array, and a negative length makes the array creation throw. Every element starts as
         /// null until it is set.
         /// </summary>
-        private void __ctor__SystemInt32__UnityEngineUIInputFieldOnChangeEventArray(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor__SystemInt32__UnityEngineUIInputFieldOnChangeEventArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
             var instanceValue = new UnityEngine.UI.InputField.OnChangeEvent[length];
@@ -401,7 +401,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// 0..Length-1 throws IndexOutOfRangeException. The element is stored by reference, so
         /// later changes to that event object show through the array.
         /// </summary>
-        private static void __Set__SystemInt32_UnityEngineUIInputFieldOnChangeEvent__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Set__SystemInt32_UnityEngineUIInputFieldOnChangeEvent__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<UnityEngine.UI.InputField.OnChangeEvent[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -413,7 +413,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 2 receives the element, which is null if it was never set. An index outside
         /// 0..Length-1 throws IndexOutOfRangeException.
         /// </summary>
-        private static void __Get__SystemInt32__UnityEngineUIInputFieldOnChangeEvent(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Get__SystemInt32__UnityEngineUIInputFieldOnChangeEvent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<UnityEngine.UI.InputField.OnChangeEvent[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -426,7 +426,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// here that means one index, for example an indices array holding just 2 to read element
         /// 2.
         /// </summary>
-        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
@@ -434,7 +434,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
-        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -447,7 +447,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// makes Array.GetValue throw ArgumentException, so these keys only succeed on arrays of
         /// matching rank placed in the slot by other means.
         /// </summary>
-        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -456,7 +456,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
 
-        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -470,7 +470,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The long index is passed to Array.GetValue(long), which still requires the value to fall
         /// within the array's bounds.
         /// </summary>
-        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -478,7 +478,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -487,7 +487,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
 
-        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
@@ -497,7 +497,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[4], returnValue);
         }
 
-        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
@@ -510,7 +510,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// This is the reverse of the Set key above, where the index comes first. Swapping the two
         /// slots makes the object be read as an int.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -524,7 +524,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The rank rule is the same as for the multi-index GetValue keys: the number of indices
         /// must equal the array's rank, or Array.SetValue throws ArgumentException.
         /// </summary>
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -533,7 +533,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -543,7 +543,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -551,7 +551,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.SetValue(value, indices);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -559,7 +559,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.SetValue(value, index);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -568,7 +568,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.SetValue(value, index1, index2);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -578,7 +578,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.SetValue(value, index1, index2, index3);
         }
 
-        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -590,7 +590,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Dimension must be 0 for a one-dimensional array, and any other value throws
         /// IndexOutOfRangeException. The result is the element count as a long.
         /// </summary>
-        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -602,7 +602,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// For a plain array, SyncRoot is the array itself, so locking on it locks the same object
         /// the script already holds.
         /// </summary>
-        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.SyncRoot;
@@ -613,14 +613,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// Arrays always report false here even though elements can be set. Their size is fixed, so
         /// IsFixedSize reports true.
         /// </summary>
-        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], value);
         }
 
-        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.IsFixedSize;
@@ -630,7 +630,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Arrays report false here. Access to the array is not synchronized.
         /// </summary>
-        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.IsSynchronized;
@@ -642,7 +642,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// event objects as in the source, so changing one event through either array shows in
         /// both.
         /// </summary>
-        private static void __Clone__SystemObject(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var returnValue = instanceValue.Clone();
@@ -654,7 +654,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// element type. For example, copying 3 elements at index 2 needs a destination length of
         /// at least 5.
         /// </summary>
-        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -662,7 +662,7 @@ namespace VRC.Udon.Wrapper.Modules
             instanceValue.CopyTo(array, index);
         }
 
-        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
@@ -674,7 +674,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// The enumerator is stored in the result slot and walks the elements in index order,
         /// yielding null for elements not yet set.
         /// </summary>
-        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var returnValue = instanceValue.GetEnumerator();
@@ -684,7 +684,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same count as Length, widened to long. For example, 5 elements gives 5L.
         /// </summary>
-        private static void __get_LongLength__SystemInt64(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.LongLength;
@@ -696,7 +696,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// references, so the array is left as it was. This key has no result slot, so its count is
         /// 1.
         /// </summary>
-        private static void __Initialize__SystemVoid(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             instanceValue.Initialize();
@@ -705,14 +705,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Equals GetLength(0) for the one-dimensional arrays made here.
         /// </summary>
-        private static void __get_Length__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.Length;
             heap.SetHeapVariable(parameterAddresses[1], value);
         }
 
-        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -720,7 +720,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
-        private static void __get_Rank__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = instance.Rank;
@@ -732,7 +732,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// length 4 gives 3, and an empty array gives -1. A dimension other than 0 throws
         /// IndexOutOfRangeException.
         /// </summary>
-        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -743,7 +743,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Arrays made by the constructor here always report 0 as their lower bound.
         /// </summary>
-        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
@@ -756,7 +756,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// they are the same instance. A null in the instance slot throws NullReferenceException
         /// before Equals is reached.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -767,7 +767,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// For an array this is the reference-based hash, so it matches only for the same instance.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var returnValue = instanceValue.GetHashCode();
@@ -777,7 +777,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// On an array made by this module, this returns the OnChangeEvent[] type.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var returnValue = instanceValue.GetType();
@@ -787,7 +787,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// An array gives its type name, not its contents.
         /// </summary>
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instanceValue = heap.GetHeapVariable<object>(parameterAddresses[0]);
             var returnValue = instanceValue.ToString();

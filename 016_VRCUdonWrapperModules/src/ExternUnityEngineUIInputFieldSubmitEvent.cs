@@ -64,7 +64,7 @@ namespace VRC.Udon.Wrapper.Modules
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
-        private void __ctor____UnityEngineUIInputFieldSubmitEvent(IUdonHeap heap, uint[] parameterAddresses)
+        private void __ctor____UnityEngineUIInputFieldSubmitEvent(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             InputField.SubmitEvent typedResult = new InputField.SubmitEvent();
             // parameterAddresses[0] is the output slot here, not an instance, since a constructor
@@ -72,14 +72,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[0], typedResult);
         }
 
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The instance is read as UnityEventBase, the base type that declares this ToString.
             string typedResult = heap.GetHeapVariable<UnityEngine.Events.UnityEventBase>(parameterAddresses[0]).ToString();
             heap.SetHeapVariable(parameterAddresses[1], typedResult);
         }
 
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             object target = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -89,14 +89,14 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable(parameterAddresses[2], typedResult);
         }
 
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Slot 0 is the instance and slot 1 receives the hash; a null instance throws.
             int typedResult = heap.GetHeapVariable<object>(parameterAddresses[0]).GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], typedResult);
         }
 
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses)
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Type typedResult = heap.GetHeapVariable<object>(parameterAddresses[0]).GetType();
             heap.SetHeapVariable(parameterAddresses[1], typedResult);

@@ -160,7 +160,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__UnityEngineUIInputFieldSubmitEventArray(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var param0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
@@ -172,7 +172,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __Set__SystemInt32_UnityEngineUIInputFieldSubmitEvent__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             // The index must lie within the array bounds. Otherwise the indexer throws
@@ -187,7 +187,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __Get__SystemInt32__UnityEngineUIInputFieldSubmitEvent(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<UnityEngine.UI.InputField.SubmitEvent[]>(parameterAddresses[0]);
@@ -199,7 +199,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt32Array__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             // GetValue and SetValue accept any System.Array from the heap, not only SubmitEvent
@@ -214,7 +214,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt32__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt32_SystemInt32__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt64__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -263,7 +263,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt64_SystemInt64__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -288,7 +288,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetValue__SystemInt64Array__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -301,7 +301,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt32__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -327,7 +327,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -340,7 +340,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -351,7 +351,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt64__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -364,7 +364,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -376,7 +376,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -389,7 +389,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -400,7 +400,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetLongLength__SystemInt32__SystemInt64(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -413,7 +413,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_SyncRoot__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -425,7 +425,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_IsReadOnly__SystemBoolean(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -436,7 +436,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_IsFixedSize__SystemBoolean(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -448,7 +448,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_IsSynchronized__SystemBoolean(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -459,7 +459,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __Clone__SystemObject(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -471,7 +471,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -486,7 +486,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -499,7 +499,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetEnumerator__SystemCollectionsIEnumerator(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -511,7 +511,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_LongLength__SystemInt64(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -523,7 +523,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __Initialize__SystemVoid(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -534,7 +534,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_Length__SystemInt32(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -546,7 +546,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetLength__SystemInt32__SystemInt32(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -559,7 +559,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __get_Rank__SystemInt32(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -569,7 +569,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetUpperBound__SystemInt32__SystemInt32(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -582,7 +582,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetLowerBound__SystemInt32__SystemInt32(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
@@ -595,7 +595,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __Equals__SystemObject__SystemBoolean(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             // Equals, GetHashCode, GetType and ToString read the instance as System.Object, so
@@ -611,7 +611,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetHashCode__SystemInt32(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
@@ -623,7 +623,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __GetType__SystemType(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
@@ -635,7 +635,7 @@ namespace VRC.Udon.Wrapper.Modules
 
         private static void __ToString__SystemString(
             IUdonHeap heap,
-            uint[] parameterAddresses
+            System.Span<uint> parameterAddresses
         )
         {
             var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);

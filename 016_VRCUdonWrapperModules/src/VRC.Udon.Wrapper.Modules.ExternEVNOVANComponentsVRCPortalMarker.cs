@@ -13,77 +13,6 @@ namespace VRC.Udon.Wrapper.Modules
     public partial class ExternEVNOVANComponentsVRCPortalMarker : IUdonWrapperModule
     {
         /// <summary>
-        /// Argument counts keyed by the exact signature text the virtual machine uses. Each count
-        /// includes the instance slot and any result slot, so a getter such as
-        /// "__get_roomId__SystemString" is 2 (instance plus returned string) and
-        /// "__op_Equality__..." is 3 (two operands plus the bool result). Keys must match the ones
-        /// in _functionDelegates exactly, or a signature would pass the count lookup and then fail
-        /// when its handler is fetched, or the other way round.
-        /// </summary>
-        private readonly Dictionary<string, int> _parameterCounts = new Dictionary<string, int>{
-            {"__op_Implicit__UnityEngineObject__SystemBoolean", 2},
-            {"__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", 3},
-            {"__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", 3},
-            {"__get_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld", 2},
-            {"__set_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld__SystemVoid", 2},
-            {"__get_roomId__SystemString", 2},
-            {"__set_roomId__SystemString__SystemVoid", 2},
-            {"__get_customPortalName__SystemString", 2},
-            {"__set_customPortalName__SystemString__SystemVoid", 2},
-            {"__get_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading", 2},
-            {"__set_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading__SystemVoid", 2},
-            {"__get_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder", 2},
-            {"__set_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder__SystemVoid", 2},
-            {"__get_offset__SystemInt32", 2},
-            {"__set_offset__SystemInt32__SystemVoid", 2},
-            {"__get_searchTerm__SystemString", 2},
-            {"__set_searchTerm__SystemString__SystemVoid", 2},
-            {"__get_useDefaultPresentation__SystemBoolean", 2},
-            {"__set_useDefaultPresentation__SystemBoolean__SystemVoid", 2},
-            {"__get_effectPrefabName__SystemString", 2},
-            {"__set_effectPrefabName__SystemString__SystemVoid", 2},
-            {"__get_roomName__SystemString", 2},
-            {"__set_roomName__SystemString__SystemVoid", 2},
-            {"__get_updateFlag__SystemBoolean", 2},
-            {"__set_updateFlag__SystemBoolean__SystemVoid", 2},
-            {"__RefreshPortal__SystemVoid", 1},
-            {"__get_enabled__SystemBoolean", 2},
-            {"__set_enabled__SystemBoolean__SystemVoid", 2},
-            {"__get_transform__UnityEngineTransform", 2},
-            {"__get_gameObject__UnityEngineGameObject", 2},
-            {"__GetComponent__SystemType__UnityEngineComponent", 3},
-            {"__GetComponent__T", 3},
-            {"__GetComponent__SystemString__UnityEngineComponent", 3},
-            {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", 4},
-            {"__GetComponentInChildren__SystemType__UnityEngineComponent", 3},
-            {"__GetComponentInChildren__SystemBoolean__T", 4},
-            {"__GetComponentInChildren__T", 3},
-            {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", 4},
-            {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponentsInChildren__SystemBoolean__TArray", 4},
-            {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", 3},
-            {"__GetComponentsInChildren__TArray", 3},
-            {"__GetComponentsInChildren__ListT__SystemVoid", 2},
-            {"__GetComponentInParent__SystemType__UnityEngineComponent", 3},
-            {"__GetComponentInParent__T", 3},
-            {"__GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray", 4},
-            {"__GetComponentsInParent__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponentsInParent__SystemBoolean__TArray", 4},
-            {"__GetComponentsInParent__SystemBoolean_ListT__SystemVoid", 3},
-            {"__GetComponentsInParent__TArray", 3},
-            {"__GetComponents__SystemType__UnityEngineComponentArray", 3},
-            {"__GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid", 3},
-            {"__GetComponents__ListT__SystemVoid", 2},
-            {"__GetComponents__TArray", 3},
-            {"__GetInstanceID__SystemInt32", 2},
-            {"__GetHashCode__SystemInt32", 2},
-            {"__Equals__SystemObject__SystemBoolean", 3},
-            {"__get_name__SystemString", 2},
-            {"__set_name__SystemString__SystemVoid", 2},
-            {"__ToString__SystemString", 2},
-            {"__GetType__SystemType", 2},
-        };
-        /// <summary>
         /// Reports how many heap slots the named operation uses, so the caller knows how many
         /// addresses to hand the handler.
         /// </summary>
@@ -99,87 +28,6 @@ namespace VRC.Udon.Wrapper.Modules
             // operation this module does not bind fails at this point instead of running with a
             // wrong argument layout.
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
-        }
-        
-        /// <summary>
-        /// Handlers keyed by the same signature text as _parameterCounts. Filled once in the
-        /// constructor and only read afterwards.
-        /// </summary>
-        private readonly Dictionary<string, UdonExternDelegate> _functionDelegates;
-
-        /// <summary>
-        /// Builds the handler table. Generic handlers are closed over UnityEngine.Component here,
-        /// so every "T" signature is served with Component as the type argument, whatever type a
-        /// script has in mind.
-        /// </summary>
-        public ExternEVNOVANComponentsVRCPortalMarker()
-        {
-            // Several keys carry a "__SystemVoid" suffix while the method bound to them does not;
-            // the key, not the method name, is what must match the signature text and the entry in
-            // _parameterCounts.
-            _functionDelegates = new Dictionary<string, UdonExternDelegate>{
-            {"__op_Implicit__UnityEngineObject__SystemBoolean", __op_Implicit__UnityEngineObject__SystemBoolean},
-            {"__op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean", __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean},
-            {"__op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean", __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean},
-            {"__get_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld", __get_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld},
-            {"__set_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld__SystemVoid", __set_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld},
-            {"__get_roomId__SystemString", __get_roomId__SystemString},
-            {"__set_roomId__SystemString__SystemVoid", __set_roomId__SystemString},
-            {"__get_customPortalName__SystemString", __get_customPortalName__SystemString},
-            {"__set_customPortalName__SystemString__SystemVoid", __set_customPortalName__SystemString},
-            {"__get_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading", __get_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading},
-            {"__set_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading__SystemVoid", __set_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading},
-            {"__get_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder", __get_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder},
-            {"__set_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder__SystemVoid", __set_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder},
-            {"__get_offset__SystemInt32", __get_offset__SystemInt32},
-            {"__set_offset__SystemInt32__SystemVoid", __set_offset__SystemInt32},
-            {"__get_searchTerm__SystemString", __get_searchTerm__SystemString},
-            {"__set_searchTerm__SystemString__SystemVoid", __set_searchTerm__SystemString},
-            {"__get_useDefaultPresentation__SystemBoolean", __get_useDefaultPresentation__SystemBoolean},
-            {"__set_useDefaultPresentation__SystemBoolean__SystemVoid", __set_useDefaultPresentation__SystemBoolean},
-            {"__get_effectPrefabName__SystemString", __get_effectPrefabName__SystemString},
-            {"__set_effectPrefabName__SystemString__SystemVoid", __set_effectPrefabName__SystemString},
-            {"__get_roomName__SystemString", __get_roomName__SystemString},
-            {"__set_roomName__SystemString__SystemVoid", __set_roomName__SystemString},
-            {"__get_updateFlag__SystemBoolean", __get_updateFlag__SystemBoolean},
-            {"__set_updateFlag__SystemBoolean__SystemVoid", __set_updateFlag__SystemBoolean},
-            {"__RefreshPortal__SystemVoid", __RefreshPortal__SystemVoid},
-            {"__get_enabled__SystemBoolean", __get_enabled__SystemBoolean},
-            {"__set_enabled__SystemBoolean__SystemVoid", __set_enabled__SystemBoolean__SystemVoid},
-            {"__get_transform__UnityEngineTransform", __get_transform__UnityEngineTransform},
-            {"__get_gameObject__UnityEngineGameObject", __get_gameObject__UnityEngineGameObject},
-            {"__GetComponent__SystemType__UnityEngineComponent", __GetComponent__SystemType__UnityEngineComponent},
-            {"__GetComponent__T", __GetComponent__T<UnityEngine.Component>},
-            {"__GetComponent__SystemString__UnityEngineComponent", __GetComponent__SystemString__UnityEngineComponent},
-            {"__GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent", __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent},
-            {"__GetComponentInChildren__SystemType__UnityEngineComponent", __GetComponentInChildren__SystemType__UnityEngineComponent},
-            {"__GetComponentInChildren__SystemBoolean__T", __GetComponentInChildren__SystemBoolean__T<UnityEngine.Component>},
-            {"__GetComponentInChildren__T", __GetComponentInChildren__T<UnityEngine.Component>},
-            {"__GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray},
-            {"__GetComponentsInChildren__SystemType__UnityEngineComponentArray", __GetComponentsInChildren__SystemType__UnityEngineComponentArray},
-            {"__GetComponentsInChildren__SystemBoolean__TArray", __GetComponentsInChildren__SystemBoolean__TArray<UnityEngine.Component>},
-            {"__GetComponentsInChildren__SystemBoolean_ListT__SystemVoid", __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid},
-            {"__GetComponentsInChildren__TArray", __GetComponentsInChildren__TArray<UnityEngine.Component>},
-            {"__GetComponentsInChildren__ListT__SystemVoid", __GetComponentsInChildren__ListT__SystemVoid},
-            {"__GetComponentInParent__SystemType__UnityEngineComponent", __GetComponentInParent__SystemType__UnityEngineComponent},
-            {"__GetComponentInParent__T", __GetComponentInParent__T<UnityEngine.Component>},
-            {"__GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray", __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray},
-            {"__GetComponentsInParent__SystemType__UnityEngineComponentArray", __GetComponentsInParent__SystemType__UnityEngineComponentArray},
-            {"__GetComponentsInParent__SystemBoolean__TArray", __GetComponentsInParent__SystemBoolean__TArray<UnityEngine.Component>},
-            {"__GetComponentsInParent__SystemBoolean_ListT__SystemVoid", __GetComponentsInParent__SystemBoolean_ListT__SystemVoid},
-            {"__GetComponentsInParent__TArray", __GetComponentsInParent__TArray<UnityEngine.Component>},
-            {"__GetComponents__SystemType__UnityEngineComponentArray", __GetComponents__SystemType__UnityEngineComponentArray},
-            {"__GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid", __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid},
-            {"__GetComponents__ListT__SystemVoid", __GetComponents__ListT__SystemVoid},
-            {"__GetComponents__TArray", __GetComponents__TArray<UnityEngine.Component>},
-            {"__GetInstanceID__SystemInt32", __GetInstanceID__SystemInt32},
-            {"__GetHashCode__SystemInt32", __GetHashCode__SystemInt32},
-            {"__Equals__SystemObject__SystemBoolean", __Equals__SystemObject__SystemBoolean},
-            {"__get_name__SystemString", __get_name__SystemString},
-            {"__set_name__SystemString__SystemVoid", __set_name__SystemString__SystemVoid},
-            {"__ToString__SystemString", __ToString__SystemString},
-            {"__GetType__SystemType", __GetType__SystemType},
-            };
         }
         /// <summary>
         /// Returns the handler for a signature. Each handler reads its inputs from and writes its
@@ -203,7 +51,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 holds any UnityEngine.Object, slot 1 receives the bool.
         /// </summary>
-        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             // Unity's bool conversion on UnityEngine.Object gives false both for null and for an
@@ -217,7 +65,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slots 0 and 1 are the operands, slot 2 receives the result.
         /// </summary>
-        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var param0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -231,7 +79,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot layout matches the equality handler; the result is always its opposite.
         /// </summary>
-        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var param0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var param1 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
@@ -243,7 +91,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 holds the portal marker, slot 1 receives its world value.
         /// </summary>
-        private void __get_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             // The heap value is read as the SDK3 component and cast to the base VRC_PortalMarker,
@@ -259,7 +107,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 holds the portal marker, slot 1 the new world value. Only the field is assigned;
         /// nothing here refreshes the portal, which is a separate operation.
         /// </summary>
-        private void __set_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_world__SYRINORBaseVRC_PortalMarkerWeldaRiaWorld(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             // The setters read the value before assigning, so both slots are read even when the
@@ -272,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns roomId into slot 1; a null string is passed through unchanged.
         /// </summary>
-        private void __get_roomId__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_roomId__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -283,7 +131,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the string in slot 1 to roomId as is; null and empty strings are not filtered.
         /// </summary>
-        private void __set_roomId__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_roomId__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -294,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns customPortalName into slot 1.
         /// </summary>
-        private void __get_customPortalName__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_customPortalName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -305,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes slot 1 to customPortalName without validation.
         /// </summary>
-        private void __set_customPortalName__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_customPortalName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -316,7 +164,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns sortHeading, an enum declared on VRC_PortalMarker, into slot 1.
         /// </summary>
-        private void __get_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -328,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes the sortHeading enum from slot 1. Enum values outside the declared members are
         /// not rejected here.
         /// </summary>
-        private void __set_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_sortHeading__SYRINORBaseVRC_PortalMarkerSortHeading(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -339,7 +187,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns sortOrder into slot 1.
         /// </summary>
-        private void __get_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -350,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the sortOrder enum from slot 1 without range checking.
         /// </summary>
-        private void __set_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_sortOrder__SYRINORBaseVRC_PortalMarkerSortOrder(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -361,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns the int offset into slot 1.
         /// </summary>
-        private void __get_offset__SystemInt32(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_offset__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -373,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes the int in slot 1 to offset; negative values and zero are passed through
         /// unchanged.
         /// </summary>
-        private void __set_offset__SystemInt32(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_offset__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -384,7 +232,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns searchTerm into slot 1.
         /// </summary>
-        private void __get_searchTerm__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_searchTerm__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -395,7 +243,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes slot 1 to searchTerm as is.
         /// </summary>
-        private void __set_searchTerm__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_searchTerm__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -406,7 +254,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns useDefaultPresentation into slot 1.
         /// </summary>
-        private void __get_useDefaultPresentation__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_useDefaultPresentation__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -417,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes the bool in slot 1 to useDefaultPresentation.
         /// </summary>
-        private void __set_useDefaultPresentation__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_useDefaultPresentation__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -428,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns effectPrefabName into slot 1.
         /// </summary>
-        private void __get_effectPrefabName__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_effectPrefabName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -440,7 +288,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes slot 1 to effectPrefabName; the name is stored without checking that anything by
         /// that name exists.
         /// </summary>
-        private void __set_effectPrefabName__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_effectPrefabName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -451,7 +299,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns roomName into slot 1.
         /// </summary>
-        private void __get_roomName__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_roomName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -462,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes slot 1 to roomName as is.
         /// </summary>
-        private void __set_roomName__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_roomName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -473,7 +321,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Returns updateFlag into slot 1.
         /// </summary>
-        private void __get_updateFlag__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __get_updateFlag__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = (VRC_PortalMarker)heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -485,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Writes the bool in slot 1 to updateFlag. This only sets the field; RefreshPortal is the
         /// operation that asks the portal to update.
         /// </summary>
-        private void __set_updateFlag__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private void __set_updateFlag__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCPortalMarker>(parameterAddresses[0]);
@@ -496,7 +344,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Takes only the instance slot, which is why its count is 1; it writes no result.
         /// </summary>
-        private static void __RefreshPortal__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __RefreshPortal__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             // Read directly as the base VRC_PortalMarker, so any heap value of that base type is
             // accepted here, unlike the field handlers that require the SDK3 component first.
@@ -508,7 +356,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Read as UnityEngine.Behaviour, so this handler works for any behaviour, not only portal
         /// markers.
         /// </summary>
-        private static void __get_enabled__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __get_enabled__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             // A destroyed or null behaviour makes the property access throw instead of returning
@@ -521,7 +369,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Sets enabled on the behaviour in slot 0 from the bool in slot 1.
         /// </summary>
-        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
@@ -532,7 +380,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 is any Component; slot 1 receives its Transform.
         /// </summary>
-        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
@@ -543,7 +391,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 0 is any Component; slot 1 receives the GameObject it is attached to.
         /// </summary>
-        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
@@ -555,7 +403,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Looks up a component by runtime Type on the same GameObject. Unity returns null when
         /// none is attached, and that null is written to slot 2.
         /// </summary>
-        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -566,7 +414,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic form; the result goes to slot 2 and slot 1 is not read.
         /// </summary>
-        private static void __GetComponent__T<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var returnValue = instance.GetComponent<T>();
@@ -578,7 +426,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Looks up a component by type name string; an unknown name gives a null result rather
         /// than an error.
         /// </summary>
-        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<string>(parameterAddresses[1]);
@@ -593,7 +441,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// receives the result. The search starts at this object's own GameObject before its
         /// children.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -605,7 +453,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Same search without the inactive flag, so only active objects are considered.
         /// </summary>
-        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -616,7 +464,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 holds the inactive flag and the result goes to slot 3; slot 2 is not read.
         /// </summary>
-        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentInChildren__SystemBoolean__T<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -625,7 +473,7 @@ namespace VRC.Udon.Wrapper.Modules
             heap.SetHeapVariable<T>(parameterAddresses[3], returnValue);
         }
         
-        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentInChildren__T<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var returnValue = instance.GetComponentInChildren<T>();
@@ -636,7 +484,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Returns every match, including this object, as an array in slot 3; an empty array rather
         /// than null when there are none.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -648,7 +496,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// As above, active objects only, result in slot 2.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -659,7 +507,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Result array goes to slot 3; slot 2 is not read.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInChildren__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -671,7 +519,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// List form: matches are written into the caller's list in slot 2 instead of a new array
         /// being returned, so the list must already exist on the heap.
         /// </summary>
-        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -681,7 +529,7 @@ namespace VRC.Udon.Wrapper.Modules
             instance.GetComponentsInChildren<UnityEngine.Object>(includeInactive, results);
         }
         
-        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInChildren__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var returnValue = instance.GetComponentsInChildren<T>();
@@ -691,7 +539,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// List form without the inactive flag; the list in slot 1 receives the matches.
         /// </summary>
-        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -702,7 +550,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Searches this object and then its parents for the type in slot 1; result in slot 2, null
         /// when none.
         /// </summary>
-        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -713,7 +561,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic parent search; result in slot 2, slot 1 not read.
         /// </summary>
-        private static void __GetComponentInParent__T<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentInParent__T<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var returnValue = instance.GetComponentInParent<T>();
@@ -723,7 +571,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 2 chooses whether inactive parents are included; the array goes to slot 3.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -735,7 +583,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Parent search over active objects only, array result in slot 2.
         /// </summary>
-        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -746,7 +594,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Result array in slot 3; slot 2 is not read.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInParent__SystemBoolean__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -757,7 +605,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the caller's list in slot 2 with matches up the parent chain.
         /// </summary>
-        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
@@ -768,7 +616,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic parent search returning an array in slot 2.
         /// </summary>
-        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponentsInParent__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var returnValue = instance.GetComponentsInParent<T>();
@@ -778,7 +626,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Every component of the type on this GameObject only, children and parents not searched.
         /// </summary>
-        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -790,7 +638,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Fills the existing list in slot 2 rather than allocating a new array, so repeated calls
         /// can reuse one list.
         /// </summary>
-        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
@@ -801,7 +649,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Fills the list in slot 1, searching for UnityEngine.Object as the element type.
         /// </summary>
-        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponents__ListT__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Object>>(parameterAddresses[1]);
@@ -811,7 +659,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Generic array form; result in slot 2.
         /// </summary>
-        private static void __GetComponents__TArray<T>(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetComponents__TArray<T>(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
             var returnValue = instance.GetComponents<T>();
@@ -821,7 +669,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Unity's instance id, unique among loaded objects for the object's lifetime.
         /// </summary>
-        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetInstanceID__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var returnValue = instance.GetInstanceID();
@@ -831,7 +679,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Hash code of the UnityEngine.Object in slot 0; equal objects give equal codes.
         /// </summary>
-        private static void __GetHashCode__SystemInt32(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var returnValue = instance.GetHashCode();
@@ -841,7 +689,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Slot 1 may hold any object, not only a UnityEngine.Object.
         /// </summary>
-        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
             var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
@@ -854,7 +702,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Reads the object's name into slot 1.
         /// </summary>
-        private static void __get_name__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __get_name__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
@@ -865,7 +713,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Renames the object in slot 0 to the string in slot 1.
         /// </summary>
-        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __set_name__SystemString__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
@@ -876,7 +724,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// <summary>
         /// Writes Unity's string form of the object to slot 1.
         /// </summary>
-        private static void __ToString__SystemString(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             var instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
@@ -888,7 +736,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// Slot 0 is read as plain object, so this works for any heap value, not only portal
         /// markers.
         /// </summary>
-        private static void __GetType__SystemType(IUdonHeap heap, uint[] parameterAddresses) 
+        private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses) 
         {
             
             // A null value in slot 0 makes GetType throw a NullReferenceException, since it is
