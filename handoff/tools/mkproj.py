@@ -18,6 +18,10 @@ for part,folder in (('015','015_VRCUdonWrapperModules'),('016','016_VRCUdonWrapp
   <ItemGroup>
     <ProjectReference Include="../017_VRCUdonCommon/VRCUdonCommon.csproj" />
     <ProjectReference Include="../stubs/Unity/Unity.csproj" />
+    <ProjectReference Include="../002_VRCSDK3/VRCSDK3.csproj" />
+    <ProjectReference Include="../018_VRCSDKBase/VRCSDKBase.csproj" />
+    <ProjectReference Include="../020_VRCEconomy/VRCEconomy.csproj" />
+    <PackageReference Include="JetBrains.Annotations" Version="2026.2.0" />
   </ItemGroup>
   <ItemGroup>{ex}
 {items}
