@@ -195,7 +195,7 @@ namespace Tests
         [Fact]
         public void ReadbackCallsBackAndHandsOverTheTexturesData()
         {
-            var texture = new Texture2D(2, 1, TextureFormat.RGBA32, false);
+            var texture = new Texture2D(2, 1);
             texture.SetPixels32(new[] { new Color32(1, 2, 3, 4), new Color32(5, 6, 7, 8) });
             texture.Apply();
             var receiver = new Receiver();
@@ -269,7 +269,7 @@ namespace Tests
         [Fact]
         public void ConvertToReadableFlipsRowsIntoANewTexture()
         {
-            var texture = new Texture2D(2, 2, TextureFormat.RGBA32, false);
+            var texture = new Texture2D(2, 2);
             var pixels = new[] { new Color32(1, 0, 0, 255), new Color32(2, 0, 0, 255), new Color32(3, 0, 0, 255), new Color32(4, 0, 0, 255) };
             texture.SetPixels32(pixels);
             texture.Apply();
