@@ -9,7 +9,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// Proxy over a native object: all state lives in native memory reached through Pointer, and
     /// this class holds no managed fields of its own.
     /// </summary>
-    public class ExternUnityEnginePolygonCollider2D : Il2CppSystem.Object
+    public partial class ExternUnityEnginePolygonCollider2D : Il2CppSystem.Object
     {
         /// <summary>
         /// Wraps an existing native object; obj0 must point to an instance of the matching native

@@ -152,18 +152,9 @@ namespace VRC.Udon.Wrapper.Modules
             return result == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
         }
 
-        /// <summary>
-        /// Native field handles for the per-signature parameter counts, the per-signature handlers,
-        /// and the two constructor arguments; they are static and read-only, so they must be set
-        /// once per type before any instance is used.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
-        private static readonly IntPtr NativeFieldInfoPtr__functionDelegates;
 
-        private static readonly IntPtr NativeFieldInfoPtr__componentGetter;
 
-        private static readonly IntPtr NativeFieldInfoPtr__blacklist;
 
         /// <summary>
         /// Native method handles used by the members above; each wrapper passes its own handle, so
