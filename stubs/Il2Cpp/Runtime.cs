@@ -117,7 +117,7 @@ namespace UnhollowerBaseLib.Runtime
                     return "a method whose handle was never resolved (null method handle)";
                 if (!Methods.TryGetValue(method, out MethodInfo info))
                     return $"an unknown method handle 0x{method.ToInt64():X}";
-                return $"{info.Class.FullName} method token 0x{info.Token:X8} in {info.Class.Assembly}";
+                return $"{info.Class.FullName} method token 0x{info.Token:X8} in {info.Class.Assembly} (handle 0x{method.ToInt64():X})";
             }
         }
 

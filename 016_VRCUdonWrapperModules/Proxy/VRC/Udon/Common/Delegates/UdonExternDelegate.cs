@@ -4,8 +4,9 @@ using UnhollowerBaseLib;
 namespace VRC.Udon.Common.Delegates
 {
     /// <summary>
-    /// Proxy form of UdonExternDelegate: the function a module hands out for an extern signature. In the proxy world it is a native object
-    /// like the modules, reached through its pointer; the managed parts declare the same name as a delegate.
+    /// Proxy form of UdonExternDelegate: the function a module hands out for an extern signature. Here it is a
+    /// native object reached through its pointer, like the modules; the managed parts declare the same name as
+    /// a delegate.
     /// </summary>
     public class UdonExternDelegate : Il2CppSystem.Object
     {

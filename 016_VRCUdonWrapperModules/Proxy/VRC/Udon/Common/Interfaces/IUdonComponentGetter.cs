@@ -4,8 +4,9 @@ using UnhollowerBaseLib;
 namespace VRC.Udon.Common.Interfaces
 {
     /// <summary>
-    /// Proxy form of IUdonComponentGetter: the component getter a module is created with. In the proxy world it is a native object
-    /// like the modules, reached through its pointer; the managed parts declare the same name as an interface.
+    /// Proxy form of IUdonComponentGetter: the component getter a module is created with. Here it is a native
+    /// object reached through its pointer, like the modules; the managed parts declare the same name as an
+    /// interface.
     /// </summary>
     public class IUdonComponentGetter : Il2CppSystem.Object
     {

@@ -4,8 +4,9 @@ using UnhollowerBaseLib;
 namespace VRC.Udon.Common.Interfaces
 {
     /// <summary>
-    /// Proxy form of IUdonHeap: the heap whose addresses a module function reads and writes. In the proxy world it is a native object
-    /// like the modules, reached through its pointer; the managed parts declare the same name as an interface.
+    /// Proxy form of IUdonHeap: the heap whose addresses a module function reads and writes. Here it is a
+    /// native object reached through its pointer, like the modules; the managed parts declare the same name as
+    /// an interface.
     /// </summary>
     public class IUdonHeap : Il2CppSystem.Object
     {

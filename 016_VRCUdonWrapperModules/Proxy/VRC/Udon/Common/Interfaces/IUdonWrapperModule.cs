@@ -4,8 +4,9 @@ using UnhollowerBaseLib;
 namespace VRC.Udon.Common.Interfaces
 {
     /// <summary>
-    /// Proxy form of IUdonWrapperModule: a wrapper module as the wrapper registers it by name. In the proxy world it is a native object
-    /// like the modules, reached through its pointer; the managed parts declare the same name as an interface.
+    /// Proxy form of IUdonWrapperModule: a wrapper module as the wrapper registers it by name. Here it is a
+    /// native object reached through its pointer, like the modules; the managed parts declare the same name as
+    /// an interface.
     /// </summary>
     public class IUdonWrapperModule : Il2CppSystem.Object
     {

@@ -4,8 +4,8 @@ using UnhollowerBaseLib;
 namespace VRC.Udon.Security.Interfaces
 {
     /// <summary>
-    /// Proxy form of IUdonSecurityBlacklist: the blacklist a module is created with. In the proxy world it is a native object
-    /// like the modules, reached through its pointer; the managed parts declare the same name as an interface.
+    /// Proxy form of IUdonSecurityBlacklist: the blacklist a module is created with. Here it is a native object
+    /// reached through its pointer, like the modules; the managed parts declare the same name as an interface.
     /// </summary>
     public class IUdonSecurityBlacklist : Il2CppSystem.Object
     {
