@@ -11,5 +11,18 @@ namespace VRC.SDKBase
             if (obj is UnityEngine.Object unityObject) return unityObject != null;
             return obj != null;
         }
+
+        /// <summary>
+        /// Shuffles the array in place (Fisher-Yates).
+        /// </summary>
+        public static void ShuffleArray<T>(T[] array)
+        {
+            var random = new System.Random();
+            for (int i = array.Length - 1; i > 0; i--)
+            {
+                int j = random.Next(i + 1);
+                (array[i], array[j]) = (array[j], array[i]);
+            }
+        }
     }
 }
