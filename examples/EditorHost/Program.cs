@@ -16,6 +16,7 @@ namespace EditorHost
         private static readonly Dictionary<string, Func<string[], int>> Commands = new Dictionary<string, Func<string[], int>>
         {
             { "assemble", Assemble },
+            { "proxy", ProxyCommand.Run },
         };
 
         public static int Main(string[] args)
