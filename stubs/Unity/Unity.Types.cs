@@ -19,12 +19,3 @@ namespace Unity.Collections.LowLevel.Unsafe
 {
     public static partial class UnsafeUtility { }
 }
-
-namespace Unity.IL2CPP.CompilerServices
-{
-    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
-    public partial class Il2CppSetOptionAttribute : System.Attribute
-    {
-        public Il2CppSetOptionAttribute(object option, object value) { }
-    }
-}

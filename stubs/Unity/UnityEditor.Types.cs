@@ -4,23 +4,6 @@
 namespace UnityEditor
 {
     public static partial class AssetDatabase { }
-    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
-    public partial class CanEditMultipleObjectsAttribute : System.Attribute
-    {
-        public CanEditMultipleObjectsAttribute() { }
-    }
-    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
-    public partial class CustomEditorAttribute : System.Attribute
-    {
-        public CustomEditorAttribute(System.Type inspectedType) { }
-        public CustomEditorAttribute(System.Type inspectedType, bool editorForChildClasses) { }
-    }
-    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
-    public partial class DrawGizmoAttribute : System.Attribute
-    {
-        public DrawGizmoAttribute(GizmoType gizmo) { }
-        public DrawGizmoAttribute(GizmoType gizmo, System.Type drawnGizmoType) { }
-    }
     public partial class Editor : global::UnityEngine.ScriptableObject { }
     public partial class EditorGUI
     {
@@ -33,16 +16,8 @@ namespace UnityEditor
     public static partial class EditorUtility { }
     public partial class EditorWindow : global::UnityEngine.ScriptableObject { }
     public partial class GenericMenu { }
-    public enum GizmoType { Active, InSelectionHierarchy, Selected }
     public static partial class HandleUtility { }
     public partial class Handles { }
-    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
-    public partial class MenuItemAttribute : System.Attribute
-    {
-        public MenuItemAttribute(string itemName) { }
-        public MenuItemAttribute(string itemName, bool isValidateFunction) { }
-        public MenuItemAttribute(string itemName, bool isValidateFunction, int priority) { }
-    }
     public enum MessageType { Error, Info, Warning }
     public static partial class Selection { }
     public partial class SerializedObject { }

@@ -7,7 +7,6 @@ namespace UnityEngine
     public enum AnimationBlendMode {  }
     public partial class AnimationClip : global::UnityEngine.Motion { }
     public enum AnimationCullingType {  }
-    public partial class AnimationCurve { }
     public partial class AnimationEvent { }
     public enum AnimationPlayMode {  }
     public partial class AnimationState : global::UnityEngine.TrackedReference { }
@@ -42,7 +41,6 @@ namespace UnityEngine
     public partial struct HumanPose { }
     public partial class HumanPoseHandler { }
     public static partial class HumanTrait { }
-    public partial struct Keyframe { }
     public enum LegDof {  }
     public partial struct MatchTargetWeightMask { }
     public partial class Motion : global::UnityEngine.Object { }
@@ -52,5 +50,4 @@ namespace UnityEngine
     public partial struct SkeletonBone { }
     public partial class StateMachineBehaviour : global::UnityEngine.ScriptableObject { }
     public partial class TrackedReference { }
-    public enum WrapMode {  }
 }

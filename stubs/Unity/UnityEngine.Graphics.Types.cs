@@ -38,7 +38,6 @@ namespace UnityEngine
     public partial struct GradientColorKey { }
     public enum GradientMode {  }
     public static partial class Graphics { }
-    public partial struct LayerMask { }
     public partial class Light : global::UnityEngine.Behaviour { }
     public partial struct LightBakingOutput { }
     public partial class LightProbeProxyVolume : global::UnityEngine.Behaviour { }
