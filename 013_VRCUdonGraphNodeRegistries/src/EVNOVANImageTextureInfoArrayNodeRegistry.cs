@@ -4,7 +4,6 @@ using UnityEngine;
 using VRC.SDK3.Image;
 using VRC.SDK3.Components;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Graph.NodeModels;
 using VRC.Udon.Graph;
 using UnityEngine.SceneManagement;
 using VRC.Udon.Common.Interfaces;

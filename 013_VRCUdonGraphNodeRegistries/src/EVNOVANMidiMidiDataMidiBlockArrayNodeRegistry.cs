@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
-using VRC.SDK3.Midi.MidiData;
+using static VRC.SDK3.Midi.MidiData;
 
 namespace VRC.Udon.Graph.NodeRegistries
 {

@@ -5,7 +5,7 @@ namespace VRC.Udon.Graph.NodeRegistries
     using System.Collections.Generic;
     using VRC.Udon.Graph;
     using VRC.Udon.Graph.Interfaces;
-    using VRC.SDK3.Midi.MidiData;
+    using static VRC.SDK3.Midi.MidiData;
     
     /// <summary>
     /// This registry holds every graph node definition for arrays of MidiTrack. Its two maps come

@@ -1,6 +1,5 @@
 using UnityEngine;
 using VRC.SDK3.Components;
-using VRC.SDK3.ComponentsExperimental;
 using VRC.SDKBase;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;

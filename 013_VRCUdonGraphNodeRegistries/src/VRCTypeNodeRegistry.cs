@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
-using VRC.SDK3.ClientSim;
 using VRC.SDK3.Video.Components;
 using VRC.SDK3.Video.Components.AVPro;
 using VRC.SDK3.Video.Components.Base;
 using VRC.Udon.Graph.Interfaces;
 using VRC.Udon.Graph;
-using VRC.Udon.UAssembly;
 using VRC.Udon.VM.Common;
-using VRC.Udon.VM.Common.Interfaces;
 using Object = System.Object;
 
 namespace VRC.Udon.Graph.NodeRegistries

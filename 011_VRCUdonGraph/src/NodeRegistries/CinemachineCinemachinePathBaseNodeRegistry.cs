@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using VRC.Udon.Common.Classes;
 using VRC.Udon.Graph.Interfaces;
 namespace VRC.Udon.Graph.NodeRegistries
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Graph.GraphTypes;
 
 namespace VRC.Udon.Graph.NodeRegistries
 {

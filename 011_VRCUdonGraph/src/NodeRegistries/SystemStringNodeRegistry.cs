@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Serialization.OdinSerializer.Utilities;
 
 namespace VRC.Udon.Graph.NodeRegistries {
     public partial class SystemStringNodeRegistry : BaseNodeRegistry {

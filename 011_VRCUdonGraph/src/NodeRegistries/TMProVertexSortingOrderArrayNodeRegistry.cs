@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.V2.Serialization;
 using System.Numerics;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.V2.Serialization;
 using VRC.Udon.Common.Interfaces;
-using VRC.Udon.Serialization.OdinSerializer;
 using VRC.Udon.Common;
 
 namespace VRC.Udon.Graph.NodeRegistries

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Serialization.OdinSerializer;
 using UnityObject = UnityEngine.Object;
 
 namespace VRC.Udon.Graph.NodeRegistries

@@ -9,7 +9,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using VRC.Udon;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Serialization.OdinSerializer;
 using Object = System.Object;
 
 namespace VRC.Udon.Graph.NodeRegistries

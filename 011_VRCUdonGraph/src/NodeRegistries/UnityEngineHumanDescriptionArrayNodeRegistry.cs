@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Serialization.OdinSerializer;
 namespace VRC.Udon.Graph.NodeRegistries
 {
     /// <summary>

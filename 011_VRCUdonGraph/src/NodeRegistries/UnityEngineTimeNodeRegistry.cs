@@ -1,7 +1,6 @@
 #pragma warning disable CS0105
 using System;
 using System.Collections.Generic;
-using VRC.Udon.Serialization.OdinSerializer;
 using UnityEngine;
 using UnityEngine.UI;
 using VRC.Udon;
@@ -10,8 +9,6 @@ using VRC.Udon.Common;
 using VRC.Udon.Common.Attributes;
 using VRC.Udon.Common.Enums;
 using VRC.Udon.Common.Interfaces;
-using VRC.Udon.Common.Serialization;
-using VRC.Udon.Wrapper.Modules;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
 

@@ -8,7 +8,6 @@ using VRC.Udon;
 using VRC.Udon.Common;
 using VRC.Udon.Common.Attributes;
 using VRC.Udon.Common.Enums;
-using VRC.Udon.Common.ErrorLogging;
 using VRC.Udon.Common.Interfaces;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;

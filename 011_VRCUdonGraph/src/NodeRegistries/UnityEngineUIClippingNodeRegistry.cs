@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.Serialization.OdinSerializer;
-using VRC.Udon.Serialization.OdinSerializer.Utilities;
 
 namespace VRC.Udon.Graph.NodeRegistries
 {

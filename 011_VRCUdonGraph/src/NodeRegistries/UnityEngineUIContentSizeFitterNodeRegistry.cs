@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
 using VRC.Udon.Graph.NodeRegistries;
-using VRC.Udon.NodeDefinitions;
 using Type = System.Type;
 using UnityEngine.UI;
 using UnityEngine;

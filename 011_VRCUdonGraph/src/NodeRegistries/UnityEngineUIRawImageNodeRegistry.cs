@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
 using VRC.Udon.Graph.NodeRegistries;
-using VRC.Udon.Graph.NodeRegistries.Container;
 
 namespace VRC.Udon.Graph.NodeRegistries {
     /// <summary>
