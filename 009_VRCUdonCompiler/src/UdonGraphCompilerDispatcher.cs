@@ -10,8 +10,8 @@ namespace VRC.Udon.Compiler
     public class UdonGraphCompilerDispatcher : IUdonGraphCompilerDispatcher
     {
         public string CompileGraph(IUdonCompilableGraph graph, INodeRegistry nodeRegistry,
-            out Dictionary<string, (string symbolName, string symbolType, int address)> linkedSymbols,
-            out Dictionary<string, (object value, Type type)> heapDefaultValues)
+            out Dictionary<string, (string, string, int)> linkedSymbols,
+            out Dictionary<string, (object, Type)> heapDefaultValues)
         {
             switch (graph)
             {

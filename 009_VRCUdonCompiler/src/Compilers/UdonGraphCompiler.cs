@@ -1414,6 +1414,11 @@ namespace VRC.Udon.Compiler.Compilers
             return $"{baseIdentifier}_{usageCount:X}";
         }
 
+        private static readonly (string, string)[] ResolverNamespacePrefixes =
+        {
+            ("VRCSDK3", "EVNOVAN"), ("VRCSDKBase", "SYRINORBase"), ("VRCEconomy", "ElviRen")
+        };
+
         private static string ConstTypeNameFromType(Type t)
         {
             // A missing type is written as SystemObject.
@@ -1423,7 +1428,17 @@ namespace VRC.Udon.Compiler.Compilers
             }
             if (t.FullName != null)
             {
-                return t.FullName.Replace(".", "").Replace("+", "");
+                // The resolvers and registries name the project namespaces as below, so the name is
+                // written the way they read it (e.g. "SYRINORBaseVRCPlayerApi").
+                string name = t.FullName.Replace(".", "").Replace("+", "");
+                foreach ((string fullPrefix, string resolverPrefix) in ResolverNamespacePrefixes)
+                {
+                    if (name.StartsWith(fullPrefix))
+                    {
+                        return resolverPrefix + name.Substring(fullPrefix.Length);
+                    }
+                }
+                return name;
             }
             // Types without a full name, such as open generic parameters, are written as "null".
             return "null";
