@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using UnityEngine;
 using VRC.Udon.Common.Interfaces;
-using VRC.Udon.UAssembly.Assembler;
-using VRC.Udon.UAssembly.Disassembler;
+using VRC.Udon.EditorBindings;
+using VRC.Udon.Graph;
+using VRC.Udon.Security;
+using VRC.Udon.Security.Interfaces;
+using VRC.Udon.VRCTypeResolverModules;
 
 namespace EditorHost
 {
@@ -15,7 +19,10 @@ namespace EditorHost
     {
         private static readonly Dictionary<string, Func<string[], int>> Commands = new Dictionary<string, Func<string[], int>>
         {
-            { "assemble", Assemble },
+            { "assemble", args => Assemble(new UdonEditorInterface(), File.ReadAllText(args[1])) },
+            { "type", ResolveType },
+            { "compile", Compile },
+            { "secureheap", SecureHeap },
         };
 
         public static int Main(string[] args)
@@ -29,12 +36,12 @@ namespace EditorHost
             return command(args);
         }
 
-        private static int Assemble(string[] args)
+        private static int Assemble(UdonEditorInterface editor, string assembly)
         {
             IIxvoDorgram program;
             try
             {
-                program = new UAssemblyAssembler().Assemble(File.ReadAllText(args[1]));
+                program = editor.Assemble(assembly);
             }
             catch (Exception e)
             {
@@ -42,7 +49,7 @@ namespace EditorHost
                 return 1;
             }
 
-            foreach (string line in new UAssemblyDisassembler().DisassembleProgram(program))
+            foreach (string line in editor.DisassembleProgram(program))
             {
                 Console.WriteLine(line);
             }
@@ -51,5 +58,60 @@ namespace EditorHost
             Console.WriteLine("exported data: " + string.Join(", ", program.SymbolTable.GetExportedSymbols()));
             return 0;
         }
+
+        private static int ResolveType(string[] args)
+        {
+            var editor = new UdonEditorInterface();
+            editor.AddTypeResolver(new VRCTypeResolver());
+            Type type = editor.GetTypeFromTypeString(args[1]);
+            Console.WriteLine(type == null ? $"no type resolver knows '{args[1]}'" : $"{args[1]} -> {type.FullName}");
+            return type == null ? 1 : 0;
+        }
+
+        private static int Compile(string[] args)
+        {
+            var editor = new UdonEditorInterface();
+            UdonGraphData graph = GraphFile.Load(File.ReadAllText(args[1]));
+            string assembly;
+            try
+            {
+                assembly = editor.CompileGraph(graph, null, out _, out _);
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine($"{e.GetType().Name}: {e.Message}");
+                return 1;
+            }
+
+            Console.WriteLine(assembly);
+            return Assemble(editor, assembly);
+        }
+
+        /// <summary>Blocks the engine objects whose names it was given; value types and strings are safe.</summary>
+        private class NameBlacklist : IUdonSecurityBlacklist<UnityEngine.Object>
+        {
+            private readonly HashSet<string> _names;
+            public NameBlacklist(IEnumerable<string> names) => _names = new HashSet<string>(names);
+            public bool IsTypeSafe(Type type) => type.IsValueType || type == typeof(string);
+            public bool IsBlacklisted(object value) => value is UnityEngine.Object o && _names.Contains(o.name);
+        }
+
+        private static int SecureHeap(string[] args)
+        {
+            var blacklist = new NameBlacklist(new[] { args[1] });
+            var editor = new UdonEditorInterface(null, new UdonSecureHeapFactory(blacklist), blacklist, null, null, null, null, null, null);
+            IUdonHeap heap = editor.ConstructUdonHeap(3);
+            var blocked = new GameObject(args[1]);
+            var allowed = new GameObject(args[2]);
+            heap.SetHeapVariable(0, blocked, typeof(GameObject));
+            heap.SetHeapVariable(1, allowed, typeof(GameObject));
+            heap.SetHeapVariable(2, new[] { blocked, allowed }, typeof(GameObject[]));
+            Console.WriteLine($"{args[1]}: {Name(heap.GetHeapVariable(0))}");
+            Console.WriteLine($"{args[2]}: {Name(heap.GetHeapVariable(1))}");
+            Console.WriteLine($"array: [{string.Join(", ", Array.ConvertAll(heap.GetHeapVariable<GameObject[]>(2), Name))}]");
+            return 0;
+        }
+
+        private static string Name(object value) => value is UnityEngine.Object o ? o.name : "null";
     }
 }
