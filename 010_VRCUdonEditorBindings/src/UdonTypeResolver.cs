@@ -18,6 +18,8 @@ namespace VRC.Udon.EditorBindings
         {
             {"VRCUdonCommonInterfacesIUdonEventReceiver", typeof(Common.Interfaces.IUdonEventReceiver)},
             {"VRCUdonCommonInterfacesNetworkEventTarget", typeof(Common.Interfaces.NetworkEventTarget)},
+            // The compiler names receivers "VRCUdonUdonBehaviour"; the project holds that class as its base.
+            {"VRCUdonUdonBehaviour", typeof(SDK3.Components.AbstractUdonBehaviour)},
             {"UnityEngineScriptableObject", typeof(UnityEngine.ScriptableObject)}
         };
 

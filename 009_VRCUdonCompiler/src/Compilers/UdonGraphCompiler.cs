@@ -605,10 +605,10 @@ namespace VRC.Udon.Compiler.Compilers
                     if (node.fullName == "Type_VRCUdonCommonInterfacesIUdonEventReceiver")
                     {
                         // For the event receiver interface, the behaviour type itself is used as
-                        // the default, which matches the name rewrite in BuildAssemblyString. If
-                        // that type cannot be resolved, Type.GetType returns null and null is
-                        // stored.
-                        useType = Type.GetType("VRC.Udon.UdonBehaviour, VRC.Udon, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null");
+                        // the default, which matches the name rewrite in BuildAssemblyString (the
+                        // project holds it as AbstractUdonBehaviour). If that type cannot be
+                        // resolved, Type.GetType returns null and null is stored.
+                        useType = Type.GetType("VRC.SDK3.Components.AbstractUdonBehaviour, VRCSDK3, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null");
                     }
                     
                     state.heapDefaultValues.Add(typeIdentifierString, (useType, typeof(Type)));
