@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text.Json;
 using UnityEngine;
 using VRC.Udon.Common.Interfaces;
 using VRC.Udon.EditorBindings;
@@ -71,7 +73,8 @@ namespace EditorHost
         private static int Compile(string[] args)
         {
             var editor = new UdonEditorInterface();
-            UdonGraphData graph = GraphFile.Load(File.ReadAllText(args[1]));
+            editor.AddTypeResolver(new VRCTypeResolver());
+            UdonGraphData graph = LoadGraph(File.ReadAllText(args[1]));
             string assembly;
             try
             {
@@ -86,6 +89,40 @@ namespace EditorHost
             Console.WriteLine(assembly);
             return Assemble(editor, assembly);
         }
+
+        /// <summary>
+        /// Loads a graph saved as JSON of UdonGraphData's public fields; node values are JSON strings, booleans,
+        /// integers (int) or other numbers (float).
+        /// </summary>
+        private static UdonGraphData LoadGraph(string json)
+        {
+            JsonElement root = JsonDocument.Parse(json).RootElement;
+            var graph = new UdonGraphData { name = root.GetProperty("name").GetString() };
+            foreach (JsonElement saved in root.GetProperty("nodes").EnumerateArray())
+            {
+                UdonNodeData node = graph.AddNode(saved.GetProperty("fullName").GetString());
+                node.uid = saved.GetProperty("uid").GetString();
+                node.nodeUIDs = Strings(saved, "nodeUIDs");
+                node.flowUIDs = Strings(saved, "flowUIDs");
+                node.nodeValues = saved.TryGetProperty("nodeValues", out JsonElement values)
+                    ? values.EnumerateArray().Select(v => new SerializableObjectContainer(Value(v))).ToArray()
+                    : new SerializableObjectContainer[0];
+            }
+
+            return graph;
+        }
+
+        private static string[] Strings(JsonElement node, string field) =>
+            node.TryGetProperty(field, out JsonElement array) ? array.EnumerateArray().Select(e => e.GetString()).ToArray() : new string[0];
+
+        private static object Value(JsonElement value) => value.ValueKind switch
+        {
+            JsonValueKind.String => value.GetString(),
+            JsonValueKind.True => true,
+            JsonValueKind.False => false,
+            JsonValueKind.Number => value.TryGetInt32(out int i) ? i : (object)value.GetSingle(),
+            _ => null,
+        };
 
         /// <summary>Blocks the engine objects whose names it was given; value types and strings are safe.</summary>
         private class NameBlacklist : IUdonSecurityBlacklist<UnityEngine.Object>
