@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using VRC.Udon.Common.Interfaces;
-using VRC.Udon.Common.Utils;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
 
