@@ -25,6 +25,7 @@ namespace EditorHost
             { "type", ResolveType },
             { "compile", Compile },
             { "secureheap", SecureHeap },
+            { "proxy", ProxyCommand.Run },
         };
 
         public static int Main(string[] args)
