@@ -8,7 +8,6 @@ using VRC.Udon;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
 using VRC.Udon.ClientBindings;
-using VRC.Udon.ClientBindings.Interfaces;
 
 
 namespace VRC.Udon.Graph

@@ -102,7 +102,7 @@ namespace UnityEngine
         }
     }
 
-    public static partial class QualitySettings
+    public partial class QualitySettings
     {
         public static int antiAliasing { get; set; }
         public static int pixelLightCount { get; set; }

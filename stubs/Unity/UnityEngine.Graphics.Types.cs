@@ -60,10 +60,10 @@ namespace UnityEngine
     public enum MixedLightingMode {  }
     public enum MotionVectorGenerationMode {  }
     public partial class OcclusionPortal : global::UnityEngine.Component { }
-    public static partial class QualitySettings { }
+    public partial class QualitySettings { }
     public partial class ReflectionProbe : global::UnityEngine.Behaviour { }
     public partial struct RenderBuffer { }
-    public static partial class RenderSettings { }
+    public partial class RenderSettings { }
     public partial class RenderTexture : global::UnityEngine.Texture { }
     [System.Flags] public enum RenderTextureCreationFlags {  }
     public partial struct RenderTextureDescriptor { }

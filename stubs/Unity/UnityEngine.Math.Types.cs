@@ -6,7 +6,7 @@ namespace UnityEngine
     public enum ColorSpace {  }
     public partial struct FrustumPlanes { }
     public static partial class GeometryUtility { }
-    public static partial class Random
+    public partial class Random
     {
         public partial struct State { }
     }

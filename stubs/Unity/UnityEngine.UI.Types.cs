@@ -72,7 +72,7 @@ namespace UnityEngine.UI
     public partial class LayoutRebuilder { }
     public static partial class LayoutUtility { }
     public partial class Mask : global::UnityEngine.EventSystems.UIBehaviour { }
-    public static partial class MaskUtilities { }
+    public partial class MaskUtilities { }
     public partial class MaskableGraphic : global::UnityEngine.UI.Graphic
     {
         public partial class CullStateChangedEvent : global::UnityEngine.Events.UnityEvent<bool> { }
