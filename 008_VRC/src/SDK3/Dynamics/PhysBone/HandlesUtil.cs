@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEditor;
 using UnityEngine;
 
-namespace VRC.Dynamics
+namespace VRC.SDK3.Dynamics.PhysBone
 {
     /// <summary>
     /// Wire shapes drawn through Handles, and a batch of line vertices that shapes are added to first and drawn
