@@ -184,36 +184,42 @@ namespace EditorHost
             VRCContactReceiver sphere = Place<VRCContactReceiver>("SphereReceiver", Vector3.zero, ContactBase.ShapeType.Sphere, 0.5f, 0f);
             VRCContactReceiver capsule = Place<VRCContactReceiver>("CapsuleReceiver", new Vector3(0f, 0f, 5f), ContactBase.ShapeType.Capsule, 0.25f, 2f);
             sphere.receiverType = capsule.receiverType = ContactReceiver.ReceiverType.Proximity;
-            var senders = new[]
+            var sphereSenders = new[]
             {
                 Place<VRCContactSender>("Near", new Vector3(0.3f, 0f, 0f), ContactBase.ShapeType.Sphere, 0.1f, 0f),
                 Place<VRCContactSender>("Touching", new Vector3(0.6f, 0f, 0f), ContactBase.ShapeType.Sphere, 0.1f, 0f),
                 Place<VRCContactSender>("Far", new Vector3(2f, 0f, 0f), ContactBase.ShapeType.Sphere, 0.1f, 0f),
-                Place<VRCContactSender>("NearCapsuleAxis", new Vector3(0.2f, 0.8f, 5f), ContactBase.ShapeType.Sphere, 0.05f, 0f),
-                Place<VRCContactSender>("CapsuleSender", new Vector3(0f, 0.5f, 0.6f), ContactBase.ShapeType.Capsule, 0.1f, 1f),
+                Place<VRCContactSender>("UprightCapsule", new Vector3(0f, 0.5f, 0.4f), ContactBase.ShapeType.Capsule, 0.1f, 1f),
                 null,
             };
-            foreach (VRCContactReceiver receiver in new[] { sphere, capsule })
+            var capsuleSenders = new[]
+            {
+                Place<VRCContactSender>("BesideAxis", new Vector3(0.2f, 0.5f, 5f), ContactBase.ShapeType.Sphere, 0.05f, 0f),
+                Place<VRCContactSender>("AboveCap", new Vector3(0f, 1f, 5f), ContactBase.ShapeType.Sphere, 0.05f, 0f),
+                Place<VRCContactSender>("BesideCap", new Vector3(0.3f, 1f, 5f), ContactBase.ShapeType.Sphere, 0.05f, 0f),
+                null,
+            };
+            foreach (var (receiver, senders) in new[] { (sphere, sphereSenders), (capsule, capsuleSenders) })
             {
                 Console.WriteLine($"{receiver.name} ({receiver.shapeType}, radius {F(receiver.radius)}, height {F(receiver.height)}) at {DrawnLog.Format(receiver.transform.position)}:");
                 foreach (VRCContactSender sender in senders)
                 {
-                    string label = sender == null ? "null sender" : $"{sender.name} ({sender.shapeType}, radius {F(sender.radius)}) at {DrawnLog.Format(sender.transform.position)}";
+                    string label = sender == null ? "null sender" : $"{sender.name} ({sender.shapeType}, radius {F(sender.radius)}{(sender.shapeType == ContactBase.ShapeType.Capsule ? ", height " + F(sender.height) : "")}) at {DrawnLog.Format(sender.transform.position)}";
                     Console.WriteLine($"  {label}: proximity {F(receiver.CalculateProximity(sender))}");
                 }
             }
 
-            ContactSenderProxy proxy = new ContactSenderProxy(senders[0]);
-            Console.WriteLine($"proxy of Near == Near: {senders[0] == proxy}");
-            Console.WriteLine($"proxy of Near == Touching: {senders[1] == proxy}");
-            Console.WriteLine($"Near.Equals(proxy of Near): {senders[0].Equals((object)proxy)}");
+            ContactSenderProxy proxy = new ContactSenderProxy(sphereSenders[0]);
+            Console.WriteLine($"proxy of Near == Near: {sphereSenders[0] == proxy}");
+            Console.WriteLine($"proxy of Near == Touching: {sphereSenders[1] == proxy}");
+            Console.WriteLine($"Near.Equals(proxy of Near): {sphereSenders[0].Equals((object)proxy)}");
             Console.WriteLine($"null sender == null proxy: {(VRCContactSender)null == (ContactSenderProxy)null}");
             return 0;
         }
 
         /// <summary>
         /// Opens the CustomEditor for the component as the editor does (selected), draws the inspector, then the
-        /// component's gizmos (selected, then as part of a selected hierarchy), and prints what was drawn.
+        /// component's gizmos as for a selected object, and prints what was drawn.
         /// </summary>
         public static int Inspect(string[] args)
         {
@@ -223,7 +229,7 @@ namespace EditorHost
             switch (type)
             {
                 case "VRCPhysBone":
-                    component = animator.GetComponentsInChildren<VRCPhysBone>(true).First();
+                    component = animator.GetComponentsInChildren<VRCPhysBone>(true).First(pb => pb.GetRootTransform().name == "Tail");
                     break;
                 case "VRCPhysBoneCollider":
                     component = animator.GetComponentsInChildren<VRCPhysBoneCollider>(true).First();
@@ -267,8 +273,7 @@ namespace EditorHost
             Editor editor = Editor.CreateEditor(component);
             Console.WriteLine($"{editor.GetType().Name} for {component.GetType().Name} on {component.name}:");
             editor.OnInspectorGUI();
-            DrawGizmo.DrawFor(component, GizmoType.Selected);
-            DrawGizmo.DrawFor(component, GizmoType.InSelectionHierarchy);
+            DrawGizmo.DrawFor(component, GizmoType.Selected | GizmoType.Active | GizmoType.InSelectionHierarchy);
             foreach (string line in DrawnLog.Lines)
                 Console.WriteLine("  " + line);
             return 0;

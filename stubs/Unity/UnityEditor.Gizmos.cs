@@ -19,30 +19,24 @@ namespace UnityEditor
 
         /// <summary>
         /// Stand-in only, doing what the scene view does for a component: calls every static DrawGizmo method of
-        /// the loaded assemblies that takes the component's type and whose options share a flag with gizmoType.
+        /// the script assemblies that takes the component's type and whose options share a flag with gizmoType.
         /// Returns how many were called.
         /// </summary>
         public static int DrawFor(Component component, GizmoType gizmoType)
         {
             int called = 0;
-            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            foreach (Type type in Editor.AllTypes())
             {
-                Type[] types;
-                try { types = assembly.GetTypes(); }
-                catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
-                foreach (Type type in types)
+                foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    {
-                        DrawGizmo attribute = method.GetCustomAttribute<DrawGizmo>();
-                        ParameterInfo[] parameters = method.GetParameters();
-                        if (attribute == null || parameters.Length != 2 || !parameters[0].ParameterType.IsInstanceOfType(component)
-                            || ((int)attribute.drawOptions & (int)gizmoType) == 0)
-                            continue;
-                        DrawnLog.Add("[Gizmo " + type.Name + "." + method.Name + "]");
-                        method.Invoke(null, new object[] { component, gizmoType });
-                        called++;
-                    }
+                    DrawGizmo attribute = method.GetCustomAttribute<DrawGizmo>();
+                    ParameterInfo[] parameters = method.GetParameters();
+                    if (attribute == null || parameters.Length != 2 || !parameters[0].ParameterType.IsInstanceOfType(component)
+                        || ((int)attribute.drawOptions & (int)gizmoType) == 0)
+                        continue;
+                    DrawnLog.Add("[Gizmo " + type.Name + "." + method.Name + "]");
+                    method.Invoke(null, new object[] { component, gizmoType });
+                    called++;
                 }
             }
             return called;

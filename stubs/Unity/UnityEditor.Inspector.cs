@@ -151,7 +151,7 @@ namespace UnityEditor
 
         /// <summary>
         /// As the editor does: the CustomEditor class for the targets' type (or, where it allows, a base type) from
-        /// the loaded assemblies, else a default inspector; targets are set before its OnEnable runs.
+        /// the script assemblies, else a default inspector; targets are set before its OnEnable runs.
         /// </summary>
         public static Editor CreateEditor(Object[] targetObjects)
         {
@@ -163,29 +163,57 @@ namespace UnityEditor
             return editor;
         }
 
-        static Type FindEditorType(Type inspected)
+        static bool s_AssembliesLoaded;
+
+        /// <summary>
+        /// The types of every script assembly (one built against the engine), as the editor has them all loaded: the
+        /// assemblies beside the host are loaded on first use.
+        /// </summary>
+        internal static IEnumerable<Type> AllTypes()
         {
-            Type best = null;
-            int bestDepth = int.MaxValue;
+            if (!s_AssembliesLoaded)
+            {
+                s_AssembliesLoaded = true;
+                HashSet<string> loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+                foreach (string file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+                {
+                    if (loaded.Contains(System.IO.Path.GetFileNameWithoutExtension(file)))
+                        continue;
+                    try { Assembly.LoadFrom(file); }
+                    catch (BadImageFormatException) { }
+                    catch (System.IO.FileLoadException) { }
+                }
+            }
+            string engine = typeof(Object).Assembly.GetName().Name;
             foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
             {
+                if (!assembly.GetReferencedAssemblies().Any(r => r.Name == engine))
+                    continue;
                 Type[] types;
                 try { types = assembly.GetTypes(); }
                 catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                 foreach (Type type in types)
+                    yield return type;
+            }
+        }
+
+        static Type FindEditorType(Type inspected)
+        {
+            Type best = null;
+            int bestDepth = int.MaxValue;
+            foreach (Type type in AllTypes())
+            {
+                if (!typeof(Editor).IsAssignableFrom(type) || type.IsAbstract)
+                    continue;
+                foreach (CustomEditor attribute in type.GetCustomAttributes<CustomEditor>(false))
                 {
-                    if (!typeof(Editor).IsAssignableFrom(type) || type.IsAbstract)
-                        continue;
-                    foreach (CustomEditor attribute in type.GetCustomAttributes<CustomEditor>(false))
+                    int depth = 0;
+                    for (Type t = inspected; t != null; t = t.BaseType, depth++)
                     {
-                        int depth = 0;
-                        for (Type t = inspected; t != null; t = t.BaseType, depth++)
+                        if (t == attribute.inspectedType && (depth == 0 || attribute.editorForChildClasses) && depth < bestDepth)
                         {
-                            if (t == attribute.inspectedType && (depth == 0 || attribute.editorForChildClasses) && depth < bestDepth)
-                            {
-                                best = type;
-                                bestDepth = depth;
-                            }
+                            best = type;
+                            bestDepth = depth;
                         }
                     }
                 }
