@@ -7,16 +7,8 @@ using Object = UnityEngine.Object;
 
 namespace UnityEditor
 {
-    [AttributeUsage(AttributeTargets.Method)]
-    public partial class DrawGizmo : Attribute
+    public partial class DrawGizmoAttribute
     {
-        public DrawGizmo(GizmoType gizmo)
-        {
-            drawOptions = gizmo;
-        }
-
-        public GizmoType drawOptions;
-
         /// <summary>
         /// Stand-in only, doing what the scene view does for a component: calls every static DrawGizmo method of
         /// the script assemblies that takes the component's type and whose options share a flag with gizmoType.
@@ -29,10 +21,10 @@ namespace UnityEditor
             {
                 foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    DrawGizmo attribute = method.GetCustomAttribute<DrawGizmo>();
+                    CustomAttributeData attribute = method.GetCustomAttributesData().FirstOrDefault(a => a.AttributeType == typeof(DrawGizmoAttribute));
                     ParameterInfo[] parameters = method.GetParameters();
                     if (attribute == null || parameters.Length != 2 || !parameters[0].ParameterType.IsInstanceOfType(component)
-                        || ((int)attribute.drawOptions & (int)gizmoType) == 0)
+                        || ((int)attribute.ConstructorArguments[0].Value & (int)gizmoType) == 0)
                         continue;
                     DrawnLog.Add("[Gizmo " + type.Name + "." + method.Name + "]");
                     method.Invoke(null, new object[] { component, gizmoType });

@@ -1,4 +1,4 @@
-// Stands in for the engine's editor: inspectors (Editor, CustomEditor, SerializedObject/SerializedProperty over the target's fields by reflection) and the IMGUI calls they make, which draw nothing and record what they were asked to draw (DrawnLog) so a host can print it.
+// Stands in for the engine's editor: inspectors (Editor found through CustomEditorAttribute, SerializedObject/SerializedProperty over the target's fields by reflection) and the IMGUI calls they make, which draw nothing and record what they were asked to draw (DrawnLog) so a host can print it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -83,24 +83,6 @@ namespace UnityEditor
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
     }
-
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public partial class CustomEditor : Attribute
-    {
-        public CustomEditor(Type inspectedType) : this(inspectedType, false) { }
-
-        public CustomEditor(Type inspectedType, bool editorForChildClasses)
-        {
-            this.inspectedType = inspectedType;
-            this.editorForChildClasses = editorForChildClasses;
-        }
-
-        internal Type inspectedType;
-        internal bool editorForChildClasses;
-    }
-
-    [AttributeUsage(AttributeTargets.Class)]
-    public partial class CanEditMultipleObjects : Attribute { }
 
     public partial class Editor
     {
@@ -205,12 +187,15 @@ namespace UnityEditor
             {
                 if (!typeof(Editor).IsAssignableFrom(type) || type.IsAbstract)
                     continue;
-                foreach (CustomEditor attribute in type.GetCustomAttributes<CustomEditor>(false))
+                // The attribute's constructor arguments are read as written, whatever the attribute keeps of them.
+                foreach (CustomAttributeData attribute in type.GetCustomAttributesData().Where(a => a.AttributeType == typeof(CustomEditorAttribute)))
                 {
+                    Type inspectedType = (Type)attribute.ConstructorArguments[0].Value;
+                    bool editorForChildClasses = attribute.ConstructorArguments.Count > 1 && (bool)attribute.ConstructorArguments[1].Value;
                     int depth = 0;
                     for (Type t = inspected; t != null; t = t.BaseType, depth++)
                     {
-                        if (t == attribute.inspectedType && (depth == 0 || attribute.editorForChildClasses) && depth < bestDepth)
+                        if (t == inspectedType && (depth == 0 || editorForChildClasses) && depth < bestDepth)
                         {
                             best = type;
                             bestDepth = depth;
@@ -280,7 +265,7 @@ namespace UnityEditor
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsNotSerialized || (!f.IsPublic && !f.IsDefined(typeof(SerializeField), true)))
+                    if (f.IsNotSerialized || (!f.IsPublic && !f.IsDefined(typeof(SerializeFieldAttribute), true)))
                         continue;
                     yield return f;
                 }
