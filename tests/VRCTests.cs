@@ -85,7 +85,7 @@ namespace Tests
             collider.radius = 0.1f;
 
             DrawnLog.Clear();
-            Assert.Equal(1, DrawGizmoAttribute.DrawFor(collider, GizmoType.Selected));
+            Assert.Equal(1, SceneViewGizmos.Draw(collider, GizmoType.Selected));
 
             Assert.Equal(3, DrawnLog.Lines.Count(l => l.Contains("Handles.DrawWireDisc") && l.Contains("r=0.3 a=1")));
         }
@@ -97,7 +97,7 @@ namespace Tests
             Selection.activeGameObject = pb.gameObject;
 
             DrawnLog.Clear();
-            DrawGizmoAttribute.DrawFor(pb, GizmoType.Selected);
+            SceneViewGizmos.Draw(pb, GizmoType.Selected);
 
             // One segment (chain to its child) and its capsule; the end bone has no endpoint and draws nothing.
             Assert.Equal(1, DrawnLog.Lines.Count(l => l.StartsWith("Handles.DrawLines 1 segments")));

@@ -273,7 +273,7 @@ namespace EditorHost
             Editor editor = Editor.CreateEditor(component);
             Console.WriteLine($"{editor.GetType().Name} for {component.GetType().Name} on {component.name}:");
             editor.OnInspectorGUI();
-            DrawGizmoAttribute.DrawFor(component, GizmoType.Selected | GizmoType.Active | GizmoType.InSelectionHierarchy);
+            SceneViewGizmos.Draw(component, GizmoType.Selected | GizmoType.Active | GizmoType.InSelectionHierarchy);
             foreach (string line in DrawnLog.Lines)
                 Console.WriteLine("  " + line);
             return 0;

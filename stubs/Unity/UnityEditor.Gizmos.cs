@@ -1,4 +1,4 @@
-// Stands in for the engine's scene-view drawing: Gizmos, Handles, Selection and the DrawGizmo calls the editor makes; nothing is rendered, each shape is recorded in DrawnLog in world space.
+// Stands in for the engine's scene-view drawing: Gizmos, Handles, Selection and the scene view's calls of DrawGizmo methods; nothing is rendered, each shape is recorded in DrawnLog in world space.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -7,21 +7,24 @@ using Object = UnityEngine.Object;
 
 namespace UnityEditor
 {
-    public partial class DrawGizmoAttribute
+    /// <summary>
+    /// Stand-in only: the scene view's calls of DrawGizmo methods.
+    /// </summary>
+    public static class SceneViewGizmos
     {
         /// <summary>
-        /// Stand-in only, doing what the scene view does for a component: calls every static DrawGizmo method of
+        /// Does what the scene view does for a component: calls every static DrawGizmo method of
         /// the script assemblies that takes the component's type and whose options share a flag with gizmoType.
         /// Returns how many were called.
         /// </summary>
-        public static int DrawFor(Component component, GizmoType gizmoType)
+        public static int Draw(Component component, GizmoType gizmoType)
         {
             int called = 0;
             foreach (Type type in Editor.AllTypes())
             {
                 foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    CustomAttributeData attribute = method.GetCustomAttributesData().FirstOrDefault(a => a.AttributeType == typeof(DrawGizmoAttribute));
+                    CustomAttributeData attribute = method.GetCustomAttributesData().FirstOrDefault(a => Editor.IsAttribute(a, "DrawGizmo"));
                     ParameterInfo[] parameters = method.GetParameters();
                     if (attribute == null || parameters.Length != 2 || !parameters[0].ParameterType.IsInstanceOfType(component)
                         || ((int)attribute.ConstructorArguments[0].Value & (int)gizmoType) == 0)

@@ -1,4 +1,4 @@
-// Stands in for the engine's editor: inspectors (Editor found through CustomEditorAttribute, SerializedObject/SerializedProperty over the target's fields by reflection) and the IMGUI calls they make, which draw nothing and record what they were asked to draw (DrawnLog) so a host can print it.
+// Stands in for the engine's editor: inspectors (Editor found through its CustomEditor attribute, SerializedObject/SerializedProperty over the target's fields by reflection) and the IMGUI calls they make, which draw nothing and record what they were asked to draw (DrawnLog) so a host can print it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -179,6 +179,15 @@ namespace UnityEditor
             }
         }
 
+        /// <summary>
+        /// Whether the attribute is the engine's attribute of that name (written with or without the Attribute suffix).
+        /// </summary>
+        internal static bool IsAttribute(CustomAttributeData attribute, string name)
+        {
+            Type type = attribute.AttributeType;
+            return type.Assembly == typeof(Editor).Assembly && (type.Name == name || type.Name == name + "Attribute");
+        }
+
         static Type FindEditorType(Type inspected)
         {
             Type best = null;
@@ -188,7 +197,7 @@ namespace UnityEditor
                 if (!typeof(Editor).IsAssignableFrom(type) || type.IsAbstract)
                     continue;
                 // The attribute's constructor arguments are read as written, whatever the attribute keeps of them.
-                foreach (CustomAttributeData attribute in type.GetCustomAttributesData().Where(a => a.AttributeType == typeof(CustomEditorAttribute)))
+                foreach (CustomAttributeData attribute in type.GetCustomAttributesData().Where(a => IsAttribute(a, "CustomEditor")))
                 {
                     Type inspectedType = (Type)attribute.ConstructorArguments[0].Value;
                     bool editorForChildClasses = attribute.ConstructorArguments.Count > 1 && (bool)attribute.ConstructorArguments[1].Value;
