@@ -274,7 +274,7 @@ namespace UnityEditor
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsNotSerialized || (!f.IsPublic && !f.IsDefined(typeof(SerializeFieldAttribute), true)))
+                    if (f.IsNotSerialized || (!f.IsPublic && !f.GetCustomAttributesData().Any(a => Editor.IsAttribute(a, "SerializeField"))))
                         continue;
                     yield return f;
                 }
