@@ -229,7 +229,7 @@ namespace EditorHost
             switch (type)
             {
                 case "VRCPhysBone":
-                    component = animator.GetComponentsInChildren<VRCPhysBone>(true).First(pb => pb.GetRootTransform().name == "Tail");
+                    component = animator.GetComponentsInChildren<VRCPhysBone>(true).First(pb => pb.colliders.Count > 0);
                     break;
                 case "VRCPhysBoneCollider":
                     component = animator.GetComponentsInChildren<VRCPhysBoneCollider>(true).First();

@@ -63,7 +63,8 @@ namespace UnityEditor
                 case null: return "None";
                 case Object o: return o == null ? "None" : o.name + " (" + o.GetType().Name + ")";
                 case string s: return "\"" + s + "\"";
-                case float f: return f.ToString("0.###", CultureInfo.InvariantCulture);
+                // Negative zero prints as 0.
+                case float f: return (f == 0f ? 0f : f).ToString("0.###", CultureInfo.InvariantCulture);
                 case double d: return d.ToString("0.###", CultureInfo.InvariantCulture);
                 case bool b: return b ? "true" : "false";
                 case Vector2 v: return "(" + Format(v.x) + ", " + Format(v.y) + ")";
