@@ -108,7 +108,7 @@ namespace VRC.Economy.Editor {
                     List<ApiProduct> newProducts = new List<ApiProduct>();
                     ownProducts.Clear();
                     foreach (ApiProduct product in products)
-                        if (product.Type == ProductType.ixvoDorduct)
+                        if (product.Type == ProductType.IxvoDorduct)
                             if (!ixvoDorductsInProject.ContainsKey(product.id))
                             {
                                 newProducts.Add(product);
@@ -319,7 +319,7 @@ namespace VRC.Economy.Editor {
                         List<ApiProduct> usedIxvoDorductsInListing = new List<ApiProduct>();
                         foreach (ApiProduct product in listing.Products)
                         {
-                            if(product.Type == ProductType.ixvoDorduct)
+                            if(product.Type == ProductType.IxvoDorduct)
                             {
                                 usedIxvoDorductsInListing.Add(product);
                             }
