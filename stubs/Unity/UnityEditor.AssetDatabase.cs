@@ -18,11 +18,28 @@ namespace UnityEditor
         /// <summary>
         /// Every asset loaded or created, by path, so a path always gives the same object.
         /// </summary>
-        static readonly Dictionary<string, Object> loaded = new Dictionary<string, Object>();
+        static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
+        static string s_LoadedProject;
         static readonly Regex GuidReference = new Regex(@"guid: ([0-9a-f]{32})");
         static int editingDepth;
 
         internal static IEnumerable<Object> LoadedAssets => loaded.Values;
+
+        /// <summary>
+        /// Another project folder starts with nothing loaded.
+        /// </summary>
+        static Dictionary<string, Object> loaded
+        {
+            get
+            {
+                if (s_LoadedProject != Directory.GetCurrentDirectory())
+                {
+                    s_Loaded.Clear();
+                    s_LoadedProject = Directory.GetCurrentDirectory();
+                }
+                return s_Loaded;
+            }
+        }
 
         static string Full(string path) => Path.Combine(Directory.GetCurrentDirectory(), path);
 
@@ -143,18 +160,18 @@ namespace UnityEditor
         public static string[] GetDependencies(string pathName)
         {
             var found = new List<string>();
-            var pending = new Stack<string>();
-            pending.Push(pathName);
+            var pending = new Queue<string>();
+            pending.Enqueue(pathName);
             while (pending.Count > 0)
             {
-                string path = pending.Pop();
+                string path = pending.Dequeue();
                 if (string.IsNullOrEmpty(path) || found.Contains(path) || !File.Exists(Full(path)))
                     continue;
                 found.Add(path);
                 if (AssetType(path) == typeof(Texture2D))
                     continue;
                 foreach (Match match in GuidReference.Matches(File.ReadAllText(Full(path))))
-                    pending.Push(GUIDToAssetPath(match.Groups[1].Value));
+                    pending.Enqueue(GUIDToAssetPath(match.Groups[1].Value));
             }
             return found.ToArray();
         }
@@ -221,23 +238,12 @@ namespace UnityEditor
         public static void StartAssetEditing() => editingDepth++;
         public static void StopAssetEditing() => editingDepth = Math.Max(0, editingDepth - 1);
 
-        static IEnumerable<FieldInfo> SerializedFields(Type type)
-        {
-            var chain = new List<Type>();
-            for (Type t = type; t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType)
-                chain.Insert(0, t);
-            foreach (Type t in chain)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if ((f.IsPublic || f.IsDefined(typeof(SerializeFieldAttribute))) && !f.IsNotSerialized)
-                        yield return f;
-        }
-
         static void WriteFields(Object asset, string path)
         {
             var text = new StringBuilder("%YAML 1.1\n--- !u!114 &11400000\nMonoBehaviour:\n");
             text.Append("  m_Name: ").Append(asset.name).Append('\n');
             text.Append("  m_Script: ").Append(asset.GetType().FullName).Append('\n');
-            foreach (FieldInfo field in SerializedFields(asset.GetType()))
+            foreach (FieldInfo field in SerializedObject.SerializedFields(asset.GetType()))
             {
                 object value = field.GetValue(asset);
                 string written;
@@ -266,7 +272,7 @@ namespace UnityEditor
                 if (line.StartsWith("  ") && colon > 0)
                     values[line.Substring(2, colon - 2)] = line.Substring(colon + 2);
             }
-            foreach (FieldInfo field in SerializedFields(asset.GetType()))
+            foreach (FieldInfo field in SerializedObject.SerializedFields(asset.GetType()))
             {
                 if (!values.TryGetValue(field.Name, out string written))
                     continue;
