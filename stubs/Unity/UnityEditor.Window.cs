@@ -38,8 +38,12 @@ namespace UnityEditor
             return window;
         }
 
+        /// <summary>
+        /// The window's elements leave the editor, and their scheduled items with them.
+        /// </summary>
         public void Close()
         {
+            PanelClock.items.RemoveAll(item => item.element.IsUnder(m_Root));
             openWindows.Remove(this);
             if (focusedWindow == this)
                 focusedWindow = null;

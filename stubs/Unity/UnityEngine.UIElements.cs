@@ -65,6 +65,14 @@ namespace UnityEngine.UIElements
         public bool enabledSelf => m_Enabled;
         public bool enabledInHierarchy => m_Enabled && (parent == null || parent.enabledInHierarchy);
 
+        internal bool IsUnder(VisualElement ancestor)
+        {
+            for (VisualElement e = this; e != null; e = e.parent)
+                if (e == ancestor)
+                    return true;
+            return false;
+        }
+
         public VisualElementScheduler schedule => new VisualElementScheduler(this);
         public ExperimentalFeatures experimental => new ExperimentalFeatures(this);
     }
