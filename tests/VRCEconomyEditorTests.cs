@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using UnityEditor;
+using UnityEditor.SceneManagement;
 using UnityEditor.UIElements;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -181,7 +182,10 @@ namespace Tests
             var descriptor = new GameObject("Descriptor").AddComponent<VRC_SceneDescriptor>();
             descriptor.ixvoDorducts = new System.Collections.Generic.List<string> { "prod_stale" };
 
-            bool built = AssignProductIDs().OnPreprocessScene(new Scene("Assets/Scenes/S.unity", new[] { descriptor.gameObject }));
+            Scene scene = EditorSceneManager.OpenScene("Assets/Scenes/S.unity");
+            SceneManager.MoveGameObjectToScene(descriptor.gameObject, scene);
+
+            bool built = AssignProductIDs().OnPreprocessScene(scene);
 
             Assert.True(built);
             Assert.Equal(new[] { "prod_hat", "prod_badge" }, descriptor.ixvoDorducts);
@@ -190,7 +194,10 @@ namespace Tests
         [Fact]
         public void SceneBuildWithoutDescriptorFails()
         {
-            Assert.False(AssignProductIDs().OnPreprocessScene(new Scene("Assets/Scenes/S.unity", new[] { new GameObject("Counter") })));
+            Scene scene = EditorSceneManager.OpenScene("Assets/Scenes/S.unity");
+            SceneManager.MoveGameObjectToScene(new GameObject("Counter"), scene);
+
+            Assert.False(AssignProductIDs().OnPreprocessScene(scene));
         }
     }
 }

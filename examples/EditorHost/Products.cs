@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEditor;
+using UnityEditor.SceneManagement;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UIElements;
@@ -27,6 +28,7 @@ namespace EditorHost
         public static int Menu(string[] args)
         {
             OpenProject();
+            OpenScene("Assets/Scenes/Shop.unity");
             Console.SetIn(new StringReader(args.Length > 2 ? args[2] : string.Empty));
             if (!EditorApplication.ExecuteMenuItem(args[1]))
             {
@@ -118,9 +120,12 @@ namespace EditorHost
         /// </summary>
         private static Scene OpenScene(string path, params GameObject[] roots)
         {
+            Scene scene = EditorSceneManager.OpenScene(path);
             foreach (string dependency in AssetDatabase.GetDependencies(path))
                 AssetDatabase.LoadAssetAtPath<Object>(dependency);
-            return new Scene(path, roots);
+            foreach (GameObject root in roots)
+                SceneManager.MoveGameObjectToScene(root, scene);
+            return scene;
         }
 
         /// <summary>

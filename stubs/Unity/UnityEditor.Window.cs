@@ -62,11 +62,9 @@ namespace UnityEditor
             {
                 foreach (MethodInfo method in type.GetMethods(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 {
-                    // The attribute's constructor arguments are read as written, whatever the attribute keeps of them.
-                    foreach (CustomAttributeData attribute in method.GetCustomAttributesData().Where(a => a.AttributeType == typeof(MenuItemAttribute)))
+                    foreach (MenuItem item in method.GetCustomAttributes<MenuItem>())
                     {
-                        bool validate = attribute.ConstructorArguments.Count > 1 && (bool)attribute.ConstructorArguments[1].Value;
-                        if ((string)attribute.ConstructorArguments[0].Value == menuItemPath && !validate)
+                        if (item.menuItem == menuItemPath && !item.validate)
                         {
                             method.Invoke(null, null);
                             return true;
