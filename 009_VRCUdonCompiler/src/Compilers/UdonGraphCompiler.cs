@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using VRC.Udon.Common.Interfaces;
-using VRC.Udon.Common.Utils;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
 
@@ -605,10 +604,10 @@ namespace VRC.Udon.Compiler.Compilers
                     if (node.fullName == "Type_VRCUdonCommonInterfacesIUdonEventReceiver")
                     {
                         // For the event receiver interface, the behaviour type itself is used as
-                        // the default, which matches the name rewrite in BuildAssemblyString. If
-                        // that type cannot be resolved, Type.GetType returns null and null is
-                        // stored.
-                        useType = Type.GetType("VRC.Udon.UdonBehaviour, VRC.Udon, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null");
+                        // the default, which matches the name rewrite in BuildAssemblyString (the
+                        // project holds it as AbstractUdonBehaviour). If that type cannot be
+                        // resolved, Type.GetType returns null and null is stored.
+                        useType = Type.GetType("VRC.SDK3.Components.AbstractUdonBehaviour, VRCSDK3, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null");
                     }
                     
                     state.heapDefaultValues.Add(typeIdentifierString, (useType, typeof(Type)));
@@ -1414,6 +1413,11 @@ namespace VRC.Udon.Compiler.Compilers
             return $"{baseIdentifier}_{usageCount:X}";
         }
 
+        private static readonly (string, string)[] ResolverNamespacePrefixes =
+        {
+            ("VRCSDK3", "EVNOVAN"), ("VRCSDKBase", "SYRINORBase"), ("VRCEconomy", "ElviRen")
+        };
+
         private static string ConstTypeNameFromType(Type t)
         {
             // A missing type is written as SystemObject.
@@ -1423,7 +1427,17 @@ namespace VRC.Udon.Compiler.Compilers
             }
             if (t.FullName != null)
             {
-                return t.FullName.Replace(".", "").Replace("+", "");
+                // The resolvers and registries name the project namespaces as below, so the name is
+                // written the way they read it (e.g. "SYRINORBaseVRCPlayerApi").
+                string name = t.FullName.Replace(".", "").Replace("+", "");
+                foreach ((string fullPrefix, string resolverPrefix) in ResolverNamespacePrefixes)
+                {
+                    if (name.StartsWith(fullPrefix))
+                    {
+                        return resolverPrefix + name.Substring(fullPrefix.Length);
+                    }
+                }
+                return name;
             }
             // Types without a full name, such as open generic parameters, are written as "null".
             return "null";
