@@ -98,7 +98,8 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// Nothing is decoded: a texture keeps the encoded bytes it was loaded from, and gives them back as its PNG.
+    /// No pixels are decoded: a texture keeps the encoded bytes it was loaded from and gives them back as its
+    /// PNG.
     /// </summary>
     public static partial class ImageConversion
     {
