@@ -26,6 +26,12 @@ namespace EditorHost
             { "compile", Compile },
             { "secureheap", SecureHeap },
             { "proxy", ProxyCommand.Run },
+            { "migrate", Dynamics.Migrate },
+            { "scan", Dynamics.Scan },
+            { "contacts", Dynamics.Contacts },
+            { "inspect", args => args.Length > 1 && args[1] == "IxvoDorduct" ? Products.Inspect(args) : Dynamics.Inspect(args) },
+            { "menu", Products.Menu },
+            { "build-scene", Products.BuildScene },
         };
 
         public static int Main(string[] args)
