@@ -17,7 +17,7 @@ namespace EditorHost
     /// Does what the engine's editor does for the project's classes: creates them and feeds them the
     /// input named on the command line.
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         private static readonly Dictionary<string, Func<string[], int>> Commands = new Dictionary<string, Func<string[], int>>
         {
@@ -26,6 +26,10 @@ namespace EditorHost
             { "compile", Compile },
             { "secureheap", SecureHeap },
             { "proxy", ProxyCommand.Run },
+            { "nodes", Nodes },
+            { "node", Node },
+            { "json", Json },
+            { "components", ComponentsCommand.Run },
             { "migrate", Dynamics.Migrate },
             { "scan", Dynamics.Scan },
             { "contacts", Dynamics.Contacts },

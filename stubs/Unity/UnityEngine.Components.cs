@@ -239,3 +239,11 @@ namespace Unity.Collections.LowLevel.Unsafe
         public static int SizeOf<T>() where T : struct => System.Runtime.CompilerServices.Unsafe.SizeOf<T>();
     }
 }
+
+namespace UnityEngine
+{
+    public partial class Material
+    {
+        public Material(Shader shader) { }
+    }
+}
