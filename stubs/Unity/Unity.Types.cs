@@ -17,5 +17,5 @@ namespace Unity.Collections
 
 namespace Unity.Collections.LowLevel.Unsafe
 {
-    public static partial class UnsafeUtility { }
+    public partial class UnsafeUtility { }
 }

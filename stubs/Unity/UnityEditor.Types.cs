@@ -3,23 +3,23 @@
 
 namespace UnityEditor
 {
-    public static partial class AssetDatabase { }
+    public partial class AssetDatabase { }
     public partial class Editor : global::UnityEngine.ScriptableObject { }
     public partial class EditorGUI
     {
         public partial class DisabledGroupScope { }
     }
-    public static partial class EditorGUILayout { }
+    public partial class EditorGUILayout { }
     public partial class EditorGUIUtility { }
-    public static partial class EditorPrefs { }
+    public partial class EditorPrefs { }
     public partial class EditorStyles { }
-    public static partial class EditorUtility { }
+    public partial class EditorUtility { }
     public partial class EditorWindow : global::UnityEngine.ScriptableObject { }
     public partial class GenericMenu { }
-    public static partial class HandleUtility { }
+    public partial class HandleUtility { }
     public partial class Handles { }
     public enum MessageType { Error, Info, Warning }
-    public static partial class Selection { }
+    public partial class Selection { }
     public partial class SerializedObject { }
     public partial class SerializedProperty { }
 }

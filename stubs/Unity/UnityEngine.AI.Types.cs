@@ -3,7 +3,7 @@
 
 namespace UnityEngine.AI
 {
-    public static partial class NavMesh
+    public partial class NavMesh
     {
         public delegate void OnNavMeshPreUpdate();
     }

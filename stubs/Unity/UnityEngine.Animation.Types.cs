@@ -20,7 +20,7 @@ namespace UnityEngine
     public partial struct AnimatorStateInfo { }
     public partial struct AnimatorTransitionInfo { }
     public enum AnimatorUpdateMode {  }
-    public static partial class AnimatorUtility { }
+    public partial class AnimatorUtility { }
     public enum ArmDof {  }
     public partial class Avatar : global::UnityEngine.Object { }
     public partial class AvatarBuilder { }
@@ -40,7 +40,7 @@ namespace UnityEngine
     public enum HumanPartDof {  }
     public partial struct HumanPose { }
     public partial class HumanPoseHandler { }
-    public static partial class HumanTrait { }
+    public partial class HumanTrait { }
     public enum LegDof {  }
     public partial struct MatchTargetWeightMask { }
     public partial class Motion : global::UnityEngine.Object { }

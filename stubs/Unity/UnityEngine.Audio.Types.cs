@@ -19,7 +19,7 @@ namespace UnityEngine
     public enum AudioReverbPreset {  }
     public partial class AudioReverbZone : global::UnityEngine.Behaviour { }
     public enum AudioRolloffMode {  }
-    public static partial class AudioSettings { }
+    public partial class AudioSettings { }
     public partial class AudioSource : global::UnityEngine.Behaviour { }
     public enum AudioSourceCurveType {  }
     public enum AudioVelocityUpdateMode {  }

@@ -14,7 +14,7 @@ namespace UnityEngine
     public partial class Font : global::UnityEngine.Object { }
     public enum FontStyle {  }
     public partial class GUIContent { }
-    public static partial class GUILayout { }
+    public partial class GUILayout { }
     public partial class GUILayoutOption { }
     public enum HorizontalWrapMode {  }
     public partial class RectTransform : global::UnityEngine.Transform

@@ -6,5 +6,5 @@ namespace UnityEngine
     public partial class AsyncOperation : global::UnityEngine.YieldInstruction { }
     public interface ILogger { }
     public enum LogOption {  }
-    public static partial class Resources { }
+    public partial class Resources { }
 }

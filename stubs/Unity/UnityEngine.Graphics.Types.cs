@@ -32,12 +32,12 @@ namespace UnityEngine
     public partial class Flare : global::UnityEngine.Object { }
     public enum FocusType { Keyboard }
     public enum FogMode {  }
-    public static partial class Gizmos { }
+    public partial class Gizmos { }
     public partial class Gradient { }
     public partial struct GradientAlphaKey { }
     public partial struct GradientColorKey { }
     public enum GradientMode {  }
-    public static partial class Graphics { }
+    public partial class Graphics { }
     public partial class Light : global::UnityEngine.Behaviour { }
     public partial struct LightBakingOutput { }
     public partial class LightProbeProxyVolume : global::UnityEngine.Behaviour { }
@@ -60,10 +60,10 @@ namespace UnityEngine
     public enum MixedLightingMode {  }
     public enum MotionVectorGenerationMode {  }
     public partial class OcclusionPortal : global::UnityEngine.Component { }
-    public static partial class QualitySettings { }
+    public partial class QualitySettings { }
     public partial class ReflectionProbe : global::UnityEngine.Behaviour { }
     public partial struct RenderBuffer { }
-    public static partial class RenderSettings { }
+    public partial class RenderSettings { }
     public partial class RenderTexture : global::UnityEngine.Texture { }
     [System.Flags] public enum RenderTextureCreationFlags {  }
     public partial struct RenderTextureDescriptor { }
@@ -71,7 +71,7 @@ namespace UnityEngine
     public enum RenderTextureMemoryless {  }
     public enum RenderTextureReadWrite { Default, Linear }
     public partial class Renderer : global::UnityEngine.Component { }
-    public static partial class RendererExtensions { }
+    public partial class RendererExtensions { }
     public enum RenderingPath {  }
     public partial struct SecondarySpriteTexture { }
     public partial class Shader : global::UnityEngine.Object { }

@@ -8,7 +8,7 @@ namespace UnityEngine
     public enum DeviceOrientation {  }
     public partial class Gyroscope { }
     public enum IMECompositionMode {  }
-    public static partial class Input { }
+    public partial class Input { }
     public enum KeyCode {  }
     public partial class LocationService { }
     public partial struct Touch { }

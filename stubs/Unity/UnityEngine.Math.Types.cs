@@ -5,8 +5,8 @@ namespace UnityEngine
 {
     public enum ColorSpace {  }
     public partial struct FrustumPlanes { }
-    public static partial class GeometryUtility { }
-    public static partial class Random
+    public partial class GeometryUtility { }
+    public partial class Random
     {
         public partial struct State { }
     }

@@ -13,5 +13,5 @@ namespace UnityEngine.Experimental.Animations
 
 namespace UnityEngine.Networking
 {
-    public static partial class UnityWebRequestTexture { }
+    public partial class UnityWebRequestTexture { }
 }

@@ -64,8 +64,8 @@ namespace UnityEngine
     [System.Flags] public enum MeshColliderCookingOptions {  }
     public partial class PhysicMaterial : global::UnityEngine.Object { }
     public enum PhysicMaterialCombine {  }
-    public static partial class Physics { }
-    public static partial class Physics2D { }
+    public partial class Physics { }
+    public partial class Physics2D { }
     public partial struct PhysicsJobOptions2D { }
     public partial class PhysicsMaterial2D : global::UnityEngine.Object { }
     public partial struct PhysicsScene { }

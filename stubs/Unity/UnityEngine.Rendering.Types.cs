@@ -4,7 +4,7 @@
 namespace UnityEngine.Rendering
 {
     public enum AmbientMode {  }
-    public static partial class AsyncGPUReadback { }
+    public partial class AsyncGPUReadback { }
     public partial struct AsyncGPUReadbackRequest { }
     public enum CameraEvent {  }
     public partial class CommandBuffer { }

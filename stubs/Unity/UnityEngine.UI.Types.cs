@@ -26,7 +26,7 @@ namespace UnityEngine.UI
     {
         public enum FitMode {  }
     }
-    public static partial class DefaultControls
+    public partial class DefaultControls
     {
         public partial struct Resources { }
     }
@@ -70,9 +70,9 @@ namespace UnityEngine.UI
     public partial class LayoutElement : global::UnityEngine.EventSystems.UIBehaviour { }
     public partial class LayoutGroup : global::UnityEngine.EventSystems.UIBehaviour { }
     public partial class LayoutRebuilder { }
-    public static partial class LayoutUtility { }
+    public partial class LayoutUtility { }
     public partial class Mask : global::UnityEngine.EventSystems.UIBehaviour { }
-    public static partial class MaskUtilities { }
+    public partial class MaskUtilities { }
     public partial class MaskableGraphic : global::UnityEngine.UI.Graphic
     {
         public partial class CullStateChangedEvent : global::UnityEngine.Events.UnityEvent<bool> { }

@@ -23,5 +23,5 @@ namespace UnityEngine.UIElements
 
 namespace UnityEngine.UIElements.Experimental
 {
-    public static partial class Easing { }
+    public partial class Easing { }
 }
