@@ -8,7 +8,6 @@ using VRC.Udon;
 using VRC.Udon.Common;
 using VRC.Udon.Common.Attributes;
 using VRC.Udon.Common.Enums;
-using VRC.Udon.Common.ErrorLogging;
 using VRC.Udon.Common.Interfaces;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
@@ -70,7 +69,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__CopyTo__SystemArray_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] CopyTo",
@@ -82,7 +81,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "array", type = typeof(System.Array), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__Equals__SystemObject__SystemBoolean", new UdonNodeDefinition(
                 "Transform[] Equals",
@@ -282,7 +281,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                 {
                     new UdonNodeParameter { name = "instance", type = typeof(UnityEngine.Transform[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32Array__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -294,7 +293,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "indices", type = typeof(System.Int32[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -308,7 +307,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index3", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -321,7 +320,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index1", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt32__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -333,7 +332,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64Array__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -345,7 +344,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "indices", type = typeof(System.Int64[]), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -359,7 +358,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index3", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -372,7 +371,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "index1", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index2", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__SetValue__SystemObject_SystemInt64__SystemVoid", new UdonNodeDefinition(
                 "Transform[] SetValue",
@@ -384,7 +383,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "value", type = typeof(object), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "index", type = typeof(System.Int64), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__Set__SystemInt32_UnityEngineTransform__SystemVoid", new UdonNodeDefinition(
                 "Transform[] Set",
@@ -396,7 +395,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     new UdonNodeParameter { name = "", type = typeof(System.Int32), parameterType = UdonNodeParameter.ParameterType.IN },
                     new UdonNodeParameter { name = "", type = typeof(UnityEngine.Transform), parameterType = UdonNodeParameter.ParameterType.IN },
                 },
-                isConst: true
+                methodEvent: true
             ) },
             { "UnityEngineTransformArray.__ToString__SystemString", new UdonNodeDefinition(
                 "Transform[] ToString",
