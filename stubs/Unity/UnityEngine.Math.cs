@@ -537,19 +537,20 @@ namespace UnityEngine
             get
             {
                 Quaternion q = Normalize(this);
-                float r02 = 2 * (q.x * q.z + q.w * q.y), r12 = 2 * (q.y * q.z - q.w * q.x), r22 = 1 - 2 * (q.x * q.x + q.y * q.y);
-                float r10 = 2 * (q.x * q.y + q.w * q.z), r11 = 1 - 2 * (q.x * q.x + q.z * q.z);
-                float r00 = 1 - 2 * (q.y * q.y + q.z * q.z), r20 = 2 * (q.x * q.z - q.w * q.y);
-                float ex, ey, ez;
-                float sx = Mathf.Clamp(-r12, -1f, 1f);
-                ex = (float)Math.Asin(sx);
-                if (Math.Abs(sx) < 0.9999f)
+                double x = q.x, y = q.y, z = q.z, w = q.w;
+                double r02 = 2 * (x * z + w * y), r12 = 2 * (y * z - w * x), r22 = 1 - 2 * (x * x + y * y);
+                double r10 = 2 * (x * y + w * z), r11 = 1 - 2 * (x * x + z * z);
+                double r00 = 1 - 2 * (y * y + z * z), r20 = 2 * (x * z - w * y);
+                double sx = Math.Max(-1.0, Math.Min(1.0, -r12));
+                float ex = (float)Math.Asin(sx), ey, ez;
+                if (Math.Abs(sx) < 0.999999)
                 {
                     ey = (float)Math.Atan2(r02, r22);
                     ez = (float)Math.Atan2(r10, r11);
                 }
                 else
                 {
+                    // Gimbal lock: the Z turn folds into the Y turn.
                     ey = (float)Math.Atan2(-r20, r00);
                     ez = 0f;
                 }
@@ -562,8 +563,8 @@ namespace UnityEngine
         {
             float d = degrees % 360f;
             if (d < 0) d += 360f;
-            if (d >= 360f - 0.00005f && d > 359.9999f) d = 0f;
-            return d;
+            if (d > 359.9999f) d = 0f;
+            return d + 0f;
         }
 
         public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
