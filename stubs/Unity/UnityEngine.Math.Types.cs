@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     public enum ColorSpace {  }
     public partial struct FrustumPlanes { }
-    public partial class GeometryUtility { }
+    public static partial class GeometryUtility { }
     public partial class Random
     {
         public partial struct State { }
