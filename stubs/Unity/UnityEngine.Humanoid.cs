@@ -23,7 +23,7 @@ namespace UnityEngine
         public bool isValid { get { return root != null; } }
     }
 
-    public static partial class AvatarBuilder
+    public partial class AvatarBuilder
     {
         /// <summary>
         /// Maps each human bone (named as HumanBodyBones names it) to the transform named boneName under root.
