@@ -84,6 +84,13 @@ namespace UnityEngine
 
         public void ClearKeys() => m_Keys = new Keyframe[0];
 
+        public void CopyFrom(AnimationCurve other)
+        {
+            m_Keys = (Keyframe[])other.m_Keys.Clone();
+            preWrapMode = other.preWrapMode;
+            postWrapMode = other.postWrapMode;
+        }
+
         public void SmoothTangents(int index, float weight)
         {
             if (index < 0 || index >= m_Keys.Length) return;

@@ -372,6 +372,7 @@ namespace UnityEngine
         public int y;
         public Vector2Int(int x, int y) { this.x = x; this.y = y; }
         public void Set(int x, int y) { this.x = x; this.y = y; }
+        public void Clamp(Vector2Int min, Vector2Int max) { x = Math.Max(min.x, Math.Min(max.x, x)); y = Math.Max(min.y, Math.Min(max.y, y)); }
         public float magnitude => (float)Math.Sqrt(x * x + y * y);
         public int sqrMagnitude => x * x + y * y;
         public static Vector2Int zero => new Vector2Int(0, 0);
@@ -412,6 +413,7 @@ namespace UnityEngine
         public Vector3Int(int x, int y, int z) { this.x = x; this.y = y; this.z = z; }
         public Vector3Int(int x, int y) { this.x = x; this.y = y; z = 0; }
         public void Set(int x, int y, int z) { this.x = x; this.y = y; this.z = z; }
+        public void Clamp(Vector3Int min, Vector3Int max) { x = Math.Max(min.x, Math.Min(max.x, x)); y = Math.Max(min.y, Math.Min(max.y, y)); z = Math.Max(min.z, Math.Min(max.z, z)); }
         public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
         public int sqrMagnitude => x * x + y * y + z * z;
         public static Vector3Int zero => new Vector3Int(0, 0, 0);
