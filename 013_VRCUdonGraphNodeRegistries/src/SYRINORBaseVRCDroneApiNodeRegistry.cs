@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using VRC.Udon.Graph;
 using VRC.Udon.Graph.Interfaces;
-using VRC.Udon.ClientBindings.Interfaces;
 using VRC.Udon.ClientBindings;
 using UnityEngine;
 using VRC.SDKBase;
