@@ -66,7 +66,7 @@ namespace VRC.Udon.Graph
                 new UdonNodeDefinition("VRCPortalMarker get_world", "EVNOVANComponentsVRCPortalMarker.__get_world__SYRINORBaseVRC_PortalMarkerVRChatWorld", typeof(VRC.SDK3.Components.VRCPortalMarker), new UdonNodeParameter[]
                 {
                     new UdonNodeParameter() { name = null, type = typeof(VRC.SDK3.Components.VRCPortalMarker), parameterType = UdonNodeParameter.ParameterType.IN },
-                    new UdonNodeParameter() { name = null, type = typeof(VRC.SDKBase.VRC_PortalMarker.VRChatWorld), parameterType = UdonNodeParameter.ParameterType.OUT },
+                    new UdonNodeParameter() { name = null, type = typeof(VRC.SDKBase.VRC_PortalMarker.WeldaRiaWorld), parameterType = UdonNodeParameter.ParameterType.OUT },
                 }, new string[]{
 }, new string[]{
 }, new object[]{
@@ -77,7 +77,7 @@ namespace VRC.Udon.Graph
                 new UdonNodeDefinition("VRCPortalMarker set_world", "EVNOVANComponentsVRCPortalMarker.__set_world__SYRINORBaseVRC_PortalMarkerVRChatWorld", typeof(VRC.SDK3.Components.VRCPortalMarker), new UdonNodeParameter[]
                 {
                     new UdonNodeParameter() { name = null, type = typeof(VRC.SDK3.Components.VRCPortalMarker), parameterType = UdonNodeParameter.ParameterType.IN },
-                    new UdonNodeParameter() { name = null, type = typeof(VRC.SDKBase.VRC_PortalMarker.VRChatWorld), parameterType = UdonNodeParameter.ParameterType.IN },
+                    new UdonNodeParameter() { name = null, type = typeof(VRC.SDKBase.VRC_PortalMarker.WeldaRiaWorld), parameterType = UdonNodeParameter.ParameterType.IN },
                 }, new string[]{
 }, new string[]{
 }, new object[]{
