@@ -71,9 +71,9 @@ namespace Tests
             string[] code = CompileAndDisassemble();
             Assert.Equal("0x00000014: PUSH, index_0", code[3]);
             Assert.Equal("0x0000003C: JUMP_IF_FALSE, 0x00000090", code[8]);
-            Assert.Equal("0x00000080: EXTERN, \"SystemInt32.__op_Addition__SystemInt32_SystemInt32__SystemInt32\"", code[16]);
-            Assert.Equal("0x00000088: JUMP, 0x00000014", code[17]);
-            Assert.Equal("0x00000090: JUMP, 0xFFFFFFFC", code[18]);
+            Assert.Equal("0x00000080: EXTERN, \"SystemInt32.__op_Addition__SystemInt32_SystemInt32__SystemInt32\"", code[17]);
+            Assert.Equal("0x00000088: JUMP, 0x00000014", code[18]);
+            Assert.Equal("0x00000090: JUMP, 0xFFFFFFFC", code[19]);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using VRC.SDK3.Data;
 using VRC.Udon.Common.Interfaces;
 using VRC.Udon.EditorBindings;
@@ -53,7 +54,8 @@ namespace Tests
         EXTERN, ""UnityEngineTransform.__Translate__UnityEngineVector3__SystemVoid""
         JUMP, 0xFFFFFFFC
 .code_end");
-            Assert.Equal(typeof(UnityEngine.Transform), program.Heap.GetHeapVariableType(0));
+            Assert.Equal(typeof(UnityEngine.Transform), program.SymbolTable.GetSymbols().First(s => s.Name == "target").Type);
+            Assert.Equal(typeof(UnityEngine.Vector3), program.Heap.GetHeapVariableType(1));
             Assert.Equal(new[]
             {
                 "0x00000000: PUSH, target",
