@@ -20,7 +20,7 @@ namespace UnityEngine
     public partial struct AnimatorStateInfo { }
     public partial struct AnimatorTransitionInfo { }
     public enum AnimatorUpdateMode {  }
-    public static partial class AnimatorUtility { }
+    public partial class AnimatorUtility { }
     public enum ArmDof {  }
     public partial class Avatar : global::UnityEngine.Object { }
     public partial class AvatarBuilder { }
@@ -33,14 +33,72 @@ namespace UnityEngine
     public enum BodyDof {  }
     public enum FingerDof {  }
     public enum HeadDof {  }
-    public enum HumanBodyBones { LastBone, LeftHand, RightHand }
+    public enum HumanBodyBones
+    {
+        Hips,
+        LeftUpperLeg,
+        RightUpperLeg,
+        LeftLowerLeg,
+        RightLowerLeg,
+        LeftFoot,
+        RightFoot,
+        Spine,
+        Chest,
+        Neck,
+        Head,
+        LeftShoulder,
+        RightShoulder,
+        LeftUpperArm,
+        RightUpperArm,
+        LeftLowerArm,
+        RightLowerArm,
+        LeftHand,
+        RightHand,
+        LeftToes,
+        RightToes,
+        LeftEye,
+        RightEye,
+        Jaw,
+        LeftThumbProximal,
+        LeftThumbIntermediate,
+        LeftThumbDistal,
+        LeftIndexProximal,
+        LeftIndexIntermediate,
+        LeftIndexDistal,
+        LeftMiddleProximal,
+        LeftMiddleIntermediate,
+        LeftMiddleDistal,
+        LeftRingProximal,
+        LeftRingIntermediate,
+        LeftRingDistal,
+        LeftLittleProximal,
+        LeftLittleIntermediate,
+        LeftLittleDistal,
+        RightThumbProximal,
+        RightThumbIntermediate,
+        RightThumbDistal,
+        RightIndexProximal,
+        RightIndexIntermediate,
+        RightIndexDistal,
+        RightMiddleProximal,
+        RightMiddleIntermediate,
+        RightMiddleDistal,
+        RightRingProximal,
+        RightRingIntermediate,
+        RightRingDistal,
+        RightLittleProximal,
+        RightLittleIntermediate,
+        RightLittleDistal,
+        UpperChest,
+        LastBone
+    }
     public partial struct HumanBone { }
     public partial struct HumanDescription { }
     public partial struct HumanLimit { }
     public enum HumanPartDof {  }
     public partial struct HumanPose { }
     public partial class HumanPoseHandler { }
-    public static partial class HumanTrait { }
+    public partial class HumanTrait { }
     public enum LegDof {  }
     public partial struct MatchTargetWeightMask { }
     public partial class Motion : global::UnityEngine.Object { }
