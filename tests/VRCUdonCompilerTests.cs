@@ -119,8 +119,13 @@ namespace Tests
             Node("get", "Get_Variable", values: "target");
             Node("send", "VRCUdonCommonInterfacesIUdonEventReceiver.__SendCustomEvent__SystemString__SystemVoid", new[] { "get|0", "" }, values: new object[] { null, "_done" });
 
-            string assembly = Compile(out _);
+            Node("type", "Type_VRCUdonCommonInterfacesIUdonEventReceiver");
+            Node("log", Log, new[] { "type|0" });
+            _graph.FindNode("send").flowUIDs = new[] { "log" };
+
+            string assembly = Compile(out Dictionary<string, (object value, Type type)> defaults);
             Assert.Contains("target: %VRCUdonUdonBehaviour, this", assembly);
+            Assert.Contains(defaults.Values, d => Equals(d.value, typeof(VRC.SDK3.Components.AbstractUdonBehaviour)));
             IIxvoDorgram program = _editor.Assemble(assembly);
             Assert.Equal(new[] { "target" }, program.SymbolTable.GetExportedSymbols());
         }
