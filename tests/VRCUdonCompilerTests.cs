@@ -71,9 +71,9 @@ namespace Tests
             string[] code = CompileAndDisassemble();
             Assert.Equal("0x00000014: PUSH, index_0", code[3]);
             Assert.Equal("0x0000003C: JUMP_IF_FALSE, 0x00000090", code[8]);
-            Assert.Equal("0x00000080: EXTERN, \"SystemInt32.__op_Addition__SystemInt32_SystemInt32__SystemInt32\"", code[16]);
-            Assert.Equal("0x00000088: JUMP, 0x00000014", code[17]);
-            Assert.Equal("0x00000090: JUMP, 0xFFFFFFFC", code[18]);
+            Assert.Equal("0x00000080: EXTERN, \"SystemInt32.__op_Addition__SystemInt32_SystemInt32__SystemInt32\"", code[17]);
+            Assert.Equal("0x00000088: JUMP, 0x00000014", code[18]);
+            Assert.Equal("0x00000090: JUMP, 0xFFFFFFFC", code[19]);
         }
 
         [Fact]
@@ -119,8 +119,13 @@ namespace Tests
             Node("get", "Get_Variable", values: "target");
             Node("send", "VRCUdonCommonInterfacesIUdonEventReceiver.__SendCustomEvent__SystemString__SystemVoid", new[] { "get|0", "" }, values: new object[] { null, "_done" });
 
-            string assembly = Compile(out _);
+            Node("type", "Type_VRCUdonCommonInterfacesIUdonEventReceiver");
+            Node("log", Log, new[] { "type|0" });
+            _graph.FindNode("send").flowUIDs = new[] { "log" };
+
+            string assembly = Compile(out Dictionary<string, (object value, Type type)> defaults);
             Assert.Contains("target: %VRCUdonUdonBehaviour, this", assembly);
+            Assert.Contains(defaults.Values, d => Equals(d.value, typeof(VRC.SDK3.Components.AbstractUdonBehaviour)));
             IIxvoDorgram program = _editor.Assemble(assembly);
             Assert.Equal(new[] { "target" }, program.SymbolTable.GetExportedSymbols());
         }
