@@ -15,7 +15,6 @@ using VRC.Udon.Common.Interfaces;
 using VRC.Udon.Common.Attributes;
 using VRC.Udon.Common.Enums;
 using VRC.Udon.Common.Delegates;
-using VRC.Udon.Wrapper.Attributes;
 using Unity.IL2CPP.CompilerServices;
 using VRC.Economy;
 using TMPro;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using VRC.Security;
-using VRC.Security.Exceptions;
 using VRC.Udon.Common.Delegates;
 using VRC.Udon.Common.Interfaces;
 

@@ -2,7 +2,6 @@ namespace VRC.Udon.Wrapper.Modules
 {
     #if UNITY_EDITOR
     using System.Reflection;
-    using VRC.Udon.Wrapper.ModuleValidator;
     #endif
 
     using System;

@@ -3,8 +3,6 @@ using Unity.IL2CPP.CompilerServices;
 using VRC.Udon.Common.Interfaces;
 using System;
 using VRC.Udon.Common.Delegates;
-using VRC.Udon.Wrapper.Api;
-using VRC.Udon.Wrapper.Attributes;
 using COMPONENT_TYPE = UnityEngine.Transform;
 
 namespace VRC.Udon.Wrapper.Modules

@@ -15,7 +15,7 @@ namespace VRC.Udon.Wrapper.Modules
     /// MaterialPropertyBlock[]. Every handler except the constructor reads the array from the first
     /// parameter address and, where there is a result, writes it to the last address.
     /// </summary>
-    public class ExternUnityEngineMaterialPropertyBlockArray : IExternVrcUdonWrapperModule
+    public class ExternUnityEngineMaterialPropertyBlockArray : IUdonWrapperModule
     {
         public String Name { get { return "ExternUnityEngineMaterialPropertyBlockArray"; } }
 
