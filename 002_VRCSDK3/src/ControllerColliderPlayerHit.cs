@@ -1,6 +1,6 @@
 namespace VRC.SDK3
 {
-    public class ControllerColliderPlayerHit
+    public partial class ControllerColliderPlayerHit
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace VRC.SDKBase
 {
-    public class InputManager
+    public partial class InputManager
     {
     }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace VRC.SDKBase
 {
-    public static class Networking
+    public static partial class Networking
     {
         public enum SyncType
         {

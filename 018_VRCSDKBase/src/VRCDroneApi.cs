@@ -1,6 +1,6 @@
 namespace VRC.SDKBase
 {
-    public class VRCDroneApi
+    public partial class VRCDroneApi
     {
     }
 }

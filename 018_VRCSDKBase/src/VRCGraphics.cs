@@ -1,6 +1,6 @@
 namespace VRC.SDKBase
 {
-    public class VRCGraphics
+    public partial class VRCGraphics
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace VRC.SDKBase
 {
-    public class VRCRenderTexture
+    public partial class VRCRenderTexture
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace VRC.SDKBase
 {
-    public class VRCShader
+    public partial class VRCShader
     {
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDKBase
 {
-    public class VRCStation : MonoBehaviour
+    public partial class VRCStation : MonoBehaviour
     {
         public enum Mobility
         {

@@ -1,6 +1,6 @@
 namespace VRC.SDKBase
 {
-    public class VRCUrl
+    public partial class VRCUrl
     {
     }
 }

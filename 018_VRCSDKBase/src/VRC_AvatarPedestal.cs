@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDKBase
 {
-    public class VRC_AvatarPedestal : MonoBehaviour
+    public partial class VRC_AvatarPedestal : MonoBehaviour
     {
         /// <summary>
         /// The avatar the pedestal shows; SwitchAvatar replaces it.

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDKBase
 {
-    public class VRC_MirrorReflection : MonoBehaviour
+    public partial class VRC_MirrorReflection : MonoBehaviour
     {
         /// <summary>
         /// Called while the mirror camera renders; the base leaves the mirror camera as it is.

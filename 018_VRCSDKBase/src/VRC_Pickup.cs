@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDKBase
 {
-    public class VRC_Pickup : MonoBehaviour
+    public partial class VRC_Pickup : MonoBehaviour
     {
         public enum AutoHoldMode
         {

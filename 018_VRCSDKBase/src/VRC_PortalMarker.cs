@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDKBase
 {
-    public class VRC_PortalMarker : MonoBehaviour
+    public partial class VRC_PortalMarker : MonoBehaviour
     {
         public enum SortHeading
         {

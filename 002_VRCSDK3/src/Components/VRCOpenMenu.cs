@@ -1,6 +1,6 @@
 namespace VRC.SDK3.Components
 {
-    public class VRCOpenMenu
+    public partial class VRCOpenMenu
     {
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDK3.Components
 {
-    public class VRCTMPDropdownExtension : MonoBehaviour
+    public partial class VRCTMPDropdownExtension : MonoBehaviour
     {
     }
 }

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDK3.Components
 {
-    public class VRCUrlInputField : MonoBehaviour
+    public partial class VRCUrlInputField : MonoBehaviour
     {
         public enum CharacterValidation
         {

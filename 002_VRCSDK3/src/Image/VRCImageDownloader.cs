@@ -1,6 +1,6 @@
 namespace VRC.SDK3.Image
 {
-    public class VRCImageDownloader
+    public partial class VRCImageDownloader
     {
     }
 }

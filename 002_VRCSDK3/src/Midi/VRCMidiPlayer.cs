@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDK3.Midi
 {
-    public class VRCMidiPlayer : MonoBehaviour
+    public partial class VRCMidiPlayer : MonoBehaviour
     {
     }
 }

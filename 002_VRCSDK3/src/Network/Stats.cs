@@ -1,6 +1,6 @@
 namespace VRC.SDK3.Network
 {
-    public class Stats
+    public partial class Stats
     {
     }
 }

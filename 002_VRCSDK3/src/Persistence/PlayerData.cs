@@ -1,8 +1,8 @@
 namespace VRC.SDK3.Persistence
 {
-    public class PlayerData
+    public partial class PlayerData
     {
-        public class Info
+        public partial class Info
         {
         }
 

@@ -1,6 +1,6 @@
 namespace VRC.SDK3.Platform
 {
-    public struct ScreenUpdateData
+    public partial struct ScreenUpdateData
     {
     }
 }

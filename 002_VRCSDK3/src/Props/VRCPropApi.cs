@@ -1,6 +1,6 @@
 namespace VRC.SDK3.Props
 {
-    public class VRCPropApi
+    public partial class VRCPropApi
     {
     }
 }

@@ -1,6 +1,6 @@
 namespace VRC.SDK3.Rendering
 {
-    public class VRCCameraSettings
+    public partial class VRCCameraSettings
     {
     }
 }

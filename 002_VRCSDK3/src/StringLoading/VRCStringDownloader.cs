@@ -1,6 +1,6 @@
 namespace VRC.SDK3.StringLoading
 {
-    public class VRCStringDownloader
+    public partial class VRCStringDownloader
     {
     }
 }

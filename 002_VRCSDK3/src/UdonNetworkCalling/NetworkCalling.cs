@@ -1,6 +1,6 @@
 namespace VRC.SDK3.UdonNetworkCalling
 {
-    public class NetworkCalling
+    public partial class NetworkCalling
     {
     }
 }

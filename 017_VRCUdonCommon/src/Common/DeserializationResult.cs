@@ -1,6 +1,6 @@
 namespace VRC.Udon.Common
 {
-    public struct DeserializationResult
+    public partial struct DeserializationResult
     {
     }
 }

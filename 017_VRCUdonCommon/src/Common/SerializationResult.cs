@@ -1,6 +1,6 @@
 namespace VRC.Udon.Common
 {
-    public struct SerializationResult
+    public partial struct SerializationResult
     {
     }
 }

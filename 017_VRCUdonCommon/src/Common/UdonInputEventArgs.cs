@@ -1,6 +1,6 @@
 namespace VRC.Udon.Common
 {
-    public class UdonInputEventArgs
+    public partial class UdonInputEventArgs
     {
     }
 }

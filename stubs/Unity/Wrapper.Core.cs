@@ -1,0 +1,9 @@
+// Stands in for the engine: members of these engine types that the extern wrapper modules (015, 016) call.
+namespace UnityEngine
+{
+    public partial class AsyncOperation
+    {
+        public bool isDone { get; set; }
+        public float progress { get; set; }
+    }
+}
