@@ -11,8 +11,8 @@ namespace VRC.SDKBase
         public void SetVelocity(global::UnityEngine.Vector3 p0) { }
         public void TeleportTo(global::UnityEngine.Vector3 p0, global::UnityEngine.Quaternion p1) { }
         public void TeleportTo(global::UnityEngine.Vector3 p0, global::UnityEngine.Quaternion p1, bool p2) { }
-        public bool TryGetPosition(out object p0) { p0 = default; return default; }
-        public bool TryGetRotation(out object p0) { p0 = default; return default; }
-        public bool TryGetVelocity(out object p0) { p0 = default; return default; }
+        public bool TryGetPosition(out global::UnityEngine.Vector3 p0) { p0 = default; return default; }
+        public bool TryGetRotation(out global::UnityEngine.Quaternion p0) { p0 = default; return default; }
+        public bool TryGetVelocity(out global::UnityEngine.Vector3 p0) { p0 = default; return default; }
     }
 }

@@ -6,12 +6,12 @@ namespace VRC.SDKBase
         public string displayName { get; set; }
         public bool isMaster { get; set; }
         public int playerId { get; set; }
-        public static object AllPlayers { get; set; }
+        public static global::System.Collections.Generic.List<global::VRC.SDKBase.VRCPlayerApi> AllPlayers { get; set; }
         public void AddToList() { }
         public void ClearPlayerTags() { }
         public void ClearSilence() { }
         public float CombatGetCurrentHitpoints() { return default; }
-        public void CombatGetDestructible() { }
+        public global::VRC.SDKBase.IVRC_Destructible CombatGetDestructible() { return default; }
         public void CombatSetCurrentHitpoints(float p0) { }
         public void CombatSetDamageGraphic(global::UnityEngine.GameObject p0) { }
         public void CombatSetMaxHitpoints(float p0) { }
@@ -23,7 +23,7 @@ namespace VRC.SDKBase
         public float GetGravityStrength() { return default; }
         public float GetJumpImpulse() { return default; }
         public string GetPlayerTag(string p0) { return default; }
-        public void GetPlayersWithTag(string p0, string p1) { }
+        public global::System.Collections.Generic.List<int> GetPlayersWithTag(string p0, string p1) { return default; }
         public global::UnityEngine.Vector3 GetPosition() { return default; }
         public global::UnityEngine.Quaternion GetRotation() { return default; }
         public float GetRunSpeed() { return default; }
@@ -57,6 +57,7 @@ namespace VRC.SDKBase
     {
         public partial struct TrackingData
         {
+            public TrackingData(global::UnityEngine.Vector3 position, global::UnityEngine.Quaternion rotation) { this.position = position; this.rotation = rotation; }
             public global::UnityEngine.Vector3 position { get; set; }
             public global::UnityEngine.Quaternion rotation { get; set; }
         }

@@ -14,7 +14,7 @@ namespace VRC.SDKBase
         public float ThrowVelocityBoostScale { get; set; }
         public string UseText { get; set; }
         public bool allowManipulationWhenEquipped { get; set; }
-        public object currentHand { get; set; }
+        public global::VRC.SDKBase.VRC_Pickup.PickupHand currentHand { get; set; }
         public global::VRC.SDKBase.VRCPlayerApi currentLocalPlayer { get; set; }
         public global::VRC.SDKBase.VRCPlayerApi currentPlayer { get; set; }
         public global::UnityEngine.Component currentlyHeldBy { get; set; }

@@ -3,6 +3,7 @@ namespace UnityEngine
 {
     public partial class Animation
     {
+        public global::UnityEngine.AnimationState this[string name] => default;
         public bool animatePhysics { get; set; }
         public global::UnityEngine.AnimationClip clip { get; set; }
         public global::UnityEngine.AnimationCullingType cullingType { get; set; }
@@ -46,6 +47,10 @@ namespace UnityEngine
 
     public partial class AnimationCurve
     {
+
+        public AnimationCurve(params global::UnityEngine.Keyframe[] keys) { this.keys = keys; }
+
+        public global::UnityEngine.Keyframe this[int index] => keys[index];
         public global::UnityEngine.Keyframe[] keys { get; set; }
         public int length { get; set; }
         public global::UnityEngine.WrapMode postWrapMode { get; set; }

@@ -39,7 +39,7 @@ namespace UnityEngine
 
     public partial class Gradient
     {
-        public global::System.Array alphaKeys { get; set; }
+        public global::UnityEngine.GradientAlphaKey[] alphaKeys { get; set; }
         public global::UnityEngine.GradientColorKey[] colorKeys { get; set; }
         public global::UnityEngine.ColorSpace colorSpace { get; set; }
         public global::UnityEngine.GradientMode mode { get; set; }
@@ -49,12 +49,16 @@ namespace UnityEngine
 
     public partial struct GradientAlphaKey
     {
+
+        public GradientAlphaKey(float alpha, float time) { this.alpha = alpha; this.time = time; }
         public float alpha { get; set; }
         public float time { get; set; }
     }
 
     public partial struct GradientColorKey
     {
+
+        public GradientColorKey(global::UnityEngine.Color col, float time) { color = col; this.time = time; }
         public global::UnityEngine.Color color { get; set; }
         public float time { get; set; }
     }
@@ -102,6 +106,16 @@ namespace UnityEngine
 
     public partial struct RenderTextureDescriptor
     {
+
+        public RenderTextureDescriptor(int width, int height, global::UnityEngine.RenderTextureFormat colorFormat = default, int depthBufferBits = 0, int mipCount = -1, global::UnityEngine.RenderTextureReadWrite readWrite = default)
+
+        {
+
+            this = default;
+
+            this.width = width; this.height = height; this.colorFormat = colorFormat; this.depthBufferBits = depthBufferBits; this.mipCount = mipCount;
+
+        }
         public bool autoGenerateMips { get; set; }
         public bool bindMS { get; set; }
         public global::UnityEngine.RenderTextureFormat colorFormat { get; set; }

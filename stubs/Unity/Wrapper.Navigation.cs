@@ -49,7 +49,7 @@ namespace Unity.AI.Navigation
         public int tileSize { get; set; }
         public global::UnityEngine.AI.NavMeshCollectGeometry useGeometry { get; set; }
         public float voxelSize { get; set; }
-        public static object activeSurfaces { get; set; }
+        public static global::System.Collections.Generic.List<global::Unity.AI.Navigation.NavMeshSurface> activeSurfaces { get; set; }
         public void AddData() { }
         public void BuildNavMesh() { }
         public global::UnityEngine.AI.NavMeshBuildSettings GetBuildSettings() { return default; }

@@ -36,7 +36,7 @@ namespace UnityEngine
         public global::UnityEngine.PhysicMaterial sharedMaterial { get; set; }
         public global::UnityEngine.Vector3 ClosestPoint(global::UnityEngine.Vector3 p0) { return default; }
         public global::UnityEngine.Vector3 ClosestPointOnBounds(global::UnityEngine.Vector3 p0) { return default; }
-        public bool Raycast(global::UnityEngine.Ray p0, out object p1, float p2) { p1 = default; return default; }
+        public bool Raycast(global::UnityEngine.Ray p0, out global::UnityEngine.RaycastHit p1, float p2) { p1 = default; return default; }
     }
 
     public partial class ControllerColliderHit

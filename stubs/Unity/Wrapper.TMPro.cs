@@ -16,6 +16,10 @@ namespace TMPro
     {
         public partial class OptionData
         {
+            public OptionData() { }
+            public OptionData(string text) { this.text = text; }
+            public OptionData(global::UnityEngine.Sprite image) { this.image = image; }
+            public OptionData(string text, global::UnityEngine.Sprite image) { this.text = text; this.image = image; }
             public global::UnityEngine.Sprite image { get; set; }
             public string text { get; set; }
         }
@@ -32,6 +36,10 @@ namespace TMPro
 
     public partial struct TMP_MeshInfo
     {
+
+        public TMP_MeshInfo(global::UnityEngine.Mesh mesh, int size) : this(mesh, size, false) { }
+
+        public TMP_MeshInfo(global::UnityEngine.Mesh mesh, int size, bool isVolumetric) { this = default; this.mesh = mesh; vertexCount = 0; }
         public global::UnityEngine.Color32[] colors32 { get; set; }
         public global::UnityEngine.Material material { get; set; }
         public global::UnityEngine.Mesh mesh { get; set; }
@@ -92,6 +100,10 @@ namespace TMPro
 
     public partial class TMP_TextInfo
     {
+
+        public TMP_TextInfo() { }
+
+        public TMP_TextInfo(global::TMPro.TMP_Text textComponent) { this.textComponent = textComponent; }
         public int characterCount { get; set; }
         public global::TMPro.TMP_CharacterInfo[] characterInfo { get; set; }
         public int lineCount { get; set; }

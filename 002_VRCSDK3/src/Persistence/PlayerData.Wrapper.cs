@@ -3,6 +3,7 @@ namespace VRC.SDK3.Persistence
 {
     public partial class PlayerData
     {
+        public static new global::System.Type GetType(global::VRC.SDKBase.VRCPlayerApi p0, string p1) { return default; }
         public static bool GetBool(global::VRC.SDKBase.VRCPlayerApi p0, string p1) { return default; }
         public static byte GetByte(global::VRC.SDKBase.VRCPlayerApi p0, string p1) { return default; }
         public static byte[] GetBytes(global::VRC.SDKBase.VRCPlayerApi p0, string p1) { return default; }
@@ -70,8 +71,9 @@ namespace VRC.SDK3.Persistence
     {
         public partial class Info
         {
+            public Info(string p0, global::VRC.SDK3.Persistence.PlayerData.State p1) { Key = p0; State = p1; }
             public string Key { get; set; }
-            public object State { get; set; }
+            public global::VRC.SDK3.Persistence.PlayerData.State State { get; set; }
         }
     }
 }

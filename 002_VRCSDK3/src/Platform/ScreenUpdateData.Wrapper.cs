@@ -3,8 +3,8 @@ namespace VRC.SDK3.Platform
 {
     public partial struct ScreenUpdateData
     {
-        public object orientation { get; set; }
+        public global::VRC.SDKBase.Platform.VRCOrientation orientation { get; set; }
         public global::UnityEngine.Vector2 resolution { get; set; }
-        public object type { get; set; }
+        public global::VRC.SDK3.Platform.ScreenUpdateType type { get; set; }
     }
 }

@@ -8,13 +8,6 @@ namespace VRC.SDK3.UdonNetworkCalling
         public static int GetAllQueuedEvents() { return default; }
         public static int GetQueuedEvents(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, string p1) { return default; }
         public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4, object p5) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4, object p5, object p6) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4, object p5, object p6, object p7) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4, object p5, object p6, object p7, object p8) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4, object p5, object p6, object p7, object p8, object p9) { }
-        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, object p3, object p4, object p5, object p6, object p7, object p8, object p9, object p10) { }
+        public static void SendCustomNetworkEvent(global::VRC.Udon.Common.Interfaces.IUdonEventReceiver p0, global::VRC.Udon.Common.Interfaces.NetworkEventTarget p1, string p2, params object[] p3) { }
     }
 }
