@@ -47,24 +47,6 @@ namespace UnityEngine
 
     public partial class AnimationCurve
     {
-
-        public AnimationCurve(params global::UnityEngine.Keyframe[] keys) { this.keys = keys; }
-
-        public global::UnityEngine.Keyframe this[int index] => keys[index];
-        public global::UnityEngine.Keyframe[] keys { get; set; }
-        public int length { get; set; }
-        public global::UnityEngine.WrapMode postWrapMode { get; set; }
-        public global::UnityEngine.WrapMode preWrapMode { get; set; }
-        public int AddKey(float p0, float p1) { return default; }
-        public int AddKey(global::UnityEngine.Keyframe p0) { return default; }
-        public void ClearKeys() { }
         public void CopyFrom(global::UnityEngine.AnimationCurve p0) { }
-        public float Evaluate(float p0) { return default; }
-        public int MoveKey(int p0, global::UnityEngine.Keyframe p1) { return default; }
-        public void RemoveKey(int p0) { }
-        public void SmoothTangents(int p0, float p1) { }
-        public static global::UnityEngine.AnimationCurve Constant(float p0, float p1, float p2) { return default; }
-        public static global::UnityEngine.AnimationCurve EaseInOut(float p0, float p1, float p2, float p3) { return default; }
-        public static global::UnityEngine.AnimationCurve Linear(float p0, float p1, float p2, float p3) { return default; }
     }
 }

@@ -7,3 +7,10 @@ namespace UnityEngine
         public float progress { get; set; }
     }
 }
+namespace UnityEngine
+{
+    public partial class Component
+    {
+        public Component GetComponent(string type) => m_GameObject.GetComponent(type);
+    }
+}

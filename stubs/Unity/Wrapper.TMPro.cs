@@ -93,7 +93,6 @@ namespace TMPro
         public bool richText { get; set; }
         public string text { get; set; }
         public global::TMPro.TMP_TextInfo textInfo { get; set; }
-        public global::UnityEngine.Transform transform { get; set; }
         public global::TMPro.VerticalAlignmentOptions verticalAlignment { get; set; }
         public float wordSpacing { get; set; }
     }
