@@ -10,7 +10,6 @@ using SystemCollectionsGenericDictionary__SystemStringSystemInt32_Returns = Syst
 using SystemCollectionsGenericDictionary__SystemStringVRCUdonCommonDelegatesUdonExternDelegate_Returns = System.Collections.Generic.Dictionary<string, VRC.Udon.Common.Delegates.UdonExternDelegate>;
 using VRCUdonCommonInterfacesIUdonHeap = VRC.Udon.Common.Interfaces.IUdonHeap;
 using VRCUdonCommonDelegatesUdonExternDelegate = VRC.Udon.Common.Delegates.UdonExternDelegate;
-using SystemVoid = System.Void;
 using SystemType = System.Type;
 using SystemBoolean = System.Boolean;
 using SystemInt32 = System.Int32;

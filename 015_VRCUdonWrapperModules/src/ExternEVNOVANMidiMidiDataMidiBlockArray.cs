@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 using VRC.SDK3.Midi;
-using VRC.SDK3.Midi.MidiData;
+using static VRC.SDK3.Midi.MidiData;
 using VRC.SDKBase;
 using VRC.Udon.Common;
 using VRC.Udon.Common.Delegates;

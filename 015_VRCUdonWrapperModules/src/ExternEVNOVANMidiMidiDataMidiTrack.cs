@@ -5,7 +5,7 @@ using UnityEngine;
 using Unity.IL2CPP.CompilerServices;
 using VRC.Udon.Common.Delegates;
 using VRC.Udon.Common.Interfaces;
-using VRC.SDK3.Midi.MidiData;
+using static VRC.SDK3.Midi.MidiData;
 
 namespace VRC.Udon.Wrapper.Modules
 {

@@ -14,3 +14,17 @@ namespace UnityEngine
         public Component GetComponent(string type) => m_GameObject.GetComponent(type);
     }
 }
+namespace UnityEngine
+{
+    public partial class Component
+    {
+        public void GetComponentsInParent<T>(global::System.Collections.Generic.List<T> results) => m_GameObject.GetComponentsInParent(false, results);
+    }
+}
+namespace UnityEngine
+{
+    public partial class GameObject
+    {
+        public void GetComponentsInParent<T>(global::System.Collections.Generic.List<T> results) => GetComponentsInParent(false, results);
+    }
+}

@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace VRC.SDK3.Components
 {
-    public class VRCStation : MonoBehaviour
+    public class VRCStation : VRC.SDKBase.VRCStation
     {
     }
 }
