@@ -15,13 +15,11 @@ namespace UnityEngine
         public int anisoLevel { get; set; }
         public global::UnityEngine.Rendering.TextureDimension dimension { get; set; }
         public global::UnityEngine.FilterMode filterMode { get; set; }
-        public int height { get; set; }
         public bool isDataSRGB { get; set; }
         public float mipMapBias { get; set; }
         public int mipmapCount { get; set; }
         public global::UnityEngine.Vector2 texelSize { get; set; }
         public uint updateCount { get; set; }
-        public int width { get; set; }
         public global::UnityEngine.TextureWrapMode wrapMode { get; set; }
         public global::UnityEngine.TextureWrapMode wrapModeU { get; set; }
         public global::UnityEngine.TextureWrapMode wrapModeV { get; set; }
