@@ -35,30 +35,19 @@ using VRC.SDK3.Components.Video;
 using VRC.SDK3.Video.Components;
 using VRC.SDK3.Video.Components.Base;
 using VRC.SDK3.Video.Components.AVPro;
-using VRC.SDK3.Components.Video.Screen;
-using VRC.SDK3.ComponentsExperimentalVideo;
 using VRC.SDKBase;
 using VRC.Economy;
 using TMPro;
 using VRC.Udon;
 using UnityEngine.UIElements;
 using TMPro.Compatibility;
-using VRC.SDK3.Avatars.Components;
-using VRC.SDK3.Collections.Infrastructure;
-using VRC.SDK3.Collections.Implementation;
-using VRC.SDK3.Collections;
-using VRC.SDK3.ComponentsExperimental.SceneDirector;
 using VRC.SDK3.Data;
-using VRC.SDK3.Data.Infrastructure;
 using VRC.SDK3.Rendering;
 using VRC.SDK3.UdonNetworkCalling;
-using VRC.SDK3.Rendering.Benchmarking;
 using VRC.Udon.Common.Interfaces;
 using VRC.Udon.Common.Delegates;
 using VRC.Udon.Common.Attributes;
 using VRC.Udon.Common;
-using VRC.Utility.SerializationAttributes;
-using VRC.Numerics;
 
 namespace VRC.Udon.Wrapper.Modules
 {

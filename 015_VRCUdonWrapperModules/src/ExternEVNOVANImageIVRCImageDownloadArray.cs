@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using Unity.IL2CPP.CompilerServices;
-using VRC.Core;
 using VRC.SDK3.Image;
 using VRC.SDKBase;
 using VRC.Udon;

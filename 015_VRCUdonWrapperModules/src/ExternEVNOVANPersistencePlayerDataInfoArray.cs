@@ -4,7 +4,6 @@ using UnityEngine;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using VRC.SDK3.Components;
-using VRC.SDK3.ValueTypes;
 using VRC.SDKBase;
 using VRC.Udon.Common;
 using VRC.Udon.Common.Delegates;
