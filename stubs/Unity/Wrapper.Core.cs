@@ -3,7 +3,6 @@ namespace UnityEngine
 {
     public partial class AsyncOperation
     {
-        public bool isDone { get; set; }
         public float progress { get; set; }
     }
 }
