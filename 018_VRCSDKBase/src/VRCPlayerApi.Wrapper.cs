@@ -3,7 +3,6 @@ namespace VRC.SDKBase
 {
     public partial class VRCPlayerApi
     {
-        public string displayName { get; set; }
         public bool isMaster { get; set; }
         public int playerId { get; set; }
         public static global::System.Collections.Generic.List<global::VRC.SDKBase.VRCPlayerApi> AllPlayers { get; set; }
