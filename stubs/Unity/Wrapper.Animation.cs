@@ -47,6 +47,5 @@ namespace UnityEngine
 
     public partial class AnimationCurve
     {
-        public void CopyFrom(global::UnityEngine.AnimationCurve p0) { }
     }
 }
