@@ -44,9 +44,4 @@ namespace UnityEngine
         public void Stop(string p0) { }
         public void SyncLayer(int p0) { }
     }
-
-    public partial class AnimationCurve
-    {
-        public void CopyFrom(global::UnityEngine.AnimationCurve p0) { }
-    }
 }

@@ -10,13 +10,6 @@ namespace UnityEngine
 {
     public partial class Component
     {
-        public Component GetComponent(string type) => m_GameObject.GetComponent(type);
-    }
-}
-namespace UnityEngine
-{
-    public partial class Component
-    {
         public void GetComponentsInParent<T>(global::System.Collections.Generic.List<T> results) => m_GameObject.GetComponentsInParent(false, results);
     }
 }

@@ -22,7 +22,6 @@ namespace UnityEngine
             set { switch (index) { case 0: x = value; break; case 1: y = value; break; default: throw new System.IndexOutOfRangeException("Invalid Vector2Int index!"); } }
         }
         public void Scale(Vector2Int scale) { x *= scale.x; y *= scale.y; }
-        public void Clamp(Vector2Int min, Vector2Int max) { x = System.Math.Min(max.x, System.Math.Max(min.x, x)); y = System.Math.Min(max.y, System.Math.Max(min.y, y)); }
         public string ToString(string format) => ToString(format, null);
         public string ToString(string format, System.IFormatProvider formatProvider) => "(" + x.ToString(format, formatProvider ?? System.Globalization.CultureInfo.InvariantCulture) + ", " + y.ToString(format, formatProvider ?? System.Globalization.CultureInfo.InvariantCulture) + ")";
     }
@@ -37,7 +36,6 @@ namespace UnityEngine
             set { switch (index) { case 0: x = value; break; case 1: y = value; break; case 2: z = value; break; default: throw new System.IndexOutOfRangeException("Invalid Vector3Int index!"); } }
         }
         public void Scale(Vector3Int scale) { x *= scale.x; y *= scale.y; z *= scale.z; }
-        public void Clamp(Vector3Int min, Vector3Int max) { x = System.Math.Min(max.x, System.Math.Max(min.x, x)); y = System.Math.Min(max.y, System.Math.Max(min.y, y)); z = System.Math.Min(max.z, System.Math.Max(min.z, z)); }
         public string ToString(string format) => ToString(format, null);
         public string ToString(string format, System.IFormatProvider formatProvider) => "(" + x.ToString(format, formatProvider ?? System.Globalization.CultureInfo.InvariantCulture) + ", " + y.ToString(format, formatProvider ?? System.Globalization.CultureInfo.InvariantCulture) + ", " + z.ToString(format, formatProvider ?? System.Globalization.CultureInfo.InvariantCulture) + ")";
     }
