@@ -44,8 +44,4 @@ namespace UnityEngine
         public void Stop(string p0) { }
         public void SyncLayer(int p0) { }
     }
-
-    public partial class AnimationCurve
-    {
-    }
 }
