@@ -26,6 +26,7 @@ namespace EditorHost
             { "compile", Compile },
             { "secureheap", SecureHeap },
             { "proxy", ProxyCommand.Run },
+            { "extern", Extern },
             { "nodes", Nodes },
             { "node", Node },
             { "json", Json },
