@@ -78,6 +78,9 @@ namespace EditorHost
                 return 1;
             }
             Editor editor = Editor.CreateEditor(asset);
+            // The user clicks the fetch button; the inspector then draws what the API gave.
+            GUILayout.clickedButton = "Fetch Udon product details";
+            editor.OnInspectorGUI();
             DrawnLog.Clear();
             editor.OnInspectorGUI();
             Console.WriteLine($"== {path}");

@@ -779,12 +779,19 @@ namespace UnityEngine
     public partial class GUILayout
     {
         /// <summary>
-        /// Nobody clicks in the stand-in: the button is recorded and reads as not pressed.
+        /// The label of the button the host clicks on the next draw; null when nobody clicks.
+        /// </summary>
+        public static string clickedButton;
+
+        /// <summary>
+        /// The button is recorded and reads as pressed once, when the host has clicked its label.
         /// </summary>
         public static bool Button(string text, params GUILayoutOption[] options)
         {
             UnityEditor.DrawnLog.Add("[" + text + "]");
-            return false;
+            if (text != clickedButton) return false;
+            clickedButton = null;
+            return true;
         }
 
         public static GUILayoutOption Width(float width) { return new GUILayoutOption("Width", width); }
