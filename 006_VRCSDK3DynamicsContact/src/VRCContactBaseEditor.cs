@@ -57,6 +57,49 @@ namespace VRC.SDK3.Dynamics.Contact {
 			EditorGUI.indentLevel--;
 		}
 		
+		public void DrawInspector_Filtering(DynamicsUsage usage) {
+			EditorGUILayout.LabelField("Filtering", EditorStyles.boldLabel);
+			// During play mode, filtering stays editable only for PuppetUser usage.
+			EditorGUI.BeginDisabledGroup(Application.isPlaying && usage != DynamicsUsage.PuppetUser);
+			EditorGUI.indentLevel++;
+			var contentTypesProp = this.serializedObject.FindProperty(nameof(ContactBase.contentTypes));
+			// The flag is read before PropertyField, so the allowSelf and allowOthers toggles
+			// follow the value from before this frame's edit.
+			int contentTypesFlag = contentTypesProp.enumValueFlag;
+			EditorGUILayout.PropertyField(contentTypesProp);
+			// allowSelf and allowOthers are only shown when the content types include locomotion
+			// avatars.
+			if (usage == DynamicsUsage.PublicUser) {
+				if ((contentTypesFlag & (int) DynamicsContentType.LocomotionAvatars) != 0) {
+					EditorGUILayout.PropertyField(this.serializedObject.FindProperty(nameof(ContactBase.allowSelf)));
+					EditorGUILayout.PropertyField(this.serializedObject.FindProperty(nameof(ContactBase.allowOthers)));
+				}
+				EditorGUILayout.PropertyField(this.serializedObject.FindProperty(nameof(ContactBase.localOnly)));
+			}
+			collisionFoldout = EditorGUILayout.Foldout(collisionFoldout, "Collision Tags");
+			var collisionTags = this.serializedObject.FindProperty(nameof(ContactBase.collisionTags));
+			if (collisionFoldout) {
+				// More than 16 tags can exist in the data, for example when set outside this
+				// inspector. The warning covers that case, while the array editor caps additions
+				// at 16.
+				if (collisionTags.arraySize > 16) {
+					EditorGUILayout.HelpBox("There are too many collision tags attached to this contact. Only the first 16 tags will be used.", MessageType.Warning);
+				}
+				InspectorUtil.DrawEditableArray(this, new InspectorUtil.EditableArray {
+					array = collisionTags,
+					maxElements = 16,
+					onDrawElement = this.DrawCollisionMask
+				}, ref this.selectedTag);
+			}
+			// This check runs whether or not the foldout is open, so an empty tag list is always
+			// reported.
+			if (collisionTags.arraySize == 0) {
+				EditorGUILayout.HelpBox("You must have at least one collision tag, otherwise this contact won't do anything.", MessageType.Error);
+			}
+			EditorGUI.EndDisabledGroup();
+			EditorGUI.indentLevel--;
+		}
+
 		/// <summary>
 		/// This is static, so the foldout state is shared by every contact inspector in the
 		/// session.
