@@ -131,6 +131,25 @@ namespace Tests
         }
 
         [Fact]
+        public void OutputReadTwiceIsCopiedFromTheOneExternCall()
+        {
+            Node("start", "Event_Start", flow: new[] { "log1" });
+            Node("self", "Const_This");
+            Node("pos", "UnityEngineTransform.__get_position__UnityEngineVector3", new[] { "self|0" });
+            Node("log1", Log, new[] { "pos|0" }, new[] { "log2" });
+            Node("log2", Log, new[] { "pos|0" });
+
+            string[] code = CompileAndDisassemble().Select(l => l.Substring(12)).ToArray();
+            int getter = Array.IndexOf(code, "EXTERN, \"UnityEngineTransform.__get_position__UnityEngineVector3\"");
+            Assert.Equal(getter, Array.LastIndexOf(code, code[getter]));
+            string position = code[getter - 1];
+            Assert.Equal(new[] { position, $"EXTERN, \"{Log}\"", position }, code.Skip(getter + 1).Take(3));
+            Assert.Equal("COPY", code[getter + 5]);
+            Assert.Equal($"EXTERN, \"{Log}\"", code[getter + 7]);
+            Assert.Equal(code[getter + 4], code[getter + 6]);
+        }
+
+        [Fact]
         public void NodeWithoutDefinitionGivesCompilerException()
         {
             Node("start", "Event_Start", flow: new[] { "call" });

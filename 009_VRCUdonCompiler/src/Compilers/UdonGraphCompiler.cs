@@ -1052,10 +1052,9 @@ namespace VRC.Udon.Compiler.Compilers
                 else
                 {
                     // On a repeat visit the stored output is copied instead of calling the extern
-                    // again. The key uses the output type's Name as the operand name, so it
-                    // matches only outputs whose operand was named after their type.
-                    Type outType = nodeDefinition.Outputs[otherIndex].type;
-                    string valueUid = state.uidToProperty[(node.uid, outType.Name, otherIndex, false)];
+                    // again, read under the key the first visit stored: its parameter index and operand name.
+                    int outIndex = nodeDefinition.parameters.IndexOf(nodeDefinition.Outputs[otherIndex]);
+                    string valueUid = state.uidToProperty[(node.uid, array[outIndex], outIndex, false)];
                     outputDataName = valueUid;
                     state.instructions.Add(new InstructionContainer
                     {
