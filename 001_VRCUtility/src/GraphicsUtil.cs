@@ -29,7 +29,7 @@ namespace VRC.Utility
                 // restored afterwards.
                 var currentRenderTexture = RenderTexture.active;
                 RenderTexture.active = temporaryTexture;
-                readableTexture = new Texture2D(texture.width, texture.height, texture.format, false, linear);
+                readableTexture = new Texture2D(texture.width, texture.height, TextureFormat.RGBA32, false, linear);
                 readableTexture.ReadPixels(new Rect(0, 0, temporaryTexture.width, temporaryTexture.height), 0, 0);
                 readableTexture.Apply();
                 RenderTexture.active = currentRenderTexture;

@@ -32,7 +32,7 @@ namespace UnityEngine
     public partial class Texture : global::UnityEngine.Object { }
     public partial class Texture2D : global::UnityEngine.Texture { }
     public partial class Texture3D : global::UnityEngine.Texture { }
-    public enum TextureFormat {  }
+    public enum TextureFormat { RGBA32 = 4 }
     public enum TextureWrapMode { Clamp }
     public partial struct UIVertex { }
     public enum VerticalWrapMode {  }
