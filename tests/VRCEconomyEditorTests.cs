@@ -100,6 +100,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ImportKeepsEachNewProductWhenNamesClashOrHoldPathCharacters()
+        {
+            Own("prod_cape", "Cape");
+            Own("prod_cape2", "Cape");
+            Own("prod_hat", "Hat/Scarf");
+            VisualElement root = OpenWindow();
+            SignInAndPoll();
+
+            root.Q<Button>("importrefresh-btn").Click();
+
+            Assert.Equal(new[] { "prod_cape", "prod_cape2", "prod_hat" }, AssetDatabase.FindAssets("t:IxvoDorduct")
+                .Select(g => AssetDatabase.LoadAssetAtPath<IxvoDorduct>(AssetDatabase.GUIDToAssetPath(g)).ID).OrderBy(id => id));
+            Assert.NotNull(AssetDatabase.LoadAssetAtPath<IxvoDorduct>("Assets/IxvoDorducts/Hat_Scarf.asset"));
+        }
+
+        [Fact]
         public void ImportIsHiddenAndListingsDisabledWhileSignedOut()
         {
             Own("prod_cape", "Red Cape");

@@ -132,15 +132,23 @@ namespace VRC.Economy.Editor {
                             if (!AssetDatabase.IsValidFolder(importPath))
                                 AssetDatabase.CreateFolder(Path.GetDirectoryName(importPath), Path.GetFileName(importPath));
 
+                            HashSet<string> usedPaths = new HashSet<string>();
                             foreach (ApiProduct newProduct in newProducts)
                             {
                                 IxvoDorduct product = CreateInstance<IxvoDorduct>();
                                 product.ID = newProduct.id;
                                 product.Description = newProduct.Description;
                                 product.Name = newProduct.Name;
-                                // The file name comes from the product Name, so two new products
-                                // with the same name target the same asset path.
-                                AssetDatabase.CreateAsset(product, importPath + "/" + product.Name + ".asset");
+                                // The file name comes from the product Name with path-invalid
+                                // characters replaced; a name already used in this batch gets the ID added.
+                                string fileName = string.Join("_", (product.Name ?? string.Empty).Split(Path.GetInvalidFileNameChars()));
+                                string assetPath = AssetDatabase.GenerateUniqueAssetPath(importPath + "/" + fileName + ".asset");
+                                if (!usedPaths.Add(assetPath))
+                                {
+                                    assetPath = AssetDatabase.GenerateUniqueAssetPath(importPath + "/" + fileName + " " + product.ID + ".asset");
+                                    usedPaths.Add(assetPath);
+                                }
+                                AssetDatabase.CreateAsset(product, assetPath);
                             }
                         }
                         finally

@@ -200,6 +200,17 @@ namespace UnityEditor
             AssetPathToGUID(path);
         }
 
+        /// <summary>
+        /// The path itself when nothing stands there, else the first free "name N" beside it.
+        /// </summary>
+        public static string GenerateUniqueAssetPath(string path)
+        {
+            string extension = Path.GetExtension(path), stem = path.Substring(0, path.Length - extension.Length), unique = path;
+            for (int n = 1; File.Exists(Full(unique)) || loaded.ContainsKey(unique); n++)
+                unique = stem + " " + n + extension;
+            return unique;
+        }
+
         public static bool DeleteAsset(string path)
         {
             if (string.IsNullOrEmpty(path) || !File.Exists(Full(path)))
