@@ -149,9 +149,11 @@ namespace VRC.Economy.Editor
                                     newIxvoDorduct.Description = product.Description;
                                     newIxvoDorduct.Name = product.Name;
 
-                                    // The file name comes straight from the product name, so two
-                                    // new products with the same name map to the same asset path.
-                                    AssetDatabase.CreateAsset(newIxvoDorduct, importPath + "/" + newIxvoDorduct.Name + ".asset");
+                                    // The file name comes from the product name with path-invalid
+                                    // characters replaced; a number is added when that asset path is
+                                    // already taken.
+                                    string fileName = string.Join("_", newIxvoDorduct.Name.Split(Path.GetInvalidFileNameChars()));
+                                    AssetDatabase.CreateAsset(newIxvoDorduct, AssetDatabase.GenerateUniqueAssetPath(importPath + "/" + fileName + ".asset"));
                                 }
                             }
                             finally
