@@ -149,6 +149,40 @@ namespace Tests
             Assert.Equal(code[getter + 4], code[getter + 6]);
         }
 
+        private static string JumpTarget(string line) => line.Substring(line.LastIndexOf("0x"));
+
+        [Fact]
+        public void EventUnderATakenLabelIsLeftOutAndLaterJumpsStayOnTheirCode()
+        {
+            Node("start", "Event_Start", flow: new[] { "first" });
+            Node("first", Log, new[] { "" }, values: "first");
+            Node("again", "Event_Custom", flow: new[] { "second" }, values: "_start");
+            Node("second", Log, new[] { "" }, values: "second");
+            Node("interact", "Event_Interact", flow: new[] { "branch" });
+            Node("flag", "Const_SystemBoolean", values: true);
+            Node("branch", "Branch", new[] { "flag|0" }, new[] { "yes" });
+            Node("yes", Log, new[] { "" }, values: "yes");
+
+            string[] code = CompileAndDisassemble();
+            string jump = code.Single(l => l.Contains("JUMP_IF_FALSE"));
+            Assert.StartsWith(JumpTarget(jump) + ":", code.Last());
+        }
+
+        [Fact]
+        public void ElevenBranchesKeepEachJumpOnItsOwnLabel()
+        {
+            Node("start", "Event_Start", flow: new[] { "branch0" });
+            Node("flag", "Const_SystemBoolean", values: true);
+            for (int i = 0; i < 11; i++)
+                Node("branch" + i, "Branch", new[] { "flag|0" }, new[] { i < 10 ? "branch" + (i + 1) : "" });
+
+            string[] code = CompileAndDisassemble();
+            string[] addresses = code.Select(l => l.Substring(0, 10)).ToArray();
+            string[] jumps = code.Where(l => l.Contains("JUMP_IF_FALSE")).ToArray();
+            Assert.Equal(11, jumps.Length);
+            Assert.All(jumps, j => Assert.Contains(JumpTarget(j), addresses));
+        }
+
         [Fact]
         public void NodeWithoutDefinitionGivesCompilerException()
         {

@@ -118,6 +118,10 @@ namespace VRC.Udon.Compiler.Compilers
                     {
                         dictionary.Add(text, new List<InstructionContainer>(compilerState.instructions));
                     }
+                    else
+                    {
+                        compilerState.instructions.Clear();
+                    }
                 }
                 // Variable declarations are turned into heap entries here even when no flow node
                 // reads them. This loop reads the outer data.nodes, not udonGraphData.
@@ -268,7 +272,7 @@ namespace VRC.Udon.Compiler.Compilers
             string code = codeBuilder.ToString();
             // Jump labels exist as plain text until this point. Here each label is replaced by its
             // resolved byte address as 6-digit hex; for example, 72 becomes "0x000048".
-            foreach (KeyValuePair<string, int> keyValuePair2 in state.jumpTable)
+            foreach (KeyValuePair<string, int> keyValuePair2 in state.jumpTable.OrderByDescending(e => e.Key.Length))
             {
                 code = code.Replace(keyValuePair2.Key, $"0x{keyValuePair2.Value:X6}");
             }
@@ -593,9 +597,9 @@ namespace VRC.Udon.Compiler.Compilers
                 // If a Udon Graph author sets the value they want used
                 if (node.nodeValues.Length != 0)
                 {
-                    // A value set by the author is stored unconverted as the default for the Type
-                    // entry.
-                    state.heapDefaultValues.Add(typeIdentifierString, (node.nodeValues[0], typeof(Type)));
+                    // A value set by the author is deserialized and stored as the default for the
+                    // Type entry.
+                    state.heapDefaultValues.Add(typeIdentifierString, (node.nodeValues[0]?.Deserialize(), typeof(Type)));
                 }
                 // If a default value needs to be set
                 else
