@@ -89,7 +89,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                         Type interfaceType = interfaceTypes.Dequeue();
 
                         methodInfos.UnionWith(
-                            interfaceType.GetMethods().Where(m => !m.Name.Contains("op_"))
+                            interfaceType.GetMethods().Where(m => m.Name == infoName && !m.Name.Contains("op_"))
                         );
 
                         foreach (Type subType in interfaceType.GetInterfaces())
