@@ -88,7 +88,7 @@ namespace VRC.Udon.Graph.NodeRegistries
             { "UnityEngineVector2Int.__Scale__UnityEngineVector2Int__SystemVoid", new UdonNodeDefinition("Vector2Int Scale", "UnityEngineVector2Int.__Scale__UnityEngineVector2Int__SystemVoid", typeof(UnityEngine.Vector2Int), new [] {
                 new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.Vector2Int), parameterType = UdonNodeParameter.ParameterType.IN },
                 new UdonNodeParameter() { name = "scale", type = typeof(UnityEngine.Vector2Int), parameterType = UdonNodeParameter.ParameterType.IN },
-            }, new string[]{}, new string[]{}, new object[]{}, false) },
+            }, new string[]{}, new string[]{}, new object[]{}, true) },
             { "UnityEngineVector2Int.__Set__SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition("Vector2Int Set", "UnityEngineVector2Int.__Set__SystemInt32_SystemInt32__SystemVoid", typeof(UnityEngine.Vector2Int), new [] {
                 new UdonNodeParameter() { name = "instance", type = typeof(UnityEngine.Vector2Int), parameterType = UdonNodeParameter.ParameterType.IN },
                 new UdonNodeParameter() { name = "x", type = typeof(int), parameterType = UdonNodeParameter.ParameterType.IN },
