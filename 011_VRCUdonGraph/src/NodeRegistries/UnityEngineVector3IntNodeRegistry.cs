@@ -209,7 +209,7 @@ namespace VRC.Udon.Graph.NodeRegistries
                     ,new string[]{}
                     ,new string[]{}
                     ,new object[]{}
-                    ,false)
+                    ,true)
                 },
                 { 
                     "UnityEngineVector3Int.__Set__SystemInt32_SystemInt32_SystemInt32__SystemVoid", new UdonNodeDefinition("Vector3Int Set", "UnityEngineVector3Int.__Set__SystemInt32_SystemInt32_SystemInt32__SystemVoid", typeof(UnityEngine.Vector3Int), new UdonNodeParameter[] {
