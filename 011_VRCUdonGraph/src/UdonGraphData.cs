@@ -23,6 +23,7 @@ namespace VRC.Udon.Graph
         {
             name = copy.name;
             description = copy.description;
+            updateOrder = copy.updateOrder;
             foreach (UdonNodeData orig in copy.nodes)
             {
                 // Copied nodes get this graph as owner but keep their original uid.
