@@ -380,7 +380,7 @@ namespace VRC.Udon.Graph
                     "UnityEngineLineRenderer.__GetPositions__UnityEngineVector3Array__SystemInt32", new UdonNodeDefinition("LineRenderer GetPositions", "UnityEngineLineRenderer.__GetPositions__UnityEngineVector3Array__SystemInt32", typeof(LineRenderer), new[]
                     {
                         new UdonNodeParameter() { name = "instance", type = typeof(LineRenderer), parameterType = UdonNodeParameter.ParameterType.IN },
-                        new UdonNodeParameter() { name = "positions", type = typeof(Vector3[]), parameterType = UdonNodeParameter.ParameterType.OUT },
+                        new UdonNodeParameter() { name = "positions", type = typeof(Vector3[]), parameterType = UdonNodeParameter.ParameterType.IN_OUT },
                         new UdonNodeParameter() { name = null, type = typeof(int), parameterType = UdonNodeParameter.ParameterType.OUT },
                     }, new string[0], new string[0], new object[]{ }, false)
                 },
