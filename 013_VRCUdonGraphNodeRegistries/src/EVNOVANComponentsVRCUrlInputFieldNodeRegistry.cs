@@ -69,16 +69,16 @@ namespace VRC.Udon.Graph.NodeRegistries
             },
             {
                 "EVNOVANComponentsVRCUrlInputField__get_onValueChanged",
-                new UdonNodeDefinition("EVNOVANComponentsVRCUrlInputField__get_onValueChanged", typeof(UnityEngine.UI.Button.ButtonClickedEvent), new Type[]
+                new UdonNodeDefinition("EVNOVANComponentsVRCUrlInputField__get_onValueChanged", typeof(UnityEngine.UI.InputField.OnChangeEvent), new Type[]
                 {
-                    typeof(UnityEngine.UI.Button),
+                    typeof(VRC.SDK3.Components.VRCUrlInputField),
                 },
                 new UdonNodeParameter[]
                 {
                 },
                 new UdonNodeParameter[]
                 {
-                    new UdonNodeParameter() { name = "__return", parameterType = UdonNodeParameter.ParameterType.OUT, type = typeof(UnityEngine.UI.Button.ButtonClickedEvent)},
+                    new UdonNodeParameter() { name = "__return", parameterType = UdonNodeParameter.ParameterType.OUT, type = typeof(UnityEngine.UI.InputField.OnChangeEvent)},
                 }, new UdonNodeParameter[]
                 {
                 }, _nextRegistries["EVNOVANComponentsVRCUrlInputField__get_onValueChanged"])
