@@ -1148,7 +1148,7 @@ namespace VRC.Udon.Wrapper.Modules
         }
 
         /// <summary>
-        /// Slots: 0 pool, 1 the new array. The array is assigned to the pool as read from the heap.
+        /// Slots: 0 pool, 1 the new array. The array is filtered before it is assigned to the pool.
         /// </summary>
         private void __set_Pool__UnityEngineGameObjectArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
@@ -1157,6 +1157,8 @@ namespace VRC.Udon.Wrapper.Modules
             _filter.ApplyFilter<VRCObjectPool>(ref instance);
 
             var value = heap.GetHeapVariable<UnityEngine.GameObject[]>(parameterAddresses[1]);
+
+            _filter.ApplyFilter<UnityEngine.GameObject[]>(ref value);
 
             instance.Pool = value;
         }
