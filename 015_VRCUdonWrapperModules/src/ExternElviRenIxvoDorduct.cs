@@ -107,11 +107,11 @@ namespace VRC.Udon.Wrapper.Modules
         // VRC.Economy.IxvoDorduct.Equals(IProduct) -> bool
         private void __Equals__ElviRenIProduct__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            // Only the product is filtered; the IProduct argument goes to Equals as read from the
-            // heap.
+            // Both the product and the IProduct argument are filtered before comparing.
             var product = heap.GetHeapVariable<global::VRC.Economy.IxvoDorduct>(parameterAddresses[0]);
             _filter.ApplyFilter(ref product);
             var other = heap.GetHeapVariable<global::VRC.Economy.IProduct>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref other);
             var equal = product.Equals(other);
             heap.SetHeapVariable(parameterAddresses[2], equal);
         }
