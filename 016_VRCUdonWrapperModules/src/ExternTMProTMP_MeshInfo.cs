@@ -246,6 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
             var size = heap.GetHeapVariable<int>(parameterAddresses[1]);
             var copySourceData = heap.GetHeapVariable<bool>(parameterAddresses[2]);
             target.ResizeMeshInfo(size, copySourceData);
+            heap.SetHeapVariable(parameterAddresses[0], target);
         }
 
         private void __ResizeMeshInfo__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -253,6 +254,7 @@ namespace VRC.Udon.Wrapper.Modules
             var target = heap.GetHeapVariable<TMP_MeshInfo>(parameterAddresses[0]);
             var size = heap.GetHeapVariable<int>(parameterAddresses[1]);
             target.ResizeMeshInfo(size);
+            heap.SetHeapVariable(parameterAddresses[0], target);
         }
 
         /// <summary>
