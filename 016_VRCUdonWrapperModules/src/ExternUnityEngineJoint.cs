@@ -661,15 +661,15 @@ namespace VRC.Udon.Wrapper.Modules
         }
 
         /// <summary>
-        /// Compares the joint itself with slot 0. Any object is accepted, and a value of another
+        /// Compares the joint itself with slot 1. Any object is accepted, and a value of another
         /// type simply gives false.
         /// </summary>
         public void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, uint[] parameterAddresses)
         {
             var x = _componentGetter.GetComponent<Joint>();
-            var other = heap.GetHeapVariable(parameterAddresses[0]);
+            var other = heap.GetHeapVariable(parameterAddresses[1]);
             var ret = x.Equals(other);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[2], ret);
         }
 
         /// <summary>
@@ -875,8 +875,8 @@ namespace VRC.Udon.Wrapper.Modules
             _functionDelegates["UnityEngineObject.__GetHashCode__SystemInt32"] = __GetHashCode__SystemInt32;
             _parameterCounts["UnityEngineObject.__GetHashCode__SystemInt32"] = 2;
             _functionDelegates["UnityEngineObject.__Equals__SystemObject__SystemBoolean"] = __Equals__SystemObject__SystemBoolean;
-            // Equals is registered with a count of 3, even though its function body uses only
-            // slots 0 and 1.
+            // Equals is registered with a count of 3. Its function body reads slot 1 and writes
+            // its result to slot 2.
             _parameterCounts["UnityEngineObject.__Equals__SystemObject__SystemBoolean"] = 3;
             _functionDelegates["UnityEngineObject.__get_name__SystemString"] = __get_name__SystemString;
             _parameterCounts["UnityEngineObject.__get_name__SystemString"] = 2;
