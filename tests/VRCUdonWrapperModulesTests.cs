@@ -67,6 +67,10 @@ namespace Tests
             IUdonHeap heap = Run(module, "__op_Addition__UnityEngineVector3Int_UnityEngineVector3Int__UnityEngineVector3Int",
                 new Vector3Int(1, 2, 3), new Vector3Int(10, 20, 30));
             Assert.Equal(new Vector3Int(11, 22, 33), heap.GetHeapVariable<Vector3Int>(2));
+            // An instance method on the struct writes the changed value back to its slot.
+            heap = Run(module, "__Clamp__UnityEngineVector3Int_UnityEngineVector3Int__SystemVoid",
+                new Vector3Int(5, -3, 1), new Vector3Int(0, 0, 0), new Vector3Int(2, 2, 2));
+            Assert.Equal(new Vector3Int(2, 0, 1), heap.GetHeapVariable<Vector3Int>(0));
         }
 
         [Fact]

@@ -204,6 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
             var __value1 = heap.GetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[1]);
             var __value2 = heap.GetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[2]);
             __instance.Clamp(__value1, __value2);
+            heap.SetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[0], __instance);
         }
 
         private void __Distance__UnityEngineVector3Int_UnityEngineVector3Int__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -312,6 +313,7 @@ namespace VRC.Udon.Wrapper.Modules
             var __instance = heap.GetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[0]);
             var __value1 = heap.GetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[1]);
             __instance.Scale(__value1);
+            heap.SetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[0], __instance);
         }
 
         private void __Set__SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -324,6 +326,7 @@ namespace VRC.Udon.Wrapper.Modules
             
             var __value3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             __instance.Set(__value1, __value2, __value3);
+            heap.SetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[0], __instance);
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
