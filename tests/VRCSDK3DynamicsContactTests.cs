@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Tests for 006/007_VRCSDK3DynamicsContact (issue 10): proximity, the contact scanner and the contact inspectors.
+    // Tests for 006/007_VRCSDK3DynamicsContact: proximity, the contact scanner and the contact inspectors.
     [Collection("Dynamics")]
     public class VRCSDK3DynamicsContactTests
     {

@@ -15,7 +15,7 @@ namespace Tests
     [CollectionDefinition("Dynamics")]
     public class DynamicsCollection { }
 
-    // Tests for 004_VRCSDK3DynamicsPhysBone (issue 9): PhysBoneMigration, PhysBonePerformanceScanner, and the VRC.Dynamics phys bone base they rest on.
+    // Tests for 004_VRCSDK3DynamicsPhysBone: PhysBoneMigration, PhysBonePerformanceScanner, and the VRC.Dynamics phys bone base they rest on.
     [Collection("Dynamics")]
     public class VRCSDK3DynamicsPhysBoneTests
     {

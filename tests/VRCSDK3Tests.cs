@@ -312,7 +312,7 @@ namespace Tests
         }
     }
 
-    // Tests for 002_VRCSDK3/src/Data (issue 7): DataToken, DataList, DataDictionary, JsonList, JsonDictionary, VRCJson.
+    // Tests for 002_VRCSDK3/src/Data: DataToken, DataList, DataDictionary, JsonList, JsonDictionary, VRCJson.
     public class DataTests
     {
         private const string Sample = @"{

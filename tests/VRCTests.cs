@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    // Tests for 008_VRC (issue 9): the phys bone, collider and root inspectors and their gizmos, as the editor stand-in records them.
+    // Tests for 008_VRC: the phys bone, collider and root inspectors and their gizmos, as the editor stand-in records them.
     [Collection("Dynamics")]
     public class VRCTests
     {

@@ -10,8 +10,8 @@ using Xunit;
 
 namespace Tests
 {
-    // Tests for the managed-form wrapper modules of 015_VRCUdonWrapperModules and 016_VRCUdonWrapperModules
-    // (issue 12): each module answers an extern signature with a slot count and a delegate over a real heap.
+    // Tests for the managed-form wrapper modules of 015_VRCUdonWrapperModules and 016_VRCUdonWrapperModules:
+    // each module answers an extern signature with a slot count and a delegate over a real heap.
     public class VRCUdonWrapperModulesTests
     {
         // What the host hands every module: lets every value through unchanged.
