@@ -127,14 +127,14 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Receives a pointer to any exception the native call throws. It starts at zero,
 				// so a call that did not throw leaves it zero and is not taken for a failure.
-				IntPtr value = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Dispatches through the object's virtual method table. If the native object is of
 				// a derived class that overrides this getter, the override runs, not this class's
 				// own version.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Has to run before the result is touched, because after a native throw the result
 				// pointer holds no usable value.
-				Il2CppException.RaiseExceptionIfNecessary(value);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Copies the native string into a new managed string. The native string is not
 				// kept.
 				return IL2CPP.Il2CppStringToManaged(result);
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternEVNOVANComponentsVRCStation(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternEVNOVANComponentsVRCStation>.NativeClassPtr))
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Argument slots for the native call, in native parameter order: component getter
 			// first, blacklist second. The block lives on the stack and is valid only for the
 			// duration of this call.
@@ -158,24 +158,24 @@ namespace VRC.Udon.Wrapper.Modules
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Invoked directly through the method pointer, not through virtual dispatch. The
 			// returned pointer is ignored because the native constructor returns nothing.
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
 			// A native throw surfaces here as a managed exception. The native object has already
 			// been allocated by then, but its constructor did not finish.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[1];
 			// The managed string is converted to a new native string on every call. Nothing is
 			// cached between calls.
 			intPtrs[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, as in Name, so a native override of this lookup takes effect.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed. Unboxing yields a pointer to its four-byte payload,
 			// which is read as an Int32. This line runs only after the exception check, so a
 			// lookup that throws never reaches the unbox.
@@ -186,12 +186,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[1];
 			intPtrs[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, as in Name and GetExternFunctionParameterCount.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result becomes null instead of a wrapper, so callers must test for null
 			// before invoking the delegate.
 			return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr);
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The result is discarded. The call stays for its check on this before the native
 			// invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			// The slot order has to match the native parameter order: heap first, then the address
 			// array.
@@ -212,646 +212,646 @@ namespace VRC.Udon.Wrapper.Modules
 			// Direct invoke with no virtual dispatch. Unlike Name and the two signature lookups,
 			// these entry points run the implementation resolved for this class even when the
 			// native object is of a derived class.
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
 			// Turns a native throw into a managed exception. Because nothing is returned, this is
 			// the only sign of a failed call.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_PlayerMobility__SYRINORBaseVRCStationMobility(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_PlayerMobility__SYRINORBaseVRCStationMobility_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_PlayerMobility__SYRINORBaseVRCStationMobility_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_PlayerMobility__SYRINORBaseVRCStationMobility(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_PlayerMobility__SYRINORBaseVRCStationMobility_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_PlayerMobility__SYRINORBaseVRCStationMobility_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_canUseStationFromStation__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_canUseStationFromStation__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_canUseStationFromStation__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_canUseStationFromStation__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_canUseStationFromStation__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_canUseStationFromStation__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_animatorController__UnityEngineRuntimeAnimatorController(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_animatorController__UnityEngineRuntimeAnimatorController_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_animatorController__UnityEngineRuntimeAnimatorController_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_animatorController__UnityEngineRuntimeAnimatorController(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_animatorController__UnityEngineRuntimeAnimatorController_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_animatorController__UnityEngineRuntimeAnimatorController_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_disableStationExit__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_disableStationExit__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_disableStationExit__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_disableStationExit__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_disableStationExit__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_disableStationExit__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_seated__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_seated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_seated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_seated__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_seated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_seated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_stationEnterPlayerLocation__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_stationEnterPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_stationEnterPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_stationEnterPlayerLocation__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_stationEnterPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_stationEnterPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_stationExitPlayerLocation__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_stationExitPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_stationExitPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_stationExitPlayerLocation__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_stationExitPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_stationExitPlayerLocation__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __UseStation__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___UseStation__SYRINORBaseVRCPlayerApi__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___UseStation__SYRINORBaseVRCPlayerApi__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ExitStation__SYRINORBaseVRCPlayerApi__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___ExitStation__SYRINORBaseVRCPlayerApi__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___ExitStation__SYRINORBaseVRCPlayerApi__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_enabled__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_transform__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentInChildren__SystemBoolean__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentInChildren__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInChildren__SystemBoolean__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInChildren__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentInParent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInParent__SystemBoolean__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponentsInParent__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponents__ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetComponents__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_name__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_name__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtrs = stackalloc IntPtr[2];
 			intPtrs[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtrs[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(ExternEVNOVANComponentsVRCStation.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrs, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

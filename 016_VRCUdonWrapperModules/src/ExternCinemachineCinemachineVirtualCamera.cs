@@ -171,13 +171,13 @@ namespace VRC.Udon.Wrapper.Modules
    [CallerCount(0)]
    get
    {
-    IntPtr num = default(IntPtr);
+    IntPtr exception = default(IntPtr);
     // The handle goes through il2cpp_object_get_virtual_method first, so the override on the
     // object's actual runtime class runs, not the base slot.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
-    // The native call reports a thrown exception through num instead of unwinding. This line turns
-    // a non-zero num into a managed exception before the result is used.
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+    // The native call reports a thrown exception through exception instead of unwinding. This line turns
+    // a non-zero exception into a managed exception before the result is used.
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     // Converts the returned native string. A zero pointer yields null.
     return IL2CPP.Il2CppStringToManaged(intPtr);
    }
@@ -191,10 +191,10 @@ namespace VRC.Udon.Wrapper.Modules
    [CallerCount(0)]
    get
    {
-    IntPtr num = default(IntPtr);
+    IntPtr exception = default(IntPtr);
     // Dispatches virtually, passing a null argument array because the getter takes no parameters.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     // Zero becomes null. Any other pointer is wrapped anew on each call.
     return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Type(intPtr) : null;
    }
@@ -207,7 +207,7 @@ namespace VRC.Udon.Wrapper.Modules
   {
    // Receives a native exception pointer. It must start at zero so that a call which throws
    // nothing is not taken as a failure.
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    // The argument array lives on the stack and holds one slot per native parameter. The order must
    // match the native signature: getter first, then blacklist.
    void** ptr = stackalloc void*[2];
@@ -217,10 +217,10 @@ namespace VRC.Udon.Wrapper.Modules
    // The chained this(IntPtr) constructor has already allocated the native object. This line runs
    // its native constructor on that allocation. Skipping it would leave the object's fields
    // zeroed.
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
    // If the native constructor throws, the exception surfaces here, after allocation. The proxy
    // then points at an object whose constructor did not finish.
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -237,15 +237,15 @@ namespace VRC.Udon.Wrapper.Modules
   public unsafe System.Int32 GetExternFunctionParameterCount(System.String externFunctionSignature)
   {
    // Exception slot for the native call. It must start at zero.
-   System.IntPtr num = default(System.IntPtr);
+   System.IntPtr exception = default(System.IntPtr);
    // One-slot argument array for the signature string.
    System.IntPtr* num2 = stackalloc System.IntPtr[1];
    // Converts the signature to a native string. A null signature becomes a zero pointer.
    num2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
    // Dispatches virtually, so an override on the runtime class answers.
-   System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref num);
+   System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref exception);
    // Checked before unboxing. If the call threw, intPtr is not a valid boxed value.
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
    // The native call returns the int boxed, so the value is read from inside the box. A zero
    // return pointer would be dereferenced here.
    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -255,13 +255,13 @@ namespace VRC.Udon.Wrapper.Modules
   public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature)
   {
    // Exception slot for the native call. It must start at zero.
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    IntPtr* num2 = stackalloc IntPtr[1];
    // A null signature is passed as a zero pointer.
    num2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-   IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref num);
+   IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref exception);
    // Raised before the result is wrapped, so a thrown lookup never produces a delegate.
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
    IntPtr intPtr2 = intPtr;
    // A zero result gives null, so callers must check for a missing delegate. Any other pointer is
    // wrapped anew on each call.
@@ -277,7 +277,7 @@ namespace VRC.Udon.Wrapper.Modules
   public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
    // Exception slot for the native call. It must start at zero.
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    // Two stack slots in native parameter order: heap first, then the address array. Swapping them
    // would hand each value to the wrong parameter.
    void** ptr = stackalloc void*[2];
@@ -287,10 +287,10 @@ namespace VRC.Udon.Wrapper.Modules
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
    // Called directly on the bound handle, with no virtual lookup. Unlike the
    // Method_Private_Virtual_* members, a subclass override would not run.
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
    // Any native exception, including one caused by a bad heap address, is raised here as a managed
    // exception.
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -299,12 +299,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -313,12 +313,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -327,12 +327,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_m_Lens__CinemachineLensSettings(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_m_Lens__CinemachineLensSettings_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_m_Lens__CinemachineLensSettings_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -342,12 +342,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __set_m_Lens__CinemachineLensSettings(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_m_Lens__CinemachineLensSettings_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_m_Lens__CinemachineLensSettings_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -356,12 +356,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_LookAt__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LookAt__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LookAt__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -370,12 +370,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __set_LookAt__UnityEngineTransform__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -384,12 +384,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_Follow__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Follow__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Follow__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -398,12 +398,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __set_Follow__UnityEngineTransform__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_Follow__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_Follow__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -412,12 +412,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetComponentOwner__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentOwner__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentOwner__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -426,12 +426,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetComponentPipeline__CinemachineCinemachineComponentBaseArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentPipeline__CinemachineCinemachineComponentBaseArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentPipeline__CinemachineCinemachineComponentBaseArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -441,12 +441,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __ForceCameraPosition__UnityEngineVector3_UnityEngineQuaternion__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ForceCameraPosition__UnityEngineVector3_UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ForceCameraPosition__UnityEngineVector3_UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -456,45 +456,45 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_FollowTargetAttachment__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_FollowTargetAttachment__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_FollowTargetAttachment__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __set_FollowTargetAttachment__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_FollowTargetAttachment__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_FollowTargetAttachment__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __get_LookAtTargetAttachment__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LookAtTargetAttachment__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LookAtTargetAttachment__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __set_LookAtTargetAttachment__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_LookAtTargetAttachment__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_LookAtTargetAttachment__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -504,67 +504,67 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __DetachedFollowTargetDamp__SystemSingle_SystemSingle_SystemSingle__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedFollowTargetDamp__SystemSingle_SystemSingle_SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedFollowTargetDamp__SystemSingle_SystemSingle_SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __DetachedFollowTargetDamp__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedFollowTargetDamp__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedFollowTargetDamp__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __DetachedFollowTargetDamp__UnityEngineVector3_SystemSingle_SystemSingle__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedFollowTargetDamp__UnityEngineVector3_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedFollowTargetDamp__UnityEngineVector3_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __DetachedLookAtTargetDamp__SystemSingle_SystemSingle_SystemSingle__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedLookAtTargetDamp__SystemSingle_SystemSingle_SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedLookAtTargetDamp__SystemSingle_SystemSingle_SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __DetachedLookAtTargetDamp__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedLookAtTargetDamp__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedLookAtTargetDamp__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __DetachedLookAtTargetDamp__UnityEngineVector3_SystemSingle_SystemSingle__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedLookAtTargetDamp__UnityEngineVector3_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DetachedLookAtTargetDamp__UnityEngineVector3_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -573,12 +573,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_Description__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Description__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Description__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -587,12 +587,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_Priority__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Priority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Priority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -601,12 +601,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __set_Priority__SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_Priority__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_Priority__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -615,12 +615,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_IsValid__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsValid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsValid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -630,12 +630,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __MoveToTopOfPrioritySubqueue__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___MoveToTopOfPrioritySubqueue__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___MoveToTopOfPrioritySubqueue__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -644,45 +644,45 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_enabled__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __set_enabled__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __get_transform__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __get_gameObject__UnityEngineGameObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -692,23 +692,23 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetComponent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponent__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -719,57 +719,57 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
    // The virtual lookup picks the override on the runtime class of this object.
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponent__SystemString__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentInChildren__SystemBoolean__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -779,23 +779,23 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentInChildren__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -804,56 +804,56 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInChildren__SystemBoolean__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -863,67 +863,67 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInChildren__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInChildren__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -933,122 +933,122 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetComponentInParent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentInParent__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInParent__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInParent__SystemBoolean__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponentsInParent__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -1058,67 +1058,67 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetComponents__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponents__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetComponents__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -1128,34 +1128,34 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetInstanceID__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   [CallerCount(0)]
   public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -1165,12 +1165,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __get_name__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -1179,12 +1179,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __set_name__SystemString__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>
@@ -1194,12 +1194,12 @@ namespace VRC.Udon.Wrapper.Modules
   [CallerCount(0)]
   public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
   {
-   IntPtr num = default(IntPtr);
+   IntPtr exception = default(IntPtr);
    void** ptr = stackalloc void*[2];
    ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
    ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-   Il2CppException.RaiseExceptionIfNecessary(num);
+   IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+   Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
   /// <summary>

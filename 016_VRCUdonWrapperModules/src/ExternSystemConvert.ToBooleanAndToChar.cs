@@ -21,7 +21,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Receives the native exception object, if any; it stays zero when the native routine
 			// completes normally.
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two pointers, one per managed parameter, in declaration order; the native side reads
 			// them positionally, so the order heap then addresses must match the native signature.
 			IntPtr* a = stackalloc IntPtr[2];
@@ -31,11 +31,11 @@ namespace VRC.Udon.Wrapper.Modules
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The returned pointer is ignored because the native method returns void; the result
 			// lives in the heap slot chosen by the last address.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			// Turns a non-zero native exception into a managed throw here, so a failed conversion
 			// (for example an out-of-range value) reaches the caller as an exception rather than
 			// being lost.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -46,12 +46,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToBoolean__SystemDecimal__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDecimal__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDecimal__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -62,12 +62,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToBoolean__SystemDateTime__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDateTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDateTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -78,12 +78,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemObject__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -94,36 +94,36 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemObject_SystemIFormatProvider__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemBoolean__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemBoolean__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemBoolean__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemChar__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemChar__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemChar__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -134,72 +134,72 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemSByte__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemByte__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemInt16__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemUInt16__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemInt32__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemUInt32__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -210,24 +210,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemInt64__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemUInt64__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -238,12 +238,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemString__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -254,12 +254,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemString_SystemIFormatProvider__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -270,24 +270,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToChar__SystemSingle__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSingle__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSingle__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToChar__SystemDouble__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemDouble__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemDouble__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives the native exception object, if any. It must start at zero so that a call
             // that raises nothing is treated as success.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Holds one slot per managed parameter. The order, heap first and then the address
             // array, must match the native routine's signature, or each argument will be read as
             // the other type.
@@ -30,10 +30,10 @@ namespace VRC.Udon.Wrapper.Modules
             // The returned pointer is never used because the native routine returns void. Results,
             // such as today's date, are written back into the heap at the addresses the script
             // supplied.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Today__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Today__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             // Turns a native exception into a managed throw. It has to run right after the invoke,
             // because the pointer only describes this one call.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -44,12 +44,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Year__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Year__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Year__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -60,12 +60,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsLeapYear__SystemInt32__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsLeapYear__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsLeapYear__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -75,12 +75,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Parse__SystemString__SystemDateTime(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -90,12 +90,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Parse__SystemString_SystemIFormatProvider__SystemDateTime(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -106,12 +106,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemDateTime(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -123,24 +123,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Subtract__SystemDateTime__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemDateTime__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemDateTime__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Subtract__SystemTimeSpan__SystemDateTime(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -150,12 +150,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToOADate__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToOADate__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToOADate__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -166,24 +166,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToFileTime__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTime__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTime__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToFileTimeUtc__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTimeUtc__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTimeUtc__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -194,12 +194,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToLocalTime__SystemDateTime(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToLocalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToLocalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -210,60 +210,60 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemIFormatProvider__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString_SystemIFormatProvider__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToUniversalTime__SystemDateTime(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToUniversalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToUniversalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -275,12 +275,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TryParse__SystemString_SystemDateTimeRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemDateTimeRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemDateTimeRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -290,12 +290,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetDateTimeFormats__SystemStringArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetDateTimeFormats__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetDateTimeFormats__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

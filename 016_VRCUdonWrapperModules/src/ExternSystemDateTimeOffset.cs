@@ -109,18 +109,18 @@ namespace VRC.Udon.Wrapper.Modules
                 // This call is made only for its null check: it throws when the wrapper no longer
                 // has a native object. Its result is thrown away.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // The invoke writes any native exception here, so ptr has to start as zero for the
+                // The invoke writes any native exception here, so exception has to start as zero for the
                 // check after the call to mean "no exception".
-                IntPtr ptr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* ptr2 = null;
                 // The method is looked up on the object's runtime class rather than invoked
                 // through the stored handle directly, so an override in a derived native class is
                 // the one that runs. No arguments are passed, so the argument array stays null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-                // The runtime reports a thrown exception through ptr and not through the return
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+                // The runtime reports a thrown exception through exception and not through the return
                 // value. This check has to come before the result is used, because the result is
-                // not meaningful when ptr is set.
-                Il2CppException.RaiseExceptionIfNecessary(ptr);
+                // not meaningful when exception is set.
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string returned by the getter is converted into a managed string for
                 // the caller.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -130,7 +130,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternSystemDateTimeOffset(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternSystemDateTimeOffset>.NativeClassPtr))
         {
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The array holds one pointer per argument, in declaration order. It is stack memory
             // and lives only for this call, so the runtime must not keep it afterwards.
             IntPtr* ptr2 = stackalloc IntPtr[2];
@@ -139,8 +139,8 @@ namespace VRC.Udon.Wrapper.Modules
             // This is a plain invoke, not a virtual lookup, because a constructor has to run on
             // exactly this class. The slot order must match the native signature: the component
             // getter goes in slot 0 and the blacklist in slot 1.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -149,13 +149,13 @@ namespace VRC.Udon.Wrapper.Modules
             // The wrapper is checked here as well as at the invoke, so a detached object fails
             // before any string conversion is done.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             // The managed signature string is converted into a native string before the call,
             // because the runtime reads only native objects from the argument array.
             ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result comes back boxed, so it is unboxed and its first four bytes are read as
             // an int. This read is valid only because an exception, if there was one, was already
             // raised above.
@@ -166,13 +166,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             // The signature is passed as a native string in the only argument slot. It selects
             // which handler the module returns.
             ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The raw pointer is kept so that the wrapper built below refers to the same native
             // delegate that the runtime returned.
             IntPtr value = intPtr;
@@ -202,15 +202,15 @@ namespace VRC.Udon.Wrapper.Modules
             // This throws before the stack buffer is filled, so a detached wrapper never reaches
             // the runtime invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Private handlers are invoked directly and not through the virtual lookup used by the
             // public members. Slot 0 is the script heap and slot 1 is the array of heap addresses
             // that the handler reads its arguments from.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt64_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt64_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -220,12 +220,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemDateTime__SystemDateTimeOffset(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemDateTime__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemDateTime__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -235,12 +235,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemDateTime_SystemTimeSpan__SystemDateTimeOffset(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemDateTime_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemDateTime_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -251,12 +251,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemTimeSpan__SystemDateTimeOffset(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -268,12 +268,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemTimeSpan__SystemDateTimeOffset(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemTimeSpan__SystemDateTimeOffset_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             // The native runtime writes a thrown exception's pointer into this slot. It must start
             // at zero, because any non-zero value afterwards is treated as a failure.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The argument block holds exactly two pointers, in the order the native routine
             // declares its parameters: the heap first, then the address array. Swapping them or
             // changing the count would hand the native side mismatched arguments.
@@ -33,10 +33,10 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The returned pointer is unused because the native routine returns void. Its results
             // go into the heap slots named by the parameter addresses.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemDouble__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemDouble__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
             // This must follow the invoke. A failure inside the native routine only shows up in
             // the exception slot, and without this check it would be silently ignored.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -48,14 +48,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32Array__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32Array__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32Array__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
             // Errors raised while the native side validates the int array surface at this point as
             // managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -67,14 +67,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32_SystemInt32_SystemInt32_SystemBoolean_SystemByte__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemBoolean_SystemByte__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemBoolean_SystemByte__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
             // Any error from the native side about the byte argument or the other inputs is raised
             // here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -85,12 +85,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemByte__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemByte__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemByte__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -100,12 +100,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemSByte__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemSByte__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemSByte__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -115,12 +115,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemInt16__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt16__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt16__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -130,12 +130,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemUInt16__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemUInt16__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemUInt16__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -145,12 +145,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemChar__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemChar__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemChar__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -160,12 +160,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemInt32__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt32__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt32__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -175,12 +175,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemUInt32__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemUInt32__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemUInt32__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemInt64__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt64__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt64__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -205,12 +205,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__SystemUInt64__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemUInt64__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemUInt64__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -222,14 +222,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemSingle__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemSingle__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemSingle__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
             // A rejected float value is raised as a managed exception here, and no result is
             // guaranteed to have been stored in the heap.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -240,12 +240,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemDouble__SystemDecimal(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDouble__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDouble__SystemDecimal_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -256,12 +256,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemDecimal__SystemByte(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemByte_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemByte_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -272,12 +272,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemDecimal__SystemSByte(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemSByte_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemSByte_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -287,12 +287,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemDecimal__SystemChar(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -302,12 +302,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemDecimal__SystemInt16(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemInt16_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemInt16_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -317,14 +317,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Explicit__SystemDecimal__SystemUInt16(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemUInt16_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Explicit__SystemDecimal__SystemUInt16_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exception);
             // For every narrowing in this class, this check is the only point where a conversion
             // error becomes visible to the scripting side.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -223,19 +223,19 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // Converting here throws early if the proxy has no native object.
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                // In this getter, __result is the slot passed by reference to the invoke call.
+                // In this getter, exception is the slot passed by reference to the invoke call.
                 // RaiseExceptionIfNecessary reads it as the exception pointer, and the return
                 // value comes back separately in __result0.
-                System.IntPtr __result = default;
+                System.IntPtr exception = default;
                 // A zero pointer is passed as the argument array because the getter takes no
                 // arguments.
                 var __exception = (System.IntPtr*) 0;
                 // The virtual lookup resolves the slot for the actual native class first, and the
                 // resolved method is then invoked on this object.
-                var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), __this, (void**) __exception, ref __result);
+                var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), __this, (void**) __exception, ref exception);
                 // Any native exception is rethrown here as a managed exception, before the return
                 // value is used.
-                Il2CppException.RaiseExceptionIfNecessary(__result);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string to a managed string. A zero pointer from the native
                 // side is expected to come back as null.
                 return IL2CPP.Il2CppStringToManaged(__result0);
@@ -329,16 +329,16 @@ namespace VRC.Udon.Wrapper.Modules
             // By the time this line runs, the this() chain has already allocated the native
             // object, so the pointer is non-zero unless allocation failed.
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             // Argument order must match the native constructor signature: component getter first,
             // blacklist second. Null arguments are passed as zero pointers.
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(componentGetter), IL2CPP.Il2CppObjectBaseToPtr(blacklist)};
             // The constructor is invoked directly, not through virtual lookup, because
             // constructors are not virtual.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, __this, (void**) __params, ref __result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, __this, (void**) __params, ref exception);
             // A native exception from the constructor is rethrown here. The already-allocated
             // native object is left behind as it is.
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -349,15 +349,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             // The managed string is copied into a new native string for this call only.
             var __params = stackalloc System.IntPtr[1] {IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)};
             // Virtual dispatch, as for Name, so an override in the native class is the one that
             // runs.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), __this, (void**) __params, ref __result);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), __this, (void**) __params, ref exception);
             // This is checked before unboxing, so a failed call never reaches the unbox on a
             // missing value.
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int comes back boxed. Unboxing gives a pointer to its 4-byte payload,
             // which is read as an int.
             return *(int*) IL2CPP.il2cpp_object_unbox(__result0);
@@ -370,13 +370,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[1] {IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)};
             // Virtual dispatch resolves the method for the native runtime type.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), __this, (void**) __params, ref __result);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), __this, (void**) __params, ref exception);
             // A native exception, for example on an unknown signature, surfaces here before any
             // wrapper is built.
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             var __result1 = __result0;
             // A zero pointer gives null, so callers must check the result before invoking it.
             return __result0 == System.IntPtr.Zero ? null : new UdonExternDelegate(__result1);
@@ -392,36 +392,36 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Addition__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             // Argument order is heap first, address array second, matching the native private
             // method signature. Null for either one is passed as zero.
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
             // Called directly, not through virtual lookup, because the target is a private
             // non-virtual method.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
             // A native exception, such as a bad heap address or a heap value of the wrong type, is
             // rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_Subtraction__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_Multiplication__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiplication__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiplication__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -432,10 +432,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Division__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -446,10 +446,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_UnaryMinus__SystemDouble__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryMinus__SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryMinus__SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -460,10 +460,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Equality__SystemDouble_SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -473,10 +473,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Inequality__SystemDouble_SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -487,40 +487,40 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_LessThan__SystemDouble_SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_GreaterThan__SystemDouble_SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_LessThanOrEqual__SystemDouble_SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_GreaterThanOrEqual__SystemDouble_SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemDouble_SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -531,10 +531,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Remainder__SystemDouble_SystemDouble__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Remainder__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Remainder__SystemDouble_SystemDouble__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -545,20 +545,20 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_MinValue__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_MaxValue__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -569,30 +569,30 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Epsilon__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Epsilon__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Epsilon__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_NegativeInfinity__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_NegativeInfinity__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_NegativeInfinity__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_PositiveInfinity__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_PositiveInfinity__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_PositiveInfinity__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -603,50 +603,50 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_NaN__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_NaN__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_NaN__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __IsInfinity__SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsInfinity__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsInfinity__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __IsPositiveInfinity__SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsPositiveInfinity__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsPositiveInfinity__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __IsNegativeInfinity__SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNegativeInfinity__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNegativeInfinity__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __IsNaN__SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNaN__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNaN__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -657,20 +657,20 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CompareTo__SystemObject__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __CompareTo__SystemDouble__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemDouble__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemDouble__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -681,30 +681,30 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Equals__SystemDouble__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -715,20 +715,20 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -738,20 +738,20 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemIFormatProvider__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString_SystemIFormatProvider__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -762,40 +762,40 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Parse__SystemString__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Parse__SystemString_SystemGlobalizationNumberStyles__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Parse__SystemString_SystemIFormatProvider__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Parse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -806,20 +806,20 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TryParse__SystemString_SystemDoubleRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemDoubleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemDoubleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __TryParse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider_SystemDoubleRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider_SystemDoubleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider_SystemDoubleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -829,10 +829,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr __result = default;
+            System.IntPtr exception = default;
             var __params = stackalloc System.IntPtr[2] {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref __result);
-            Il2CppException.RaiseExceptionIfNecessary(__result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this, (void**) __params, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

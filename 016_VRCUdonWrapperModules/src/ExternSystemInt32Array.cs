@@ -200,16 +200,16 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Receives a pointer to any exception the native call throws. Zero means the call
 				// completed normally.
-				IntPtr intPtr = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The getter takes no arguments, so the argument block is a null pointer.
 				void** ptr = null;
 				// il2cpp_object_get_virtual_method resolves the slot against the object's real
 				// class before invoking. The managed name plays no part in which native method
 				// runs.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// Must come before the result is used. On failure the returned pointer is not a
 				// valid string.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Copies the native string into a managed string. The managed copy does not follow
 				// later changes on the native side.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -231,7 +231,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe ExternSystemInt32Array(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternSystemInt32Array>.NativeClassPtr))
 		{
 			// Exception out-pointer for the native constructor call.
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One pointer-sized slot per native parameter, in declaration order: component getter
 			// first, then blacklist. Swapping the two writes would pass each object into the
 			// other's parameter.
@@ -239,10 +239,10 @@ namespace VRC.Udon.Wrapper.Modules
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Runs the constructor on the object just allocated. Any return value is ignored.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// A native exception here is rethrown as a managed one. The native object stays
 			// allocated, but it may be only partly initialised.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -259,15 +259,15 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Fails fast if this proxy has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// A single argument slot holds the native string built from the signature.
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, so a native override of the lookup is honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Any native exception, such as an unknown signature raising one, surfaces here before
 			// the result is unboxed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native int return comes back boxed. The value is read from the box payload as a
 			// 32-bit integer.
 			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -287,11 +287,11 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Null-proxy guard before the string argument is marshaled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result means the native side had no delegate to return, and it maps to null
 			// for the caller.
 			return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
@@ -313,17 +313,17 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Fails before marshaling if the proxy has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Slot 0 holds the heap and slot 1 holds the address array. The order must match the
 			// native signature, which is the same for every extern here.
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The return pointer is not used, since the native method returns void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ctor__SystemInt32__SystemInt32Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ctor__SystemInt32__SystemInt32Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Rethrows a native failure, such as one raised for a bad address or a bad index, as a
 			// managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Set__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -336,12 +336,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Set__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Set__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Get__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -354,12 +354,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Get__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Get__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -374,12 +374,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -388,12 +388,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -402,12 +402,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -416,12 +416,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -434,12 +434,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -448,12 +448,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -462,12 +462,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -479,12 +479,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -497,12 +497,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -511,12 +511,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -525,12 +525,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -539,12 +539,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -556,12 +556,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -570,12 +570,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -584,12 +584,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -601,12 +601,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -619,12 +619,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -637,12 +637,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -651,12 +651,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -665,12 +665,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -679,12 +679,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -697,12 +697,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -715,12 +715,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -729,12 +729,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -747,12 +747,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -761,12 +761,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -779,12 +779,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -797,12 +797,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -811,12 +811,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -825,12 +825,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -839,12 +839,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -853,12 +853,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -871,12 +871,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -885,12 +885,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -899,12 +899,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -913,12 +913,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

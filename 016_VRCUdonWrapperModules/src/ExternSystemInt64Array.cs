@@ -221,18 +221,18 @@ namespace VRC.Udon.Wrapper.Modules
 				// This call's result is discarded. Its only purpose is to throw early when the
 				// wrapper has no native object behind it.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = null;
 				// The method is resolved virtually against the actual object, so an override in a
 				// native subclass runs instead of the base method.
 				IntPtr ptrFromVirtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0);
 				// No arguments are passed, so the argument array is left null. Any native
-				// exception is returned through intPtr instead of being thrown across the
+				// exception is returned through exception instead of being thrown across the
 				// boundary.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// The exception check comes before the string conversion, so a failed call never
 				// has its result converted.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is converted to a managed string. A zero result becomes null.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -247,7 +247,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe ExternSystemInt64Array(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternSystemInt64Array>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Both arguments live on the stack, so their pointers are valid only during the invoke
 			// call. Their order must match the native constructor: component getter first, then
 			// blacklist.
@@ -256,10 +256,10 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is invoked directly by its method pointer, not through a virtual
 			// lookup, so the constructor of exactly this class runs.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// If the native constructor throws, the exception surfaces here. The native object
 			// then stays allocated but only partly initialized.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -270,16 +270,16 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr ptrFromVirtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0);
 			// The result comes back as a boxed native Int32, because the runtime invoke returns
 			// objects.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// The exception is checked before unboxing, so a failed call never has a null box
 			// read.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing yields a pointer to the raw int inside the box, and the value is copied out
 			// here.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -293,13 +293,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr ptrFromVirtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0);
 			// The lookup is virtual, so a native override decides how the signature is resolved.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr value = intPtr2;
 			UdonExternDelegate result;
 			// A zero pointer is turned into null rather than into a delegate wrapper that would
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// This throws before any argument setup if the wrapper has lost its native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// There are always exactly two argument slots: the heap first, then the address array.
 			// The native method's signature fixes this order.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -331,10 +331,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// native method reads is up to the native side.
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The invoke result is not used, because the native method returns void.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__SystemInt64Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__SystemInt64Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Native exceptions, for example ones raised by the called operation, are rethrown
 			// here as managed exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -344,12 +344,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -359,12 +359,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -374,12 +374,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -389,12 +389,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -404,12 +404,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -419,12 +419,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -434,12 +434,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -449,12 +449,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -464,12 +464,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -479,12 +479,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -495,12 +495,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -510,12 +510,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -525,12 +525,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -540,12 +540,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -555,12 +555,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -570,12 +570,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -585,12 +585,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -600,12 +600,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -615,12 +615,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -630,12 +630,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -645,12 +645,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -660,12 +660,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -675,12 +675,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -690,12 +690,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -705,12 +705,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -721,12 +721,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -736,12 +736,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -751,12 +751,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -766,12 +766,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -781,12 +781,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -796,12 +796,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -811,12 +811,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -826,12 +826,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -841,12 +841,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -856,12 +856,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -871,12 +871,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -886,12 +886,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -901,12 +901,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static ExternSystemInt64Array()

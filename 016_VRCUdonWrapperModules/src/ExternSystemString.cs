@@ -17,13 +17,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws if this wrapper no longer points at a native object, so a dead wrapper
                 // fails before the native call.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // Resolves the override through the object's virtual table before invoking, so a
                 // native subclass that overrides Name is honoured rather than the base getter.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemString.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-                // Any exception raised on the native side is reported through intPtr and rethrown
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemString.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                // Any exception raised on the native side is reported through exception and rethrown
                 // here as a managed exception, before the result pointer is used.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a native string pointer and is copied into a managed string before
                 // returning.
                 return IL2CPP.Il2CppStringToManaged(result);
@@ -42,13 +42,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Invoked directly by method pointer, without a virtual lookup, because a constructor
             // is not overridden.
-            IL2CPP.il2cpp_runtime_invoke(ExternSystemString.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternSystemString.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // A failure in the native constructor surfaces here as a managed exception, leaving
             // the native object allocated but not initialised.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -63,11 +63,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The managed signature is converted to a native string each call; lookup is by exact
             // signature text.
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Virtual lookup so that the native implementation of the interface member is the one
             // invoked.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemString.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemString.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed as an object; unboxing yields a pointer to the
             // raw value, read here as a 32-bit int.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -84,9 +84,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[1];
             // The signature is converted to a native string for each lookup.
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemString.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemString.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native result maps to a null managed delegate, so callers must handle null
             // for signatures the native side does not resolve.
             return (result == IntPtr.Zero) ? null : new UdonExternDelegate(result);
@@ -106,13 +106,13 @@ namespace VRC.Udon.Wrapper.Modules
             // the native method declares them.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Called directly by method pointer, without a virtual lookup, since the native method
             // is private.
-            IL2CPP.il2cpp_runtime_invoke(ExternSystemString.NativeMethodInfoPtr___ctor__SystemCharArray_SystemInt32_SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternSystemString.NativeMethodInfoPtr___ctor__SystemCharArray_SystemInt32_SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Errors from the operation, such as a bad index or a wrong value type on the heap,
             // come back as a managed exception here.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
 

@@ -147,7 +147,7 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr e = default;
+				IntPtr exception = default;
 				void** f = null;
 				// Looks up the override for this object's actual native class. A subclass that
 				// overrides the name is therefore honoured, which a direct call through the base
@@ -155,10 +155,10 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr g = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0);
 				// Takes no arguments, so a null argument array is passed. The exception slot is
 				// filled if the native getter throws.
-				IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, f, ref e);
+				IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, f, ref exception);
 				// A native exception is raised as a managed exception before the result is
 				// touched, so a failed call never yields a partial string.
-				Il2CppException.RaiseExceptionIfNecessary(e);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero result becomes null, not an empty string.
 				return IL2CPP.Il2CppStringToManaged(h);
 			}
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternSystemTimeSpan(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternSystemTimeSpan>.NativeClassPtr))
 		{
-			IntPtr d = default;
+			IntPtr exception = default;
 			// Two pointer-sized slots, one per argument, in declaration order. The native
 			// constructor reads them by position.
 			IntPtr* e = stackalloc IntPtr[2];
@@ -184,10 +184,10 @@ namespace VRC.Udon.Wrapper.Modules
 			e[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Invoked through the fixed handle rather than the virtual lookup, because
 			// constructors are not dispatched virtually.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
 			// If the native constructor throws, the managed wrapper already exists but its object
 			// may be half-initialized.
-			Il2CppException.RaiseExceptionIfNecessary(d);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;
@@ -200,17 +200,17 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[1];
 			// The signature is copied into a new native string on each call.
 			f[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Resolved virtually, so an override in a native subclass answers instead of this
 			// class.
 			IntPtr g = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0);
-			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) f, ref e);
+			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) f, ref exception);
 			// An unknown signature surfaces here as a managed exception from the native side,
 			// before any unboxing.
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed. Unboxing reads four bytes at the returned address,
 			// so a zero result would fault. This point is only reached when no exception was
 			// reported.
@@ -228,13 +228,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[1];
 			// Converted per call in the same way as in GetExternFunctionParameterCount.
 			f[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr g = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0);
-			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			UdonExternDelegate j;
 			// A zero result is returned as null, so callers must treat a missing handler as
 			// possible.
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt64__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			// Exactly two argument slots: the heap and the address array. The native method
 			// unpacks everything else from them.
 			IntPtr* f = stackalloc IntPtr[2];
@@ -267,11 +267,11 @@ namespace VRC.Udon.Wrapper.Modules
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Called through the fixed handle, not a virtual lookup, because these methods are
 			// private natively and are not overridden.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
 			// A native failure, for example an out-of-range value or an invalid address, is raised
 			// here after the call returns. Whatever the native side wrote to the heap before it
 			// failed stays there.
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -284,12 +284,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -301,12 +301,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -318,12 +318,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_UnaryNegation__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -336,12 +336,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_UnaryNegation__SystemTimeSpan__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryNegation__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryNegation__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_Subtraction__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -354,12 +354,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Subtraction__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_UnaryPlus__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -368,12 +368,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_UnaryPlus__SystemTimeSpan__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryPlus__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryPlus__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_Addition__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -386,12 +386,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Addition__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_Equality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -403,12 +403,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Equality__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_Inequality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -417,12 +417,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Inequality__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_LessThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -435,12 +435,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_LessThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_LessThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -449,12 +449,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_LessThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_GreaterThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -463,12 +463,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_GreaterThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -477,12 +477,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_GreaterThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Zero__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -494,12 +494,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Zero__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Zero__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Zero__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_MaxValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -508,12 +508,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_MaxValue__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_MinValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -522,12 +522,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_MinValue__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TicksPerMillisecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -540,12 +540,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TicksPerMillisecond__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMillisecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMillisecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TicksPerSecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -554,12 +554,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TicksPerSecond__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerSecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerSecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TicksPerMinute__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -568,12 +568,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TicksPerMinute__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMinute__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMinute__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TicksPerHour__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -582,12 +582,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TicksPerHour__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerHour__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerHour__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TicksPerDay__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -596,12 +596,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TicksPerDay__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerDay__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerDay__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Ticks__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -613,12 +613,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Ticks__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Ticks__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Ticks__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Days__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -631,12 +631,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Days__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Days__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Days__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Hours__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -645,12 +645,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Hours__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Hours__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Hours__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Milliseconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -659,12 +659,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Milliseconds__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Milliseconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Milliseconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Minutes__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -673,12 +673,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Minutes__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Minutes__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Minutes__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Seconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -687,12 +687,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Seconds__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Seconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Seconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TotalDays__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -704,12 +704,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TotalDays__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalDays__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalDays__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TotalHours__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -718,12 +718,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TotalHours__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalHours__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalHours__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TotalMilliseconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -732,12 +732,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TotalMilliseconds__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMilliseconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMilliseconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TotalMinutes__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -746,12 +746,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TotalMinutes__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMinutes__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMinutes__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_TotalSeconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -760,12 +760,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_TotalSeconds__SystemDouble(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalSeconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalSeconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Add__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -774,12 +774,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Add__SystemTimeSpan__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Add__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Add__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Compare__SystemTimeSpan_SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -791,12 +791,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Compare__SystemTimeSpan_SystemTimeSpan__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemTimeSpan_SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemTimeSpan_SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -809,12 +809,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CompareTo__SystemObject__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CompareTo__SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -823,12 +823,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CompareTo__SystemTimeSpan__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___FromDays__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -841,12 +841,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __FromDays__SystemDouble__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromDays__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromDays__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Duration__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -855,12 +855,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Duration__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Duration__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Duration__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -869,12 +869,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -883,12 +883,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -897,12 +897,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemTimeSpan_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -911,12 +911,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___FromHours__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -925,12 +925,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __FromHours__SystemDouble__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromHours__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromHours__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___FromMilliseconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -939,12 +939,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __FromMilliseconds__SystemDouble__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMilliseconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMilliseconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___FromMinutes__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -953,12 +953,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __FromMinutes__SystemDouble__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMinutes__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMinutes__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Negate__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -967,12 +967,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Negate__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Negate__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Negate__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___FromSeconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -981,12 +981,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __FromSeconds__SystemDouble__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromSeconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromSeconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -995,12 +995,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Subtract__SystemTimeSpan__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___FromTicks__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1009,12 +1009,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __FromTicks__SystemInt64__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromTicks__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromTicks__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Parse__SystemString__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1026,12 +1026,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Parse__SystemString__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1040,12 +1040,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Parse__SystemString_SystemIFormatProvider__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1054,12 +1054,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1068,12 +1068,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ParseExact__SystemString_SystemStringArray_SystemIFormatProvider__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___TryParse__SystemString_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1086,12 +1086,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __TryParse__SystemString_SystemTimeSpanRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___TryParse__SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1100,12 +1100,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __TryParse__SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1114,12 +1114,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1128,12 +1128,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1142,12 +1142,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1156,12 +1156,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1170,12 +1170,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString_SystemIFormatProvider__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1187,12 +1187,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1201,12 +1201,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1215,12 +1215,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1229,12 +1229,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1246,12 +1246,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr e = default;
+			IntPtr exception = default;
 			IntPtr* f = stackalloc IntPtr[2];
 			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref e);
-			Il2CppException.RaiseExceptionIfNecessary(e);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

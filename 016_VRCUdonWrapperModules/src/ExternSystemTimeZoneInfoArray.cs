@@ -26,16 +26,16 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Receives the native exception pointer. It stays zero when the call completes
 				// normally.
-				IntPtr obj = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				void** ptr = null;
 				// il2cpp_object_get_virtual_method resolves the method on the object's runtime
 				// class, so an override in a native subclass is the one that runs. The getter
 				// takes no arguments, so the argument array passed is null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// Must run before the result is converted, so a native exception surfaces as a
 				// managed one. Otherwise the code would go on to use a result the failed call
 				// never produced.
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternSystemTimeZoneInfoArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternSystemTimeZoneInfoArray>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two pointer-sized slots, one per native parameter, in the order the native
 			// constructor declares them. Slot 0 holds the component getter and slot 1 holds the
 			// blacklist. The second slot is written at ptr + sizeof(void*) bytes, because
@@ -63,11 +63,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is called through its cached method pointer directly, with no
 			// virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Rethrows any exception the native constructor reported. The managed wrapper and its
 			// native allocation already exist at this point, so a failure here leaves an object
 			// whose native constructor did not finish.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -78,13 +78,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One slot, holding the signature converted to a native string for this call.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Dispatched virtually, like Name, so an overriding native implementation runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A value-type result comes back from il2cpp_runtime_invoke as a boxed object.
 			// il2cpp_object_unbox yields a pointer to its payload, which is read here as a 32-bit
 			// int. This must stay after the exception check, because a call that threw has
@@ -100,13 +100,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One slot, holding the signature converted to a native string, as in
 			// GetExternFunctionParameterCount.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A new wrapper is built for each non-zero result, so repeated calls with the same
 			// signature do not return the same managed object.
 			return (ptr2 == IntPtr.Zero) ? null : new UdonExternDelegate(ptr2);
@@ -125,7 +125,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// filled.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Exception slot, written by the native invoke and checked right after it.
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Same layout as in the constructor: the heap in slot 0 and parameterAddresses at ptr
 			// + sizeof(void*).
 			void** ptr = stackalloc void*[2];
@@ -134,10 +134,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// Unlike Name and the two GetExtern methods, this call skips
 			// il2cpp_object_get_virtual_method. It always runs exactly the method the cached
 			// pointer names, whatever the object's runtime class.
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___ctor__SystemInt32__SystemTimeZoneInfoArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___ctor__SystemInt32__SystemTimeZoneInfoArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Rethrows a native exception here. No other result is read, so an exception is the
 			// only failure signal these methods pass back.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -148,12 +148,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_SystemTimeZoneInfo__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Set__SystemInt32_SystemTimeZoneInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Set__SystemInt32_SystemTimeZoneInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -163,12 +163,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__SystemTimeZoneInfo(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Get__SystemInt32__SystemTimeZoneInfo_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Get__SystemInt32__SystemTimeZoneInfo_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -179,48 +179,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -231,48 +231,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -283,96 +283,96 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -383,60 +383,60 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -447,12 +447,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -463,48 +463,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -515,72 +515,72 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -591,48 +591,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*((IntPtr*)((byte*)ptr + sizeof(void*) / sizeof(byte))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

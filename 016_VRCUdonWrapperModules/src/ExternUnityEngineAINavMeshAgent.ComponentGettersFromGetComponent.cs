@@ -19,7 +19,7 @@ namespace VRC.Udon.Wrapper.Modules
             // points at a native object. That stops the call before any slots are filled or native
             // code runs.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             // There are exactly two slots, heap first, then the address array. The native
             // signature is (IUdonHeap, uint[]), so swapping or adding slots would pass the wrong
             // object to native code.
@@ -34,11 +34,11 @@ namespace VRC.Udon.Wrapper.Modules
             // Stack memory from stackalloc is never a null pointer, so the full parameter block is
             // always passed. The receiver is converted again with the null-checking call, so a
             // wrapper released between the two checks still throws before the invoke.
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            // After the call, returnInvokePtr holds the native exception object, or zero on
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            // After the call, exception holds the native exception object, or zero on
             // success. Checking it right after the invoke turns a native failure into a managed
             // throw instead of letting the caller carry on with a heap the call never filled.
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -49,13 +49,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -74,8 +74,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The method is resolved against the runtime type of this object before invoking, so
             // an override in a derived native class runs. The other entry points invoke their
             // method info directly, with no virtual dispatch.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -86,13 +86,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__SystemString__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -103,26 +103,26 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -133,13 +133,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemBoolean__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -150,39 +150,39 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -193,52 +193,52 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__SystemBoolean__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -249,13 +249,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -266,13 +266,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -283,13 +283,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -300,13 +300,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnInvokePtr = default;
+            IntPtr exception = default;
             void** invokeParameters = stackalloc void*[2];
             invokeParameters[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             invokeParameters[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref returnInvokePtr);
-            Il2CppException.RaiseExceptionIfNecessary(returnInvokePtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)(void*)nativeMethodInfoPtr_Private_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((long)invokeParameters != 0 ? invokeParameters : null), ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace VRC.Udon.Wrapper.Modules
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     // Starts as zero; the runtime sets it only when the native method throws, which is what the
     // check after the call relies on.
-    IntPtr ptr = default;
+    IntPtr exception = default;
     // The raw native instance pointer; the wrapper must stay reachable until the call returns so
     // that this pointer stays valid.
     var __this__instance0 = this.Pointer;
@@ -40,18 +40,18 @@ namespace VRC.Udon.Wrapper.Modules
     // The native method reads its arguments and writes its results through the heap at the given
     // addresses, so nothing useful comes back in ret. The argument block lives on this stack frame
     // and is only valid for the duration of this call.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
     // Must run right after the invoke: the native call never throws into managed code, it only
-    // stores an exception object in ptr. Dropping this line would make a failed lookup return
+    // stores an exception object in exception. Dropping this line would make a failed lookup return
     // silently, with whatever the script heap already held.
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -63,15 +63,15 @@ namespace VRC.Udon.Wrapper.Modules
     // Unlike the direct calls, this one looks up the method slot on the object's runtime class
     // first, so an override in a derived native class is what gets invoked, not the base method
     // info.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInParent__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -82,15 +82,15 @@ namespace VRC.Udon.Wrapper.Modules
     };
     // Component lookup by a type argument read from the heap; the result is written back into the
     // heap rather than returned.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInParent__T(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -99,15 +99,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -118,8 +118,8 @@ namespace VRC.Udon.Wrapper.Modules
     };
     // The method is resolved through the object's own virtual table before invoking, so a derived
     // class's override runs instead of the declared method.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -139,15 +139,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentsInParent__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -156,15 +156,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentsInParent__SystemBoolean__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -173,15 +173,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -192,8 +192,8 @@ namespace VRC.Udon.Wrapper.Modules
     };
     // Dispatch goes through the runtime class of this object, so overrides are honoured; the
     // method info field alone names only the declared slot.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -213,15 +213,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -232,15 +232,15 @@ namespace VRC.Udon.Wrapper.Modules
     };
     // The virtual slot is resolved per call from the live object, so the target can differ between
     // instances of different native subclasses.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentsInParent__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -249,15 +249,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -268,8 +268,8 @@ namespace VRC.Udon.Wrapper.Modules
     };
     // The target is looked up on the object's runtime class first so that an override, if present,
     // is the one invoked.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponents__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -289,8 +289,8 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -310,15 +310,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponents__ListT__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -327,15 +327,15 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -346,15 +346,15 @@ namespace VRC.Udon.Wrapper.Modules
     };
     // Overrides on the runtime class take precedence because the slot is resolved from this object
     // before the call.
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponents__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr ptr = default;
+    IntPtr exception = default;
     var __this__instance0 = this.Pointer;
     var __0 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
     var __1 = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -363,8 +363,8 @@ namespace VRC.Udon.Wrapper.Modules
         (void*)__0,
         (void*)__1,
     };
-    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref ptr);
-    Il2CppException.RaiseExceptionIfNecessary(ptr);
+    IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, __this__instance0, param_01, ref exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

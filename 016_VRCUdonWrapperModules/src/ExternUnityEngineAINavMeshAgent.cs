@@ -161,14 +161,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // native object fails here, before the runtime is asked to resolve a virtual
                 // method on a zero pointer.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IntPtr num1 = default;
+                IntPtr exception = default;
                 // The method is resolved on the object's actual native class, so an override there
                 // is the one that runs. Passing null for the argument array is correct because the
                 // getter takes no parameters.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref num1);
+                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
                 // This must run before the result is touched. When the native call throws, the
                 // return value is not meaningful and the exception pointer is set instead.
-                Il2CppException.RaiseExceptionIfNecessary(num1);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(num2);
             }
         }
@@ -180,9 +180,9 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // Same null check as in Name, made before the virtual lookup below.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-                IntPtr num1 = default;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref num1);
-                Il2CppException.RaiseExceptionIfNecessary(num1);
+                IntPtr exception = default;
+                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr ptr = num2;
                 Il2CppSystem.Type type;
                 // A zero pointer becomes a managed null rather than a wrapper around address zero.
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineAINavMeshAgent(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
           : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAINavMeshAgent>.NativeClassPtr))
         {
-            IntPtr num1 = default;
+            IntPtr exception = default;
             // The argument block holds one pointer per native parameter, in declaration order:
             // componentGetter at slot 0 and blacklist at slot 1. Swapping the slots would hand
             // each object to the wrong parameter. The block lives on the stack, so it is valid
@@ -215,10 +215,10 @@ namespace VRC.Udon.Wrapper.Modules
             // A constructor is not virtual, so its handle is invoked directly instead of being
             // looked up through il2cpp_object_get_virtual_method. Its return value carries nothing
             // and is ignored.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref num1);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
             // If the native constructor throws, the exception is raised here. The wrapper has
             // already been built on the allocated object by this point.
-            Il2CppException.RaiseExceptionIfNecessary(num1);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -226,11 +226,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Null check on the wrapper, done before the signature string is converted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num1 = default;
+            IntPtr exception = default;
             IntPtr* voidPtr = stackalloc IntPtr[1];
             *(IntPtr*) ((nuint) voidPtr + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref num1);
-            Il2CppException.RaiseExceptionIfNecessary(num1);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed. Unboxing gives a pointer to the value, which is
             // then read as a 32-bit int. Because the exception check runs first, no unbox is
             // attempted after a failed call.
@@ -242,11 +242,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Null check on the wrapper, done before the signature string is converted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num1 = default;
+            IntPtr exception = default;
             IntPtr* voidPtr = stackalloc IntPtr[1];
             *(IntPtr*) ((nuint) voidPtr + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref num1);
-            Il2CppException.RaiseExceptionIfNecessary(num1);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr ptr = num2;
             UdonExternDelegate udonExternDelegate;
             // A zero result yields null instead of a delegate wrapper. Callers must check for null
@@ -268,7 +268,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Null check on the wrapper before the heap and address array are packed.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num1 = default;
+            IntPtr exception = default;
             // Two slots, in order: the heap at slot 0 and the address array at slot 1, matching
             // the native parameter order.
             IntPtr* voidPtr = stackalloc IntPtr[2];
@@ -276,10 +276,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((nuint) voidPtr + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // This handle is private and not virtual, so it is invoked directly without a virtual
             // lookup. The returned pointer is unused because the method returns void.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref num1);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
             // An exception from the native call is raised here, after the heap may already have
             // been touched by the native side.
-            Il2CppException.RaiseExceptionIfNecessary(num1);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

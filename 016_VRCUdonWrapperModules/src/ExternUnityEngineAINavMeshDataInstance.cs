@@ -34,13 +34,13 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr method_IntPtr6 = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // Resolves the override on the actual native object before invoking, so a subclass
                 // implementation is the one that runs.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref method_IntPtr6);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Any native exception captured in the out pointer is rethrown here as a managed
                 // exception, before the result pointer is used.
-                Il2CppException.RaiseExceptionIfNecessary(method_IntPtr6);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result pointer becomes a null managed string.
                 return IL2CPP.Il2CppStringToManaged(num);
             }
@@ -53,15 +53,15 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineAINavMeshDataInstance(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAINavMeshDataInstance>.NativeClassPtr))
         {
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The native constructor body is invoked directly rather than through a virtual
             // lookup, because constructors are not virtual; the object itself was already
             // allocated by the chained constructor call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(String externFunctionSignature)
@@ -69,13 +69,13 @@ namespace VRC.Udon.Wrapper.Modules
             // Converting with the not-null check throws early when this wrapper has no native
             // object behind it; the value itself is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr2 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[1];
             // The managed string is copied into a new native string; a null signature is passed as
             // a zero pointer.
             num[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed integer, so the value is read out of the box. This
             // assumes a non-null result, which a value-typed return guarantees.
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -84,11 +84,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr2 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[1];
             num[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr2);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             UdonExternDelegate result;
             // A zero pointer means no delegate exists for the signature, and null is returned
@@ -112,91 +112,91 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_valid__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These private natives are called by their method pointer directly, without a virtual
             // lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_valid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_valid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __Remove__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Remove__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Remove__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __get_owner__UnityEngineObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_owner__UnityEngineObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_owner__UnityEngineObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __set_owner__UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_owner__UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_owner__UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr method_IntPtr3 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* num = stackalloc IntPtr[2];
             num[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             num[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref method_IntPtr3);
-            Il2CppException.RaiseExceptionIfNecessary(method_IntPtr3);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static ExternUnityEngineAINavMeshDataInstance()
         {

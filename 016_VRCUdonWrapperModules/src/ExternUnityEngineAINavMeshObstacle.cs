@@ -152,14 +152,14 @@ namespace VRC.Udon.Wrapper.Modules
 				global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Exception slot: the native runtime reports a thrown exception through this
 				// pointer instead of unwinding into managed code.
-				IntPtr intPtr = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The getter takes no arguments, so the argument array passed is null rather than
 				// an empty buffer.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// This must come before the string conversion. It turns a native exception into a
 				// managed throw, so a failed call never reaches the conversion.
-				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts to a managed string, so callers never hold the native string pointer.
 				return global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -173,17 +173,17 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe global::VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(global::System.String externFunctionSignature)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One argument slot, holding the native copy of the signature string. The buffer lives
 			// on this stack frame and is valid only until the method returns.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The virtual lookup happens on every call. The stored handle names the declaring
 			// method, not the final override.
-			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// A native exception surfaces here as a managed throw, before the return pointer is
 			// examined.
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			global::VRC.Udon.Common.Delegates.UdonExternDelegate result;
 			// A zero return becomes null. Callers must check for null before invoking the
@@ -210,7 +210,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// Checks this before the argument buffer is built, so a wrapper with no native object
 			// fails before any native work starts.
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The slot order is fixed by the native signature: heap first, address array second.
 			// Swapping them would hand the native method the wrong object in each position.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -218,10 +218,10 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Called through the stored method handle with no virtual lookup. This always runs the
 			// implementation declared on this class, even if a derived native class overrides it.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// This is the only way a native failure in the entry reaches the caller. Without it
 			// the exception would be silently dropped.
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -233,7 +233,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two slots, heap then address array. The two operands do not appear here; only the
 			// native side reads them through the addresses.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -241,8 +241,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the handle resolved in the static constructor. No per-call
 			// lookup is made.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -253,14 +253,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses its own stored handle, distinct from the equality handle, so each entry reaches
 			// only its own native method.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -272,7 +272,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_height__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two-slot buffer on this stack frame. The native method must not keep a pointer to it
 			// past the call.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -280,8 +280,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Runs the native height getter directly. There is no virtual lookup, unlike Name and
 			// the Method_Private entries.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -292,14 +292,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_height__SystemSingle__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Reaches its own native method through its own handle. A change to the getter entry
 			// does not affect it.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -310,14 +310,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_radius__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses the radius getter handle resolved in the static constructor, and must not run
 			// before that constructor.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -327,14 +327,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_radius__SystemSingle__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Any exception from the native setter, for example while applying the value, comes
-			// back through intPtr and is raised just below.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			// back through exception and is raised just below.
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -345,13 +345,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_velocity__UnityEngineVector3(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The vector travels only through the heap. This wrapper never sees its components.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -361,14 +361,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_velocity__UnityEngineVector3__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Only the heap and address array pointers cross into native code; no
 			// vector is passed here.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_velocity__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_velocity__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -378,13 +378,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_carving__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Same two-slot layout as the scalar getters. Only the native method handle differs.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carving__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carving__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -395,14 +395,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_carving__SystemBoolean__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native setter gets the flag through the heap, not through the argument buffer
 			// built above.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carving__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carving__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -412,13 +412,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_carveOnlyStationary__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Calls the native getter directly through its stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carveOnlyStationary__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carveOnlyStationary__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -429,14 +429,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_carveOnlyStationary__SystemBoolean__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			// Exceptions from the native setter are reported through intPtr, the same as in every
+			// Exceptions from the native setter are reported through exception, the same as in every
 			// other entry.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carveOnlyStationary__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carveOnlyStationary__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -446,13 +446,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_carvingMoveThreshold__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the threshold getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingMoveThreshold__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingMoveThreshold__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -463,13 +463,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_carvingMoveThreshold__SystemSingle__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The value reaches native code only by way of the heap and address array.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingMoveThreshold__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingMoveThreshold__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -479,13 +479,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_carvingTimeToStationary__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct dispatch. A derived native class cannot redirect this entry.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingTimeToStationary__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_carvingTimeToStationary__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -496,13 +496,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_carvingTimeToStationary__SystemSingle__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Native exceptions from the setter become managed ones in the next step.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingTimeToStationary__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_carvingTimeToStationary__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -513,13 +513,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_shape__UnityEngineAINavMeshObstacleShape(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The enumeration value is placed through the heap. This wrapper passes only pointers.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_shape__UnityEngineAINavMeshObstacleShape_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_shape__UnityEngineAINavMeshObstacleShape_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -529,13 +529,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_shape__UnityEngineAINavMeshObstacleShape__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the shape setter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_shape__UnityEngineAINavMeshObstacleShape__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_shape__UnityEngineAINavMeshObstacleShape__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -545,14 +545,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_center__UnityEngineVector3(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses the center getter handle, which is distinct from the velocity handle even
 			// though both return vectors.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -562,13 +562,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_center__UnityEngineVector3__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// As with every setter entry, nothing is returned to the managed caller.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -578,13 +578,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_size__UnityEngineVector3(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the size getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -594,13 +594,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_size__UnityEngineVector3__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Any native failure while storing the size is raised on the next line.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -610,13 +610,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_enabled__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the enabled getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -627,13 +627,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_enabled__SystemBoolean__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native setter reads the flag from the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -644,14 +644,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_transform__UnityEngineTransform(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native getter is called directly. The Transform result goes into the heap, not
 			// to this wrapper.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -661,13 +661,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_gameObject__UnityEngineGameObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the gameObject getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -677,13 +677,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponent__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The type argument is read from the heap on the native side.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -693,13 +693,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponent__T(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own handle, separate from the type-taking lookup above.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -710,14 +710,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The lookup runs per call. A derived native class that overrides this method gets its
 			// own version invoked.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -728,14 +728,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponent__SystemString__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The string stays in the heap. This wrapper converts nothing, unlike
 			// GetExternFunctionDelegate.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -745,14 +745,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Both inputs are read from the heap in the order the signature lists
 			// them.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -763,13 +763,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses its own handle, so the one-input and two-input forms never share dispatch.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -779,13 +779,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__SystemBoolean__T(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -796,13 +796,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is looked up on the object's class before each invoke.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -812,13 +812,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__T(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -828,13 +828,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native override, if any, is picked per call, not once per process.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -845,13 +845,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The array result is placed through the heap. The managed caller receives nothing.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -861,13 +861,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -878,13 +878,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemBoolean__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Native exceptions are raised just below.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -895,13 +895,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Looks up the method on this object's actual class and invokes the result.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -912,13 +912,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The list is named by an address in the heap, not passed through this buffer.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -928,13 +928,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is chosen on each call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -944,13 +944,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -960,13 +960,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The virtual lookup means a derived native class decides which code runs.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -976,13 +976,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__ListT__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The list stays on the native side.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -992,13 +992,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The method is resolved on the object's class before invoking.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1008,13 +1008,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInParent__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the parent-search handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1024,13 +1024,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInParent__T(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Has its own handle, distinct from the type-taking parent search.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1040,13 +1040,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is looked up per call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1057,13 +1057,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Inputs are read from the heap in signature order.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1073,13 +1073,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1089,13 +1089,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemBoolean__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Native exceptions from the search surface on the next line.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1105,13 +1105,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved on the object's class for every invocation.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1121,13 +1121,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Nothing comes back through the managed return.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1137,13 +1137,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Picks the override on the object's class before calling.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1153,13 +1153,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1169,13 +1169,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The virtual lookup runs each call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1185,13 +1185,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The array is delivered through the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1202,13 +1202,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its own handle, separate from the array-returning form.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1219,13 +1219,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__ListT__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through this entry's stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1235,13 +1235,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The override is chosen on the object's class each call.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1251,13 +1251,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__TArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Native failures are raised just below.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1267,13 +1267,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved on the object's class before each invoke.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1283,13 +1283,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetInstanceID__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The integer reaches script code only through the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1300,13 +1300,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the hash code handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1317,13 +1317,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. The compared object is read from the heap.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1334,13 +1334,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_name__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through the name getter's handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1351,13 +1351,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_name__SystemString__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The string stays in the heap. No managed-to-native conversion happens here.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1367,13 +1367,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call through its stored handle.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1383,13 +1383,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<global::System.UInt32> parameterAddresses)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct call. Compare with prop_Type_0, which uses a virtual lookup.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1402,12 +1402,12 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The property takes no arguments, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// Raised before the handle is used, so a failed call never gets wrapped.
-				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr handle = intPtr2;
 				global::Il2CppSystem.Type result;
 				// A zero handle becomes null rather than a Type wrapping nothing.
@@ -1431,7 +1431,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe ExternUnityEngineAINavMeshObstacle(global::VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, global::VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(global::UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineAINavMeshObstacle>.NativeClassPtr))
 		{
 			// Exception slot for the native constructor call.
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two argument slots, each sizeof(IntPtr) wide. Slot 0 sits at offset 0 and slot 1 at
 			// offset 1 × 8 = 8 bytes in a 64-bit process, or 4 in a 32-bit one.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -1439,10 +1439,10 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((long)ptr + (long)((ulong)1 * (ulong)((long)sizeof(IntPtr)))) = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Invoked directly through the constructor handle. The object already exists at this
 			// point, so a throw here leaves an allocated but unconstructed native instance.
-			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Raises any constructor exception to the managed caller, so the wrapper is never
 			// handed back after a failed constructor.
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1453,14 +1453,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(global::System.String externFunctionSignature)
 		{
 			global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One slot for the native copy of the signature string. It is valid only during this
 			// call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshObstacle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Raised before unboxing, so a failed call never has its result read.
-			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native runtime returns value types boxed. Unboxing gives a pointer to the int
 			// inside the box, which is read here as a 32-bit value.
 			return *(int*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);

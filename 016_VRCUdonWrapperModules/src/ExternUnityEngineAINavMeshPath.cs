@@ -44,13 +44,13 @@ namespace VRC.Udon.Wrapper.Modules
         
     	public unsafe string Name { [CallerCount(0)]get {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		// The method is resolved through the object's own virtual table, so a native subclass
     		// override is called rather than this class's body.
-    		var __4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), null, ref __1);
+    		var __4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
     		// Throws here if the native call raised an exception; the returned pointer is only
     		// read after this check.
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		return IL2CPP.Il2CppStringToManaged(__4);
     	} }
         
@@ -59,7 +59,7 @@ namespace VRC.Udon.Wrapper.Modules
     	/// A null getter or blacklist is passed as a zero pointer and is not rejected here.
     	/// </summary>
     	[CallerCount(0)]public unsafe ExternUnityEngineAINavMeshPath(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAINavMeshPath>.NativeClassPtr)) {
-    		var __0 = default(IntPtr);
+    		var exception = default(IntPtr);
     		// Native arguments are passed as an array of pointers, one slot per parameter, in the
     		// order of the native signature.
     		var __a = stackalloc IntPtr[2];
@@ -67,8 +67,8 @@ namespace VRC.Udon.Wrapper.Modules
     		*(IntPtr*)((long) __a + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(blacklist);
     		// The constructor is called directly, not through the virtual table, because a
     		// constructor is never overridden.
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __a, ref __0);
-    		Il2CppException.RaiseExceptionIfNecessary(__0);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __a, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -76,11 +76,11 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe int GetExternFunctionParameterCount(string externFunctionSignature) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[1];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-    		var __3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		// The native call returns a boxed integer; it is unboxed here. A null result would be
     		// dereferenced, so the native method must always return a value.
     		return *(int*) IL2CPP.il2cpp_object_unbox(__3);
@@ -92,11 +92,11 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[1];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-    		var __3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     		// A zero pointer means no delegate, so null is returned instead of a wrapper around
     		// zero.
     		return __3 == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(__3);
@@ -109,14 +109,14 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __ctor____UnityEngineAINavMeshPath(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
     		// Invoked by direct handle, not through the virtual table, because the native method
     		// is private and cannot be overridden.
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineAINavMeshPath_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineAINavMeshPath_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -125,12 +125,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __GetCornersNonAlloc__UnityEngineVector3Array__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetCornersNonAlloc__UnityEngineVector3Array__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetCornersNonAlloc__UnityEngineVector3Array__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -138,12 +138,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __ClearCorners__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClearCorners__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClearCorners__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -152,12 +152,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __get_corners__UnityEngineVector3Array(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_corners__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_corners__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -166,12 +166,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __get_status__UnityEngineAINavMeshPathStatus(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_status__UnityEngineAINavMeshPathStatus_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_status__UnityEngineAINavMeshPathStatus_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -179,12 +179,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -192,12 +192,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -205,12 +205,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
     	/// <summary>
@@ -218,12 +218,12 @@ namespace VRC.Udon.Wrapper.Modules
     	/// </summary>
     	[CallerCount(0)]public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
     		var __0 = Il2CppObjectBaseToPtrNotNull(this);
-    		var __1 = default(IntPtr);
+    		var exception = default(IntPtr);
     		var __4 = stackalloc IntPtr[2];
     		*(IntPtr*)((long) __4 + (0 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(heap);
     		*(IntPtr*)((long) __4 + (1 * sizeof(IntPtr))) = Il2CppObjectBaseToPtr(parameterAddresses);
-    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __1);
-    		Il2CppException.RaiseExceptionIfNecessary(__1);
+    		var __2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
+    		Il2CppException.RaiseExceptionIfNecessary(exception);
     	}
         
 		/// <summary>

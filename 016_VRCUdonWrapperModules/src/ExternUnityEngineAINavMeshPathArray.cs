@@ -20,16 +20,16 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* exc = null;
 				// Resolves the virtual method against the object's actual native class, so a
 				// native override runs instead of the base slot. The getter takes no arguments, so
 				// a null argument array is passed.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref arg);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref exception);
 				// The native call reports a thrown exception through arg instead of unwinding.
 				// This check must run before num is used, because num is not meaningful when the
 				// call failed.
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Copies the native string into a managed string. A zero pointer gives null.
 				return IL2CPP.Il2CppStringToManaged(num);
 			}
@@ -43,7 +43,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineAINavMeshPathArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAINavMeshPathArray>.NativeClassPtr))
 		{
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Native invoke takes an array of argument pointers. The slot order must match the
 			// native parameter order: component getter, then blacklist.
 			IntPtr* array = stackalloc IntPtr[2];
@@ -53,23 +53,23 @@ namespace VRC.Udon.Wrapper.Modules
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is invoked directly, not through virtual lookup, since constructors
 			// are not dispatched by class. Its return value is unused.
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// If the native constructor threw, this raises it here, and the half-built object is
 			// never returned to the caller.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[1];
 			// The managed string is converted to a native string for the call. A null signature
 			// becomes a zero pointer.
 			array[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed. It is read only after the exception check, because
 			// a failed call leaves ptr unusable for unboxing.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
@@ -79,11 +79,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[1];
 			array[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			UdonExternDelegate result;
 			// A zero pointer must map to null. Wrapping zero would give a delegate object that
@@ -105,7 +105,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The converted pointer is discarded. The call is made for its check alone: it throws
 			// if this wrapper has no native object, before any argument is built.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two argument slots: heap first, then the address array. The order must match the
 			// native signature, which is the same for every entry point of this kind.
 			IntPtr* array = stackalloc IntPtr[2];
@@ -115,464 +115,464 @@ namespace VRC.Udon.Wrapper.Modules
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Invoked directly, not through virtual lookup, because the native method is private
 			// and cannot be overridden.
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAINavMeshPathArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAINavMeshPathArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Set__SystemInt32_UnityEngineAINavMeshPath__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAINavMeshPath__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAINavMeshPath__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Get__SystemInt32__UnityEngineAINavMeshPath(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAINavMeshPath_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAINavMeshPath_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* array = stackalloc IntPtr[2];
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr arg2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static ExternUnityEngineAINavMeshPathArray()

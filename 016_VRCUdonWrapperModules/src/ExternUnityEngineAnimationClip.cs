@@ -69,16 +69,16 @@ namespace VRC.Udon.Wrapper.Modules
                 // call. This call throws on a collected or missing object instead of passing a
                 // null instance to native code.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr intPtr2 = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 void** span = null;
                 // The method is resolved through the object's virtual table rather than invoked
                 // directly, so a native override of the getter is honoured. A null argument array
                 // is passed because the getter takes no parameters.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), span, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), span, ref exception);
                 // The native exception slot is checked before the result is used. If the call
                 // threw, this raises a managed exception and the pointer in intPtr3 is never
                 // converted.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string. The returned value is therefore
                 // a snapshot and does not track later changes on the native side.
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -94,7 +94,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineAnimationClip(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAnimationClip>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument array holds exactly two pointers, in the native constructor's parameter
             // order: the component getter first, then the blacklist. Reordering these slots passes
             // each object as the other type.
@@ -105,10 +105,10 @@ namespace VRC.Udon.Wrapper.Modules
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
             // The constructor is invoked directly by its method handle, not through the virtual
             // table, since constructors are not virtual.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
             // If the native constructor throws, the managed exception surfaces from this
             // constructor. The native object has already been allocated at that point.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -120,12 +120,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[1];
             // The managed string is copied into a new native string for the single argument slot.
             span[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime invoke boxes the int result, so it is unboxed and read as a 32-bit
             // integer. This read assumes the call returned a boxed value; it runs only after the
             // exception check above has passed.
@@ -140,12 +140,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Single argument slot holding the signature as a native string.
             IntPtr* span = stackalloc IntPtr[1];
             span[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr3 = intPtr2;
             UdonExternDelegate udonExternDelegate;
             // A zero pointer from native code becomes null, so callers must handle a null delegate
@@ -175,7 +175,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Two argument slots, in order: the heap first, then the parameter address array.
             // Native code indexes the array by position, so the caller must fill it in the order
             // the extern signature lists its operands, result last where there is one.
@@ -184,11 +184,11 @@ namespace VRC.Udon.Wrapper.Modules
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
             // Entry points are invoked by handle without a virtual lookup, unlike Name and the two
             // lookup methods above, which go through the object's virtual table.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
             // Native exceptions, such as a bad heap address or a wrong slot type, surface here as
             // managed exceptions after the native call has returned. Heap writes made before the
             // throw are not undone by this method.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -199,12 +199,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -214,12 +214,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -231,12 +231,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SampleAnimation__UnityEngineGameObject_SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___SampleAnimation__UnityEngineGameObject_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___SampleAnimation__UnityEngineGameObject_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -248,24 +248,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_length__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_length__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_length__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_frameRate__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_frameRate__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_frameRate__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -276,12 +276,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_frameRate__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_frameRate__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_frameRate__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -293,12 +293,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetCurve__SystemString_SystemType_SystemString_UnityEngineAnimationCurve__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___SetCurve__SystemString_SystemType_SystemString_UnityEngineAnimationCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___SetCurve__SystemString_SystemType_SystemString_UnityEngineAnimationCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -309,12 +309,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __EnsureQuaternionContinuity__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___EnsureQuaternionContinuity__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___EnsureQuaternionContinuity__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -325,12 +325,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ClearCurves__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___ClearCurves__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___ClearCurves__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -340,12 +340,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_wrapMode__UnityEngineWrapMode(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_wrapMode__UnityEngineWrapMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_wrapMode__UnityEngineWrapMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -355,12 +355,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_wrapMode__UnityEngineWrapMode__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_wrapMode__UnityEngineWrapMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_wrapMode__UnityEngineWrapMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -371,12 +371,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_localBounds__UnityEngineBounds(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_localBounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_localBounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -386,108 +386,108 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_localBounds__UnityEngineBounds__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_localBounds__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_localBounds__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_humanMotion__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_humanMotion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_humanMotion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_empty__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_empty__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_empty__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_hasGenericRootTransform__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasGenericRootTransform__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasGenericRootTransform__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_hasMotionFloatCurves__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasMotionFloatCurves__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasMotionFloatCurves__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_hasMotionCurves__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasMotionCurves__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasMotionCurves__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_hasRootCurves__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasRootCurves__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_hasRootCurves__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_averageDuration__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_averageDuration__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_averageDuration__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_averageAngularSpeed__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_averageAngularSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_averageAngularSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -497,48 +497,48 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_averageSpeed__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_averageSpeed__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_averageSpeed__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_apparentSpeed__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_apparentSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_apparentSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_isLooping__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_isLooping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_isLooping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_isHumanMotion__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_isHumanMotion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_isHumanMotion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -549,24 +549,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -577,12 +577,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -593,12 +593,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_name__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -608,24 +608,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_name__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -635,12 +635,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* span = stackalloc IntPtr[2];
             span[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             span[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationClip.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

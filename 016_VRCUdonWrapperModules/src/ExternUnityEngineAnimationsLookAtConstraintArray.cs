@@ -231,15 +231,15 @@ public class ExternUnityEngineAnimationsLookAtConstraintArray : Il2CppSystem.Obj
 			// Called only for its null check, so a wrapper without a native object throws here
 			// rather than inside the native call.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr ptr = IntPtr.Zero;
 			// The virtual method is resolved against the native object's own class, so an override
 			// there is the one that runs. Any native exception is returned through zero instead of
 			// being thrown.
-			ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref zero);
+			ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
 			// A native exception must be raised before ptr is used, because ptr does not hold a
 			// valid string when the call failed.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(ptr);
 		}
 	}

@@ -22,7 +22,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This receives the native exception pointer from the invoke. It must start at zero so
 			// that a call which does not fail leaves nothing to rethrow.
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two pointer slots, one for each managed argument, in the order the native method
 			// declares them: heap first, then addresses. Swapping them would hand the native side
 			// the wrong object types.
@@ -35,36 +35,36 @@ namespace VRC.Udon.Wrapper.Modules
 			// The instance pointer is converted again rather than reused from the earlier check.
 			// The invoke needs the native object as its target, and the stack block as the
 			// argument list.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_constraintActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_constraintActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// A non-zero exception pointer is turned into a managed exception here. Without this
 			// step, a native failure such as an invalid heap address would return silently.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_locked__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The result type named in the method name is not returned directly; it is written
 			// into the heap slot given by the addresses.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_locked__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_locked__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_locked__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_locked__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_locked__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -75,15 +75,15 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_sourceCount__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The same invoke pattern applies. Only the method-info pointer differs between entry
 			// points, so pairing the wrong pointer with a name would silently call another
 			// accessor.
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_sourceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_sourceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -94,24 +94,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_translationAtRest__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_translationAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_translationAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_translationAtRest__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_translationAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_translationAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -121,24 +121,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_rotationAtRest__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_rotationAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_rotationAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_rotationAtRest__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_rotationAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_rotationAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -149,12 +149,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_translationOffsets__UnityEngineVector3Array(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_translationOffsets__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_translationOffsets__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -165,36 +165,36 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_translationOffsets__UnityEngineVector3Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_translationOffsets__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_translationOffsets__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_rotationOffsets__UnityEngineVector3Array(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_rotationOffsets__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_rotationOffsets__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_rotationOffsets__UnityEngineVector3Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_rotationOffsets__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_rotationOffsets__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -205,48 +205,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_translationAxis__UnityEngineAnimationsAxis(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_translationAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_translationAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_translationAxis__UnityEngineAnimationsAxis__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_translationAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_translationAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_rotationAxis__UnityEngineAnimationsAxis(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_rotationAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___get_rotationAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_rotationAxis__UnityEngineAnimationsAxis__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_rotationAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___set_rotationAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -257,12 +257,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetTranslationOffset__SystemInt32__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___GetTranslationOffset__SystemInt32__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___GetTranslationOffset__SystemInt32__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -273,13 +273,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetTranslationOffset__SystemInt32_UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___SetTranslationOffset__SystemInt32_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___SetTranslationOffset__SystemInt32_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// An out-of-range index surfaces here as a managed exception, not as a silent no-op.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -290,14 +290,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetRotationOffset__SystemInt32__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** array = stackalloc void*[2];
 			*array = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[sizeof(UIntPtr) / sizeof(void*)] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___GetRotationOffset__SystemInt32__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsParentConstraint.NativeMethodInfoPtr___GetRotationOffset__SystemInt32__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// As in every entry point, native failures are rethrown only after the invoke returns,
 			// so nothing in this method runs after a failed call.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -117,16 +117,16 @@ namespace VRC.Udon.Wrapper.Modules
                 // This throws early when the wrapper has no native object. The invoke below then
                 // never receives a zero instance.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The method is looked up through the object's virtual table, so an override on
                 // the native object's actual class is the one that runs. The runtime writes any
                 // thrown native exception into the last argument instead of unwinding through
                 // managed frames.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // This has to come straight after the invoke, before the result is used. A failed
                 // call then surfaces as a managed exception rather than as a read of an invalid
                 // result pointer.
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a new managed string. A zero result comes
                 // back as null.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -141,7 +141,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineAnimationsPositionConstraintArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAnimationsPositionConstraintArray>.NativeClassPtr))
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The argument block lives on the stack only for the duration of the invoke. Its slot
             // order must match the native parameter order: getter first, blacklist second.
             IntPtr* ptr = stackalloc IntPtr[2];
@@ -149,8 +149,8 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // This call is not routed through the virtual table. The exact method bound to this
             // pointer runs on the new object.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -162,11 +162,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int result arrives boxed. Unboxing reads the raw 32-bit value out of the
             // box, so the native return type must stay Int32 for this read to be valid.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -180,11 +180,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result is mapped to null here because wrapping it would produce a delegate
             // object that fails on first use instead of at the caller's null check.
             if (intPtr == IntPtr.Zero)
@@ -205,7 +205,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineAnimationsPositionConstraintArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Slot 0 is the heap and slot 1 the address array. Both are passed as native object
             // pointers, and a null one becomes zero rather than throwing.
             IntPtr* ptr = stackalloc IntPtr[2];
@@ -214,8 +214,8 @@ namespace VRC.Udon.Wrapper.Modules
             // Thunks are invoked directly through their bound method pointer, without virtual
             // lookup. Any result goes through the heap on the native side, so nothing is read back
             // here apart from the exception slot.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimationsPositionConstraintArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimationsPositionConstraintArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -226,12 +226,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineAnimationsPositionConstraint__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimationsPositionConstraint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimationsPositionConstraint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -241,12 +241,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineAnimationsPositionConstraint(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimationsPositionConstraint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimationsPositionConstraint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -256,12 +256,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -273,36 +273,36 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -313,48 +313,48 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -365,96 +365,96 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -464,72 +464,72 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -540,48 +540,48 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -592,24 +592,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -620,48 +620,48 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -671,48 +671,48 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ExternUnityEngineAnimationsPositionConstraintArray()

@@ -84,14 +84,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // Fails early on a wrapper whose native pointer is null, before any argument is
                 // built.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __0 = default(IntPtr);
+                var exception = default(IntPtr);
                 // No parameters, so the argument array is a null pointer rather than an empty
                 // buffer.
                 var __4 = (IntPtr*) null;
-                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref __0);
+                var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __4, ref exception);
                 // The exception slot must be checked before the result is used. On a native throw
                 // the result pointer is not meaningful.
-                Il2CppException.RaiseExceptionIfNecessary(__0);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }
         }
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Receives any native exception thrown by the constructor. It is rethrown as a managed
             // exception two lines down.
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             // A null componentGetter or blacklist is passed as a zero pointer. Whether the native
             // constructor accepts that is decided on the native side.
@@ -114,8 +114,8 @@ namespace VRC.Udon.Wrapper.Modules
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Direct invoke with no virtual lookup, because a constructor is bound to this exact
             // class.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -126,14 +126,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe System.Int32 GetExternFunctionParameterCount(System.String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[1];
             // The managed string is copied into a native string for the call. A null signature
             // becomes a zero pointer.
             __1[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as for Name, so an override in a native subclass is used.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns a boxed Int32, which is unboxed and read in place. This
             // relies on the result being non-null once no exception was raised.
             return *(int*)(IntPtr) IL2CPP.il2cpp_object_unbox(__result);
@@ -147,12 +147,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[1];
             // Same string marshalling as GetExternFunctionParameterCount.
             __1[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             var __result1 = __result;
             VRC.Udon.Common.Delegates.UdonExternDelegate __result2;
             // A zero result must map to null, because wrapping a zero pointer would give a
@@ -171,7 +171,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineAnimationsRotationConstraintArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             // Two arguments in order: heap first, then the address list. The native signature
             // fixes this order, and swapping them would pass the wrong object types.
             var __1 = stackalloc IntPtr[2];
@@ -179,8 +179,8 @@ namespace VRC.Udon.Wrapper.Modules
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The invoke result is ignored because the native method is void. Results travel only
             // through the heap.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimationsRotationConstraintArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimationsRotationConstraintArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -191,12 +191,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineAnimationsRotationConstraint__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimationsRotationConstraint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimationsRotationConstraint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -206,12 +206,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineAnimationsRotationConstraint(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimationsRotationConstraint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimationsRotationConstraint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -221,12 +221,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -237,12 +237,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -252,12 +252,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -267,12 +267,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -282,12 +282,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -297,12 +297,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -312,12 +312,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -327,12 +327,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -343,12 +343,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -358,12 +358,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -373,12 +373,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -388,12 +388,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -403,12 +403,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -418,12 +418,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -433,12 +433,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -448,12 +448,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -464,12 +464,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -479,12 +479,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -494,12 +494,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -509,12 +509,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -524,12 +524,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -539,12 +539,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -554,12 +554,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -569,12 +569,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -584,12 +584,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -599,12 +599,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -614,12 +614,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -629,12 +629,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -644,12 +644,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -659,12 +659,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -674,12 +674,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -689,12 +689,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -704,12 +704,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -719,12 +719,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -734,12 +734,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -749,12 +749,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var __0 = default(IntPtr);
+            var exception = default(IntPtr);
             var __1 = stackalloc IntPtr[2];
             __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -123,17 +123,17 @@ namespace VRC.Udon.Wrapper.Modules
 				// no native object behind it, before any argument buffer is built or native code
 				// runs.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// 0 * 8 is zero slots. The getter has no parameters, but il2cpp_runtime_invoke
 				// still takes an argument pointer.
 				IntPtr* intPtr = stackalloc IntPtr[0 * 8];
 				// The getter is virtual, so the handle is first resolved against the runtime class
 				// of this object. Invoking the declared handle directly would skip an override in
 				// a derived native class.
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-				// This must run before num2 is used. When the native call throws, num holds the
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+				// This must run before num2 is used. When the native call throws, exception holds the
 				// exception and num2 carries no result.
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(num2);
 			}
 		}
@@ -149,10 +149,10 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* intPtr = stackalloc IntPtr[0 * 8];
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr2 = num2;
 				Type result;
 				// A zero pointer becomes null rather than a Type wrapped around address zero,
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Receives the native exception pointer, if any. It starts at zero, so a call that
 			// does not throw leaves nothing to raise.
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// 2 * 8 = 16 slots are reserved. Slot 0 takes componentGetter and slot 1 takes
 			// blacklist, in the order of the native constructor's parameters.
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
@@ -190,8 +190,8 @@ namespace VRC.Udon.Wrapper.Modules
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Constructors are not virtual, so the handle is invoked as it stands, with no
 			// il2cpp_object_get_virtual_method step.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -203,12 +203,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1 * 8];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, as with Name, so an override in the runtime class is honoured.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// il2cpp_runtime_invoke hands value types back boxed, so the int is read through the
 			// unboxed pointer. This line runs only when no native exception was raised, because
 			// the line above throws first.
@@ -223,11 +223,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1 * 8];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Kept only to build the wrapper below; it is the same pointer as num2.
 			IntPtr intPtr2 = num2;
 			UdonExternDelegate result;
@@ -253,12 +253,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -269,12 +269,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -285,12 +285,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -303,7 +303,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// Throws before any native call if this wrapper lost its native object, so a stale
 			// wrapper never reaches il2cpp_runtime_invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// 2 * 8 = 16 slots are reserved. Only slots 0 and 1 are filled, holding heap and then
 			// parameterAddresses in the native method's parameter order.
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
@@ -314,10 +314,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// This member is private and non-virtual, so the handle is invoked directly. Compare
 			// the Method_Private_Virtual_Final_New_* members further down, which resolve against
 			// the runtime class first.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
 			// A native exception surfaces here as a managed one. Any writes the native side made
 			// to heap before throwing are not undone on this side.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -328,12 +328,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_weight__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -344,12 +344,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_scaleAtRest__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -360,12 +360,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_scaleAtRest__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -376,12 +376,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_scaleOffset__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleOffset__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleOffset__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -391,12 +391,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_scaleOffset__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleOffset__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleOffset__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -406,12 +406,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_scalingAxis__UnityEngineAnimationsAxis(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scalingAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scalingAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -421,12 +421,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_scalingAxis__UnityEngineAnimationsAxis__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scalingAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scalingAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -437,12 +437,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_constraintActive__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_constraintActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_constraintActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -453,12 +453,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_constraintActive__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_constraintActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_constraintActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -468,12 +468,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_locked__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_locked__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_locked__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -484,12 +484,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_locked__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_locked__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_locked__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -500,12 +500,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_sourceCount__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_sourceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_sourceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -516,12 +516,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -531,12 +531,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -547,12 +547,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __AddSource__UnityEngineAnimationsConstraintSource__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___AddSource__UnityEngineAnimationsConstraintSource__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___AddSource__UnityEngineAnimationsConstraintSource__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -563,12 +563,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RemoveSource__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___RemoveSource__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___RemoveSource__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -579,12 +579,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetSource__SystemInt32__UnityEngineAnimationsConstraintSource(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSource__SystemInt32__UnityEngineAnimationsConstraintSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSource__SystemInt32__UnityEngineAnimationsConstraintSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -595,12 +595,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetSource__SystemInt32_UnityEngineAnimationsConstraintSource__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSource__SystemInt32_UnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSource__SystemInt32_UnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -610,12 +610,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_enabled__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -625,12 +625,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -641,12 +641,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_transform__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -657,12 +657,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -673,12 +673,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -689,12 +689,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -705,14 +705,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved through il2cpp_object_get_virtual_method first, unlike the named externs
 			// around it. The handle alone would bypass an override in the runtime class.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -723,12 +723,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -738,12 +738,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -753,12 +753,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -768,12 +768,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__SystemBoolean__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -784,12 +784,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -799,12 +799,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInChildren__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -814,12 +814,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -830,12 +830,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -845,12 +845,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -861,12 +861,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemBoolean__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -876,12 +876,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -892,12 +892,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -907,12 +907,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -923,12 +923,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -938,12 +938,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -953,12 +953,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInChildren__ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -968,12 +968,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -983,12 +983,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInParent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -998,12 +998,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentInParent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1013,12 +1013,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1028,12 +1028,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1043,12 +1043,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1058,12 +1058,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemBoolean__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1073,12 +1073,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1088,12 +1088,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1103,12 +1103,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1118,12 +1118,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponentsInParent__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1133,12 +1133,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1148,12 +1148,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__SystemType__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1164,12 +1164,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1179,12 +1179,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__ListT__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1194,12 +1194,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1209,12 +1209,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetComponents__TArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1224,12 +1224,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1240,12 +1240,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1256,12 +1256,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1272,12 +1272,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1288,12 +1288,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_name__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1303,12 +1303,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_name__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1318,12 +1318,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -1334,12 +1334,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

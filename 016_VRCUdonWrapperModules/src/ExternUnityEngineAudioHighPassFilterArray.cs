@@ -215,15 +215,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws if this wrapper has no native object, before any native call is
                 // attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default;
+                IntPtr exception = default;
                 // The getter takes no arguments, so a null argument array is passed.
                 void** value = (void**)(void*)null;
                 // Resolves the override for this object's runtime class, then invokes it. Any
-                // native exception lands in intPtr instead of unwinding through managed code.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+                // native exception lands in exception instead of unwinding through managed code.
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exception);
                 // Must come before the result is used. If an exception was raised, intPtr2 holds
                 // no valid string.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string. A zero pointer gives null.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineAudioHighPassFilterArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAudioHighPassFilterArray>.NativeClassPtr))
         {
             // Receives any native exception thrown during initialisation.
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             // Two pointer-sized slots, one per argument. For example, with 8-byte pointers this is
             // 2 * 8 / 8 = 2 slots. The expression gives 2 on any pointer size.
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
@@ -246,10 +246,10 @@ namespace VRC.Udon.Wrapper.Modules
             // Invoked directly, not through the virtual table. The slot order must match the
             // native signature: the component getter first, the blacklist second. Null arguments
             // are passed as zero pointers.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // If the native initialisation throws, this rethrows. The native object has already
             // been allocated by then.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -261,14 +261,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Fails early when the wrapper holds no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             // One slot, because there is one string argument.
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            // Any native exception is written to intPtr rather than thrown here.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            // Any native exception is written to exception rather than thrown here.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Checked before unboxing, because after a failure intPtr2 does not hold a boxed int.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Int32. The value is read out of the box.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -281,14 +281,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Fails early when the wrapper holds no native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             // One slot for the signature string.
             void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            // Native exceptions are captured in intPtr.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            // Native exceptions are captured in exception.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Must run before the result pointer is wrapped.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr3 = intPtr2;
             // Zero from the native side becomes null. Otherwise a new delegate wrapper is built
             // over the returned pointer.
@@ -304,7 +304,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineAudioHighPassFilterArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             // Two slots, for the heap and the address array. Their order must match the native
             // signature.
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
@@ -312,10 +312,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked directly, without virtual lookup, because the entry points are private
             // non-virtual methods on the native class.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAudioHighPassFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAudioHighPassFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // A native failure, such as a bad index or a wrong element type, surfaces here as a
             // managed exception. The heap write that would hold the result does not take place.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -326,13 +326,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineAudioHighPassFilter__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Arguments are heap first, then addresses, as in every entry point below.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAudioHighPassFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAudioHighPassFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -342,12 +342,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineAudioHighPassFilter(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAudioHighPassFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAudioHighPassFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -358,12 +358,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -373,12 +373,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -388,12 +388,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -403,12 +403,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -418,12 +418,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -433,12 +433,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -448,12 +448,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -463,12 +463,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -478,12 +478,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -493,12 +493,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -508,12 +508,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -523,12 +523,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -538,12 +538,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -553,12 +553,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -568,12 +568,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -583,12 +583,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -598,12 +598,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -613,12 +613,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -628,12 +628,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -643,12 +643,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -658,12 +658,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -673,12 +673,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -688,12 +688,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -703,12 +703,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -718,12 +718,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -733,12 +733,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -748,12 +748,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -763,12 +763,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -778,12 +778,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -793,12 +793,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -808,12 +808,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -823,12 +823,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -839,12 +839,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -854,12 +854,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -869,12 +869,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -884,12 +884,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2 * sizeof(void*) / sizeof(void*)];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + sizeof(IntPtr) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioHighPassFilterArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -16,17 +16,17 @@ namespace VRC.Udon.Wrapper.Modules
 				// The converted pointer is discarded. The call is made only so that a wrapper with
 				// no native object throws here, before any native call is attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default;
+				IntPtr exception = default;
 				void** param = null;
 				// The method is resolved against the object's runtime class with
 				// il2cpp_object_get_virtual_method, so an override in a native subclass is the one
 				// invoked. The extern wrappers below call their method pointer directly and skip
 				// this lookup.
-				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
-				// Native exceptions come back through intPtr, not as thrown exceptions. This check
+				IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+				// Native exceptions come back through exception, not as thrown exceptions. This check
 				// must run before the return value is read, because after a failure returnValue
 				// does not hold a string.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero return pointer converts to a null managed string. Callers must handle
 				// null as well as text.
 				return IL2CPP.Il2CppStringToManaged(returnValue);
@@ -289,7 +289,7 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// This receives the native exception pointer, if any. It starts at zero so that "no
 			// exception" is the default.
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			// The argument block holds one pointer slot per native parameter, in declaration
 			// order: the getter in slot 0 and the blacklist in slot 1. It lives on the stack, so
 			// it is valid only for the duration of this call.
@@ -299,10 +299,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// The returned pointer is not used, because the native constructor returns nothing. A
 			// null getter or blacklist is passed through as a zero pointer without being checked
 			// here.
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// If the native constructor throws, this raises a managed exception. The wrapper
 			// object still exists but has not been fully constructed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -318,15 +318,15 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Throws before the string is converted if this wrapper has no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			// A single slot holds the converted signature string.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The call is virtual, so an override on the native class takes effect.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// This check must come before the unbox. After a failure, the return pointer is not a
 			// boxed integer.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result arrives as a boxed int, and the value is read from inside the box.
 			return *(int*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -345,14 +345,14 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Throws early if the wrapper is detached from its native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			// One slot, holding the signature string.
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Dispatched virtually, like the parameter-count lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Raised before the result is inspected, so a failed lookup never returns a wrapper.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			VRC.Udon.Common.Delegates.UdonExternDelegate result;
 			// A zero result is returned as null, not wrapped. Callers must check for null before
@@ -385,7 +385,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32__UnityEngineAudioLowPassFilterArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			// Two argument slots: the heap in slot 0 and the address array in slot 1. Every extern
 			// wrapper below uses the same layout.
 			void** ptr = stackalloc void*[2];
@@ -393,10 +393,10 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Invoked directly through the stored method pointer, without virtual lookup. A
 			// subclass override would therefore not be reached from here.
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAudioLowPassFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAudioLowPassFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Any native failure, such as an index out of range or a bad address, surfaces here as
 			// a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAudioLowPassFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -409,13 +409,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_UnityEngineAudioLowPassFilter__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Direct, non-virtual invoke with the heap and address array.
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAudioLowPassFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAudioLowPassFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAudioLowPassFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -428,13 +428,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__UnityEngineAudioLowPassFilter(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// As with the other externs, there is no managed return value here.
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAudioLowPassFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAudioLowPassFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -446,12 +446,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -463,12 +463,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -480,12 +480,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -497,12 +497,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -514,12 +514,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -531,12 +531,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -548,12 +548,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -565,12 +565,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -582,12 +582,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -599,12 +599,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -616,12 +616,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -633,12 +633,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -650,12 +650,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -667,12 +667,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -684,12 +684,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -701,12 +701,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -719,12 +719,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -736,12 +736,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -753,12 +753,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -770,12 +770,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -787,12 +787,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -804,12 +804,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -821,12 +821,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -838,12 +838,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -855,12 +855,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -872,12 +872,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -889,12 +889,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -906,12 +906,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -923,12 +923,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -940,12 +940,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -957,12 +957,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -974,12 +974,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -991,12 +991,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1008,12 +1008,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1025,12 +1025,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -1043,12 +1043,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default;
+			IntPtr exception = default;
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)sizeof(IntPtr) * 1UL) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			void* intPtr2 = (void*)IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

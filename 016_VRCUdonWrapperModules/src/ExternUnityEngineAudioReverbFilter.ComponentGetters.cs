@@ -34,14 +34,14 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Must start at zero: the runtime writes the exception object here only when the
             // native call throws, and a zero left after the call means success.
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // The lookup resolves against the object itself, so a wrapper around a derived native
             // type reaches that type's implementation. Its return value is unused because the
             // native method returns void; the result reaches the engine through the value store.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // Checked straight after the invoke and before returning, so a native failure is
             // rethrown as a managed exception instead of being silently dropped.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -55,11 +55,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
+            var exception = default(IntPtr);
             // Non-virtual call: the method-info pointer is used as is, so the base implementation
             // always runs whatever the object's runtime class is.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -69,9 +69,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -86,9 +86,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -102,9 +102,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -118,9 +118,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -130,9 +130,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -158,9 +158,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -173,9 +173,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -185,9 +185,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -201,9 +201,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -213,9 +213,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -228,9 +228,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -244,9 +244,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -256,9 +256,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -272,9 +272,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -288,9 +288,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var exception = default(IntPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -19,15 +19,15 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Throws at once if this proxy has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument array's slot order must match the native signature: heap first,
 			// addresses second.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			// intPtr stays zero unless the native call threw.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			// exception stays zero unless the native call threw.
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -193,15 +193,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // The result is discarded; this call only makes a detached wrapper throw here,
                 // before any native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr obj = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = null;
                 // The method is looked up on the object's own native class, so an override there
                 // is the one that runs. A null argument block is passed because the getter takes
                 // no parameters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
                 // This must run before the return value is used. When the native call failed, the
                 // value in intPtr is meaningless.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a new managed string on every read, so
                 // callers should cache the value rather than read it in a loop.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -216,12 +216,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // The result is discarded; this call only makes a detached wrapper throw here,
                 // before any native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                IntPtr obj = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = null;
                 // This is a virtual lookup, so an override in the native class is the one that
                 // runs. It takes no arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 // A zero pointer from the native side becomes null rather than a wrapper around
                 // address zero. Any other value gets a fresh managed wrapper on each read.
@@ -261,15 +261,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             // The managed signature is copied into a native string before the call. The native
             // method only ever sees that copy.
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual lookup, so the native class's own implementation decides the
             // count.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed, so the int is read out of the box. The
             // pointer is only valid after the exception check above has passed.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -283,13 +283,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual lookup on the object's native class, like the other public entry
             // points.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             // A zero pointer becomes null, so callers must check for it before invoking the
             // delegate. Each call wraps the pointer in a new managed delegate object.

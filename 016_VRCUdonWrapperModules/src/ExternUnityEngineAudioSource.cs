@@ -287,16 +287,16 @@ namespace VRC.Udon.Wrapper.Modules
 				// The result is discarded. This call is kept only as a guard that fails before any
 				// native call when the wrapper's own pointer is null.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// A null argument array is passed because the getter takes no parameters.
 				void** ptr = null;
 				// Looks up the override on the native object's runtime class, then invokes it. Any
-				// native exception is written to intPtr instead of being thrown across the
+				// native exception is written to exception instead of being thrown across the
 				// boundary.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// This check must come right after the invoke. Without it, a failed native call
 				// would return an undefined value silently.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 		}
@@ -307,10 +307,10 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native pointer becomes null rather than a wrapper around address zero.
 				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
 			}
@@ -324,7 +324,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineAudioSource(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAudioSource>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// One slot per native constructor parameter, in declaration order: the component
 			// getter first, then the blacklist. Swapping the slots would pass each object to the
 			// wrong parameter.
@@ -333,8 +333,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Constructors are not virtual, so the handle is invoked directly with no override
 			// lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -342,15 +342,15 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Same null guard on this wrapper as in the getters. Its result is unused.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			// The managed signature string is copied into a native string, because the runtime
 			// expects native object pointers in every argument slot.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// For value-type returns, il2cpp_runtime_invoke returns a boxed object rather than the
 			// raw value.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxes and reads the int from the boxed payload. This is valid only after the
 			// exception check, since a failed call gives no box to read.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -360,11 +360,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null, so callers have to handle a missing delegate
 			// themselves.
 			return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
@@ -379,7 +379,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots: the heap, then the address array. The native method reads them in that
 			// order.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -388,10 +388,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// Invoked directly, with no virtual lookup. The returned pointer is not used because
 			// the native method returns void, so any result has to be taken from the heap
 			// afterwards.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Failures inside the native operation, such as an address the heap cannot resolve,
 			// surface here as a managed exception rather than as a return value.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -403,7 +403,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The slot layout must match the native parameter order exactly: the heap first, then
 			// the addresses.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -411,8 +411,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The operands are compared on the native side only. This wrapper never inspects them,
 			// so nothing here depends on their values.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

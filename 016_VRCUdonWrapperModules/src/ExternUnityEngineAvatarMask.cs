@@ -15,14 +15,14 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* intPtr = null;
                 // This getter takes no arguments, so a null argument array is passed. The method
                 // is looked up through the virtual table so that overrides are honoured.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-                // A non-zero num means the native side threw. That exception is rethrown here as a
+                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                // A non-zero exception means the native side threw. That exception is rethrown here as a
                 // managed one, before the return pointer is used.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 // This converts the native string into a new managed string on every read. The
                 // result is not cached.
@@ -98,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineAvatarMask(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineAvatarMask>.NativeClassPtr))
         {
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument slots must follow the native parameter order: component getter first,
             // then blacklist.
             IntPtr* intPtr = stackalloc IntPtr[2];
@@ -106,8 +106,8 @@ namespace VRC.Udon.Wrapper.Modules
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked without a virtual lookup, because constructors are
             // not dispatched through the virtual table.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -121,15 +121,15 @@ namespace VRC.Udon.Wrapper.Modules
             // The result is discarded. The call only makes the method throw early when this
             // wrapper's native pointer is zero.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             // The managed signature string is copied into a native string for the call.
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The method is resolved through the object's virtual table first, so an override in a
             // native subclass is the one that runs. The extern handlers below are private and are
             // invoked through their handle directly.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the Int32 boxed as an object, so the count is read from the
             // unboxed payload. Reading num2 directly would give the box's address instead of the
             // number.
@@ -144,11 +144,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num3 = num2;
             UdonExternDelegate result;
             // A zero pointer must become null rather than a proxy around address zero, so callers
@@ -173,52 +173,52 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Two slots, in native parameter order: the heap first, then the address array.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The return value of a void native method carries no data and is ignored.
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
             // Any exception raised by the handler, for example from a bad heap address, is
             // rethrown here after the call.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHumanoidBodyPartActive__UnityEngineAvatarMaskBodyPart__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetHumanoidBodyPartActive__UnityEngineAvatarMaskBodyPart__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetHumanoidBodyPartActive__UnityEngineAvatarMaskBodyPart__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -229,24 +229,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetHumanoidBodyPartActive__UnityEngineAvatarMaskBodyPart_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___SetHumanoidBodyPartActive__UnityEngineAvatarMaskBodyPart_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___SetHumanoidBodyPartActive__UnityEngineAvatarMaskBodyPart_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_transformCount__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___get_transformCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___get_transformCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -257,24 +257,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_transformCount__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___set_transformCount__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___set_transformCount__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __AddTransformPath__UnityEngineTransform__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___AddTransformPath__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___AddTransformPath__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -285,24 +285,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __AddTransformPath__UnityEngineTransform_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___AddTransformPath__UnityEngineTransform_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___AddTransformPath__UnityEngineTransform_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __RemoveTransformPath__UnityEngineTransform__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___RemoveTransformPath__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___RemoveTransformPath__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -313,12 +313,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __RemoveTransformPath__UnityEngineTransform_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___RemoveTransformPath__UnityEngineTransform_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___RemoveTransformPath__UnityEngineTransform_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -329,72 +329,72 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetTransformPath__SystemInt32__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetTransformPath__SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetTransformPath__SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetTransformPath__SystemInt32_SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___SetTransformPath__SystemInt32_SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___SetTransformPath__SystemInt32_SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetTransformActive__SystemInt32__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetTransformActive__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetTransformActive__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetTransformActive__SystemInt32_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___SetTransformActive__SystemInt32_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___SetTransformActive__SystemInt32_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -405,60 +405,60 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_name__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __set_name__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr _ = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

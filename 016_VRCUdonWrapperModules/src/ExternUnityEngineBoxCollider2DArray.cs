@@ -164,15 +164,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // The first call is made only for its null check. It throws before the
                 // virtual-method lookup if the proxy has no native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ret = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* intPtr = null;
                 // The method is resolved through the object's vtable, so an override in a native
                 // subclass is the one that runs. A null argument block is passed because the
                 // getter takes no parameters.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-                // A native exception comes back through ret and is rethrown here as a managed
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                // A native exception comes back through exception and is rethrown here as a managed
                 // exception. Without this, the failure would be lost and a zero result returned.
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result pointer converts to a null string.
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -186,7 +186,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineBoxCollider2DArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineBoxCollider2DArray>.NativeClassPtr))
         {
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument block holds one pointer slot per native parameter, in declaration
             // order. Slot 0 is the getter and slot 1 is the blacklist. Either may be null, which
             // gives a zero pointer.
@@ -195,10 +195,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked directly, not through the vtable, because
             // constructors are not virtual.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
             // If the native constructor throws, the object is already allocated but only partly
             // set up. The exception still reaches the caller.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -207,12 +207,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The receiver is null-checked before the string is converted, so a dead proxy fails
             // before any native string is allocated.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual dispatch, so an override of the lookup in a subclass is respected.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The count comes back as a boxed Int32 and is unboxed by reading four bytes. A null
             // result would make this read fail, so the native method must always return a value.
             return *(Int32*)IL2CPP.il2cpp_object_unbox(result);
@@ -223,12 +223,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // This is the same null check and argument layout as the parameter-count lookup.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // A virtual dispatch resolves the signature to a delegate.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = result;
             UdonExternDelegate result2;
             // A zero result is mapped to null, which gives callers a way to detect a signature
@@ -261,7 +261,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineBoxCollider2DArray(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Every forwarding method builds the same two-slot block: slot 0 is the heap and slot
             // 1 is the address array. Changing this order would pass mismatched arguments to the
             // native method.
@@ -270,10 +270,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The handle is invoked directly, without the vtable, because these methods are
             // private on the native side and not virtual.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineBoxCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineBoxCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
             // Errors such as a bad index or a wrong heap slot type surface here as managed
-            // exceptions raised from ret.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            // exceptions raised from exception.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___Set__SystemInt32_UnityEngineBoxCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -286,12 +286,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineBoxCollider2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineBoxCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineBoxCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___Get__SystemInt32__UnityEngineBoxCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -304,12 +304,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineBoxCollider2D(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineBoxCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineBoxCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -322,12 +322,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -339,12 +339,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -357,12 +357,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -374,12 +374,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -392,12 +392,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -409,12 +409,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -426,12 +426,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -443,12 +443,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -461,12 +461,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -478,12 +478,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -495,12 +495,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -512,12 +512,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -529,12 +529,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -546,12 +546,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -563,12 +563,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -580,12 +580,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -598,12 +598,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -615,12 +615,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -632,12 +632,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -649,12 +649,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -666,12 +666,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -683,12 +683,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -701,12 +701,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -718,12 +718,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -735,12 +735,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -752,12 +752,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -770,12 +770,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -787,12 +787,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -804,12 +804,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -821,12 +821,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -838,12 +838,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -855,12 +855,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -873,12 +873,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -890,12 +890,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -907,12 +907,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -924,12 +924,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This must start at zero. The invoke writes a native exception pointer here only on
 			// failure, and a stale value would raise a false error.
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			// Two slots, one per managed parameter. The buffer lives on this stack frame only,
 			// which is enough because the native invoke copies nothing out of it after it returns.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -32,11 +32,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method pointer fixes which engine operation runs. The argument array must
 			// match its signature exactly, heap first and addresses second, or the native side
 			// reads the wrong slots.
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ResetStereoViewMatrices__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ResetStereoViewMatrices__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// The native runtime reports failure by writing an exception object into zero instead
 			// of throwing. This call turns a non-zero value into a managed exception, so it must
 			// stay right after the invoke, before anything else can run.
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderToCubemap__UnityEngineCubemap_SystemInt32__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineCubemap_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineCubemap_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -63,12 +63,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderToCubemap__UnityEngineCubemap__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineCubemap__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineCubemap__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -79,12 +79,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderToCubemap__UnityEngineRenderTexture_SystemInt32__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineRenderTexture_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineRenderTexture_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -94,12 +94,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderToCubemap__UnityEngineRenderTexture__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineRenderTexture__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineRenderTexture__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -110,12 +110,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderToCubemap__UnityEngineRenderTexture_SystemInt32_UnityEngineCameraMonoOrStereoscopicEye__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineRenderTexture_SystemInt32_UnityEngineCameraMonoOrStereoscopicEye__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderToCubemap__UnityEngineRenderTexture_SystemInt32_UnityEngineCameraMonoOrStereoscopicEye__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -125,12 +125,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Render__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Render__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Render__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -141,12 +141,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderWithShader__UnityEngineShader_SystemString__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderWithShader__UnityEngineShader_SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderWithShader__UnityEngineShader_SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -156,12 +156,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __RenderDontRestore__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderDontRestore__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___RenderDontRestore__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -171,12 +171,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetupCurrent__UnityEngineCamera__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetupCurrent__UnityEngineCamera__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetupCurrent__UnityEngineCamera__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -186,12 +186,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyFrom__UnityEngineCamera__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyFrom__UnityEngineCamera__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyFrom__UnityEngineCamera__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -201,12 +201,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_usePhysicalProperties__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_usePhysicalProperties__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_usePhysicalProperties__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -217,12 +217,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_sensorSize__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sensorSize__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sensorSize__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -232,12 +232,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_sensorSize__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sensorSize__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sensorSize__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -247,12 +247,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_lensShift__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lensShift__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lensShift__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -262,12 +262,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_lensShift__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lensShift__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lensShift__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -277,12 +277,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_focalLength__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_focalLength__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_focalLength__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -292,12 +292,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_focalLength__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_focalLength__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_focalLength__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -307,12 +307,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_gateFit__UnityEngineCameraGateFitMode(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = System.IntPtr.Zero;
+			IntPtr exception = System.IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gateFit__UnityEngineCameraGateFitMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr method_info = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gateFit__UnityEngineCameraGateFitMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 	}

@@ -22,7 +22,7 @@ namespace VRC.Udon.Wrapper.Modules
             // built.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Must start at zero: a nonzero value after the invoke means the native call failed.
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The native method takes exactly two arguments, the value store and the slot address
             // array, so the block has two entries. It lives on the stack and is gone when the
             // method returns, so the native side must not keep it.
@@ -33,11 +33,11 @@ namespace VRC.Udon.Wrapper.Modules
             // from, and writes its outputs to, the value store at the slots named in
             // parameterAddresses, so the order and count of addresses must match what the native
             // method expects.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_projectionMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            // The native side reports failure by setting ret to an exception object instead of
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_projectionMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            // The native side reports failure by setting exception to an exception object instead of
             // throwing across the boundary. Dropping this line would make native errors vanish
             // silently and leave the caller reading stale slots.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Writes a matrix taken from the value store into the camera's projection matrix. The
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_projectionMatrix__UnityEngineMatrix4x4__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_projectionMatrix__UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_projectionMatrix__UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Reads the projection matrix without jitter into the value store.
@@ -61,12 +61,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_nonJitteredProjectionMatrix__UnityEngineMatrix4x4(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_nonJitteredProjectionMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_nonJitteredProjectionMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Sets the projection matrix without jitter from a value in the value store.
@@ -75,12 +75,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_nonJitteredProjectionMatrix__UnityEngineMatrix4x4__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_nonJitteredProjectionMatrix__UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_nonJitteredProjectionMatrix__UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Reads, as a boolean slot, whether transparent rendering uses the jittered projection
@@ -90,12 +90,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_useJitteredProjectionMatrixForTransparentRendering__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_useJitteredProjectionMatrixForTransparentRendering__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_useJitteredProjectionMatrixForTransparentRendering__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Sets from a boolean slot whether transparent rendering uses the jittered projection
@@ -105,12 +105,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_useJitteredProjectionMatrixForTransparentRendering__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_useJitteredProjectionMatrixForTransparentRendering__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_useJitteredProjectionMatrixForTransparentRendering__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Reads the previous frame's view-projection matrix. There is no matching setter in this
@@ -120,12 +120,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_previousViewProjectionMatrix__UnityEngineMatrix4x4(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_previousViewProjectionMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_previousViewProjectionMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Takes no script inputs. The address array is still passed because the native signature
@@ -135,12 +135,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ResetWorldToCameraMatrix__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ResetWorldToCameraMatrix__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ResetWorldToCameraMatrix__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Takes no script inputs, like the reset above. The array may hold no addresses, but it is
@@ -150,12 +150,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ResetProjectionMatrix__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ResetProjectionMatrix__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ResetProjectionMatrix__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Reads a Vector4 clip plane from one slot and writes the resulting Matrix4x4 to another,
@@ -165,12 +165,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CalculateObliqueMatrix__UnityEngineVector4__UnityEngineMatrix4x4(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CalculateObliqueMatrix__UnityEngineVector4__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CalculateObliqueMatrix__UnityEngineVector4__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The eye overload: besides the point and the result, one slot holds which eye, mono or
@@ -180,12 +180,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __WorldToScreenPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToScreenPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToScreenPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The eye overload of world-to-viewport conversion. It needs one more slot than the plain
@@ -195,12 +195,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __WorldToViewportPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToViewportPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToViewportPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The eye overload of viewport-to-world conversion. Point, eye and result each take a
@@ -210,12 +210,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ViewportToWorldPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ViewportToWorldPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ViewportToWorldPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The eye overload of screen-to-world conversion. Point, eye and result each take a slot.
@@ -224,12 +224,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ScreenToWorldPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ScreenToWorldPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ScreenToWorldPoint__UnityEngineVector3_UnityEngineCameraMonoOrStereoscopicEye__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The plain overload: one input point slot and one result slot, with no eye selector.
@@ -238,12 +238,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __WorldToScreenPoint__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToScreenPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToScreenPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The plain world-to-viewport overload, taking an input slot and a result slot.
@@ -252,12 +252,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __WorldToViewportPoint__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToViewportPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WorldToViewportPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The plain viewport-to-world overload, taking an input slot and a result slot.
@@ -266,12 +266,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ViewportToWorldPoint__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ViewportToWorldPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ViewportToWorldPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The plain screen-to-world overload, taking an input slot and a result slot.
@@ -280,12 +280,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ScreenToWorldPoint__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** args = stackalloc void*[2];
             *(IntPtr*)&args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)&args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ScreenToWorldPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ret );
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ScreenToWorldPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception );
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -68,12 +68,12 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Resolved through the virtual method table of the actual native object, so an
 				// override in a native subclass is the one that runs. The private extern methods
 				// further down skip this step and invoke their handle directly.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), intPtr, null, ref intPtr2);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), intPtr, null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is copied into a managed string; a zero result comes back as
 				// null.
 				return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -89,7 +89,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineCanvasRendererArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineCanvasRendererArray>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Argument block for the native call: one pointer slot per parameter. Null managed
 			// arguments become zero pointers here, and the native side receives them as null.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -98,10 +98,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native object was already allocated by the chained constructor before this runs.
 			// Here the native constructor body gets the component getter and the blacklist as its
 			// two arguments, in that order; the order must match the native signature.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Turns a native exception captured by the invoke into a managed one. Without this
 			// check a failed native call would return as if it had succeeded.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -230,11 +230,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns a boxed integer; its payload is read in place. This relies
 			// on the native call returning a boxed value whenever no exception was raised.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3).ToPointer();
@@ -247,11 +247,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result, for instance an unknown signature, comes back as null instead of a
 			// wrapper around a zero pointer.
 			return (intPtr3 != IntPtr.Zero) ? new UdonExternDelegate(intPtr3) : null;
@@ -268,17 +268,17 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32__UnityEngineCanvasRendererArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots: heap first, address array second, matching the native parameter order.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Invoked directly through the stored handle, without virtual lookup. The return
 			// pointer is not used.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCanvasRendererArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCanvasRendererArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			// Raises native failures, such as a bad index or a wrong element type inside the
 			// native code, as managed exceptions.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -289,12 +289,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_UnityEngineCanvasRenderer__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCanvasRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCanvasRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -304,12 +304,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__UnityEngineCanvasRenderer(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCanvasRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCanvasRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -319,12 +319,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -335,84 +335,84 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -422,96 +422,96 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -521,60 +521,60 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -584,12 +584,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -599,12 +599,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -614,36 +614,36 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -653,48 +653,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -705,24 +705,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -732,48 +732,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

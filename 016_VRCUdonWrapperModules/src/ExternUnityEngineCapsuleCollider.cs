@@ -30,16 +30,16 @@ namespace VRC.Udon.Wrapper.Modules
                 // The result is thrown away. The call is there so the getter is rejected up front
                 // if this wrapper has no native object, before the invoke is set up.
                 Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The getter takes no arguments, so the argument block passed to the invoke is
                 // null.
                 IntPtr* exc = null;
-                // intPtr is the exception out-slot for the invoke. It starts at zero, so a zero
+                // exception is the exception out-slot for the invoke. It starts at zero, so a zero
                 // after the call means native code raised nothing.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) exc, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) exc, ref exception);
                 // This has to run before the return value is used. When native code throws, the
                 // returned pointer holds no string to convert.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Turns the returned native string into a managed string for the caller.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -57,13 +57,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Discarded result; it only rejects a wrapper with no native object before the
                 // invoke.
                 Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* exc = null;
                 // No arguments, so the null argument block is passed on unchanged.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), Il2CppObjectBaseToPtrNotNull(this), (void**) exc, ref intPtr);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), Il2CppObjectBaseToPtrNotNull(this), (void**) exc, ref exception);
                 // A raised native exception is rethrown here, before the returned pointer is
                 // inspected.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 var intPtr3 = intPtr2;
                 Il2CppSystem.Type result;
                 // A zero pointer means native code returned null. Wrapping it would give a wrapper
@@ -99,13 +99,13 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(componentGetter);
             *(ptr + 1) = Il2CppObjectBaseToPtr(blacklist);
             // Exception out-slot; zero means the native constructor finished without throwing.
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The method is invoked directly, not through the virtual table, because a constructor
             // is bound to this exact class.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // A native failure here becomes a managed throw out of this constructor, so the caller
             // never gets the wrapper back.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Rejects a wrapper with no native object before the signature string is converted.
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // One-slot argument block holding the signature as a native string. The conversion is
             // done again on every call.
             var ptr = stackalloc IntPtr[1];
@@ -126,10 +126,10 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // Checked before unboxing. When native code throws there is no boxed result, and
             // unboxing would read through an invalid pointer.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns the int boxed as a native object. Unboxing gives the address of
             // the raw value inside the box, which is then read as a 32-bit int.
             return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -144,7 +144,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Rejects a wrapper with no native object before any string conversion.
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // One-slot argument block. The signature is converted to a native string on each call,
             // the same way as in the parameter-count lookup.
             var ptr = stackalloc IntPtr[1];
@@ -153,9 +153,9 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // Rethrows a native exception before the returned delegate pointer is trusted.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             var intPtr3 = intPtr2;
             UdonExternDelegate result;
             // A zero pointer becomes null rather than a delegate wrapper around address zero.
@@ -183,18 +183,18 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Rejects a wrapper with no native object before the arguments are marshalled.
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The slot order is fixed by the native signature: heap first, address array second.
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked by method handle directly, without virtual-table lookup. The native method
             // bound to that handle runs regardless of the object's runtime class.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // Any exception raised inside the native extern is rethrown here as a managed
             // exception. A failing operand or a bad heap address therefore surfaces to the caller
             // rather than being swallowed.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -207,14 +207,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Rejects a wrapper with no native object before building the two-slot argument block.
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Direct invoke by handle; no virtual-table lookup.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // A native failure in the comparison rethrows here.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -225,12 +225,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -241,12 +241,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_center__UnityEngineVector3([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -258,12 +258,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -273,12 +273,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_radius__SystemSingle([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -289,12 +289,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -304,12 +304,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_height__SystemSingle([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -320,12 +320,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -335,12 +335,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_direction__SystemInt32([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_direction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_direction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -352,12 +352,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_direction__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_direction__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -367,12 +367,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_enabled__SystemBoolean([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -383,12 +383,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -400,12 +400,12 @@ namespace VRC.Udon.Wrapper.Modules
             __get_attachedRigidbody__UnityEngineRigidbody([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -415,12 +415,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_isTrigger__SystemBoolean([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isTrigger__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isTrigger__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -431,12 +431,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_isTrigger__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_isTrigger__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -447,12 +447,12 @@ namespace VRC.Udon.Wrapper.Modules
             __get_contactOffset__SystemSingle([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_contactOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_contactOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -463,12 +463,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_contactOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_contactOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -480,12 +480,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -495,12 +495,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_bounds__UnityEngineBounds([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -512,12 +512,12 @@ namespace VRC.Udon.Wrapper.Modules
             __get_sharedMaterial__UnityEnginePhysicMaterial([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -528,12 +528,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -544,12 +544,12 @@ namespace VRC.Udon.Wrapper.Modules
             __get_material__UnityEnginePhysicMaterial([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -560,12 +560,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -578,12 +578,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -595,12 +595,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPointOnBounds__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPointOnBounds__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -610,12 +610,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_transform__UnityEngineTransform([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -626,12 +626,12 @@ namespace VRC.Udon.Wrapper.Modules
             __get_gameObject__UnityEngineGameObject([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -643,12 +643,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -659,12 +659,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__T([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -678,7 +678,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Rejects a wrapper with no native object before the virtual-table lookup, which needs
             // a real object.
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
@@ -686,9 +686,9 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // A native exception from the resolved method rethrows here.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -700,12 +700,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -716,12 +716,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -732,12 +732,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -747,12 +747,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemBoolean__T([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -764,7 +764,7 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
@@ -772,8 +772,8 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -783,12 +783,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__T([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -799,15 +799,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -818,12 +818,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -835,12 +835,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -851,12 +851,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__SystemBoolean__TArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -867,15 +867,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -886,12 +886,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -902,15 +902,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -920,12 +920,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__TArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -936,15 +936,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -955,12 +955,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__ListT__SystemVoid([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -971,15 +971,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -990,12 +990,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1005,12 +1005,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInParent__T([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1021,15 +1021,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1040,12 +1040,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1056,12 +1056,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1071,12 +1071,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInParent__SystemBoolean__TArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1086,12 +1086,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1103,7 +1103,7 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
@@ -1111,8 +1111,8 @@ namespace VRC.Udon.Wrapper.Modules
             // double-underscore forwards.
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1123,15 +1123,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1141,12 +1141,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInParent__TArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1157,15 +1157,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1176,12 +1176,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1193,12 +1193,12 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1208,12 +1208,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponents__ListT__SystemVoid([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1224,15 +1224,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1242,12 +1242,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponents__TArray([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1258,15 +1258,15 @@ namespace VRC.Udon.Wrapper.Modules
             [In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12),
-                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1276,12 +1276,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetInstanceID__SystemInt32([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1291,12 +1291,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1306,12 +1306,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1322,12 +1322,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_name__SystemString([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1337,12 +1337,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_name__SystemString__SystemVoid([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1352,12 +1352,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -1367,12 +1367,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType([In] IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace VRC.Udon.Wrapper.Modules
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives the native exception pointer from il2cpp_runtime_invoke; it stays zero when
             // the call completes normally.
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             // The two slots must stay in this order, heap then parameterAddresses, because the
             // native method takes exactly these two arguments in this order.
             var arg1 = stackalloc global::System.IntPtr[2]
@@ -34,10 +34,10 @@ namespace VRC.Udon.Wrapper.Modules
             };
             // The native method returns void. The setter's input and every getter's or query's
             // result move through the heap, not through this return value.
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
             // This must follow the invoke directly so a native exception surfaces as a managed one
             // before control returns to the caller.
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Same null check as in the setter. A null or collected wrapper throws here before the
             // invoke.
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             // The native side reads only these two pointer-sized slots, so the stack buffer never
             // grows with the number of arguments named in the method.
             var arg1 = stackalloc global::System.IntPtr[2]
@@ -58,10 +58,10 @@ namespace VRC.Udon.Wrapper.Modules
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            // A failure inside the native getter reaches arg3 rather than the return value, which
-            // is why the next line checks arg3 and not intPtr.
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___get_friction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            // A failure inside the native getter reaches exception rather than the return value, which
+            // is why the next line checks exception and not intPtr.
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___get_friction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_bounciness__SystemSingle(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
@@ -81,8 +81,8 @@ namespace VRC.Udon.Wrapper.Modules
             // Each wrapper must use its own NativeMethodInfoPtr field. Copying a body and keeping
             // another method's pointer would silently run the wrong query with the same argument
             // layout.
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -94,14 +94,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouching__UnityEngineCollider2D__SystemBoolean(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -112,14 +112,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -129,14 +129,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouching__UnityEngineContactFilter2D__SystemBoolean(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -146,14 +146,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouchingLayers__SystemBoolean(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -163,14 +163,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouchingLayers__SystemInt32__SystemBoolean(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -180,14 +180,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapPoint__UnityEngineVector2__SystemBoolean(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -197,14 +197,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Distance__UnityEngineCollider2D__UnityEngineColliderDistance2D(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Distance__UnityEngineCollider2D__UnityEngineColliderDistance2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Distance__UnityEngineCollider2D__UnityEngineColliderDistance2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -216,14 +216,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -234,14 +234,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineContactPoint2DArray__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -252,14 +252,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -270,14 +270,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineCollider2DArray__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -288,14 +288,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -307,14 +307,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -325,14 +325,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -343,14 +343,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemBoolean__SystemInt32(IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            global::System.IntPtr arg3 = default;
+            global::System.IntPtr exception = default;
             var arg1 = stackalloc global::System.IntPtr[2]
             {
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap as global::UnhollowerBaseLib.Il2CppObjectBase),
                 (global::System.IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
-            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemBoolean__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref arg3);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(arg3);
+            global::System.IntPtr intPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCapsuleCollider2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemBoolean__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg1, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -241,15 +241,15 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives the native exception pointer, if any. It has to start as zero, because
             // anything else would be rethrown below.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The getter takes no arguments, so a zero argument array is passed.
             IntPtr il2CppMethodInfoPtr = (IntPtr) 0;
             // The virtual method is resolved against this object first, so an override in a native
             // subclass is the one that runs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2CppMethodInfoPtr, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2CppMethodInfoPtr, ref exception);
             // Turns a native exception into a managed throw before the return value is touched. On
             // failure the result pointer is never read.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned native string to a managed string.
             return IL2CPP.Il2CppStringToManaged(num);
         } }
@@ -263,7 +263,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineCircleCollider2DArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineCircleCollider2DArray>.NativeClassPtr))
         {
             // Slot for a native exception raised by the constructor.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two argument slots, one for each constructor parameter, in the native parameter
             // order.
             IntPtr* intPtr = stackalloc IntPtr[2];
@@ -274,10 +274,10 @@ namespace VRC.Udon.Wrapper.Modules
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
             // A constructor is not virtual, so the cached method pointer is invoked directly on
             // the new object.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // If the native constructor throws, the managed wrapper exists but the native object
             // is only partly set up.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -289,7 +289,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Checks that a native object is present before any argument is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives any native exception.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             
             // Single argument slot for the signature string.
             IntPtr* intPtr = stackalloc IntPtr[1];
@@ -297,9 +297,9 @@ namespace VRC.Udon.Wrapper.Modules
             // read the managed one.
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved as a virtual call, so a native override is honoured.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // Rethrows before unboxing. On failure the returned pointer is not meant to be read.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native invoke returns value types boxed. Unboxing gives the address of the int
             // payload, which is then read. For a count of 3, the box holds 3 and 3 is returned.
             return *(int*) (void*) IL2CPP.il2cpp_object_unbox(ptr);
@@ -314,16 +314,16 @@ namespace VRC.Udon.Wrapper.Modules
             // Checks that a native object is present before marshalling.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives any native exception.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             
             // Single argument slot for the signature string.
             IntPtr* intPtr = stackalloc IntPtr[1];
             // The signature is copied into a native string for the call.
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as with the parameter count lookup.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native exception is rethrown here before any wrapper is built.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result, meaning no delegate came back, is returned as null instead of an
             // empty wrapper.
             return ptr == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr);
@@ -340,7 +340,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Checks that a native object is present before the arguments are packed.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives any native exception.
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two argument slots: the heap, then the address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             // Argument 0 is the heap that holds the operands and receives the result.
@@ -349,9 +349,9 @@ namespace VRC.Udon.Wrapper.Modules
             // the native extern expects.
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Private native method, invoked directly with no virtual lookup.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCircleCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCircleCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // Native failures such as a bad length surface here as managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -363,15 +363,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Argument slots for the heap and the address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Invokes the native setter directly. Any change happens inside the heap.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCircleCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCircleCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // Rethrows native errors, such as an index out of range.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -383,15 +383,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap and address list, in that order.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native getter.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCircleCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCircleCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error propagates as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -403,15 +403,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke. The result is stored in the heap, not returned.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -422,15 +422,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -442,15 +442,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A rank mismatch or a bad index arrives here as a native error.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -461,15 +461,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -480,15 +480,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -499,15 +499,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -518,15 +518,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -537,15 +537,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -557,15 +557,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke. The write lands in the heap-held array.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A wrong element type or a bad index is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -576,15 +576,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -595,15 +595,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -614,15 +614,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -633,15 +633,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -652,15 +652,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -671,15 +671,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -690,15 +690,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -709,15 +709,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A dimension outside the rank is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -728,15 +728,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -747,15 +747,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -766,15 +766,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -785,15 +785,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -804,15 +804,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -823,15 +823,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // Too small a target or a bad offset is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -842,15 +842,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -861,15 +861,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -880,15 +880,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -899,15 +899,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -918,15 +918,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -937,15 +937,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A dimension outside the rank is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -956,15 +956,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -975,15 +975,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -994,15 +994,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1014,15 +1014,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1033,15 +1033,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1052,15 +1052,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1071,15 +1071,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Checks that a native object is present.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Heap then address list.
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref zero);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // A native error is rethrown here.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -17,15 +17,15 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** ptr = null;
 				// Dispatch goes through il2cpp_object_get_virtual_method, so a native subclass
 				// override of get_Name runs instead of the base implementation named by the static
 				// handle.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// The native exception slot must be checked before the return value is used; when
 				// an exception was raised, the returned pointer is not a valid string.
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is converted into a new managed string, so the caller receives
 				// a managed copy, not the native object.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -38,10 +38,10 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr num2 = intPtr;
 				// A zero pointer from the runtime means the native getter returned null, and
 				// wrapping it would produce a proxy with no object behind it.
@@ -60,7 +60,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineCollider2D(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineCollider2D>.NativeClassPtr))
 		{
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument block holds exactly two slots, matching the native constructor's
 			// parameter order: component getter, then blacklist.
 			void** ptr = stackalloc void*[2];
@@ -70,23 +70,23 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is invoked through its static handle, not looked up virtually,
 			// because a constructor has no override to dispatch to.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Throws in the managed caller if the native constructor failed, so a half-built
 			// object is not returned silently.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			// The signature string is copied into a native string before the call; the native side
 			// sees only that copy.
 			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the Int32 boxed as an object, so the value is read through
 			// the unboxed data pointer rather than from the returned handle itself.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
@@ -96,13 +96,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			// The signature is converted into a native string in the same way as in
 			// GetExternFunctionParameterCount, so both lookups receive the same key form.
 			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr num2 = intPtr;
 			// A signature with no registered delegate can come back as a zero pointer; it maps to
 			// null here instead of to an empty UdonExternDelegate proxy.
@@ -122,7 +122,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots, heap then address array; the native method's parameter order must match
 			// this order.
 			void** ptr = stackalloc void*[2];
@@ -130,8 +130,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These extern wrappers are private on the native side and are invoked through the
 			// static handle without virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -142,12 +142,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -157,12 +157,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -173,12 +173,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_density__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_density__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_density__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -126,7 +126,7 @@ namespace VRC.Udon.Wrapper.Modules
                 // The result is thrown away on purpose. The call is there only so that a wrapper
                 // with no native object throws before any native invoke is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var num = IntPtr.Zero;
+                var exception = IntPtr.Zero;
                 // The method is resolved through the object's virtual table, not called directly.
                 // That way the implementation that belongs to the object's runtime class is the
                 // one that runs.
@@ -134,11 +134,11 @@ namespace VRC.Udon.Wrapper.Modules
                     IL2CPP.il2cpp_object_get_virtual_method(
                         IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0),
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref num);
-                // The native call reports failure through num, not by throwing. This line turns a
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                // The native call reports failure through exception, not by throwing. This line turns a
                 // non-zero value into a managed exception, so the string conversion below never
                 // runs on the result of a failed call.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // This converts the native string into a managed string. It has to come after the
                 // exception check, because obj means nothing when the call failed.
                 return IL2CPP.Il2CppStringToManaged(obj);
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineCollision2D(IUdonComponentGetter componentGetter,
             IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineCollision2D>.NativeClassPtr))
         {
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // The argument block holds one native pointer per parameter. Slot 0 takes
             // componentGetter and slot 1 takes blacklist, and this order must match the native
             // constructor's parameter order exactly.
@@ -167,10 +167,10 @@ namespace VRC.Udon.Wrapper.Modules
             // lookup, because the exact constructor is the one required.
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
             // If the native constructor fails, the exception is raised here, and the managed
             // wrapper is left pointing at a partly set-up native object.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // There is a single argument slot, for the signature converted to a native string. The
             // conversion happens before the call so the native side receives its own string
             // object.
@@ -191,8 +191,8 @@ namespace VRC.Udon.Wrapper.Modules
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns its int boxed. This reads the value from inside the box,
             // so the call must have succeeded before this line runs, which the check above
             // ensures.
@@ -207,15 +207,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[1];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result comes back as null, not as a wrapper over nothing. Callers must handle
             // null for a signature the native side does not return a delegate for.
             IntPtr ptr = obj;
@@ -231,7 +231,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor____UnityEngineCollision2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // Slot 0 is the heap and slot 1 is the address array. The native method reads them by
             // position, so swapping the two writes below would hand it the wrong object.
             var intPtr = stackalloc IntPtr[2];
@@ -243,10 +243,10 @@ namespace VRC.Udon.Wrapper.Modules
             // the exact native method resolved for this token always runs.
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___ctor____UnityEngineCollision2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            // Native failures such as a bad heap address come back through num and are rethrown
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            // Native failures such as a bad heap address come back through exception and are rethrown
             // here as managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -266,8 +266,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_collider__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -287,8 +287,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_otherCollider__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -307,8 +307,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_rigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -327,8 +327,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_otherRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -339,7 +339,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -347,8 +347,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -367,8 +367,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -380,7 +380,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -388,8 +388,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_relativeVelocity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -408,8 +408,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -428,8 +428,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_contacts__UnityEngineContactPoint2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -448,8 +448,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___get_contactCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -461,7 +461,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -469,8 +469,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___GetContact__SystemInt32__UnityEngineContactPoint2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -482,7 +482,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -490,8 +490,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -503,7 +503,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -511,8 +511,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -531,8 +531,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -543,7 +543,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -551,8 +551,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -563,7 +563,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var num = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[2];
             *(IntPtr*) ((ulong) intPtr + 0uL * (ulong) sizeof(IntPtr)) =
                 IL2CPP.Il2CppObjectBaseToPtr(heap);
@@ -571,8 +571,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var obj = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

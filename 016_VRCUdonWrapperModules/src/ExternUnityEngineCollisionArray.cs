@@ -123,7 +123,7 @@ namespace VRC.Udon.Wrapper.Modules
                 // points at a native object, before anything is marshalled.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 
-                IntPtr d = default;
+                IntPtr exception = default;
                 // The getter takes no arguments, so a null argument array is passed instead of a
                 // stack buffer.
                 IntPtr* e = null;
@@ -133,11 +133,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // extern entry points below invoke their stored method pointer directly, with no
                 // such lookup.
                 IntPtr f = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollisionArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0),
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
                 // The invoke call reports a native exception through d instead of throwing. This
                 // check turns it into a managed exception, and it has to run before f is used,
                 // because f is not a valid result when d is set.
-                Il2CppException.RaiseExceptionIfNecessary(d);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero string pointer from the native side becomes a managed null here.
                 // Otherwise the characters are copied into a new managed string.
                 return IL2CPP.Il2CppStringToManaged(f);
@@ -151,7 +151,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // d receives a native exception object if the call throws. It starts as zero so that a
             // call that ends normally leaves nothing to raise.
-            IntPtr d = default;
+            IntPtr exception = default;
             // Two pointer-sized slots hold the arguments in the native parameter order. Swapping
             // the two stores would pass each object as the wrong parameter type.
             IntPtr* e = stackalloc IntPtr[2];
@@ -162,11 +162,11 @@ namespace VRC.Udon.Wrapper.Modules
             // This call then runs the native two-argument initialiser on that object. A null
             // componentGetter or blacklist is passed on as a zero pointer, with no check here.
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
             // If the native initialiser throws, the exception is raised here and the wrapper
             // construction fails. The native object allocated by the chained constructor is not
             // used after that.
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         // Methods
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
             // fails without converting the argument.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             // The signature string is converted into a new native string so that it can be passed
             // as the only argument.
             IntPtr* e = stackalloc IntPtr[1];
@@ -185,8 +185,8 @@ namespace VRC.Udon.Wrapper.Modules
             
             // The lookup is dispatched virtually, in the same way as the Name getter.
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollisionArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke always returns an object, so the int result arrives boxed. It
             // is unboxed and read as a 32-bit value.
             return *(int*) IL2CPP.il2cpp_object_unbox(f);
@@ -200,16 +200,16 @@ namespace VRC.Udon.Wrapper.Modules
             // The same wrapper check as in the other members.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             // There is one argument slot, for the signature string.
             IntPtr* e = stackalloc IntPtr[1];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollisionArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
             // The exception check comes before f is inspected, so a thrown lookup never reaches
             // the null test below.
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // g is the same pointer as f and is kept only to build the wrapper.
             IntPtr g = f;
             global::VRC.Udon.Common.Delegates.UdonExternDelegate h;
@@ -233,7 +233,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Every entry point checks the wrapper before marshalling its arguments.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             // The buffer lives only until this method returns. That is enough because the native
             // call below completes synchronously.
             IntPtr* e = stackalloc IntPtr[2];
@@ -243,10 +243,10 @@ namespace VRC.Udon.Wrapper.Modules
             // These entry points are invoked through their stored method pointer with no virtual
             // lookup.
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCollisionArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
             // f is never read in these void entry points. Only the exception slot matters after
             // the call.
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineCollision__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             // The heap goes into the first slot and the address array into the second, matching
             // the native parameter order.
             IntPtr* e = stackalloc IntPtr[2];
@@ -265,8 +265,8 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCollision__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -277,14 +277,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineCollision(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCollision_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -295,14 +295,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -312,98 +312,98 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64Array__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -413,112 +413,112 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -529,70 +529,70 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_SyncRoot__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_IsReadOnly__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_IsFixedSize__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_IsSynchronized__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -602,14 +602,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Clone__SystemObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -619,28 +619,28 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -650,28 +650,28 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_LongLength__SystemInt64(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -682,14 +682,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -699,70 +699,70 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Length__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetLength__SystemInt32__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_Rank__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -773,56 +773,56 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
-            IntPtr d = default;
+            IntPtr exception = default;
             IntPtr* e = stackalloc IntPtr[2];
             *(IntPtr*) ((IntPtr) e + 0 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((IntPtr) e + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             
             IntPtr f = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollisionArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref d);
-            Il2CppException.RaiseExceptionIfNecessary(d);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) e, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>

@@ -116,16 +116,16 @@ namespace VRC.Udon.Wrapper.Modules
 				// The result is discarded. The call is made only for its not-null check on this
 				// wrapper, before the native call is set up.
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr obj = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				void* ptr = null;
 				// The getter takes no parameters, so a null argument array is passed. The method
 				// is resolved virtually against this instance's runtime class before it is
 				// invoked.
-				System.IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+				System.IntPtr value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// This must run before the result is used. When the native call throws, the
 				// returned pointer is not a valid string, and this turns the stored exception into
 				// a managed throw.
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the returned native string into a managed string.
 				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -137,11 +137,11 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr obj = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				void* ptr = null;
 				// This is resolved virtually like Name, with no arguments.
-				System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+				System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				System.IntPtr handle = intPtr;
 				Il2CppSystem.Type result;
 				// A zero return becomes null instead of a Type wrapper over a zero pointer.
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
 		public unsafe ExternUnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineComponent>.NativeClassPtr))
 		{
-			System.IntPtr obj = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2];
 			// Slot order must match the native constructor's parameters: componentGetter first,
 			// then blacklist. Swapping them passes each object where the other type is expected.
@@ -174,25 +174,25 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// This is invoked with the stored method info directly, without a virtual lookup,
 			// because a constructor is not resolved per runtime class.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineComponent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineComponent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// A throw from the native constructor surfaces here. The native instance was already
 			// allocated by then.
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr obj = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			// The signature string is converted to a native string before the call. The native
 			// method only sees that copy in the argument slot.
 			ptr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The native method returns its Int32 boxed, so the result is an object pointer, not
 			// the count itself.
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// il2cpp_object_unbox yields a pointer to the value inside the box. It is read in
 			// place as an int, so the box is never wrapped as a managed object.
 			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
@@ -202,12 +202,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr obj = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			// This uses the same string conversion as the parameter-count lookup.
 			ptr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero return means the native side produced no delegate for this signature, so null
 			// is returned instead of wrapping a zero pointer.
 			if (intPtr == System.IntPtr.Zero)
@@ -227,7 +227,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The result is discarded. The call is kept for its not-null check on this wrapper, so
 			// a wrapper without a native object fails before any argument is marshalled.
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr obj = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			// Argument slots hold raw native pointers in the order the native signature declares:
 			// heap first, then the address array. Exactly two slots are reserved because every
 			// heap method takes these two parameters and no others.
@@ -241,11 +241,11 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr method = isVirtual ? UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), methodInfo) : methodInfo;
 			// The return value is discarded because every heap method returns void. This helper
 			// gives the caller no result.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(method, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// This is checked after the call and before returning. A native exception stored in
 			// the out slot then surfaces as a managed throw in the caller instead of being
 			// dropped.
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]

@@ -44,14 +44,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // Fails early with a managed exception if this wrapper no longer points at a
                 // native object, before the native call would dereference it.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr intPtr1 = default;
+                System.IntPtr exception = default;
                 // Name is dispatched through the object's virtual method table, so an override on
                 // the native object is the one that runs. The call passes no argument array.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr1);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Any exception thrown on the native side comes back through intPtr1. It is raised
                 // here as a managed exception, so the string conversion below only runs after a
                 // successful call.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr1);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
         }
@@ -70,13 +70,13 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            System.IntPtr intPtr2 = default;
+            System.IntPtr exception = default;
             // The native constructor is called directly instead of through virtual dispatch,
             // because constructors are not virtual.
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
             // If the native constructor throws, it is raised here, and the managed wrapper may be
             // left pointing at a partly built native object.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -85,11 +85,11 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr intPtr2 = default;
+            System.IntPtr exception = default;
             // Dispatched virtually, so the method that runs is the one found on the native
             // object's own class.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed. It is unboxed and read in place, so the
             // value's size must stay 32 bits.
             return *(int*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -101,11 +101,11 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr intPtr2 = default;
+            System.IntPtr exception = default;
             // Dispatched virtually, the same as the parameter-count lookup, and with the same
             // single string argument.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr cppObject;
             // A zero pointer means the native method returned null. It maps to a managed null so
             // callers never get a wrapper around a null object.
@@ -126,13 +126,13 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
+            System.IntPtr exception = default;
             // This call is non-virtual because the target method is private. It uses the pointer
             // resolved by token in the static constructor.
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_point__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_point__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
             // Native failures, such as an address outside the heap, are only seen here as raised
             // managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -142,9 +142,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_normal__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_normal__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -154,9 +154,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_separation__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_separation__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -166,9 +166,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_normalImpulse__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_normalImpulse__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -178,9 +178,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_tangentImpulse__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_tangentImpulse__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -190,9 +190,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_relativeVelocity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_relativeVelocity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -202,9 +202,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_collider__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_collider__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -214,9 +214,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_otherCollider__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_otherCollider__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -226,9 +226,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_rigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_rigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -238,9 +238,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_otherRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_otherRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -250,9 +250,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -266,9 +266,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -278,9 +278,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -290,9 +290,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -306,9 +306,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* intPtr1 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)0) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(System.IntPtr*)((ulong)intPtr1 + unchecked((ulong)1) * (ulong)sizeof(System.IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = default;
-            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            System.IntPtr exception = default;
+            IL2CPP.il2cpp_runtime_invoke(VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ExternUnityEngineContactPoint2D()

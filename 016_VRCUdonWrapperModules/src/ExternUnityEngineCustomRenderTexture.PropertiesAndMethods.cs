@@ -21,7 +21,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The runtime stores a thrown native exception here. It must start as IntPtr.Zero so
 			// that a call that succeeds is not taken for a failure.
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The native signature is (IUdonHeap, uint[]), so the two slots must stay in that
 			// order. Each slot holds a pointer to one argument, and il2cpp_runtime_invoke reads
 			// them by position.
@@ -33,10 +33,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method returns void, as its name ends in _Void. Values are read from and
 			// written to the heap at the indices in parameterAddresses, not passed through the
 			// return pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_format__UnityEngineRenderTextureFormat__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_format__UnityEngineRenderTextureFormat__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// This turns a native exception into a managed one. It must run straight after the
 			// invoke, or a failure would pass silently.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_vrUsage__UnityEngineVRTextureUsage(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_vrUsage__UnityEngineVRTextureUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_vrUsage__UnityEngineVRTextureUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -63,12 +63,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_vrUsage__UnityEngineVRTextureUsage__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_vrUsage__UnityEngineVRTextureUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_vrUsage__UnityEngineVRTextureUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -78,12 +78,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_autoGenerateMips__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_autoGenerateMips__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_autoGenerateMips__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -93,12 +93,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_autoGenerateMips__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_autoGenerateMips__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_autoGenerateMips__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -108,12 +108,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_volumeDepth__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_volumeDepth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_volumeDepth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -124,12 +124,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_volumeDepth__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_volumeDepth__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_volumeDepth__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -139,12 +139,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_bindTextureMS__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_bindTextureMS__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_bindTextureMS__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -154,12 +154,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_bindTextureMS__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_bindTextureMS__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_bindTextureMS__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -169,12 +169,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_enableRandomWrite__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_enableRandomWrite__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_enableRandomWrite__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -184,12 +184,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_enableRandomWrite__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_enableRandomWrite__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_enableRandomWrite__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -199,12 +199,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_useDynamicScale__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_useDynamicScale__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_useDynamicScale__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -214,12 +214,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_useDynamicScale__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_useDynamicScale__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_useDynamicScale__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -229,12 +229,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_isPowerOfTwo__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_isPowerOfTwo__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_isPowerOfTwo__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -244,12 +244,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_isPowerOfTwo__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_isPowerOfTwo__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_isPowerOfTwo__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -259,12 +259,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_colorBuffer__UnityEngineRenderBuffer(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_colorBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_colorBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -274,12 +274,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_depthBuffer__UnityEngineRenderBuffer(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_depthBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_depthBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -290,12 +290,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __DiscardContents__SystemBoolean_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___DiscardContents__SystemBoolean_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___DiscardContents__SystemBoolean_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -306,12 +306,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __MarkRestoreExpected__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___MarkRestoreExpected__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___MarkRestoreExpected__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

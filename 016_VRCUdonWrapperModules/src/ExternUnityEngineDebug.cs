@@ -152,7 +152,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineDebug(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineDebug>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The invoke call takes an array of argument pointers, one per native parameter, in
 			// declared order.
 			IntPtr* parameters = stackalloc IntPtr[2];
@@ -160,8 +160,8 @@ namespace VRC.Udon.Wrapper.Modules
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// A direct, non-virtual call, since constructors are never dispatched through a
 			// virtual slot.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -171,13 +171,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[1];
 			*parameters = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
 			// The exception is checked first: after a throw the result pointer is not a boxed int
 			// and must not be unboxed.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed, so it is unboxed and read as a 32-bit value.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -190,11 +190,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[1];
 			*parameters = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr value = intPtr2;
 			return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(value);
 		}
@@ -207,16 +207,16 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor____UnityEngineDebug(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two slots: the heap object first, then the address array, matching the native
 			// parameter order.
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___ctor____UnityEngineDebug_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___ctor____UnityEngineDebug_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
 			// Any native exception surfaces here as a managed exception, so a failing extern never
 			// returns silently.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -228,96 +228,96 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawLine__UnityEngineVector3_UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawLine__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawRay__UnityEngineVector3_UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle_SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DrawRay__UnityEngineVector3_UnityEngineVector3_UnityEngineColor_SystemSingle_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -327,324 +327,324 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __DebugBreak__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DebugBreak__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___DebugBreak__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Log__SystemObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Log__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Log__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Log__SystemObject_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Log__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Log__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogFormat__SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogError__SystemObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogError__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogError__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogError__SystemObject_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogError__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogError__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogErrorFormat__SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogErrorFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogErrorFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogErrorFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogErrorFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogErrorFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogException__SystemException__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogException__SystemException__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogException__SystemException__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogException__SystemException_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogException__SystemException_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogException__SystemException_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogWarning__SystemObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarning__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarning__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogWarning__SystemObject_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarning__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarning__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogWarningFormat__SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarningFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarningFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogWarningFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarningFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogWarningFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Assert__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Assert__SystemBoolean_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Assert__SystemBoolean_SystemObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Assert__SystemBoolean_SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Assert__SystemBoolean_SystemObject_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Assert__SystemBoolean_SystemString_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemString_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Assert__SystemBoolean_SystemString_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __AssertFormat__SystemBoolean_SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___AssertFormat__SystemBoolean_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___AssertFormat__SystemBoolean_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __AssertFormat__SystemBoolean_UnityEngineObject_SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___AssertFormat__SystemBoolean_UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___AssertFormat__SystemBoolean_UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogAssertion__SystemObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertion__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertion__SystemObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogAssertion__SystemObject_UnityEngineObject__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertion__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertion__SystemObject_UnityEngineObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogAssertionFormat__SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertionFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertionFormat__SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __LogAssertionFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertionFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___LogAssertionFormat__UnityEngineObject_SystemString_SystemObjectArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -655,12 +655,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -670,12 +670,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -685,12 +685,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -700,12 +700,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[2];
 			*parameters = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineDebug.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

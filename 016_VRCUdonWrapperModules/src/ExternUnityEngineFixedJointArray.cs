@@ -148,16 +148,16 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* parameters = null;
 				// The virtual slot is looked up on the actual native object, not taken from the
 				// static method pointer directly, so overrides are respected.
 				IntPtr virtualt_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineFixedJointArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(virtualt_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(virtualt_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
 				// The exception slot is checked before the result is converted. A native throw
 				// therefore surfaces as a managed exception and never reaches the string
 				// conversion with an unset result.
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
@@ -170,17 +170,17 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineFixedJointArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineFixedJointArray>.NativeClassPtr))
 		{
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The native method takes its arguments as an array of pointers in declaration order.
 			// Slot 0 must be the component getter and slot 1 the blacklist, and swapping them
 			// passes the wrong object types to native code.
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			// If the native constructor throws, the exception is raised here, after allocation.
 			// The managed proxy already wraps the partly built native object at that point.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -192,14 +192,14 @@ namespace VRC.Udon.Wrapper.Modules
 			// Fails early if the proxy has no native object, before the string is converted into a
 			// native string.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr virtualt_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineFixedJointArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(virtualt_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(virtualt_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			// Raised before unboxing, so a throwing native call never has its empty result
 			// dereferenced.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed Int32. Unboxing gives a pointer to its payload,
 			// which is read as a 4-byte int.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -213,12 +213,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr virtualt_method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineFixedJointArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(virtualt_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(virtualt_method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			VRC.Udon.Common.Delegates.UdonExternDelegate result;
 			if (intPtr == IntPtr.Zero)
@@ -242,16 +242,16 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32__UnityEngineFixedJointArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These private methods are invoked through the fixed method pointer without a virtual
 			// lookup, unlike the public members above.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineFixedJointArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineFixedJointArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			// Any native exception, such as from a bad index or heap address, is rethrown here as
 			// a managed exception after the call returns.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -262,12 +262,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_UnityEngineFixedJoint__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineFixedJoint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineFixedJoint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -277,12 +277,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__UnityEngineFixedJoint(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineFixedJoint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineFixedJoint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -294,96 +294,96 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -393,96 +393,96 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -494,240 +494,240 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineFixedJointArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives the native exception pointer, if any, from il2cpp_runtime_invoke. It must
             // start at zero so that a call that did not throw is not reported as a failure.
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // One slot per native parameter. The order must match the native signature: heap
             // first, then the address array. Swapping them passes each object where the other type
             // is expected.
@@ -32,10 +32,10 @@ namespace VRC.Udon.Wrapper.Modules
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method returns void, so the returned pointer carries nothing. Any value
             // read or written travels only through the heap at the given addresses.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_useLimits__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_useLimits__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // Must run right after the invoke. Without it a native exception would be silently
             // dropped, and the script would go on as if the call had worked.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_useLimits__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_useLimits__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_useLimits__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -63,12 +63,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_motor__UnityEngineJointMotor2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_motor__UnityEngineJointMotor2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_motor__UnityEngineJointMotor2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -79,24 +79,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_motor__UnityEngineJointMotor2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_motor__UnityEngineJointMotor2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_motor__UnityEngineJointMotor2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_limits__UnityEngineJointAngleLimits2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limits__UnityEngineJointAngleLimits2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limits__UnityEngineJointAngleLimits2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -107,12 +107,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_limits__UnityEngineJointAngleLimits2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_limits__UnityEngineJointAngleLimits2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_limits__UnityEngineJointAngleLimits2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -122,12 +122,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_limitState__UnityEngineJointLimitState2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limitState__UnityEngineJointLimitState2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limitState__UnityEngineJointLimitState2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -137,12 +137,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_referenceAngle__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_referenceAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_referenceAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -152,24 +152,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_jointAngle__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_jointSpeed__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -181,12 +181,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetMotorTorque__SystemSingle__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___GetMotorTorque__SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___GetMotorTorque__SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -197,36 +197,36 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_anchor__UnityEngineVector2(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_anchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_anchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __set_anchor__UnityEngineVector2__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_anchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_anchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_connectedAnchor__UnityEngineVector2(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedAnchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedAnchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -237,12 +237,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_connectedAnchor__UnityEngineVector2__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_connectedAnchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_connectedAnchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -253,24 +253,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_autoConfigureConnectedAnchor__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_autoConfigureConnectedAnchor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_autoConfigureConnectedAnchor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __set_autoConfigureConnectedAnchor__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_autoConfigureConnectedAnchor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_autoConfigureConnectedAnchor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -281,12 +281,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_attachedRigidbody__UnityEngineRigidbody2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -299,16 +299,16 @@ namespace VRC.Udon.Wrapper.Modules
             // Same null guard on the wrapper as in every stub. Removing it would defer the failure
             // to the native call.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The same pointer conversion of this appears here as well. Each stub resolves it
             // twice rather than reusing the first result.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedBody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedBody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // Raises here, inside the extern call, so the script sees the native failure at this
             // point.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Fails early with an exception when this wrapper has no native object behind it, so
             // no call is made on a null instance.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Native argument block, holding the heap pointer and then the address array, in the
             // order the native method declares them. A null heap or array goes through as a zero
             // pointer.
@@ -30,10 +30,10 @@ namespace VRC.Udon.Wrapper.Modules
             *((IntPtr*)ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // A native exception comes back through the empty pointer, and is not thrown across
             // the native boundary.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Raises the native exception as a managed one, so a failed call never returns
             // silently.
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -43,36 +43,36 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_name__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr empty = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref empty);
-            Il2CppException.RaiseExceptionIfNecessary(empty);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

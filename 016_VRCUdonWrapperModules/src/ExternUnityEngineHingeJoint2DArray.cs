@@ -67,15 +67,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws at once if this wrapper has no native object, before any native call is
                 // made. The same check opens every instance method.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default(IntPtr);
+                IntPtr exception = default(IntPtr);
 
                 // The getter resolves the virtual override on the live object rather than calling
                 // the stored handle directly, so a subclass's Name is the one that runs. There are
                 // no arguments, so a null argument array is passed.
-                var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+                var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // The exception slot is checked before the string is converted; a native exception
                 // surfaces as a managed exception and the conversion is skipped.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -89,7 +89,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineHingeJoint2DArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineHingeJoint2DArray>.NativeClassPtr))
         {
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // The argument slots must stay in the native parameter order: the component getter
             // first, then the blacklist. A null argument is passed as a zero pointer.
             var intPtrPtr = stackalloc IntPtr[2]
@@ -100,8 +100,8 @@ namespace VRC.Udon.Wrapper.Modules
 
             // The native constructor is invoked directly, not through virtual lookup, because
             // constructors are never overridden.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // The managed signature string is converted to a native string for the single argument
             // slot.
             var intPtrPtr = stackalloc IntPtr[1]
@@ -120,8 +120,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
 
             // The native call returns its int boxed, so the value is unboxed here. This line is
             // reached only when no exception was raised, because an exception is thrown first.
@@ -136,14 +136,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
 
             var result = intPtr2;
             // A zero pointer from the native side becomes null, so callers must handle a missing
@@ -164,7 +164,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // The heap goes in the first slot and the address array in the second, matching the
             // native signature shared by every extern below.
             var intPtrPtr = stackalloc IntPtr[2]
@@ -175,8 +175,8 @@ namespace VRC.Udon.Wrapper.Modules
 
             // The stored handle is invoked directly, with no virtual lookup, because these externs
             // are private and not overridden.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineHingeJoint2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineHingeJoint2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -188,15 +188,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineHingeJoint2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineHingeJoint2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -207,15 +207,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineHingeJoint2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineHingeJoint2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -227,15 +227,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -243,15 +243,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -259,15 +259,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -275,15 +275,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -291,15 +291,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -307,15 +307,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -323,15 +323,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -339,15 +339,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -359,15 +359,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -375,15 +375,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -391,15 +391,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -407,15 +407,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -423,15 +423,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -439,15 +439,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -455,15 +455,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -471,15 +471,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -491,15 +491,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -507,15 +507,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -523,15 +523,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -539,15 +539,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -555,15 +555,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -571,15 +571,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -587,15 +587,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -603,15 +603,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -619,15 +619,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -635,15 +635,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -655,15 +655,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -671,15 +671,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -687,15 +687,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -703,15 +703,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -719,15 +719,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -735,15 +735,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -751,15 +751,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -767,15 +767,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -783,15 +783,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -799,15 +799,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-            var intPtr = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             var intPtrPtr = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(heap),
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
 
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ExternUnityEngineHingeJoint2DArray()

@@ -181,12 +181,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // Called for its null check: it throws if this wrapper has no native object,
                 // before any call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ex = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 void** ptr = null;
                 // The call goes through il2cpp_object_get_virtual_method, so an override in a
                 // native subclass runs instead of this class's own getter.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-                Il2CppException.RaiseExceptionIfNecessary(ex);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string is passed to the converter as is; what comes back in that
                 // case is up to the converter.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -197,28 +197,28 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineHumanBone(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineHumanBone>.NativeClassPtr))
         {
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Arguments are passed as an array of pointers, one slot per parameter, in the native
             // signature's order; swapping the two slots would hand the getter where the blacklist
             // is expected.
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            // Turns a native exception reported through ex into a managed throw; without it a
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            // Turns a native exception reported through exception into a managed throw; without it a
             // failed native call would go unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int comes back boxed; unboxing yields a pointer to the raw value, read
             // here as a 32-bit int. A null result would make this read invalid, so the native
             // method must always return a value.
@@ -229,11 +229,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Only a non-null pointer is wrapped, so no managed proxy is ever built around address
             // zero.
             IntPtr intPtr2 = intPtr;
@@ -260,122 +260,122 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_limit__UnityEngineHumanLimit(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The returned pointer is not used because the native method returns void; only the
             // exception slot is checked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __set_limit__UnityEngineHumanLimit(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_boneName__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_boneName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_boneName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __set_boneName__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_boneName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_boneName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_humanName__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_humanName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_humanName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __set_humanName__SystemString__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_humanName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_humanName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ExternUnityEngineHumanBone()

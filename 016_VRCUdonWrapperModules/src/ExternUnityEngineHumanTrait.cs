@@ -29,12 +29,12 @@ namespace VRC.Udon.Wrapper.Modules
 				// Throws on a null native pointer before any invoke. The result is discarded; the
 				// call serves only as the check.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Null argument array, because the getter takes no parameters.
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// Rethrows any native exception before the returned string pointer is converted.
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string to a managed one. A null native string comes back as
 				// null.
 				return IL2CPP.Il2CppStringToManaged(intPtr);

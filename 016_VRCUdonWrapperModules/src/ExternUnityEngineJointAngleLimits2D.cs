@@ -89,12 +89,12 @@ namespace VRC.Udon.Wrapper.Modules {
                 // Throws early if this wrapper has no native object, before any invoke is
                 // attempted.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                System.IntPtr ret = IntPtr.Zero;
+                System.IntPtr exception = IntPtr.Zero;
                 void** _args = null;
-                System.IntPtr returnValue3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _args, ref ret);
-                // The runtime reports a native exception through ret; this turns it into a managed
+                System.IntPtr returnValue3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), _args, ref exception);
+                // The runtime reports a native exception through exception; this turns it into a managed
                 // throw before the string is read.
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(returnValue3);
             }
         }
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe ExternUnityEngineJointAngleLimits2D(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : 
                 this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineJointAngleLimits2D>.NativeClassPtr)) {
             // Receives any native exception raised by the constructor.
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             // The argument block lives on the stack only for this call; its slot order must match
             // the native parameter order.
             void** intPtr = stackalloc void*[2];
@@ -188,10 +188,10 @@ namespace VRC.Udon.Wrapper.Modules {
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Invoked directly rather than through virtual lookup, since a constructor is never
             // overridden.
-            System.IntPtr returnValue35 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+            System.IntPtr returnValue35 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
             // A native failure here leaves the object allocated but not constructed, and surfaces
             // as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -200,14 +200,14 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             // One slot, holding the signature converted to a native string.
             void** intPtr = stackalloc void*[1];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched through virtual lookup so an override on the object's actual native class
             // is used.
-            System.IntPtr returnValue39 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue39 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed, so it is unboxed and read as a 32-bit value.
             return ((int)(*((int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(returnValue39))));
         }
@@ -218,13 +218,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[1];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched through virtual lookup so an override on the object's actual native class
             // is used.
-            System.IntPtr returnValue43 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue43 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means no delegate came back and yields null; otherwise a new wrapper
             // is made around it.
             return ((System.IntPtr)returnValue43 == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(returnValue43);
@@ -238,7 +238,7 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __get_min__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             // Throws early if this wrapper has no native object.
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             // Two slots: the heap first, then the address array, matching the native parameter
             // order.
             void** intPtr = stackalloc void*[2];
@@ -246,10 +246,10 @@ namespace VRC.Udon.Wrapper.Modules {
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup, so the native implementation on this class
             // always runs.
-            System.IntPtr returnValue50 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_min__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
+            System.IntPtr returnValue50 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_min__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
             // A native failure, such as a bad heap address, is rethrown here as a managed
             // exception.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -259,13 +259,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __set_min__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue55 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_min__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue55 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_min__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -274,13 +274,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __get_max__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue60 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_max__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue60 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_max__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -290,13 +290,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __set_max__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue65 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_max__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue65 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_max__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -306,13 +306,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue70 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue70 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -321,13 +321,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue75 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue75 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -336,13 +336,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue80 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue80 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -351,13 +351,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr ptr = IntPtr.Zero;
+            System.IntPtr exception = IntPtr.Zero;
             void** intPtr = stackalloc void*[2];
             *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue85 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr returnValue85 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

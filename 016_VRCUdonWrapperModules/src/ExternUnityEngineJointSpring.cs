@@ -35,13 +35,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws if this wrapper has no native object behind it, before any native call is
                 // made.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                System.IntPtr ___0 = default(System.IntPtr);
+                System.IntPtr exception = default(System.IntPtr);
                 System.IntPtr* __0_ptr = null;
                 // Resolves the override on the object's runtime class before invoking, so a
                 // subclass's Name is used; the null argument array is fine because the getter
                 // takes no arguments.
-                System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineJointSpring.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+                System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineJointSpring.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the returned native string into a managed string.
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -54,16 +54,16 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe ExternUnityEngineJointSpring(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineJointSpring>.NativeClassPtr))
         {
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             // Slot 0 holds the component getter and slot 1 the blacklist, in the order the native
             // method declares them; swapping them would hand each argument to the wrong parameter.
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)componentGetter);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)blacklist);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
             // A native exception reported through the out pointer is rethrown here as a managed
             // exception, so a failed initializer never returns quietly.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -74,11 +74,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineJointSpring.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineJointSpring.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed integer, so the value is read from the unboxed
             // pointer; this assumes the result is never null.
             return *(int*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__result);
@@ -92,11 +92,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineJointSpring.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineJointSpring.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr intPtr = __result;
             VRC.Udon.Common.Delegates.UdonExternDelegate result;
             // A zero pointer means no delegate was returned, so no wrapper is created around it.
@@ -120,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_spring__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             // Two argument slots: slot 0 for the heap and slot 1 for the address array, matching
             // the native parameter order.
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
@@ -128,10 +128,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
             // Invoked directly by method handle, without a virtual lookup, since the target is a
             // private non-virtual method.
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___get_spring__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___get_spring__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
             // Any native exception, such as a bad heap address or a blocked value, surfaces here
             // as a managed exception.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -142,12 +142,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_spring__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___set_spring__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___set_spring__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -157,12 +157,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_damper__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___get_damper__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___get_damper__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -172,12 +172,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_damper__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___set_damper__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___set_damper__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -187,12 +187,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_targetPosition__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___get_targetPosition__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___get_targetPosition__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -202,12 +202,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_targetPosition__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___set_targetPosition__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___set_targetPosition__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -218,12 +218,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -233,12 +233,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -248,12 +248,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -263,12 +263,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-            System.IntPtr ___0 = default(System.IntPtr);
+            System.IntPtr exception = default(System.IntPtr);
             System.IntPtr* __0_ptr = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)heap);
             *(System.IntPtr*)((nuint)__0_ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(System.IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref ___0);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(___0);
+            System.IntPtr __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointSpring.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)__0_ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static ExternUnityEngineJointSpring()

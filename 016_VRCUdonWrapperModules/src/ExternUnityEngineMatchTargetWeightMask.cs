@@ -31,13 +31,13 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg1 = default;
+                IntPtr exception = default;
                 // Name is looked up through the object's virtual method table, so an override in a
                 // native subclass is the one that runs.
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg1);
-                // Any native exception is carried back through arg1 and rethrown here before the
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                // Any native exception is carried back through exception and rethrown here before the
                 // return value is used, so a failed call never hands back a half-built string.
-                Il2CppException.RaiseExceptionIfNecessary(arg1);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(ret);
             }
         }
@@ -49,14 +49,14 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineMatchTargetWeightMask(IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineMatchTargetWeightMask>.NativeClassPtr))
         {
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The native constructor is called directly rather than through the virtual table,
             // since it is not virtual.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe Int32 GetExternFunctionParameterCount(System.String externFunctionSignature)
@@ -64,13 +64,13 @@ namespace VRC.Udon.Wrapper.Modules
             // Checks up front that this wrapper still points at a native object, so a released
             // wrapper fails here with a managed exception.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[1];
             // The signature is copied into a native string; a null signature is passed on as a
             // zero pointer and its handling is left to the native method.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result is a boxed Int32, so it is unboxed and read in place; this relies
             // on the call not having failed, which the line above ensures.
             return *(Int32*)IL2CPP.il2cpp_object_unbox(ret);
@@ -81,11 +81,11 @@ namespace VRC.Udon.Wrapper.Modules
             // Resolves the delegate for one extern signature; the result is null when the native
             // side returns no delegate.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             var __result0 = ret;
             VRC.Udon.Common.Delegates.UdonExternDelegate __result;
             // A zero return means no delegate exists for the signature, so callers must test for
@@ -103,14 +103,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__UnityEngineVector3_SystemSingle__UnityEngineMatchTargetWeightMask(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             // Arguments are passed as native pointers in a two-slot array whose order must match
             // the native parameter order: heap first, address array second.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineVector3_SystemSingle__UnityEngineMatchTargetWeightMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineVector3_SystemSingle__UnityEngineMatchTargetWeightMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Reads the position weight vector of the value at the first address and stores it at the
@@ -120,12 +120,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_positionXYZWeight__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_positionXYZWeight__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_positionXYZWeight__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Takes the target value and the new position weight vector from the addresses given; the
@@ -135,12 +135,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_positionXYZWeight__UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_positionXYZWeight__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_positionXYZWeight__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Reads the single rotation weight, following the same address layout as the position
@@ -150,12 +150,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_rotationWeight__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rotationWeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rotationWeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Writes the rotation weight; as with the position setter, no result is produced.
@@ -164,12 +164,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_rotationWeight__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rotationWeight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rotationWeight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Equality, text, hash and type lookups follow the same heap-and-address pattern, each
@@ -179,45 +179,45 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg1 = default;
+            IntPtr exception = default;
             var args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref arg1);
-            Il2CppException.RaiseExceptionIfNecessary(arg1);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Runs once per process, before the first use of the class; every static handle above

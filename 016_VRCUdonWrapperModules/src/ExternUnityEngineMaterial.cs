@@ -32,17 +32,17 @@ namespace VRC.Udon.Wrapper.Modules
                 // behind it. The returned pointer is discarded; the call is made only for that
                 // check.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr arg0 = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The getter takes no arguments, so a null argument block is passed instead of a
                 // stack buffer.
                 void** ptr = null;
                 // The method is resolved against the object's runtime class, not called directly
                 // through the stored handle. That way an override in a native subclass is the one
                 // that runs.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMaterial.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg0);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMaterial.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
                 // The native call reports a thrown exception through arg0 instead of unwinding. It
                 // is rethrown here, before the returned pointer is converted.
-                Il2CppException.RaiseExceptionIfNecessary(arg0);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
         }
@@ -55,7 +55,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineMaterial(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineMaterial>.NativeClassPtr))
         {
-            IntPtr arg0 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Arguments go in a stack buffer of pointers. Its length and order must match the
             // native constructor's parameters exactly: component getter first, blacklist second.
             IntPtr* ptr = stackalloc IntPtr[2];
@@ -63,21 +63,21 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Constructors are not virtual, so the stored method handle is invoked directly
             // without a virtual lookup. The returned pointer is not used.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMaterial.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg0);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMaterial.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // An exception thrown inside the native constructor surfaces here, leaving the wrapper
             // bound to an object whose construction did not finish.
-            Il2CppException.RaiseExceptionIfNecessary(arg0);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg0 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMaterial.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg0);
-            Il2CppException.RaiseExceptionIfNecessary(arg0);
+            IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMaterial.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed as an object. Unboxing gives a pointer to the
             // raw value, which is read as a 4-byte int. Changing the return type would need a
             // matching change to this read.
@@ -88,11 +88,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg0 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMaterial.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg0);
-            Il2CppException.RaiseExceptionIfNecessary(arg0);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMaterial.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr value = intPtr;
             // A zero pointer means the native call returned null. Only a non-zero pointer is
             // wrapped, so callers get a plain null rather than a wrapper around nothing.
@@ -110,15 +110,15 @@ namespace VRC.Udon.Wrapper.Modules
             // Checks the instance before the argument buffer is filled, so a detached wrapper
             // fails before any marshalling.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg0 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The handle names the native method as private, yet this wrapper exposes it publicly.
             // It is invoked directly, with no virtual lookup, because a private method cannot be
             // overridden.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMaterial.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg0);
-            Il2CppException.RaiseExceptionIfNecessary(arg0);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMaterial.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -129,12 +129,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr arg0 = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMaterial.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg0);
-            Il2CppException.RaiseExceptionIfNecessary(arg0);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMaterial.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>

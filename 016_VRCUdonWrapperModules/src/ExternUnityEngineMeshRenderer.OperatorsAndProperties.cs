@@ -43,14 +43,14 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr3[1] = ptr2;
 			// The native invoke fills this with an exception object pointer if the call throws. It
 			// stays zero on success.
-			IntPtr ptr4 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The this pointer is converted again with the throwing variant so the invoke never
 			// receives a null instance. The native method returns void, so the invoke result
 			// carries nothing to read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
 			// This rethrows any native exception as a managed one. It must follow the invoke
 			// directly so that a failed call never looks like success to the caller.
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -62,9 +62,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_additionalVertexStreams__UnityEngineMesh_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_additionalVertexStreams__UnityEngineMesh_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -76,9 +76,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_additionalVertexStreams__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_additionalVertexStreams__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -90,9 +90,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_subMeshStartIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_subMeshStartIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -104,9 +104,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -118,9 +118,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -132,9 +132,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_realtimeLightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_realtimeLightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -146,9 +146,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_realtimeLightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_realtimeLightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -160,9 +160,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -174,9 +174,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -188,9 +188,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_realtimeLightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_realtimeLightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -202,9 +202,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -216,9 +216,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_materials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_materials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -230,9 +230,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_materials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_materials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -244,9 +244,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -258,9 +258,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -272,9 +272,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -286,9 +286,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sharedMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sharedMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -300,9 +300,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr3 = stackalloc IntPtr[2];
 			ptr3[0] = ptr;
 			ptr3[1] = ptr2;
-			IntPtr ptr4 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref ptr4);
-			Il2CppException.RaiseExceptionIfNecessary(ptr4);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

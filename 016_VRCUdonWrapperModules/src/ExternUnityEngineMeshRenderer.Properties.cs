@@ -21,10 +21,10 @@ namespace VRC.Udon.Wrapper.Modules
             // The pointer returned here is discarded; the call is kept only because it throws when
             // this wrapper has no native object behind it, before any arguments are marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // The native runtime writes an exception object pointer into ret only when the invoked
+            // The native runtime writes an exception object pointer into exception only when the invoked
             // method throws, so it has to start at zero for the check after the call to read it
             // correctly.
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two slots, one per native parameter; the buffer lives on this stack frame and is
             // only valid until the method returns, which is fine because the call is synchronous.
             IntPtr* __args = stackalloc IntPtr[2];
@@ -39,11 +39,11 @@ namespace VRC.Udon.Wrapper.Modules
             // two-slot stackalloc array, so the order heap then parameterAddresses must match the
             // native method signature exactly; swapping them would pass the wrong object to each
             // native parameter.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            // A managed exception thrown inside the native method only comes back through ret, so
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            // A managed exception thrown inside the native method only comes back through exception, so
             // skipping this call would let a failed native call return silently as if it had
             // succeeded.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -53,12 +53,12 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_lightProbeUsage__UnityEngineRenderingLightProbeUsage(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightProbeUsage__UnityEngineRenderingLightProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightProbeUsage__UnityEngineRenderingLightProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -68,34 +68,34 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_lightProbeUsage__UnityEngineRenderingLightProbeUsage__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightProbeUsage__UnityEngineRenderingLightProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightProbeUsage__UnityEngineRenderingLightProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -105,45 +105,45 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_renderingLayerMask__SystemUInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_renderingLayerMask__SystemUInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_renderingLayerMask__SystemUInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_renderingLayerMask__SystemUInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_renderingLayerMask__SystemUInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_renderingLayerMask__SystemUInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_rendererPriority__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rendererPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rendererPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_rendererPriority__SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rendererPriority__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rendererPriority__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -153,67 +153,67 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_sortingLayerName__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sortingLayerName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sortingLayerName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_sortingLayerName__SystemString__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sortingLayerName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sortingLayerName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_sortingLayerID__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sortingLayerID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sortingLayerID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_sortingLayerID__SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sortingLayerID__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sortingLayerID__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_sortingOrder__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sortingOrder__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sortingOrder__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_sortingOrder__SystemInt32__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sortingOrder__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sortingOrder__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -223,23 +223,23 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_allowOcclusionWhenDynamic__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_allowOcclusionWhenDynamic__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_allowOcclusionWhenDynamic__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_allowOcclusionWhenDynamic__SystemBoolean__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_allowOcclusionWhenDynamic__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_allowOcclusionWhenDynamic__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -249,12 +249,12 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_isPartOfStaticBatch__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isPartOfStaticBatch__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isPartOfStaticBatch__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -264,12 +264,12 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_worldToLocalMatrix__UnityEngineMatrix4x4(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_worldToLocalMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_worldToLocalMatrix__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
     }

@@ -18,13 +18,13 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr temp = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
                 // Resolves the override on the runtime object's class before invoking, so a native
                 // subclass's Name is the one called.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMotion.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref temp);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMotion.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Must run before the result is used. When the call fails, the result pointer
                 // carries no valid string.
-                Il2CppException.RaiseExceptionIfNecessary(temp);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result pointer here comes back as null, not as an empty string.
                 return IL2CPP.Il2CppStringToManaged(result);
             }
@@ -43,11 +43,11 @@ namespace VRC.Udon.Wrapper.Modules
             // A null argument is passed as a zero pointer and is not rejected here.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IntPtr temp = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMotion.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref temp);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMotion.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // When the native constructor throws, the managed wrapper already exists but its
             // native object is only partly set up.
-            Il2CppException.RaiseExceptionIfNecessary(temp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -58,11 +58,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The signature is converted to a native string for each call. A null signature is
             // passed on as it comes out of the conversion.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr temp = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Virtual lookup, so an override on the runtime object's class is used.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMotion.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref temp);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMotion.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Raised before unboxing, because on failure the result is not a boxed int.
-            Il2CppException.RaiseExceptionIfNecessary(temp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns its int boxed. This reads the value out of the box.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -73,9 +73,9 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr temp = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMotion.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref temp);
-            Il2CppException.RaiseExceptionIfNecessary(temp);
+            IntPtr exception = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMotion.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer means the native side returned no delegate for this signature, and
             // that is passed on as null instead of wrapping it.
             if (result == IntPtr.Zero)
@@ -201,13 +201,13 @@ namespace VRC.Udon.Wrapper.Modules
             // method as a zero pointer.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr temp = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The receiver is always the native object behind this wrapper, and the method is
             // called directly, not through virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref temp);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // The native exception slot is only filled on failure, so it stays zero when the call
             // succeeds.
-            Il2CppException.RaiseExceptionIfNecessary(temp);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -27,13 +27,13 @@ namespace VRC.Udon.Wrapper.Modules
 
             // Receives the native exception object, if any. It stays zero when the call completes
             // normally.
-            IntPtr obj0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Invoked directly through the stored handle rather than through a virtual lookup, so
             // a derived native class cannot redirect this call.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
             // Rethrows a native exception on the managed side. Anything that reads a result has to
             // come after this check.
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -49,11 +49,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // invoke below fetches it again.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
-                IntPtr obj0 = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The handle is resolved against the object's runtime class first, so an override
                 // in a native subclass is the one that runs.
-                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref obj0);
-                Il2CppException.RaiseExceptionIfNecessary(obj0);
+                var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 // Converts the native string to a managed one. This must stay after the exception
                 // check above.
@@ -74,9 +74,9 @@ namespace VRC.Udon.Wrapper.Modules
             var _externFunctionSignature_encoded = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr* param = stackalloc IntPtr[1];
             *(IntPtr*)(param + 0) = _externFunctionSignature_encoded;
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
 
             // An int result comes back boxed. Unboxing yields a pointer to the stored value, which
             // is read directly. This read must follow the exception check.
@@ -94,9 +94,9 @@ namespace VRC.Udon.Wrapper.Modules
             var _externFunctionSignature_encoded = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr* param = stackalloc IntPtr[1];
             *(IntPtr*)(param + 0) = _externFunctionSignature_encoded;
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
 
             var ptr = ret;
             // A zero pointer maps to null. Otherwise a new managed wrapper is built around the
@@ -118,12 +118,12 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The private native method is invoked directly, with no virtual lookup. All methods
             // below share this managed and native shape. If one is paired with another's handle,
             // the code still compiles but runs the wrong native operation.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineParticleSystemBurstArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineParticleSystemBurstArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -138,9 +138,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemBurst_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemBurst_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -155,9 +155,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemBurst__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemBurst__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -172,9 +172,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -188,9 +188,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -205,9 +205,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -221,9 +221,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -238,9 +238,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -254,9 +254,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -270,9 +270,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -286,9 +286,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -303,9 +303,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -316,9 +316,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -329,9 +329,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -345,9 +345,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -362,9 +362,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -375,9 +375,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -388,9 +388,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -404,9 +404,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -421,9 +421,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -438,9 +438,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -451,9 +451,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -464,9 +464,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -477,9 +477,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -494,9 +494,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -510,9 +510,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -527,9 +527,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -543,9 +543,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -559,9 +559,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -575,9 +575,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -591,9 +591,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -607,9 +607,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -623,9 +623,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -636,9 +636,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -649,9 +649,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -666,9 +666,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -679,9 +679,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -692,9 +692,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -705,9 +705,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(param + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 
-            IntPtr obj0 = IntPtr.Zero;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj0);
-            Il2CppException.RaiseExceptionIfNecessary(obj0);
+            IntPtr exception = IntPtr.Zero;
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -16,11 +16,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws at once if this wrapper holds a zero pointer, so the native call never
                 // runs on a dead or unset object.
                 global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::System.IntPtr ptr = default;
+                global::System.IntPtr exception = default;
                 // The method is resolved on the object's own class rather than called directly, so
                 // an override in the runtime type is the one that runs.
-                var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
-                global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                var result = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+                global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string; a zero result comes back as
                 // null.
                 return global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);

@@ -183,14 +183,14 @@ namespace VRC.Udon.Wrapper.Modules
         // Checks the instance before the call, so a wrapper with no native object throws here and
         // not inside the native call.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-        IntPtr d = default;
+        IntPtr exception = default;
         // The method is resolved against the object's runtime class through its virtual slot, so
         // an override in a native subclass is the one invoked. The string comes back as a native
         // handle, and any native exception lands in d instead of crossing into managed code.
-        IntPtr handle = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(base.Cast<Il2CppSystem.Object>()), ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>()), null, ref d);
+        IntPtr handle = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(base.Cast<Il2CppSystem.Object>()), ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>()), null, ref exception);
         // The exception check must come before the handle is converted, so a failed call raises
         // instead of returning a string built from whatever handle came back.
-        Il2CppException.RaiseExceptionIfNecessary(d);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(handle);
       }
     }
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
     [CallerCount(0)]
     public unsafe ExternUnityEngineParticleSystemExternalForcesModule(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineParticleSystemExternalForcesModule>.NativeClassPtr))
     {
-      IntPtr d = default;
+      IntPtr exception = default;
       // The argument block is a stack array of two pointers, in the order the native constructor
       // declares them: component getter first, then blacklist. Swapping them passes each object in
       // the other's parameter slot.
@@ -212,21 +212,21 @@ namespace VRC.Udon.Wrapper.Modules
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
       // The constructor is invoked directly by its method pointer, not through a virtual lookup,
       // since constructors have no virtual slot.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
       // A native exception thrown by the constructor is raised here, after the object has been
       // allocated but before the caller gets the wrapper back.
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[1];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr new_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(base.Cast<Il2CppSystem.Object>()), ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>()), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IntPtr new_ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(base.Cast<Il2CppSystem.Object>()), ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>()), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native call returns its int boxed, so the result is unboxed and read in place. If the
       // native method threw, the raise on the line above leaves before this read.
       return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(new_ptr));
@@ -236,11 +236,11 @@ namespace VRC.Udon.Wrapper.Modules
     public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[1];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(base.Cast<Il2CppSystem.Object>()), ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>()), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(base.Cast<Il2CppSystem.Object>()), ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>()), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       IntPtr ptr = intPtr;
       UdonExternDelegate result;
       // A zero handle means the native side has no delegate for this signature, so null is
@@ -260,208 +260,208 @@ namespace VRC.Udon.Wrapper.Modules
     public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Private extern entries are invoked directly by method pointer with no virtual lookup,
       // unlike the public members above, which resolve through the object's virtual slot.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
       // Raising right after the call turns a native failure into a managed exception before
       // control goes back to the caller.
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __get_enabled__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __get_multiplier__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_multiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_multiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __set_multiplier__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___set_multiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___set_multiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __get_influenceFilter__UnityEngineParticleSystemGameObjectFilter(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_influenceFilter__UnityEngineParticleSystemGameObjectFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_influenceFilter__UnityEngineParticleSystemGameObjectFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __set_influenceFilter__UnityEngineParticleSystemGameObjectFilter__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___set_influenceFilter__UnityEngineParticleSystemGameObjectFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___set_influenceFilter__UnityEngineParticleSystemGameObjectFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __get_influenceCount__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_influenceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___get_influenceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __AddInfluence__UnityEngineParticleSystemForceField__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___AddInfluence__UnityEngineParticleSystemForceField__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___AddInfluence__UnityEngineParticleSystemForceField__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __RemoveInfluence__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___RemoveInfluence__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___RemoveInfluence__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __RemoveInfluence__UnityEngineParticleSystemForceField__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___RemoveInfluence__UnityEngineParticleSystemForceField__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___RemoveInfluence__UnityEngineParticleSystemForceField__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __SetInfluence__SystemInt32_UnityEngineParticleSystemForceField__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___SetInfluence__SystemInt32_UnityEngineParticleSystemForceField__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___SetInfluence__SystemInt32_UnityEngineParticleSystemForceField__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __GetInfluence__SystemInt32__UnityEngineParticleSystemForceField(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___GetInfluence__SystemInt32__UnityEngineParticleSystemForceField_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___GetInfluence__SystemInt32__UnityEngineParticleSystemForceField_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __IsAffectedBy__UnityEngineParticleSystemForceField__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___IsAffectedBy__UnityEngineParticleSystemForceField__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___IsAffectedBy__UnityEngineParticleSystemForceField__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     [CallerCount(0)]
     public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(base.Cast<Il2CppSystem.Object>());
-      IntPtr d = default;
+      IntPtr exception = default;
       IntPtr* args = stackalloc IntPtr[2];
       *(IntPtr*)((ulong)args + (ulong)((long)0 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
       *(IntPtr*)((ulong)args + (ulong)((long)1 * (long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref d);
-      Il2CppException.RaiseExceptionIfNecessary(d);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemExternalForcesModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>

@@ -198,13 +198,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// This check only guards against a wrapper without a native object. Its result is
 				// discarded, and the pointer is fetched again for the call.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The virtual method is resolved on the actual native instance before invoking.
 				// Calling the base pointer directly would skip overrides.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				// The exception is raised before the returned string handle is converted, because
 				// the handle is not meaningful when the native getter failed.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero string handle converts to null, not to an empty string.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}
@@ -218,18 +218,18 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// There are two argument slots, the component getter first and the blacklist second,
 			// matching the native constructor's parameter order. Null arguments are passed as zero
 			// handles.
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// If the native constructor throws, the exception surfaces here, after the object was
 			// already allocated. The partly constructed wrapper is then never returned to the
 			// caller.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -240,13 +240,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// The exception must be checked before unboxing. On failure the result handle is not a
 			// boxed integer, and reading through it would dereference an invalid pointer.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int return comes back boxed, and unbox gives the address of its value.
 			// For example, a boxed 3 is read back as 3.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -260,13 +260,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// This uses a virtual lookup like Name, so the runtime type's implementation is the
 			// one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result, for example for a signature with no delegate, is returned as null
 			// instead of a wrapper around a null handle.
 			return (intPtr2 == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr2);
@@ -537,7 +537,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The exception slot starts at zero so that RaiseExceptionIfNecessary only throws when
 			// the native call actually stored an exception object.
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -546,11 +546,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// GetExternFunctionDelegate. Their void result is discarded. Any value a getter
 			// produces is written into the heap by the native code, not returned through this
 			// call.
-			IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// The native exception slot must be checked right after the call. Without this, a
 			// failure inside the native extern, such as a bad heap address, would be lost and the
 			// script would continue as if the value had been read or written.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

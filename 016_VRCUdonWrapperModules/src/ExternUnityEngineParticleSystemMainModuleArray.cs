@@ -127,12 +127,12 @@ namespace VRC.Udon.Wrapper.Modules {
 				// Validates the instance pointer up front. The result is discarded, so this line
 				// exists only to throw early on a zero pointer.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ptr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* param = null;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref ptr);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
 				// This must come before the return value is used. When the native call throws, the
 				// result pointer carries no valid value.
-				Il2CppException.RaiseExceptionIfNecessary(ptr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(num);
 			}
 		}
@@ -140,7 +140,7 @@ namespace VRC.Udon.Wrapper.Modules {
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineParticleSystemMainModuleArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineParticleSystemMainModuleArray>.NativeClassPtr)) {
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The arguments are stored as a stack array of native pointers, in parameter order:
 			// component getter first, then blacklist. Null arguments are passed as zero.
 			IntPtr* ptr2 = stackalloc IntPtr[2];
@@ -148,19 +148,19 @@ namespace VRC.Udon.Wrapper.Modules {
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Called directly, not through the virtual table, because a constructor is never
 			// overridden.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;
 		[CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*ptr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// This assumes the native method returns a non-null box. The unbox reads through the
 			// returned pointer with no zero check.
 			return *(int*) IL2CPP.il2cpp_object_unbox(num);
@@ -170,11 +170,11 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*ptr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The raw pointer is kept in its own copy, but the zero test is made on the original.
 			// Both hold the same value.
 			IntPtr intPtr = num;
@@ -191,136 +191,136 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __ctor__SystemInt32__UnityEngineParticleSystemMainModuleArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This invokes the native method pointer directly, with no virtual-table lookup,
 			// unlike Name and the two Get calls above.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineParticleSystemMainModuleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineParticleSystemMainModuleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
 			// Any native exception, such as an index error raised inside the handler, is rethrown
 			// here as a managed exception. The heap may already be partly written by then.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemMainModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __Get__SystemInt32__UnityEngineParticleSystemMainModule(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemMainModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemMainModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemMainModule__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __Set__SystemInt32_UnityEngineParticleSystemMainModule__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemMainModule__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemMainModule__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -331,96 +331,96 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -430,12 +430,12 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -446,48 +446,48 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -497,12 +497,12 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -513,48 +513,48 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -564,48 +564,48 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -616,24 +616,24 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -644,48 +644,48 @@ namespace VRC.Udon.Wrapper.Modules {
 		[CallerCount(0)]
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr2 = stackalloc IntPtr[2];
 			*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref ptr);
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

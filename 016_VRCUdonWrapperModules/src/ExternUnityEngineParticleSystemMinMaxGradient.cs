@@ -237,15 +237,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // Checked first so that a wrapper with no native object throws here instead of
                 // inside the native call.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr objectPointer = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The getter takes no arguments, so a null argument list is passed.
                 IntPtr* exceptionPtr = null;
                 // The virtual method is resolved on the actual native object, not through the
                 // stored base handle, so overrides are honoured.
-                IntPtr ___2_m_value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exceptionPtr, ref objectPointer);
-                // If the native call threw, objectPointer holds the exception, and it is rethrown
+                IntPtr ___2_m_value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exceptionPtr, ref exception);
+                // If the native call threw, exception holds the exception, and it is rethrown
                 // in managed code before the return value is used.
-                Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a new managed string.
                 return IL2CPP.Il2CppStringToManaged(___2_m_value);
             }
@@ -259,7 +259,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineParticleSystemMinMaxGradient(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : 
                 this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineParticleSystemMinMaxGradient>.NativeClassPtr))
         {
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The argument order must match the native constructor: component getter first, then
             // blacklist. A null argument is passed as a zero pointer.
             var __args = stackalloc IntPtr[2];
@@ -267,10 +267,10 @@ namespace VRC.Udon.Wrapper.Modules
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Called directly on the method handle, without virtual lookup, because constructors
             // are not overridden.
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
             // A native constructor failure is rethrown here. The wrapper object already exists at
             // this point, but its native state may be incomplete.
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -280,12 +280,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[1];
             // The managed signature string is copied into a native string for the call.
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int result comes back boxed, so it is unboxed and read. This read is only valid
             // after the exception check above has passed.
             return *(int*)IL2CPP.il2cpp_object_unbox(___2_m_value);
@@ -299,11 +299,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[1];
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Despite its name, this variable holds the returned delegate pointer.
             var dictionaryPointer = ___2_m_value;
             VRC.Udon.Common.Delegates.UdonExternDelegate udonExternDelegate;
@@ -330,17 +330,17 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             // Argument order is fixed by the native signature: heap first, then the address array.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Extern entry points are invoked directly, not virtually. The native return value is
             // ignored because results reach the caller only through the heap.
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
             // Errors raised by the native side, including bad addresses or wrong heap types,
             // surface here as managed exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -351,12 +351,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineGradient__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineGradient__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -368,12 +368,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineColor_UnityEngineColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineColor_UnityEngineColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -384,12 +384,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineGradient_UnityEngineGradient__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineGradient_UnityEngineGradient__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -401,12 +401,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -417,12 +417,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineGradient__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineGradient__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -434,12 +434,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_mode__UnityEngineParticleSystemGradientMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_mode__UnityEngineParticleSystemGradientMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -451,24 +451,24 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_mode__UnityEngineParticleSystemGradientMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_mode__UnityEngineParticleSystemGradientMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __get_gradientMax__UnityEngineGradient(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gradientMax__UnityEngineGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gradientMax__UnityEngineGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
@@ -476,24 +476,24 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_gradientMax__UnityEngineGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_gradientMax__UnityEngineGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __get_gradientMin__UnityEngineGradient(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gradientMin__UnityEngineGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gradientMin__UnityEngineGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
@@ -501,24 +501,24 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_gradientMin__UnityEngineGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_gradientMin__UnityEngineGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __get_colorMax__UnityEngineColor(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_colorMax__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_colorMax__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
@@ -526,24 +526,24 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_colorMax__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_colorMax__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __get_colorMin__UnityEngineColor(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_colorMin__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_colorMin__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
@@ -551,24 +551,24 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_colorMin__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_colorMin__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __get_color__UnityEngineColor(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_color__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_color__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
@@ -576,24 +576,24 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_color__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_color__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __get_gradient__UnityEngineGradient(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gradient__UnityEngineGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gradient__UnityEngineGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
@@ -601,12 +601,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_gradient__UnityEngineGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_gradient__UnityEngineGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -616,12 +616,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Evaluate__SystemSingle__UnityEngineColor(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Evaluate__SystemSingle__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Evaluate__SystemSingle__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -633,12 +633,12 @@ namespace VRC.Udon.Wrapper.Modules
                             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Evaluate__SystemSingle_SystemSingle__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Evaluate__SystemSingle_SystemSingle__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -649,48 +649,48 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCountAttribute(0)]
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            var ___2_m_value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>

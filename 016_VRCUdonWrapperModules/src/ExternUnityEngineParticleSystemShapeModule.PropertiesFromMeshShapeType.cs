@@ -19,7 +19,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The handle starts at zero and receives a native exception object only if the invoked
 			// method throws. Zero after the call means it completed normally.
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two slots are used because the native method takes exactly two arguments: the heap
 			// first, then the address array. The runtime reads them in that order, so swapping the
 			// slots or changing the count breaks the call.
@@ -32,11 +32,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The method-info pointer must name the native method with this exact signature.
 			// Reusing another entry's pointer would run a different property accessor with these
 			// same two arguments.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_meshShapeType__UnityEngineParticleSystemMeshShapeType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_meshShapeType__UnityEngineParticleSystemMeshShapeType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// A native exception is rethrown here as a managed exception. Without this check, a
 			// failure inside the runtime would be silently ignored and the heap could be left
 			// unchanged without any error.
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -48,12 +48,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_mesh__UnityEngineMesh(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_mesh__UnityEngineMesh_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_mesh__UnityEngineMesh_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -64,48 +64,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_mesh__UnityEngineMesh__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_mesh__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_mesh__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __get_meshRenderer__UnityEngineMeshRenderer(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_meshRenderer__UnityEngineMeshRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_meshRenderer__UnityEngineMeshRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __set_meshRenderer__UnityEngineMeshRenderer__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_meshRenderer__UnityEngineMeshRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_meshRenderer__UnityEngineMeshRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __get_skinnedMeshRenderer__UnityEngineSkinnedMeshRenderer(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_skinnedMeshRenderer__UnityEngineSkinnedMeshRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_skinnedMeshRenderer__UnityEngineSkinnedMeshRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -117,60 +117,60 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_skinnedMeshRenderer__UnityEngineSkinnedMeshRenderer__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_skinnedMeshRenderer__UnityEngineSkinnedMeshRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_skinnedMeshRenderer__UnityEngineSkinnedMeshRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __get_sprite__UnityEngineSprite(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_sprite__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_sprite__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __set_sprite__UnityEngineSprite__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_sprite__UnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_sprite__UnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __get_spriteRenderer__UnityEngineSpriteRenderer(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_spriteRenderer__UnityEngineSpriteRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_spriteRenderer__UnityEngineSpriteRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __set_spriteRenderer__UnityEngineSpriteRenderer__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_spriteRenderer__UnityEngineSpriteRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_spriteRenderer__UnityEngineSpriteRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -181,36 +181,36 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_useMeshMaterialIndex__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_useMeshMaterialIndex__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_useMeshMaterialIndex__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __set_useMeshMaterialIndex__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_useMeshMaterialIndex__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_useMeshMaterialIndex__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __get_meshMaterialIndex__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_meshMaterialIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_meshMaterialIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -221,36 +221,36 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_meshMaterialIndex__SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_meshMaterialIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_meshMaterialIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __get_useMeshColors__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_useMeshColors__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_useMeshColors__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		[CallerCount(0)]
 		public unsafe void __set_useMeshColors__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_useMeshColors__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_useMeshColors__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -260,12 +260,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_normalOffset__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_normalOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___get_normalOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
 		/// <summary>
@@ -276,12 +276,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_normalOffset__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr handle = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_normalOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref handle);
-			Il2CppException.RaiseExceptionIfNecessary(handle);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemShapeModule.NativeMethodInfoPtr___set_normalOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -26,15 +26,15 @@ namespace VRC.Udon.Wrapper.Modules
 				// The return value is discarded. The call only makes the getter throw early when
 				// this proxy holds no native pointer, before any native call is attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The method is resolved against the native object's own class with
 				// il2cpp_object_get_virtual_method, so an override in a derived native class is
 				// called rather than this class's slot. The runtime writes any thrown exception
-				// into num instead of unwinding through managed frames.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				// into exception instead of unwinding through managed frames.
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// This must run before the result is used: when the native call threw, result is
 				// not a valid string pointer and converting it would read garbage.
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
@@ -236,13 +236,13 @@ namespace VRC.Udon.Wrapper.Modules
 			// here, so null handling is left to the native constructor.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The constructor is invoked through its method pointer directly, with no virtual
 			// resolution, because constructors are not virtual.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Raised after the call so that a native constructor failure surfaces as a managed
 			// exception from this constructor.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -253,13 +253,13 @@ namespace VRC.Udon.Wrapper.Modules
 			// The managed string is converted into a new native string before the call. A null
 			// signature is passed through to the native method as it is.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The native method returns an int boxed as an object, so the result is a pointer to a
 			// box, not the value itself.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Checked before unboxing, because after a native exception the returned pointer is
 			// not a valid box.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the int payload out of the box. For example, a box holding 2 yields 2 here.
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -272,10 +272,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// As with the parameter count, the signature is marshalled as a new native string for
 			// each call.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr = IntPtr.Zero;
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ptr);
+			IntPtr exception = IntPtr.Zero;
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Any native exception is raised before the return pointer is inspected.
-			Il2CppException.RaiseExceptionIfNecessary(ptr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr value = num;
 			UdonExternDelegate result;
 			// An unknown signature that makes the native side return no delegate shows up here as
@@ -307,11 +307,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native array is passed by pointer, not copied, so the native side reads the
 			// caller's current contents. A null array is passed as a zero pointer.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Any exception thrown by the native extern, such as a bad heap address, is rethrown
 			// here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -326,9 +326,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -342,9 +342,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_size__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_size__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -354,9 +354,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_size__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_size__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -370,9 +370,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_sizeMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_sizeMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -382,9 +382,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_sizeMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_sizeMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -399,9 +399,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -411,9 +411,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_x__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_x__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -423,9 +423,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_xMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_xMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -435,9 +435,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_xMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_xMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -447,9 +447,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -459,9 +459,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_y__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_y__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -471,9 +471,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_yMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_yMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -483,9 +483,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_yMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_yMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -495,9 +495,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -507,9 +507,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_z__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_z__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -519,9 +519,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_zMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_zMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -531,9 +531,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_zMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_zMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -546,9 +546,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_separateAxes__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_separateAxes__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -558,9 +558,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_separateAxes__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_separateAxes__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -573,9 +573,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_range__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___set_range__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -585,9 +585,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_range__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___get_range__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -602,9 +602,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -614,9 +614,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -626,9 +626,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -638,9 +638,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

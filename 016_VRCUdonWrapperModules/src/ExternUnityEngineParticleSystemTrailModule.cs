@@ -160,14 +160,14 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr num = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The method is resolved through the object's virtual table. A native subclass
                 // that overrides the getter is honoured. Passing null arguments is correct because
                 // the getter takes none.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Any native exception is rethrown here, before the result pointer is used. On
                 // failure the string conversion below never runs.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a new managed string. A zero result pointer
                 // converts to null.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -184,7 +184,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Zero here means "no exception". The runtime writes a native exception pointer into
             // it on failure.
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument block lives on the stack only for this call. The native constructor
             // receives it as an array of two pointers, in the declared parameter order.
             IntPtr* param = stackalloc IntPtr[2];
@@ -194,11 +194,11 @@ namespace VRC.Udon.Wrapper.Modules
             param[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is invoked directly by its method pointer, without virtual dispatch,
             // because constructors are not virtual.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // If the native constructor throws, the managed object already exists but its native
             // state may be partly set. The exception propagates out of the constructor, so the
             // caller never receives that instance.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -207,13 +207,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The call is dispatched virtually so that any native override is used. Its int result
             // comes back boxed.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // This check runs before the result is unboxed. A failed call returns no box, so
             // unboxing it first would read through a bad pointer.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The box is unwrapped by reading 4 bytes at the unboxed address. This is correct only
             // while the native method returns Int32.
             return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(value);
@@ -225,12 +225,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Virtual dispatch through the object's method table, as for the other public lookups.
-            IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+            IntPtr obj2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // A native exception is raised before the result is wrapped, so no proxy is built over
             // a failed call.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num3 = obj2;
             global::VRC.Udon.Common.Delegates.UdonExternDelegate result;
             // A zero result means no delegate was returned. It maps to null rather than a proxy

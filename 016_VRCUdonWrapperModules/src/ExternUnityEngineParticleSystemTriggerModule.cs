@@ -12,15 +12,15 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				void** intPtr2 = null;
 				// The method is resolved through the object's virtual table rather than called
 				// directly, so an override on the native side is the one that runs; no arguments
 				// are passed, hence the null argument pointer.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exception);
 				// Any exception thrown on the native side comes back through this out pointer and
 				// is rethrown here as a managed exception before the result is used.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
@@ -33,14 +33,14 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEngineParticleSystemTriggerModule(global::VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, global::VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineParticleSystemTriggerModule>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument block holds exactly two pointers, in the order the native constructor
 			// declares its parameters: the component getter first, then the blacklist.
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -51,13 +51,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			// The managed string is copied into a native string before the call; a null signature
 			// is passed through as whatever the conversion yields for null.
 			intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed int, so the value is read through the unboxed data
 			// pointer rather than from the returned object pointer itself.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -70,11 +70,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe global::VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native side has no handler for this signature, and null is
 			// returned instead of wrapping an empty pointer.
 			if (result == IntPtr.Zero)
@@ -94,7 +94,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_enabled__SystemBoolean__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			// The heap goes first and the address array second, matching the native parameter
 			// order; swapping them would hand the native method the wrong objects.
@@ -102,20 +102,20 @@ namespace VRC.Udon.Wrapper.Modules
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Unlike the members above, the handlers call their native method directly instead of
 			// looking it up through the virtual table.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_enabled__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -126,96 +126,96 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_inside__UnityEngineParticleSystemOverlapAction__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_inside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_inside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_inside__UnityEngineParticleSystemOverlapAction(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_inside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_inside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_outside__UnityEngineParticleSystemOverlapAction__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_outside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_outside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_outside__UnityEngineParticleSystemOverlapAction(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_outside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_outside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_enter__UnityEngineParticleSystemOverlapAction__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enter__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enter__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_enter__UnityEngineParticleSystemOverlapAction(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enter__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enter__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_exit__UnityEngineParticleSystemOverlapAction__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_exit__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_exit__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_exit__UnityEngineParticleSystemOverlapAction(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_exit__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_exit__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -226,24 +226,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_radiusScale__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radiusScale__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radiusScale__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_radiusScale__SystemSingle__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radiusScale__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radiusScale__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -254,12 +254,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetCollider__SystemInt32_UnityEngineComponent__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetCollider__SystemInt32_UnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetCollider__SystemInt32_UnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -270,12 +270,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetCollider__SystemInt32__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetCollider__SystemInt32__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetCollider__SystemInt32__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -285,12 +285,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_maxColliderCount__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_maxColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_maxColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -301,48 +301,48 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __ToString__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetHashCode__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static ExternUnityEngineParticleSystemTriggerModule()

@@ -170,7 +170,7 @@ namespace VRC.Udon.Wrapper.Modules
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
                 // Exception slot for the invoke below. It is zero on entry so that a clean call
                 // leaves nothing to raise.
-                System.IntPtr ptr = default;
+                System.IntPtr exception = default;
                 // Name takes no arguments, so a null argument array is passed rather than an empty
                 // stackalloc.
                 System.IntPtr* ptr2 = null;
@@ -178,10 +178,10 @@ namespace VRC.Udon.Wrapper.Modules
                 // object, so an override in a native subclass is the one that runs. The extern
                 // wrappers further down pass their MethodInfo directly and never dispatch
                 // virtually.
-                System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-                // This must run before ptr3 is touched. When the native getter throws, ptr holds
+                System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+                // This must run before ptr3 is touched. When the native getter throws, exception holds
                 // the exception object and ptr3 carries no usable string.
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer from the native getter comes back as null, not as an empty
                 // string. The conversion copies the native characters into a new managed string on
                 // each call.
@@ -198,9 +198,9 @@ namespace VRC.Udon.Wrapper.Modules
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe ExternUnityEngineParticleSystemVelocityOverLifetimeModule(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineParticleSystemVelocityOverLifetimeModule>.NativeClassPtr))
         {
-            // ptr is the exception slot that il2cpp_runtime_invoke writes to. It starts at zero so
+            // exception is the exception slot that il2cpp_runtime_invoke writes to. It starts at zero so
             // that a call which does not throw leaves it zero.
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             // There are two argument slots, one pointer each: componentGetter in slot 0 and
             // blacklist in slot 1. This order must match the native signature, because the slots
             // are passed by position only. A null argument goes in as a zero pointer and is not
@@ -210,10 +210,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(blacklist)));
             // This is invoked directly through its MethodInfo with no virtual lookup. ptr3 is not
             // used because the native method returns void.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            // Turns a native exception written into ptr into a managed one. Without this line a
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            // Turns a native exception written into exception into a managed one. Without this line a
             // failed native call would let the constructor complete normally.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -225,16 +225,16 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             // One slot holding a freshly converted native string. A null signature becomes a zero
             // pointer and is handed to the native side as is.
             System.IntPtr* ptr2 = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual lookup, as with Name, so a native override of the count method is honoured.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             // Must come before the unbox. When the native method throws, ptr3 is not a box and
             // reading it would use an invalid pointer.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns value-type results boxed, so the int is read out of
             // the box's data. For a native result of 3, this dereference yields 3 on the managed
             // side.
@@ -249,17 +249,17 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             // One slot for the native copy of the signature. A null signature becomes a zero
             // pointer.
             System.IntPtr* ptr2 = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved through the object's virtual table, so a native subclass's lookup is the
             // one that runs.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             // Raised before the result is wrapped, so a native failure never produces a delegate
             // proxy.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr value = ptr3;
             // A zero result means the native side returned no delegate. It maps to null instead of
             // a proxy around a zero pointer. Any other result gets a new wrapper on each call.
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
             // Exception slot. It stays zero when the native call completes, so the raise below
             // does nothing in that case.
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             // Slot 0 is heap and slot 1 is parameterAddresses. Slot i sits i times sizeof(IntPtr)
             // bytes in, so in a 64-bit process slot 1 starts at byte 8. A null for either becomes
             // a zero pointer and is not caught here.
@@ -288,10 +288,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
             // Invoked straight through its MethodInfo. ptr3 is never read because the native
             // method is void.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             // Converts a native exception into a managed one. Without it, a failed native call
             // would return as if it had succeeded.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -302,12 +302,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_enabled__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -318,12 +318,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -334,12 +334,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_x__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_x__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_x__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -349,12 +349,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -365,12 +365,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_y__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_y__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_y__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -380,12 +380,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -395,12 +395,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_z__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_z__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_z__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -411,12 +411,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_xMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_xMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_xMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -427,12 +427,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_xMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_xMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_xMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -442,12 +442,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_yMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_yMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_yMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -458,12 +458,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_yMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_yMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_yMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -473,12 +473,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_zMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_zMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_zMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -488,12 +488,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_zMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_zMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_zMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -504,12 +504,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalX__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -519,12 +519,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalX__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -534,12 +534,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalY__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -549,12 +549,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalY__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -564,12 +564,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -579,12 +579,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalZ__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -594,12 +594,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalXMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -609,12 +609,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalXMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -624,12 +624,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalYMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -639,12 +639,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalYMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -654,12 +654,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalZMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -669,12 +669,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalZMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -685,12 +685,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -700,12 +700,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -715,12 +715,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -730,12 +730,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -745,12 +745,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -760,12 +760,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -776,12 +776,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalOffsetXMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -791,12 +791,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalOffsetXMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -806,12 +806,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalOffsetYMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -821,12 +821,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalOffsetYMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -836,12 +836,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_orbitalOffsetZMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -851,12 +851,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_orbitalOffsetZMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -866,12 +866,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_radial__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radial__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radial__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -881,12 +881,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_radial__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radial__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radial__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -896,12 +896,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_radialMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radialMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radialMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -911,12 +911,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_radialMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radialMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radialMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -927,12 +927,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_speedModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -942,12 +942,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_speedModifier__UnityEngineParticleSystemMinMaxCurve(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifier__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifier__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -957,12 +957,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_speedModifierMultiplier__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifierMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifierMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -972,12 +972,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_speedModifierMultiplier__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifierMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifierMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -988,12 +988,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_space__UnityEngineParticleSystemSimulationSpace(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_space__UnityEngineParticleSystemSimulationSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_space__UnityEngineParticleSystemSimulationSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1004,12 +1004,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_space__UnityEngineParticleSystemSimulationSpace__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_space__UnityEngineParticleSystemSimulationSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_space__UnityEngineParticleSystemSimulationSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1020,12 +1020,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1035,12 +1035,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1051,12 +1051,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -1067,12 +1067,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this)));
-            System.IntPtr ptr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref ptr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>

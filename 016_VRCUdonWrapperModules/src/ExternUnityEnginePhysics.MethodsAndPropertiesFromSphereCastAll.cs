@@ -22,7 +22,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// a native object, so a dead instance fails before any stack memory is set up or any
 			// native code runs.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots, in the order the native signature declares them: heap first, then the
 			// address array. Swapping them or changing the count would make the native side read
 			// the wrong pointer as the heap.
@@ -36,13 +36,13 @@ namespace VRC.Udon.Wrapper.Modules
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
 			// The native method receives the instance pointer and the two-slot argument block. Any
-			// exception thrown on the native side is not raised here; it is stored into intPtr
+			// exception thrown on the native side is not raised here; it is stored into exception
 			// instead.
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
 			// This must come right after the invoke: it turns a stored native exception into a
 			// managed one. Without it a failed physics query would return as if it had succeeded,
 			// leaving the heap result slots unwritten or stale.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -53,7 +53,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastAll__UnityEngineVector3_SystemSingle_UnityEngineVector3_SystemSingle__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -61,8 +61,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineVector3_SystemSingle_UnityEngineVector3_SystemSingle__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastAll__UnityEngineVector3_SystemSingle_UnityEngineVector3__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -81,8 +81,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineVector3_SystemSingle_UnityEngineVector3__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -93,7 +93,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -101,8 +101,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle_SystemInt32__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -120,8 +120,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle_SystemInt32__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -131,7 +131,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -139,8 +139,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle_SystemSingle__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -150,7 +150,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastAll__UnityEngineRay_SystemSingle__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -158,8 +158,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SphereCastAll__UnityEngineRay_SystemSingle__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -171,7 +171,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -179,8 +179,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -198,8 +198,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -209,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -217,8 +217,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __OverlapSphere__UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -237,8 +237,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapSphere__UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __OverlapSphere__UnityEngineVector3_SystemSingle_SystemInt32__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -256,8 +256,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapSphere__UnityEngineVector3_SystemSingle_SystemInt32__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __OverlapSphere__UnityEngineVector3_SystemSingle__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -275,8 +275,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___OverlapSphere__UnityEngineVector3_SystemSingle__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Simulate__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -295,8 +295,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___Simulate__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -307,7 +307,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SyncTransforms__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -315,8 +315,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___SyncTransforms__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -327,7 +327,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_reuseCollisionCallbacks__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -335,8 +335,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___get_reuseCollisionCallbacks__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -346,7 +346,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_reuseCollisionCallbacks__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -354,8 +354,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___set_reuseCollisionCallbacks__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -368,7 +368,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ComputePenetration__UnityEngineCollider_UnityEngineVector3_UnityEngineQuaternion_UnityEngineCollider_UnityEngineVector3_UnityEngineQuaternion_UnityEngineVector3Ref_SystemSingleRef__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = ((heap != null) ? heap.Pointer.ToPointer() : null);
 			ptr[1] = ((parameterAddresses != null) ? parameterAddresses.Pointer.ToPointer() : null);
@@ -376,8 +376,8 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = NativeMethodInfoPtr___ComputePenetration__UnityEngineCollider_UnityEngineVector3_UnityEngineQuaternion_UnityEngineCollider_UnityEngineVector3_UnityEngineQuaternion_UnityEngineVector3Ref_SystemSingleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
 			void* obj = (void*)intPtrNotNull;
 			void** ptr2 = ptr;
-			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(intPtr2, (IntPtr)obj, ptr2, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

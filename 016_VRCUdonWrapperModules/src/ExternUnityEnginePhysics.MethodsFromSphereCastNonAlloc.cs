@@ -19,9 +19,9 @@ namespace VRC.Udon.Wrapper.Modules
             // before any argument is marshalled, so the native call never sees a dead instance
             // pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            // ret starts at zero and stays zero unless the native call raises;
+            // exception starts at zero and stays zero unless the native call raises;
             // RaiseExceptionIfNecessary treats zero as success.
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two slots on the stack are enough for the heap and the address array; stackalloc
             // avoids a heap allocation per call, and the buffer lives only for this method, which
             // is all the synchronous invoke needs.
@@ -33,11 +33,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method takes exactly two arguments, heap then parameter addresses, so the
             // order of the two slots in __args must match its signature; swapping them would hand
             // the runtime the wrong object types.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
             // Without this check a managed exception thrown inside the native method would be
-            // silently lost, because il2cpp_runtime_invoke reports it only through ret instead of
+            // silently lost, because il2cpp_runtime_invoke reports it only through exception instead of
             // throwing.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -62,12 +62,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -77,12 +77,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -92,12 +92,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -106,12 +106,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckCapsule__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -121,12 +121,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -135,12 +135,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -149,12 +149,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -163,12 +163,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CheckBox__UnityEngineVector3_UnityEngineVector3__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CheckBox__UnityEngineVector3_UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -178,12 +178,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -192,12 +192,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion_SystemInt32__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -206,12 +206,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3_UnityEngineQuaternion__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -220,12 +220,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBox__UnityEngineVector3_UnityEngineVector3__UnityEngineColliderArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBox__UnityEngineVector3_UnityEngineVector3__UnityEngineColliderArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -235,12 +235,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -249,12 +249,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion_SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -263,12 +263,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ret = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapBoxNonAlloc__UnityEngineVector3_UnityEngineVector3_UnityEngineColliderArray_UnityEngineQuaternion__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

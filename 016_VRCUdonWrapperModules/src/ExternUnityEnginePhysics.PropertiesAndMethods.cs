@@ -16,13 +16,13 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// The getter is resolved through the object's virtual method table first, so an
 				// override in a native subclass is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// This must run before the returned pointer is read, since the pointer is not
 				// meaningful when the native call threw.
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is copied into a managed string here; a null native pointer is
 				// passed straight to the conversion.
 				return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -32,7 +32,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[CallerCount(0)]
 		public unsafe ExternUnityEnginePhysics(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEnginePhysics>.NativeClassPtr))
 		{
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Native runtime_invoke takes an array of argument pointers in declared order; slot 0
 			// is the component getter and slot 1 the blacklist, so swapping them passes each
 			// object where the other type is expected.
@@ -41,21 +41,21 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is invoked directly by its method pointer rather than through a
 			// virtual lookup, because a constructor has no vtable slot to resolve.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			// A native exception is reported only through num; without this check a failed
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			// A native exception is reported only through exception; without this check a failed
 			// constructor would leave a half-built object and return normally.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed, so it is unboxed and read through a pointer;
 			// reading intPtr itself would yield an address rather than the count.
 			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -65,11 +65,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr2 = intPtr;
 			UdonExternDelegate result;
 			// A null native pointer means no delegate matched the signature; it maps to null here
@@ -96,7 +96,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IgnoreRaycastLayer__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Exactly two slots are allocated because each of these externs takes only the heap
 			// and the address array; a larger count would pass an unread pointer.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -104,34 +104,34 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These externs are private on the native side, so they are called by their method
 			// pointer with no virtual lookup.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_IgnoreRaycastLayer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_IgnoreRaycastLayer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Errors from the native side, such as a bad heap address, surface here as a managed
 			// exception; the result slot on the heap may not have been written.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_DefaultRaycastLayers__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_DefaultRaycastLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_DefaultRaycastLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_AllLayers__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_AllLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_AllLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -142,24 +142,24 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CheckSphere__UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CheckSphere__UnityEngineVector3_SystemSingle__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -171,39 +171,39 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The hit array is filled in place on the native side, and the int written to the
 			// result slot is the number of entries filled, so slots past that count should not be
 			// read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -214,12 +214,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -230,36 +230,36 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -270,12 +270,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -286,14 +286,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// As with the other sweeps, the hit buffer is preallocated by the caller; hits beyond
 			// its length are not stored, and the count written back says how many were.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

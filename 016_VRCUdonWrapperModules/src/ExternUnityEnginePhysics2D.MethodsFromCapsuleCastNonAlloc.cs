@@ -24,13 +24,13 @@ namespace VRC.Udon.Wrapper.Modules
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Starts at zero. The runtime writes a native exception object here only if the call
             // throws.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The buffer must be fully written before this call, because the native side reads
             // both entries as its arguments.
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Turns a non-zero exception pointer into a managed exception. Without this, a native
             // failure would pass silently and the script would go on with unwritten result slots.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Same as the overload above, with one extra float argument. Its native method pointer
@@ -46,11 +46,11 @@ namespace VRC.Udon.Wrapper.Modules
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Must be reset per call, so an exception from an earlier call cannot be raised again.
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Raised only after the invoke returns, so any results the native side already stored
             // in the heap stay there when it throws.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Intersects a single ray and yields one hit. The ray and the hit travel through the heap
@@ -65,10 +65,10 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersection__UnityEngineRay__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersection__UnityEngineRay__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // A native error becomes a managed throw at this point, not a return code.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Adds a float argument to the single-hit ray intersection.
@@ -80,11 +80,11 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersection__UnityEngineRay_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersection__UnityEngineRay_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // The native result is discarded. The outcome reaches the script only through the
             // heap.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Adds a float and an int argument to the single-hit ray intersection.
@@ -98,9 +98,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Zero means no native exception. Any other value is a native exception object that is
             // raised below.
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersection__UnityEngineRay_SystemSingle_SystemInt32__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersection__UnityEngineRay_SystemSingle_SystemInt32__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Returns every hit along the ray as an array written to the heap.
@@ -113,10 +113,10 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionAll__UnityEngineRay__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionAll__UnityEngineRay__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Checked before returning, so callers never see a half-finished call as a success.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// All-hits variant with an extra float argument.
@@ -128,9 +128,9 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionAll__UnityEngineRay_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionAll__UnityEngineRay_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// All-hits variant with a float and an int argument.
@@ -142,11 +142,11 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The method pointer selects the native overload. A wrong pointer here would read the
             // heap slots with the wrong argument layout.
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionAll__UnityEngineRay_SystemSingle_SystemInt32__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionAll__UnityEngineRay_SystemSingle_SystemInt32__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Fills a caller-supplied hit array and returns an int. The array is the second argument,
@@ -161,11 +161,11 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionNonAlloc__UnityEngineRay_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionNonAlloc__UnityEngineRay_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Any native exception, including one caused by a null array in the heap, surfaces
             // here as a managed exception.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Non-allocating ray intersection with an extra float after the array.
@@ -177,9 +177,9 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionNonAlloc__UnityEngineRay_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionNonAlloc__UnityEngineRay_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Non-allocating ray intersection with a float and an int after the array.
@@ -191,11 +191,11 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionNonAlloc__UnityEngineRay_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRayIntersectionNonAlloc__UnityEngineRay_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Raised after the native call has finished writing to the caller's array, so entries
             // written before the failure are kept.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Returns the collider at a point, or whatever the native side stores when there is none.
@@ -209,9 +209,9 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Point overlap with an int argument added.
@@ -223,9 +223,9 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_SystemInt32__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_SystemInt32__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Point overlap with an int and a float argument.
@@ -237,9 +237,9 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_SystemInt32_SystemSingle__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_SystemInt32_SystemSingle__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Point overlap with an int and two floats, a separate native overload from the one-float
@@ -252,9 +252,9 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_SystemInt32_SystemSingle_SystemSingle__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_SystemInt32_SystemSingle_SystemSingle__UnityEngineCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Takes a contact filter and a collider array to fill, and returns an int. This is the
@@ -267,11 +267,11 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // A native failure propagates as a managed exception. The array may already hold
             // partial results when that happens.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// Returns all colliders at the point as a new array stored in the heap.
@@ -285,11 +285,11 @@ namespace VRC.Udon.Wrapper.Modules
             void* ptr2 = stackalloc void*[(int)2u];
             *(long*)((ulong)ptr2 + 0uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*)((ulong)ptr2 + 1uL * (ulong)sizeof(void*)) = (long)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = default(IntPtr);
-            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPointAll__UnityEngineVector2__UnityEngineCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref intPtr);
+            IntPtr exception = default(IntPtr);
+            void* ptr3 = (void*)UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapPointAll__UnityEngineVector2__UnityEngineCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // This is the last step. If the native side reports nothing, the method returns
             // without a value and the results stay in the heap.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // il2cpp_runtime_invoke writes the native exception object, if any, through this ref.
             // Zero means the call returned normally.
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             // This holds one pointer per native parameter, in declaration order: the heap first,
             // then the address array. The block lives on this stack frame, which covers the whole
             // invoke because the call returns before this method does.
@@ -38,11 +38,11 @@ namespace VRC.Udon.Wrapper.Modules
             // Every wrapper in this class has the same body and differs only in this method info
             // field. A copied method that keeps the old field silently calls the previous
             // overload.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
             // This must come straight after the invoke. It turns a non-zero exception pointer into
             // a managed exception; without it, a failure inside the physics query would return to
             // the caller as if it had succeeded.
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -52,12 +52,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -67,12 +67,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32_SystemSingle__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -83,12 +83,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32_SystemSingle_SystemSingle__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCapsuleNonAlloc__UnityEngineVector2_UnityEngineVector2_UnityEngineCapsuleDirection2D_SystemSingle_UnityEngineCollider2DArray_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -99,12 +99,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapCollider__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCollider__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCollider__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -114,12 +114,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineCollider2D_UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -129,12 +129,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineCollider2D_UnityEngineContactPoint2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -144,12 +144,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -160,24 +160,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineCollider2D_UnityEngineCollider2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetContacts__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -188,24 +188,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineRigidbody2D_UnityEngineContactPoint2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetContacts__UnityEngineRigidbody2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -215,24 +215,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineRigidbody2D_UnityEngineCollider2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetContacts__UnityEngineRigidbody2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineRigidbody2D_UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -244,12 +244,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -259,12 +259,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -275,12 +275,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr returnValuePointer = default;
+            IntPtr exception = default;
             var __args = stackalloc IntPtr[2];
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnValuePointer);
-            Il2CppException.RaiseExceptionIfNecessary(returnValuePointer);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCastNonAlloc__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -21,12 +21,12 @@ namespace VRC.Udon.Wrapper.Modules
     // The result is discarded; this only throws early if the wrapper has no native object, before
     // any native call is made.
     Il2CppObjectBaseToPtrNotNull(this);
-    IntPtr num = default(IntPtr);
-    // The getter takes no arguments, so the argument pointer is null. num stays zero unless the
+    IntPtr exception = default(IntPtr);
+    // The getter takes no arguments, so the argument pointer is null. exception stays zero unless the
     // native side reports an exception.
-    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
     // Must run before obj is used, because obj is not meaningful when the native call failed.
-    Il2CppException.RaiseExceptionIfNecessary(num);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
     // The module name comes back as a native string and is copied into a managed string here.
     return IL2CPP.Il2CppStringToManaged(obj);
    }

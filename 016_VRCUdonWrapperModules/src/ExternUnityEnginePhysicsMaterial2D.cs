@@ -17,14 +17,14 @@ namespace VRC.Udon.Wrapper.Modules
 				// This call only checks that the wrapper still has a native object behind it and
 				// throws if not; its result is not used.
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				System.IntPtr* parameters = null;
 				// The method is resolved through the object's virtual table first, so an override
 				// in a native subclass is the one that runs. The exception slot is filled by the
 				// runtime when the native code throws, and the next line turns it into a managed
 				// exception before the result is touched.
-				IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)parameters, ref intPtr);
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)parameters, ref exception);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The returned pointer is a native string and is converted to a managed string
 				// here; nothing else holds the native pointer afterwards.
 				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
 		public unsafe ExternUnityEnginePhysicsMaterial2D(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEnginePhysicsMaterial2D>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument order must match the native constructor's parameter order: component
 			// getter first, blacklist second.
 			IntPtr* ptr = stackalloc IntPtr[2]
@@ -214,8 +214,8 @@ namespace VRC.Udon.Wrapper.Modules
 			};
 			// The constructor is invoked directly by its method pointer, not through the virtual
 			// table, because constructors are not virtual.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -225,15 +225,15 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(String externFunctionSignature)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The managed string is converted to a native string so it can be passed as the single
 			// argument.
 			System.IntPtr* ptr = stackalloc System.IntPtr[1]
 {
 				UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
 			};
-			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the int boxed as an object, so it is unboxed and the value
 			// read from the box; a zero return pointer here would fault on the read.
 			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -246,13 +246,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(String externFunctionSignature)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[1]
 {
 				UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
 			};
-			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr intPtr3 = intPtr2;
 			UdonExternDelegate udonExternDelegate;
 			// A zero return pointer yields null rather than a delegate wrapper, so callers must
@@ -270,7 +270,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument order, heap first and address array second, must match the native
 			// method's parameters.
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
@@ -280,8 +280,8 @@ namespace VRC.Udon.Wrapper.Modules
 			};
 			// Private native methods are invoked directly by method pointer instead of through the
 			// virtual table.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -292,14 +292,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -310,14 +310,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -328,14 +328,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_bounciness__SystemSingle(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -346,14 +346,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_bounciness__SystemSingle__SystemVoid(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___set_bounciness__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___set_bounciness__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -363,14 +363,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_friction__SystemSingle(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___get_friction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___get_friction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -381,14 +381,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_friction__SystemSingle__SystemVoid(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___set_friction__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___set_friction__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -398,14 +398,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -415,14 +415,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -432,14 +432,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -449,14 +449,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_name__SystemString(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -466,14 +466,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_name__SystemString__SystemVoid(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -483,14 +483,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -500,14 +500,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			System.IntPtr* ptr = stackalloc System.IntPtr[2]
 {
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)heap),
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)parameterAddresses)
 			};
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

@@ -114,7 +114,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe   ExternUnityEnginePhysicsScene2D(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : 
 		this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEnginePhysicsScene2D>.NativeClassPtr))
 		{
-			var __0 = IntPtr.Zero;
+			var exception = IntPtr.Zero;
 			// Exactly two slots, in the order the native constructor declares them: the component
 			// getter, then the blacklist.
 			var __params = stackalloc void*[2];
@@ -122,8 +122,8 @@ namespace VRC.Udon.Wrapper.Modules
 			__params[1] = (void*)Il2CppObjectBaseToPtr(blacklist);
 			// The return value is ignored because the native constructor returns nothing. Only the
 			// exception pointer matters here.
-			var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), __params, ref __0);
-			Il2CppException.RaiseExceptionIfNecessary(__0);
+			var __retVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), __params, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

@@ -115,14 +115,14 @@ public class ExternUnityEnginePlayablesPlayableDirectorArray : Il2CppSystem.Obje
 		{
 			// Throws at once if this proxy has no native object, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			unsafe
 			{
 				// The method is looked up on the object's own class, so a native override is
 				// dispatched. The exception slot is checked before the result is converted, so a
 				// failed call raises instead of converting an undefined return.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero string pointer converts to null.
 				return IL2CPP.Il2CppStringToManaged(intPtr2);
 			}

@@ -14,18 +14,18 @@ namespace VRC.Udon.Wrapper.Modules
     /// </summary>
     public class ExternUnityEngineQualitySettings : Il2CppSystem.Object
     {
-        public unsafe string Name { [CallerCount(0)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe string Name { [CallerCount(0)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             // The getter is dispatched through the virtual method table of this instance, so an
             // override on the runtime type is the one that runs.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
             // A native exception is turned into a managed one before the returned string is read,
             // so a failed call never converts a stale pointer.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(ptr2); } }
 
         [CallerCount(0)]
         public unsafe ExternUnityEngineQualitySettings(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineQualitySettings>.NativeClassPtr))
-        { IntPtr ptr = default;
+        { IntPtr exception = default;
             // Both arguments travel as one array of two pointers, in parameter order: component
             // getter first, blacklist second. Swapping them would hand each native parameter the
             // wrong object.
@@ -34,28 +34,28 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The native constructor runs on the object allocated just above; if it throws, the
             // exception is raised below and the wrapper is left only partly built.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe Int32 GetExternFunctionParameterCount(string externFunctionSignature) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe Int32 GetExternFunctionParameterCount(string externFunctionSignature) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns a boxed Int32, so the result has to be unboxed before it
             // is read; the pointer is read without a null check, so a null box is not handled
             // here.
             return *(Int32*)(void*) IL2CPP.il2cpp_object_unbox(ptr2); }
 
         [CallerCount(0)]
-        public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             // A null native delegate comes back as null, so callers must check before invoking;
             // this is how an unavailable or refused signature shows up on the managed side.
-            Il2CppException.RaiseExceptionIfNecessary(ptr); IntPtr intPtr = ptr2; UdonExternDelegate udonExternDelegate; if (ptr2 == IntPtr.Zero) udonExternDelegate = null; else udonExternDelegate = new UdonExternDelegate(intPtr); return udonExternDelegate; }
+            Il2CppException.RaiseExceptionIfNecessary(exception); IntPtr intPtr = ptr2; UdonExternDelegate udonExternDelegate; if (ptr2 == IntPtr.Zero) udonExternDelegate = null; else udonExternDelegate = new UdonExternDelegate(intPtr); return udonExternDelegate; }
 
         private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 
@@ -93,86 +93,86 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ptr = IL2CPP.Il2CppObjectBaseToPtr(value); } }
 
         [CallerCount(0)]
-        public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This call goes straight to the resolved method, with no virtual lookup, because the
             // target is private.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __GetQualityLevel__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __GetQualityLevel__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetQualityLevel__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetQualityLevel__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __get_streamingMipmapsRenderersPerFrame__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __get_streamingMipmapsRenderersPerFrame__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_streamingMipmapsRenderersPerFrame__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_streamingMipmapsRenderersPerFrame__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __GetInstanceID__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         [CallerCount(0)]
-        public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr ptr = default;
+        public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<UInt32> parameterAddresses) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)ptrPtr + 1ul * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr); }
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         static ExternUnityEngineQualitySettings()
         {

@@ -99,14 +99,14 @@ namespace VRC.Udon.Wrapper.Modules
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				// The getter is resolved through the object's virtual table rather than called
 				// directly, so an override in a native subclass is the one that runs.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Any exception raised on the native side is rethrown here as a managed exception
 				// before the result is used. Without this check, a failed call would hand back a
 				// null or garbage string pointer.
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
@@ -115,7 +115,7 @@ namespace VRC.Udon.Wrapper.Modules
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public unsafe ExternUnityEngineRay(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineRay>.NativeClassPtr))
 		{
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Two pointer slots hold the arguments, component getter first and blacklist second.
 			// That order must match the native constructor's signature. Null arguments are passed
 			// as zero pointers.
@@ -125,8 +125,8 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method is invoked with the new object as the instance, which runs the
 			// native constructor body on the object allocated by the chained this(...) call.
 			// Arguments are passed as an array of native pointers in parameter order.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -138,11 +138,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns its int boxed, so the result is unboxed and read as a
 			// 32-bit value. This relies on the call having succeeded, which the exception check
 			// above ensures.
@@ -158,11 +158,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is wrapped only when it is non-zero.
 			IntPtr intPtr = num2;
 			IntPtr arg = num2;
@@ -179,7 +179,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineRay(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Slot order is heap first, then the address array, to match the native parameter
 			// list.
 			IntPtr* ptr = stackalloc IntPtr[2];
@@ -187,8 +187,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These methods are private on the native side and are called through their resolved
 			// method pointers directly, not through virtual dispatch.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineRay_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineRay_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -200,12 +200,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_origin__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_origin__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_origin__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -217,12 +217,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_origin__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_origin__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_origin__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -230,12 +230,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_direction__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_direction__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_direction__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -243,12 +243,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_direction__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_direction__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_direction__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -260,12 +260,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetPoint__SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetPoint__SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetPoint__SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -273,12 +273,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -290,12 +290,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -307,12 +307,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -320,12 +320,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -333,12 +333,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

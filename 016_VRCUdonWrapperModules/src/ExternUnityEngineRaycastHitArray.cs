@@ -117,13 +117,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws before any native call if the wrapper no longer points at a native
                 // object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // Name is dispatched virtually, so an override in a native subclass is the one
                 // that runs.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-                // A native exception is written to intPtr instead of crossing into managed code;
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                // A native exception is written to exception instead of crossing into managed code;
                 // this turns it into a managed throw before the result is used.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned value is a native string and is converted to a managed copy.
                 return IL2CPP.Il2CppStringToManaged(value);
             }
@@ -317,7 +317,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineRaycastHitArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineRaycastHitArray>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Two argument slots, in the order the native method declares them: the component
             // getter first, then the blacklist.
             IntPtr* ptr = stackalloc IntPtr[2];
@@ -325,20 +325,20 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Runs the native constructor on the object allocated by the chained this(...) call.
             // Until this returns, the native fields read by the properties below are not yet set.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The native method returns a boxed int, which is unboxed on the next lines.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Reads the int straight out of the box. This assumes the call returned a box; the
             // exception check above throws before this point on failure.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -348,13 +348,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The delegate is looked up by signature string on the native side; a signature it
             // does not know can come back as a zero pointer.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr value2 = value;
             UdonExternDelegate result;
             // A zero result becomes null, so callers must check before invoking.
@@ -373,473 +373,473 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineRaycastHitArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Slot order has to match the native signature: heap first, then the address array.
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, not via a virtual lookup, because the native method is private and
             // non-virtual.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRaycastHitArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Without this check a native failure would be silently ignored and the heap could be
             // left partly written.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Get__SystemInt32__UnityEngineRaycastHit(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRaycastHit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRaycastHit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Set__SystemInt32_UnityEngineRaycastHit__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRaycastHit__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRaycastHit__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHitArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -201,15 +201,15 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 			// Called only for its side effect: it throws if this wrapper no longer points at a
 			// native object, before any native call is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// Dispatch goes through the object's virtual method table, so an override on the
 			// native runtime type is honoured rather than the method resolved in the static
 			// constructor.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// Native exceptions come back through the out pointer rather than unwinding, so this
 			// check must follow every invoke; skipping it would return a meaningless result and
 			// lose the error.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string comes back as a null managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -223,7 +223,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	[CallerCount(0)]
 	public unsafe ExternUnityEngineRect(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineRect>.NativeClassPtr))
 	{
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// The argument block lives on the stack and holds only raw pointers, so it is valid just
 		// for the duration of this call.
 		IntPtr* arguments = stackalloc IntPtr[2];
@@ -231,20 +231,20 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		// decided by the native constructor.
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-		IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
 		// The managed signature string is converted to a new native string for each call.
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native result arrives boxed, so it is unboxed and read as a 32-bit integer; a null
 		// result here would be dereferenced, since there is no zero check as there is for
 		// reference results.
@@ -255,13 +255,13 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 		// Virtual dispatch, as for the name getter, so the lookup uses the runtime type's
 		// override.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr3 = intPtr2;
 		VRC.Udon.Common.Delegates.UdonExternDelegate result;
 		// A signature with no matching delegate returns null instead of a wrapper around a zero
@@ -288,16 +288,16 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		// As in every heap operation below, this throws first if the wrapper has lost its native
 		// object, so nothing is sent to the runtime for a dead instance.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 		// The returned pointer is kept but never used: all results of these operations travel
 		// through the heap, not through the return value.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		// Any failure inside the native operation, including a bad heap address, surfaces here as
 		// a managed exception after the invoke returns.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -307,12 +307,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __ctor__UnityEngineVector2_UnityEngineVector2__UnityEngineRect(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineVector2_UnityEngineVector2__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineVector2_UnityEngineVector2__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -322,12 +322,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __ctor__UnityEngineRect__UnityEngineRect(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineRect__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineRect__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -338,24 +338,24 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __op_Inequality__UnityEngineRect_UnityEngineRect__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Inequality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Inequality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __op_Equality__UnityEngineRect_UnityEngineRect__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Equality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Equality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -366,12 +366,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __get_zero__UnityEngineRect(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_zero__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_zero__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -382,12 +382,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __MinMaxRect__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___MinMaxRect__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___MinMaxRect__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -398,12 +398,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __Set__SystemSingle_SystemSingle_SystemSingle_SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Set__SystemSingle_SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Set__SystemSingle_SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -415,72 +415,72 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __get_x__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_x__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_x__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_x__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_y__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_y__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_y__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_y__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_position__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_position__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_position__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_position__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_position__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_position__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -491,36 +491,36 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __get_center__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_center__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_center__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_center__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_center__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_center__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_min__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_min__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_min__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -531,36 +531,36 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __set_min__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_min__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_min__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_max__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_max__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_max__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_max__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_max__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_max__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -570,84 +570,84 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __get_width__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_width__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_width__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_width__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_width__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_width__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_height__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_height__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_size__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_size__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_size__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_size__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_size__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_size__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_xMin__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -658,96 +658,96 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __set_xMin__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_yMin__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_yMin__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_xMax__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_xMax__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __get_yMax__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __set_yMax__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __Contains__UnityEngineVector2__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -758,12 +758,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __Contains__UnityEngineVector3__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -774,24 +774,24 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __Contains__UnityEngineVector3_SystemBoolean__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __Overlaps__UnityEngineRect__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -802,12 +802,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __Overlaps__UnityEngineRect_SystemBoolean__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -818,12 +818,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __NormalizedToPoint__UnityEngineRect_UnityEngineVector2__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___NormalizedToPoint__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___NormalizedToPoint__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -834,12 +834,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __PointToNormalized__UnityEngineRect_UnityEngineVector2__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___PointToNormalized__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___PointToNormalized__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -850,12 +850,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -866,36 +866,36 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __Equals__UnityEngineRect__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
 	public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -905,12 +905,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __ToString__SystemString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>
@@ -920,12 +920,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 	public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	/// <summary>

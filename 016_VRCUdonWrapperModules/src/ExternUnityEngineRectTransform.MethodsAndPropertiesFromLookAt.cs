@@ -20,22 +20,22 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // Must start as zero; the runtime writes an exception pointer here only when the call
             // fails, and a non-zero start would read as a failure.
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two slots, one for each argument in declaration order; the native signature takes
             // exactly the heap and the address array, so the count and order must match it.
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             // Null-tolerant conversion, unlike the one used for this: a null heap is passed on as
-            // a zero pointer and any failure it causes comes back through num.
+            // a zero pointer and any failure it causes comes back through exception.
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
             // The native method reads its arguments from the heap at the addresses in
             // parameterAddresses and writes any result back there; the return pointer is not used
             // because every method here returns void.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
             // The native call never throws by itself: a managed exception raised inside it only
-            // lands in num, so this check must follow the invoke directly or failures pass
+            // lands in exception, so this check must follow the invoke directly or failures pass
             // silently.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -46,12 +46,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -61,12 +61,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __LookAt__UnityEngineVector3__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -77,12 +77,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformDirection__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -93,12 +93,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __InverseTransformDirection__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -124,12 +124,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -140,12 +140,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformVector__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -156,12 +156,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -172,12 +172,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __InverseTransformVector__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -187,12 +187,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -202,12 +202,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformPoint__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -217,12 +217,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -232,12 +232,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __InverseTransformPoint__UnityEngineVector3__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -247,12 +247,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -263,12 +263,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_root__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_root__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_root__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -279,12 +279,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_childCount__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_childCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_childCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -294,12 +294,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __DetachChildren__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___DetachChildren__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___DetachChildren__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -310,12 +310,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetAsFirstSibling__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrPtr = stackalloc IntPtr[2];
             intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsFirstSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsFirstSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

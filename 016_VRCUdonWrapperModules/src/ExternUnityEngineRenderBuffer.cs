@@ -33,15 +33,15 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr ptr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* intPtr = null;
                 // Dispatch goes through il2cpp_object_get_virtual_method so that an override on
                 // the runtime type of this object is called, not only the method found on this
                 // class.
-                IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-                // Any exception raised inside the native call is returned through ptr instead of
+                IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                // Any exception raised inside the native call is returned through exception instead of
                 // unwinding, so it must be checked here before the result is used.
-                illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                illib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a managed copy before returning; a zero
                 // result comes back as null.
                 return illib.IL2CPP.Il2CppStringToManaged(num);
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
         [illib.Attributes.CallerCount(0)]
         public unsafe ExternUnityEngineRenderBuffer(global::VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, global::VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(illib.IL2CPP.il2cpp_object_new(illib.Il2CppClassPointerStore<ExternUnityEngineRenderBuffer>.NativeClassPtr))
         {
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Argument slots must match the order of the native constructor's parameters:
             // component getter first, then blacklist.
             IntPtr* intPtr = stackalloc IntPtr[2];
@@ -58,8 +58,8 @@ namespace VRC.Udon.Wrapper.Modules
             intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Constructors are not virtual, so the method pointer is invoked directly without a
             // virtual lookup.
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
@@ -67,13 +67,13 @@ namespace VRC.Udon.Wrapper.Modules
             // This call's result is discarded; it is made so that a wrapper with no native object
             // fails before any argument is converted.
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             // The managed string is copied into a native string for the call; a signature not
             // known to the module is handled on the native side, not here.
             intPtr[0] = illib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns the Int32 boxed, so the result is unboxed and read in
             // place; a null result here would be dereferenced, as nothing checks it.
             return *(int*)illib.IL2CPP.il2cpp_object_unbox(num);
@@ -82,11 +82,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe global::VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = illib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr value = num;
             Udon_Common_Delegates.UdonExternDelegate result;
             // A zero pointer means the native side returned no delegate for this signature, which
@@ -105,7 +105,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, illib.Il2CppStructArray<uint> parameterAddresses)
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Slot order must match the native parameter list: heap first, then the array of heap
             // addresses.
             IntPtr* intPtr = stackalloc IntPtr[2];
@@ -113,41 +113,41 @@ namespace VRC.Udon.Wrapper.Modules
             intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method writes its result into the heap at one of the given addresses and
             // returns nothing, so the returned pointer is ignored.
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
         public unsafe void __ToString__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, illib.Il2CppStructArray<uint> parameterAddresses)
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, illib.Il2CppStructArray<uint> parameterAddresses)
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
         public unsafe void __GetType__SystemType(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, illib.Il2CppStructArray<uint> parameterAddresses)
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
-            illib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
         /// The class pointer must be found and its native class initialised before any field or

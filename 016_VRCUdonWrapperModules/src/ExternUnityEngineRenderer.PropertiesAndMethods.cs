@@ -18,7 +18,7 @@ namespace VRC.Udon.Wrapper.Modules
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// This receives the native exception pointer, if any. It must start at zero so that
 			// RaiseExceptionIfNecessary below only throws when the invoked method actually set it.
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// There are exactly two slots, heap then parameterAddresses. This order must match the
 			// native parameter list (IUdonHeap, uint[]) named in the method-info field. Swapping
 			// them would pass each object as the wrong type.
@@ -28,10 +28,10 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method returns void, so the returned pointer carries nothing useful and
 			// is never read. The bounds value reaches the script only through the heap slot named
 			// in parameterAddresses.
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// This turns a managed exception raised inside the native call into a thrown exception
 			// here. Without it, a failure would pass silently and leave the heap slot unchanged.
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -43,14 +43,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __HasPropertyBlock__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The stackalloc memory lives only until this method returns. That is enough because
 			// il2cpp_runtime_invoke has finished using the argument block by the time it returns.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___HasPropertyBlock__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___HasPropertyBlock__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -62,15 +62,15 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The number and order of the block and any index are read by the native side from
 			// parameterAddresses. This wrapper passes the array through without checking its
 			// length.
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -81,12 +81,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -97,12 +97,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -113,12 +113,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -128,12 +128,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_enabled__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -144,12 +144,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_enabled__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -159,12 +159,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_isVisible__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isVisible__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isVisible__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -175,12 +175,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_shadowCastingMode__UnityEngineRenderingShadowCastingMode(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_shadowCastingMode__UnityEngineRenderingShadowCastingMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_shadowCastingMode__UnityEngineRenderingShadowCastingMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -191,12 +191,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_shadowCastingMode__UnityEngineRenderingShadowCastingMode__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_shadowCastingMode__UnityEngineRenderingShadowCastingMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_shadowCastingMode__UnityEngineRenderingShadowCastingMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -206,12 +206,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_receiveShadows__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_receiveShadows__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_receiveShadows__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -221,12 +221,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_receiveShadows__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_receiveShadows__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_receiveShadows__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -236,12 +236,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -251,12 +251,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -266,12 +266,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_lightProbeUsage__UnityEngineRenderingLightProbeUsage(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightProbeUsage__UnityEngineRenderingLightProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_lightProbeUsage__UnityEngineRenderingLightProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -281,12 +281,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_lightProbeUsage__UnityEngineRenderingLightProbeUsage__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightProbeUsage__UnityEngineRenderingLightProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_lightProbeUsage__UnityEngineRenderingLightProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -296,12 +296,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -312,12 +312,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)0 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + checked((ulong)(nuint)1 * (ulong)unchecked((uint)sizeof(IntPtr)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(obj);
+			IntPtr il2cpp_runtime_invoke = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_reflectionProbeUsage__UnityEngineRenderingReflectionProbeUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

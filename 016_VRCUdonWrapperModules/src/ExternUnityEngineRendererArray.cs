@@ -169,15 +169,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // Called only for its null check, so a null or released wrapper throws before any
                 // native call is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* param = null;
                 // The getter is virtual, so the concrete override is looked up on this object's
                 // runtime class before invoking. It takes no arguments, so a null argument array
                 // is passed.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
                 // Any native exception is rethrown here, before the result pointer is turned into
                 // a string.
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(result);
             }
         }
@@ -191,26 +191,26 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineRendererArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineRendererArray>.NativeClassPtr))
         {
 
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Constructors are not dispatched virtually, so the method pointer is invoked
             // directly.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe System.Int32 GetExternFunctionParameterCount(System.String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[1];
             param[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as in Name, so an override on a derived native class is honoured.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Runs only after the exception check, so a failed call never unboxes an invalid
             // result.
             return *(int*) IL2CPP.il2cpp_object_unbox(result);
@@ -220,12 +220,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[1];
             param[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch on this instance, passing the native copy of the signature string.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
         }
         
@@ -233,472 +233,472 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineRendererArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These private entries are invoked directly, without virtual lookup. The heap and
             // address array are passed as raw pointers, with null becoming zero.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRendererArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRendererArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
             // A native exception, such as a bad index or bad address, surfaces here as a managed
             // exception after the heap may have been partly touched.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __Set__SystemInt32_UnityEngineRenderer__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __Get__SystemInt32__UnityEngineRenderer(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>

@@ -22,7 +22,7 @@ namespace VRC.Udon.Wrapper.Modules
             // This receives the native exception object from il2cpp_runtime_invoke. It must start
             // at zero, because any non-zero value left here afterwards is treated as a raised
             // exception.
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             // The argument block holds exactly two entries because the native signature takes two
             // arguments, the heap and the slot array. The block is on the stack, so it lives only
             // until this method returns, and the native side must not keep it.
@@ -33,10 +33,10 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method is a void instance method, so the returned pointer carries no
             // result. Any output reaches the script only through the heap slots.
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // This must come straight after the invoke. It turns a native exception into a managed
             // throw, so a failing native call never returns normally.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Cast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -63,12 +63,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Cast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -79,12 +79,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_position__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_position__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_position__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_position__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_position__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_position__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -111,12 +111,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_rotation__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_rotation__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_rotation__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -126,12 +126,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_rotation__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_rotation__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_rotation__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -142,12 +142,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __MovePosition__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___MovePosition__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___MovePosition__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -158,12 +158,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __MoveRotation__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___MoveRotation__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___MoveRotation__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -174,12 +174,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_velocity__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_velocity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_velocity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_velocity__UnityEngineVector2__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_velocity__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_velocity__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -205,12 +205,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_angularVelocity__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_angularVelocity__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_angularVelocity__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -220,12 +220,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_angularVelocity__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_angularVelocity__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_angularVelocity__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -236,12 +236,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_useAutoMass__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_useAutoMass__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_useAutoMass__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -252,12 +252,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_useAutoMass__SystemBoolean__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_useAutoMass__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_useAutoMass__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -267,12 +267,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_mass__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_mass__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_mass__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -283,12 +283,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_mass__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_mass__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_mass__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -300,12 +300,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_sharedMaterial__UnityEnginePhysicsMaterial2D(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicsMaterial2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicsMaterial2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -316,12 +316,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr intPtr = default;
+            System.IntPtr exception = default;
             System.IntPtr* ptr = stackalloc System.IntPtr[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRigidbody2D.NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -21,14 +21,14 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives a native exception object if the invoked method throws. It starts as zero
             // so that a normal return leaves nothing to raise.
-            IntPtr ptr = default;
+            IntPtr exception = default;
             // The argument block has exactly two slots, matching the native signature (IUdonHeap,
             // uint[]). Adding a parameter to the native side would need this size and the slot
             // writes changed together. The block lives on the stack, so it is only valid until
             // this method returns, and the invoke is synchronous.
             IntPtr* __args = stackalloc IntPtr[2];
             // The heap is passed as a raw object pointer, not checked for null. A null heap
-            // reaches the native method as a zero pointer, and any failure comes back through ptr.
+            // reaches the native method as a zero pointer, and any failure comes back through exception.
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             // The address array is passed the same way. Its length and order must match what the
             // native overload expects, for example one input address followed by one result
@@ -37,11 +37,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The instance pointer is fetched again rather than reused from the earlier check. The
             // method-info pointer selects the exact native overload, so each wrapper below must
             // keep its own matching pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
             // Turns a native exception into a managed one after the call. If this step were
             // removed, script errors would be silently dropped and the result slot could be left
             // unwritten.
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -51,12 +51,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -67,12 +67,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -83,12 +83,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __AddTorque__SystemSingle__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddTorque__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddTorque__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -99,12 +99,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __AddTorque__SystemSingle_UnityEngineForceMode2D__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddTorque__SystemSingle_UnityEngineForceMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___AddTorque__SystemSingle_UnityEngineForceMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -115,12 +115,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetPoint__UnityEngineVector2__UnityEngineVector2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPoint__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPoint__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -130,12 +130,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetRelativePoint__UnityEngineVector2__UnityEngineVector2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRelativePoint__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRelativePoint__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -145,12 +145,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetVector__UnityEngineVector2__UnityEngineVector2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVector__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVector__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -160,12 +160,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetRelativeVector__UnityEngineVector2__UnityEngineVector2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRelativeVector__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRelativeVector__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -175,12 +175,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetPointVelocity__UnityEngineVector2__UnityEngineVector2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPointVelocity__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPointVelocity__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetRelativePointVelocity__UnityEngineVector2__UnityEngineVector2(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRelativePointVelocity__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetRelativePointVelocity__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -207,12 +207,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -222,12 +222,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineContactPoint2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -237,12 +237,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -253,12 +253,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineCollider2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -268,12 +268,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetContacts__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -284,12 +284,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetAttachedColliders__UnityEngineCollider2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetAttachedColliders__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetAttachedColliders__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -300,12 +300,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, global::UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
         {            
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr = default;
+            IntPtr exception = default;
             IntPtr* __args = stackalloc IntPtr[2];
             __args[0] = ((IL2CPP.Il2CppObjectBaseToPtr(heap)));
             __args[1] = ((IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ptr);
-            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Cast__UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

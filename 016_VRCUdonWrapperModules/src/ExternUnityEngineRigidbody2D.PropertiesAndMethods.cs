@@ -20,7 +20,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The invoke fills this out-slot with a native exception pointer. It stays zero when
             // the call succeeds.
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             // The argument block is on the stack. It is only valid for the length of this call, so
             // the native side must not keep the pointer.
             void** ptr = stackalloc void*[2];
@@ -33,12 +33,12 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method receives this object's pointer and the two-slot argument block.
             // Any managed exception thrown on the native side is not raised here. It is stored in
-            // intPtr for the next line to check.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_constraints__UnityEngineRigidbodyConstraints2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            // exception for the next line to check.
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_constraints__UnityEngineRigidbodyConstraints2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             // This must run straight after the invoke. Without it, a native failure such as a bad
             // heap address or a destroyed body would pass silently, and the script would carry on
             // as if the call had worked.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -50,12 +50,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_constraints__UnityEngineRigidbodyConstraints2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_constraints__UnityEngineRigidbodyConstraints2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_constraints__UnityEngineRigidbodyConstraints2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -66,12 +66,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsSleeping__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsSleeping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsSleeping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -82,12 +82,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsAwake__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsAwake__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsAwake__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -97,12 +97,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Sleep__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Sleep__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Sleep__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -112,12 +112,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __WakeUp__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WakeUp__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WakeUp__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -127,12 +127,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_simulated__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_simulated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_simulated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -142,12 +142,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_simulated__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_simulated__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_simulated__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -157,12 +157,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_interpolation__UnityEngineRigidbodyInterpolation2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_interpolation__UnityEngineRigidbodyInterpolation2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_interpolation__UnityEngineRigidbodyInterpolation2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -172,12 +172,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_interpolation__UnityEngineRigidbodyInterpolation2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_interpolation__UnityEngineRigidbodyInterpolation2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_interpolation__UnityEngineRigidbodyInterpolation2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -187,12 +187,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_sleepMode__UnityEngineRigidbodySleepMode2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sleepMode__UnityEngineRigidbodySleepMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sleepMode__UnityEngineRigidbodySleepMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -202,12 +202,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_sleepMode__UnityEngineRigidbodySleepMode2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sleepMode__UnityEngineRigidbodySleepMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sleepMode__UnityEngineRigidbodySleepMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -217,12 +217,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_collisionDetectionMode__UnityEngineCollisionDetectionMode2D(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_collisionDetectionMode__UnityEngineCollisionDetectionMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_collisionDetectionMode__UnityEngineCollisionDetectionMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -232,12 +232,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_collisionDetectionMode__UnityEngineCollisionDetectionMode2D__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_collisionDetectionMode__UnityEngineCollisionDetectionMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_collisionDetectionMode__UnityEngineCollisionDetectionMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -248,12 +248,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_attachedColliderCount__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -263,12 +263,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouching__UnityEngineCollider2D__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -279,12 +279,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -295,12 +295,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouching__UnityEngineContactFilter2D__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -311,12 +311,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsTouchingLayers__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default;
+            IntPtr exception = default;
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

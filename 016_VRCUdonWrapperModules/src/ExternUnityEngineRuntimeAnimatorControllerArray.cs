@@ -240,7 +240,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineRuntimeAnimatorControllerArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             // Receives a native exception pointer. It stays zero if the call completes normally.
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The argument block lives on the stack only for this call. The native side must not
             // keep it past the invoke.
             IntPtr* __2 = stackalloc IntPtr[2];
@@ -252,10 +252,10 @@ namespace VRC.Udon.Wrapper.Modules
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
             // Invoked directly through the stored handle with no virtual lookup, so exactly this
             // overload runs.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRuntimeAnimatorControllerArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRuntimeAnimatorControllerArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
             // Rethrows any native exception as managed. Without this check a failed operation
             // would look successful.
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -265,12 +265,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __Set__SystemInt32_UnityEngineRuntimeAnimatorController__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRuntimeAnimatorController__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRuntimeAnimatorController__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -279,12 +279,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __Get__SystemInt32__UnityEngineRuntimeAnimatorController(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRuntimeAnimatorController_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRuntimeAnimatorController_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -293,12 +293,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -307,12 +307,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -321,12 +321,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -335,12 +335,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -349,12 +349,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -363,12 +363,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -377,12 +377,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -391,12 +391,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -406,12 +406,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -420,12 +420,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -434,12 +434,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -448,12 +448,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -462,12 +462,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -476,12 +476,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -490,12 +490,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -504,12 +504,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -518,12 +518,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -532,12 +532,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -546,12 +546,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -560,12 +560,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -574,12 +574,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -588,12 +588,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -602,12 +602,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -616,12 +616,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -630,12 +630,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -644,12 +644,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -658,12 +658,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -672,12 +672,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -686,12 +686,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -700,12 +700,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -714,12 +714,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -728,12 +728,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -742,12 +742,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -756,12 +756,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -770,12 +770,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -784,12 +784,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             __2[0] = heap == null ? IntPtr.Zero : heap.Pointer;
             __2[1] = parameterAddresses == null ? IntPtr.Zero : parameterAddresses.Pointer;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -800,7 +800,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineRuntimeAnimatorControllerArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineRuntimeAnimatorControllerArray>.NativeClassPtr))
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[2];
             // A null component getter or blacklist is passed as a zero pointer and is not rejected
             // here. Whether the native constructor accepts that is decided on the native side.
@@ -809,23 +809,23 @@ namespace VRC.Udon.Wrapper.Modules
             // The instance pointer comes from the allocation in the chained constructor. If the
             // native constructor throws, the wrapper has already been created around a half-built
             // object.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, this.Pointer, (void**) __2, ref __0);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, this.Pointer, (void**) __2, ref exception);
             // Native exceptions come back through the out slot rather than as managed throws. This
             // check turns them into a managed exception, so it must stay directly after the
             // invoke.
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         public unsafe string Name { [CallerCount(0)]
             get
             {
-                IntPtr __0 = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The handle is resolved against the runtime object on every call, so an override
                 // in a subclass of the native type is the one that runs. Invoking the base handle
                 // directly would skip that override. The getter takes no arguments, so a null
                 // argument array is passed.
-                var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), this.Pointer, (void**) null, ref __0);
-                Il2CppException.RaiseExceptionIfNecessary(__0);
+                var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), this.Pointer, (void**) null, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The returned native string is converted into a fresh managed string. A zero
                 // result is handed to the converter unchanged.
                 return IL2CPP.Il2CppStringToManaged(__1);
@@ -839,15 +839,15 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[1];
             // The managed signature is copied into a new native string for the call. A signature
             // that differs in any character is a different key to the native lookup.
             __2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This call is virtual for the same reason as the name getter, so the most derived
             // implementation answers.
-            var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed, and its payload is read straight through the unboxed
             // pointer. This assumes the native call always returns a boxed int. There is no zero
             // check before the read.
@@ -861,11 +861,11 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            IntPtr __0 = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* __2 = stackalloc IntPtr[1];
             __2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), this.Pointer, (void**) __2, ref __0);
-            Il2CppException.RaiseExceptionIfNecessary(__0);
+            var __1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), this.Pointer, (void**) __2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means the native side returned no delegate, and it surfaces as null.
             // Callers must handle null before invoking.
             return __1 == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(__1);

@@ -28,7 +28,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The native call sets this to the thrown exception object, or leaves it at zero when
             // the call succeeds.
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The buffer has exactly two slots because the native signature takes the heap and
             // then the address array. Changing the count or the order would pass the wrong
             // pointers to the native side.
@@ -38,10 +38,10 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method returns void, so the returned pointer is unused. Any value read or
             // written travels through the heap at the given parameter addresses, not through this
             // return value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___BakeMesh__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___BakeMesh__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // Without this line a native failure would go unnoticed, and the script would carry on
             // as if the call had worked.
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -52,12 +52,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_localBounds__UnityEngineBounds(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_localBounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_localBounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -68,12 +68,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_localBounds__UnityEngineBounds__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_localBounds__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_localBounds__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -83,12 +83,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_lightmapIndex__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -99,12 +99,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_lightmapIndex__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -115,12 +115,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_realtimeLightmapIndex__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -130,12 +130,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_realtimeLightmapIndex__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -145,12 +145,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_lightmapScaleOffset__UnityEngineVector4(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -160,12 +160,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_lightmapScaleOffset__UnityEngineVector4__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -175,12 +175,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_realtimeLightmapScaleOffset__UnityEngineVector4(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -206,12 +206,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_materials__UnityEngineMaterialArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_materials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_materials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -222,12 +222,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_materials__UnityEngineMaterialArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_materials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_materials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -237,12 +237,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_material__UnityEngineMaterial(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -252,12 +252,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_material__UnityEngineMaterial__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -268,12 +268,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_sharedMaterial__UnityEngineMaterial(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -284,12 +284,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_sharedMaterial__UnityEngineMaterial__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -299,12 +299,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_sharedMaterials__UnityEngineMaterialArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -315,12 +315,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_sharedMaterials__UnityEngineMaterialArray__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr value = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref value);
-            Il2CppException.RaiseExceptionIfNecessary(value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -112,13 +112,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Fails early if this wrapper has no native object, before any native call is
                 // made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var val = default(IntPtr);
+                var exception = default(IntPtr);
                 var ptr = (IntPtr*) null;
                 // The method is resolved through the object's own virtual table, so a native
                 // subclass override is the one that runs. A null argument pointer is passed
                 // because the getter takes no arguments.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-                Il2CppException.RaiseExceptionIfNecessary(val);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted to a managed copy for the caller.
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineTextureArray(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineTextureArray>.NativeClassPtr))
         {
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             // Two pointer-sized slots hold the argument list: 2 * sizeof(IntPtr) / sizeof(IntPtr)
             // = 2 entries. Slot 0 holds the component getter and slot 1 the blacklist, in the
             // order of the native constructor's parameters.
@@ -135,22 +135,22 @@ namespace VRC.Udon.Wrapper.Modules
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked directly rather than through a virtual lookup.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            // Any exception thrown on the native side comes back in val and is rethrown here as a
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            // Any exception thrown on the native side comes back in exception and is rethrown here as a
             // managed exception. Skipping this check would let a failed construction pass
             // silently.
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(1 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native side returns the count boxed, so it is unboxed and read as a 4-byte int.
             return *(int*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -159,11 +159,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(1 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             var result = intPtr;
             UdonExternDelegate result2;
             // A zero pointer means no delegate was returned, so callers must handle null.
@@ -183,7 +183,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ctor__SystemInt32__UnityEngineTextureArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             // Same two-slot argument layout as the constructor: slot 0 is the heap, slot 1 is the
             // address array.
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
@@ -191,466 +191,466 @@ namespace VRC.Udon.Wrapper.Modules
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Unlike Name and the GetExtern methods, these entries invoke the handle directly with
             // no virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTextureArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTextureArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // A native exception, such as a bad index or a type mismatch raised on the native
             // side, surfaces here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Set__SystemInt32_UnityEngineTexture__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Get__SystemInt32__UnityEngineTexture(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var val = default(IntPtr);
+            var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(2 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -14,29 +14,29 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// Throws on a null wrapper before any native call is made.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots, in the native method's parameter order: heap first, then the address
 			// array; a reordered slot would hand the wrong object to each parameter.
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTrailRenderer.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			// Any native error lands in intPtr2 rather than being thrown, so this call is what
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTrailRenderer.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			// Any native error lands in exception rather than being thrown, so this call is what
 			// surfaces it as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native method returns void, so intPtr3 carries nothing useful.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTrailRenderer.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTrailRenderer.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 	#pragma warning restore CS1591

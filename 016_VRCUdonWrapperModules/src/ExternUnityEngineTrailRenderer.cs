@@ -189,16 +189,16 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The runtime writes the pointer of any thrown native exception into this out
                 // slot. It stays IntPtr.Zero when the call completes normally.
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* param = null;
                 // The method is resolved against the runtime class of this object, not taken
                 // straight from the stored handle, so an override in a native subclass is the one
                 // that runs. The argument array is null because the getter takes no parameters.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
                 // This check must come before the result is touched. When the native call throws,
                 // the runtime writes the exception into zero and the returned pointer carries no
                 // usable value. This line turns that exception into a managed one.
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The string is converted from the native pointer only after the exception check
                 // has passed.
                 return IL2CPP.Il2CppStringToManaged(num);
@@ -217,12 +217,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // This is the same early not-null check as in Name. Because it has already passed,
                 // the lookup below can use the unchecked Il2CppObjectBaseToPtr.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* param = null;
                 // The call pattern is the same as in Name: a virtual lookup, no arguments, and an
                 // exception slot that is checked on the next line.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // intPtr2 holds the same pointer as intPtr. The wrapper built from it refers to
                 // the native Type object rather than copying it.
                 IntPtr intPtr2 = intPtr;
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineTrailRenderer(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineTrailRenderer>.NativeClassPtr))
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two slots are allocated, one for each native constructor parameter. The slot order
             // must match the native signature, with componentGetter first and blacklist second.
             // Swapping them would pass each object where the other is expected. The stack memory
@@ -263,11 +263,11 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The stored handle is invoked directly, without a virtual lookup, because a
             // constructor is bound to this exact class.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // A native failure in the constructor surfaces here as a managed exception thrown from
             // the new expression. In that case the allocated native object is never handed back to
             // the caller.
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             // Receives the native exception object, if any. It must start at zero so that a call
             // that leaves it untouched counts as success.
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Reserves one pointer-sized slot per native parameter: 2 * 8 = 16 bytes in a 64-bit
             // process, or 2 * 4 = 8 in a 32-bit one. The slot count must equal the native method's
             // parameter count, and slot order must follow its signature, heap first.
@@ -29,10 +29,10 @@ namespace VRC.Udon.Wrapper.Modules
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The native method returns void, so the returned pointer carries no value. Any result
             // goes back through the heap.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             // This turns a non-zero exception pointer into a managed exception. It has to run
             // before the method returns, or a native failure would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Non-null check on this wrapper. It runs again inside the invoke call below, so both
             // places must stay non-null.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Same two-slot buffer as the other entry points. The unsigned multiply and checked
             // cast give the same 16 bytes on 64-bit.
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
@@ -54,20 +54,20 @@ namespace VRC.Udon.Wrapper.Modules
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The method-info pointer picks the overload. Pairing a wrapper with the wrong pointer
             // would make the native side read the heap slots with the wrong layout.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Translate__SystemSingle_SystemSingle_SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -80,12 +80,12 @@ namespace VRC.Udon.Wrapper.Modules
             // parameterAddresses is turned into a zero pointer by the conversions below, with no
             // managed error.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -95,12 +95,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineTransform__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -111,24 +111,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Rotate__UnityEngineVector3_UnityEngineSpace__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Rotate__UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -138,24 +138,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Rotate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Rotate__SystemSingle_SystemSingle_SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -165,24 +165,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Rotate__UnityEngineVector3_SystemSingle_UnityEngineSpace__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Rotate__UnityEngineVector3_SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -193,12 +193,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __RotateAround__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___RotateAround__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___RotateAround__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -209,24 +209,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __LookAt__UnityEngineTransform_UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __LookAt__UnityEngineTransform__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -236,24 +236,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __LookAt__UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -266,14 +266,14 @@ namespace VRC.Udon.Wrapper.Modules
             // The check happens before the buffer is built, so a missing native object never
             // reaches il2cpp_runtime_invoke with a partly filled argument array.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             // If the native call raises, the output heap slot may be left untouched, so callers
             // should not read it after an exception.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -284,14 +284,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-            IntPtr num = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref num);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             // Errors are rethrown here, with the same handling as every other entry point in this
             // class.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Receives any exception raised natively; it stays zero when the call completes
 			// normally.
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// The argument block must match the native signature (IUdonHeap, uint[]) in count and
 			// order: heap first, addresses second. Swapping or dropping an entry hands the native
 			// method the wrong object.
@@ -35,10 +35,10 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = intPtr2;
 			// The result of the comparison is not returned here; it is written by the native
 			// method into the heap slot named in parameterAddresses.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			// Must run after every invoke: a native exception is only reported through obj, and
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			// Must run after every invoke: a native exception is only reported through exception, and
 			// skipping this check would let a failed call return as if it had succeeded.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -46,12 +46,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -59,12 +59,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___IsChildOf__UnityEngineTransform__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___IsChildOf__UnityEngineTransform__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -76,12 +76,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_hasChanged__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_hasChanged__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -93,12 +93,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_hasChanged__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_hasChanged__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -110,12 +110,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -127,12 +127,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___GetChild__SystemInt32__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___GetChild__SystemInt32__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -144,12 +144,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_hierarchyCapacity__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_hierarchyCapacity__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -157,12 +157,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_hierarchyCapacity__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_hierarchyCapacity__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -170,12 +170,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_hierarchyCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_hierarchyCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -187,12 +187,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_position__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_position__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -200,12 +200,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_position__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_position__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -213,12 +213,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_localPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_localPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -226,12 +226,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_localPosition__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_localPosition__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -239,12 +239,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_eulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_eulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -252,12 +252,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_eulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_eulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -265,12 +265,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_localEulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_localEulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -278,12 +278,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_localEulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___set_localEulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -291,12 +291,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr obj = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			ptr[1] = intPtr2;
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_right__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___get_right__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
 }

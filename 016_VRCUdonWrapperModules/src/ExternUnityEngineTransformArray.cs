@@ -121,14 +121,14 @@ namespace VRC.Udon.Wrapper.Modules
 				UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Receives the native exception object if the call throws. It stays zero when the
 				// call succeeds.
-				System.IntPtr ptr = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				// Resolved through the object's virtual table, so the override of the object's
 				// actual native class is the one invoked. The argument array is null because the
 				// getter takes no arguments.
-				System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Must run before the string conversion. After a native throw, the return pointer
 				// is not a usable string.
-				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
@@ -142,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe ExternUnityEngineTransformArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist)
 			: this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::VRC.Udon.Wrapper.Modules.ExternUnityEngineTransformArray>.NativeClassPtr))
 		{
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			// Argument slots must follow the native parameter order: component getter first,
 			// blacklist second. The invoke does no type check, so swapping them would hand each
 			// object to the wrong parameter.
@@ -153,8 +153,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Invoked directly, not through the virtual table, so only this class's own native
 			// initializer runs.
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -165,14 +165,14 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[1];
 			// Copies the managed string into a new native string for the duration of the call.
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			System.IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			System.IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			// Checked before unboxing, because after a native throw the return value is not a
 			// boxed int and must not be dereferenced.
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the int boxed. Unboxing yields a pointer to its four-byte
 			// payload, which is read directly.
 			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
@@ -186,13 +186,13 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[1];
 			// Same string marshalling as the parameter-count lookup. The two calls can be made
 			// with the same signature string and are resolved independently.
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			System.IntPtr ptr3 = intPtr;
 			// A zero result becomes null. Otherwise each call builds a fresh wrapper, so two
 			// lookups of one signature give distinct managed objects over the same native
@@ -210,7 +210,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ctor__SystemInt32__UnityEngineTransformArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			// Two slots: heap first, address array second. This order is shared by every heap-form
 			// method and must match the native signature.
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
@@ -219,10 +219,10 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Invoked directly rather than virtually. The returned pointer is ignored because the
 			// native method returns nothing.
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTransformArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTransformArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			// A native throw is rethrown here as a managed exception. This wrapper does not undo
 			// any heap writes the native side made before throwing.
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -233,12 +233,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_UnityEngineTransform__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -249,12 +249,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -266,12 +266,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -281,12 +281,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -296,12 +296,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -311,12 +311,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -327,12 +327,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -342,12 +342,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -357,12 +357,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -372,12 +372,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -388,12 +388,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -403,12 +403,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -418,12 +418,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -433,12 +433,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -449,12 +449,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -464,12 +464,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -479,12 +479,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -494,12 +494,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -510,12 +510,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -526,12 +526,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -541,12 +541,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -556,12 +556,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -571,12 +571,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -587,12 +587,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -602,12 +602,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -617,12 +617,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -632,12 +632,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -647,12 +647,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -663,12 +663,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -678,12 +678,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -694,12 +694,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -709,12 +709,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -724,12 +724,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -739,12 +739,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -754,12 +754,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -769,12 +769,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -784,12 +784,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -799,12 +799,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses)
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr ptr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
-			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>

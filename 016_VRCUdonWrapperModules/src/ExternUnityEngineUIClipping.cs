@@ -87,14 +87,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // Called for its null check only: it throws if this wrapper has no native object,
                 // before any invoke is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
                 IntPtr* intPtr = null;
                 // Name is dispatched through il2cpp_object_get_virtual_method, so a native
                 // subclass override is called rather than this class's own implementation.
                 IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
         }
@@ -107,7 +107,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineUIClipping(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineUIClipping>.NativeClassPtr))
         {
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument slots must match the native parameter order: component getter first,
             // blacklist second.
             IntPtr* intPtr = stackalloc IntPtr[2];
@@ -116,22 +116,22 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
             // The constructor is invoked directly and not through virtual lookup, because
             // constructors are not virtual.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            // A native exception comes back through obj and is rethrown here as a managed
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            // A native exception comes back through exception and is rethrown here as a managed
             // exception; otherwise the failure would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -139,12 +139,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr result = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? new UdonExternDelegate(result) : null;
         }
@@ -153,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __FindCullAndClipWorldRect__SystemCollectionsGenericListUnityEngineUIRectMask2D_SystemBooleanRef__UnityEngineRect(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Every heap-based extern takes the same two slots, heap and then the address array,
             // in that order.
             IntPtr* intPtr = stackalloc IntPtr[2];
@@ -162,60 +162,60 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___FindCullAndClipWorldRect__SystemCollectionsGenericListUnityEngineUIRectMask2D_SystemBooleanRef__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
             // Private extern methods are invoked directly by method pointer, with no virtual
             // dispatch, unlike the public interface members above.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr obj = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr = stackalloc IntPtr[2];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
-            Il2CppException.RaiseExceptionIfNecessary(obj);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;

@@ -52,13 +52,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// Calling this first makes a wrapper with no native object fail before any pointer
 				// is passed to the runtime.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr ex = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Name is resolved through the virtual method table of the actual native object,
 				// so an override in a derived native class is what runs.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Any exception the native call reported is rethrown as a managed exception before
 				// the return value is used.
-				Il2CppException.RaiseExceptionIfNecessary(ex);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(val);
 			}
 		}
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe ExternUnityEngineUIDefaultControlsResources(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineUIDefaultControlsResources>.NativeClassPtr))
 		{
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// The argument array lives on the stack, so its pointers are only valid for the
 			// duration of the invoke call.
 			void** ptr = stackalloc void*[2];
@@ -82,22 +82,22 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist).ToPointer();
 			// The constructor is invoked directly rather than through virtual dispatch, since a
 			// constructor has a single fixed target.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			// The managed signature string is converted to a native string on each call; the
 			// lookup key is compared on the native side.
 			IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			ptr[0] = intPtr2.ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result comes back boxed, so it is unboxed and read as a 32-bit integer; a
 			// missing signature produces whatever the native method returns or throws.
 			return *(int*)IL2CPP.il2cpp_object_unbox(val).ToPointer();
@@ -107,12 +107,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			IntPtr intPtr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			ptr[0] = intPtr2.ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from the native call becomes null, so callers must handle a signature
 			// with no delegate.
 			return (val == IntPtr.Zero) ? null : new UdonExternDelegate(val);
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_standard__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Two slots are needed because every extern here takes exactly a heap and an address
 			// array.
 			void** ptr = stackalloc void*[2];
@@ -135,8 +135,8 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
 			// Private extern methods are called directly by method pointer, with no virtual
 			// lookup, so a native override would not be reached.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_standard__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_standard__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -147,156 +147,156 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __set_standard__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_standard__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_standard__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_background__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_background__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_background__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_background__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_background__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_background__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_inputField__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_inputField__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_inputField__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_inputField__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_inputField__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_inputField__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_knob__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_knob__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_knob__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_knob__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_knob__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_knob__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_checkmark__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_checkmark__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_checkmark__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_checkmark__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_checkmark__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_checkmark__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_dropdown__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_dropdown__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_dropdown__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_dropdown__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_dropdown__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_dropdown__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __get_mask__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_mask__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_mask__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void __set_mask__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_mask__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_mask__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -307,12 +307,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -323,12 +323,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -339,12 +339,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		/// <summary>
@@ -355,12 +355,12 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ex = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			void** ptr = stackalloc void*[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap).ToPointer();
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-			Il2CppException.RaiseExceptionIfNecessary(ex);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static ExternUnityEngineUIDefaultControlsResources()

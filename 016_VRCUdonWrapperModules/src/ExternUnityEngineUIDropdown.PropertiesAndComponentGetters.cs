@@ -25,7 +25,7 @@ namespace VRC.Udon.Wrapper.Modules
             // again for the invoke.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Must start as zero. A non-zero value after the invoke means the native method threw.
-            IntPtr ex = default;
+            IntPtr exception = default;
             // The native method takes two arguments, so exactly two pointer slots are set aside.
             // Slot 0 must hold the heap and slot 1 the address array, because the runtime passes
             // them by position.
@@ -38,11 +38,11 @@ namespace VRC.Udon.Wrapper.Modules
             // side receives it unchecked.
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            // The runtime stores any native exception in ex instead of throwing across the native
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            // The runtime stores any native exception in exception instead of throwing across the native
             // boundary. This call turns it into a managed exception, so it must come right after
-            // the invoke, before ex is used or overwritten.
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            // the invoke, before exception is used or overwritten.
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -53,7 +53,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
@@ -61,8 +61,8 @@ namespace VRC.Udon.Wrapper.Modules
             // num is the boxed return of a void native method and is never read.
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -73,15 +73,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_transform__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -92,15 +92,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -111,15 +111,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -130,15 +130,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
@@ -163,8 +163,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -175,15 +175,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -195,15 +195,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -215,15 +215,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -234,15 +234,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
@@ -263,8 +263,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -274,15 +274,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
@@ -303,8 +303,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -316,15 +316,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -335,15 +335,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -354,15 +354,15 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var num =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -374,7 +374,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             var numPtr1 = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
@@ -383,8 +383,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)numPtr1, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+                    (void**)numPtr1, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace VRC.Udon.Wrapper.Modules
 	        IntPtr obj;
 	        // Starts at zero; the runtime writes a native exception object here if the invoked
 	        // method throws, and stays zero on success.
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        // The native method takes two arguments, so the argument block holds exactly two
 	        // pointers in declaration order: heap first, then the address array. Reordering them
 	        // would pass the heap where the array is expected.
@@ -34,10 +34,10 @@ namespace VRC.Udon.Wrapper.Modules
 	        // failing here.
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        // The returned object is stored but never read, since the native method returns void.
-	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_image__UnityEngineUIImage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        // Must follow the invoke directly: a native exception is reported only through intPtr,
+	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_image__UnityEngineUIImage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        // Must follow the invoke directly: a native exception is reported only through exception,
 	        // and skipping this check would lose the failure without a trace.
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -50,12 +50,12 @@ namespace VRC.Udon.Wrapper.Modules
 	        // Throws before the invoke if this wrapper's native pointer is null.
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_image__UnityEngineUIImage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_image__UnityEngineUIImage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -66,14 +66,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___get_animator__UnityEngineAnimator_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -84,14 +84,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___IsInteractable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -103,15 +103,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        // Throws before the invoke if this wrapper's native pointer is null.
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        var obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___FindSelectable__UnityEngineVector3__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        // Turns a native exception reported through intPtr into a managed throw.
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        // Turns a native exception reported through exception into a managed throw.
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -123,14 +123,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___FindSelectableOnLeft__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -138,14 +138,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___FindSelectableOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
@@ -153,14 +153,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___FindSelectableOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
-		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -168,14 +168,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -188,12 +188,12 @@ namespace VRC.Udon.Wrapper.Modules
 	        // Throws before the invoke if this wrapper's native pointer is null.
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -205,13 +205,13 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnPointerDown__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        // Turns a native exception reported through intPtr into a managed throw.
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnPointerDown__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        // Turns a native exception reported through exception into a managed throw.
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -219,14 +219,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -234,14 +234,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -249,14 +249,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -268,14 +268,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___OnSelect__UnityEngineEventSystemsBaseEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [CallerCount(0)]
@@ -283,14 +283,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___OnDeselect__UnityEngineEventSystemsBaseEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -303,12 +303,12 @@ namespace VRC.Udon.Wrapper.Modules
 	        // Throws before the invoke if this wrapper's native pointer is null.
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -319,14 +319,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 	        obj = IL2CPP.il2cpp_runtime_invoke(
 		        NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-		        (void**) intPtrPtr, ref intPtr);
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		        (void**) intPtrPtr, ref exception);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -340,13 +340,13 @@ namespace VRC.Udon.Wrapper.Modules
 	        // object is destroyed.
 	        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 	        IntPtr obj;
-	        var intPtr = default(IntPtr);
+	        var exception = default(IntPtr);
 	        var intPtrPtr = stackalloc IntPtr[2];
 	        *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 	        intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref intPtr);
+	        obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
 	        // Any native exception is rethrown here, and there is no return value to check.
-	        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	        Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         #endregion
     }

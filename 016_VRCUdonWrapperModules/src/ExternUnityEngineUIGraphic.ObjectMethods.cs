@@ -15,7 +15,7 @@ namespace VRC.Udon.Wrapper.Modules
     {
       // Throws before any native work if this wrapper has no live native object.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-      IntPtr zero = IntPtr.Zero;
+      IntPtr exception = IntPtr.Zero;
       // One slot per native parameter, in declaration order: heap first, then addresses.
       IntPtr* argsPtr = stackalloc IntPtr[2];
 
@@ -27,11 +27,11 @@ namespace VRC.Udon.Wrapper.Modules
           NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
           (void**)argsPtr,
-          ref zero);
+          ref exception);
 
       // The native call reports failure through the exception slot, not the return value; skipping
       // this check would silently drop a native exception.
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -40,7 +40,7 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-      IntPtr zero = IntPtr.Zero;
+      IntPtr exception = IntPtr.Zero;
       IntPtr* argsPtr = stackalloc IntPtr[2];
 
       argsPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
@@ -51,9 +51,9 @@ namespace VRC.Udon.Wrapper.Modules
           NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this),
           (void**)argsPtr,
-          ref zero);
+          ref exception);
 
-      Il2CppException.RaiseExceptionIfNecessary(zero);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 }

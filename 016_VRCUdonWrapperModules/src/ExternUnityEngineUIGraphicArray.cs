@@ -64,14 +64,14 @@ public class ExternUnityEngineUIGraphicArray : Il2CppSystem.Object
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         get
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Fails early when this wrapper has no native object behind it, before any native call
             // is attempted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The getter is resolved against the runtime class of the object, so an override in a
             // native subclass is the one that runs; no arguments are passed.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is converted to a managed copy, so later changes on the native
             // side are not seen by the caller.
             return IL2CPP.Il2CppStringToManaged(value);

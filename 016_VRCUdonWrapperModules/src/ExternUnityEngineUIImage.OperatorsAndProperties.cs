@@ -20,7 +20,7 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Must start as zero: the runtime writes an exception pointer here only on failure,
             // and a non-zero value afterwards is read as a thrown exception.
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two slots, one per managed parameter, in declaration order: heap first, then
             // parameterAddresses. The native method reads them by position, so swapping them or
             // adding a slot breaks the call.
@@ -29,10 +29,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The return value is ignored because the native method returns void; any result is
             // written into the heap by the runtime, not returned here.
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            // Native exceptions land in intPtr instead of unwinding through managed frames, so
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            // Native exceptions land in exception instead of unwinding through managed frames, so
             // this check is the only way a failure inside the runtime reaches the caller.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -43,12 +43,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -59,12 +59,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_sprite__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_sprite__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_sprite__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -75,12 +75,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_sprite__UnityEngineSprite__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_sprite__UnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_sprite__UnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -91,12 +91,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_overrideSprite__UnityEngineSprite(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_overrideSprite__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_overrideSprite__UnityEngineSprite_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -107,12 +107,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_overrideSprite__UnityEngineSprite__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_overrideSprite__UnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_overrideSprite__UnityEngineSprite__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -123,12 +123,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_type__UnityEngineUIImageType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_type__UnityEngineUIImageType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_type__UnityEngineUIImageType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -139,12 +139,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_type__UnityEngineUIImageType__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_type__UnityEngineUIImageType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_type__UnityEngineUIImageType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -155,12 +155,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_preserveAspect__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_preserveAspect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_preserveAspect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -171,12 +171,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_preserveAspect__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_preserveAspect__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_preserveAspect__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -187,12 +187,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_fillCenter__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillCenter__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillCenter__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -203,12 +203,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_fillCenter__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillCenter__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillCenter__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -218,12 +218,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_fillMethod__UnityEngineUIImageFillMethod(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillMethod__UnityEngineUIImageFillMethod_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillMethod__UnityEngineUIImageFillMethod_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -234,12 +234,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_fillMethod__UnityEngineUIImageFillMethod__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillMethod__UnityEngineUIImageFillMethod__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillMethod__UnityEngineUIImageFillMethod__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -250,12 +250,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_fillAmount__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillAmount__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillAmount__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -265,12 +265,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_fillAmount__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillAmount__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillAmount__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -280,12 +280,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_fillClockwise__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillClockwise__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillClockwise__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -296,12 +296,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_fillClockwise__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillClockwise__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___set_fillClockwise__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -312,12 +312,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_fillOrigin__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* intPtrArg = stackalloc IntPtr[2];
             *(intPtrArg) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(intPtrArg + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillOrigin__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref intPtr);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr1 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIImage.NativeMethodInfoPtr___get_fillOrigin__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArg, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

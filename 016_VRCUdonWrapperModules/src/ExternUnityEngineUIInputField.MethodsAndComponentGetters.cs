@@ -21,7 +21,7 @@ namespace VRC.Udon.Wrapper.Modules
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           // This receives the native exception object, if any. It must start at zero, because the
           // check after the call treats any non-zero value as a thrown exception.
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           // There is one slot per managed argument, in the native signature's order: the heap
           // first, then the argument slot addresses. Changing the count or the order would pass
           // the wrong objects to the native method.
@@ -35,10 +35,10 @@ namespace VRC.Udon.Wrapper.Modules
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
           // The native method returns void, so this value carries nothing. Results come back only
           // through the heap slots.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
           // This must run after every call. Without it, a native error would be silently dropped
           // and the script would continue with whatever the heap held before the call.
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -61,45 +61,45 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __Select__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __IsActive__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -122,12 +122,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __IsDestroyed__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -136,12 +136,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_enabled__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -150,12 +150,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -165,23 +165,23 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_transform__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -191,12 +191,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -206,12 +206,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetComponent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -228,8 +228,8 @@ namespace VRC.Udon.Wrapper.Modules
           // call, so an override in a derived native class runs. Every other entry point here
           // calls one fixed method pointer. Passing that fixed pointer directly here would skip
           // any override.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -238,12 +238,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -253,23 +253,23 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -279,12 +279,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__SystemBoolean__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-          IntPtr intPtr = IntPtr.Zero;
+          IntPtr exception = IntPtr.Zero;
           IntPtr* intPtrPtr = stackalloc IntPtr[2];
           intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref intPtr);
-          Il2CppException.RaiseExceptionIfNecessary(intPtr);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Starts as zero; the native invoke writes an exception pointer here only when the
 				// call fails, and the check after the call relies on that.
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Holds exactly two argument slots, and their order must match the native
 				// signature: heap first, then the address array. Swapping them or adding a slot
 				// would hand the native method mismatched pointers.
@@ -33,10 +33,10 @@ namespace VRC.Udon.Wrapper.Modules
 				// The native method returns void, so this result carries no value. Every getter
 				// and setter in this class writes or reads its value through the heap slots named
 				// in the address array instead.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_placeholder__UnityEngineUIGraphic__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_placeholder__UnityEngineUIGraphic__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// Turns a native failure into a managed exception here, so a failed get or set
 				// never returns as if it had worked.
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_caretColor__UnityEngineColor(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_caretColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_caretColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -63,12 +63,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_caretColor__UnityEngineColor__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_caretColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_caretColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -79,12 +79,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_customCaretColor__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_customCaretColor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_customCaretColor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -94,12 +94,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_customCaretColor__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_customCaretColor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_customCaretColor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -110,12 +110,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_selectionColor__UnityEngineColor(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_selectionColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_selectionColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -125,12 +125,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_selectionColor__UnityEngineColor__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_selectionColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_selectionColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -140,12 +140,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_characterLimit__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterLimit__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterLimit__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -156,12 +156,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_characterLimit__SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterLimit__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterLimit__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -171,12 +171,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_contentType__UnityEngineUIInputFieldContentType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_contentType__UnityEngineUIInputFieldContentType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_contentType__UnityEngineUIInputFieldContentType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -186,12 +186,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_contentType__UnityEngineUIInputFieldContentType__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_contentType__UnityEngineUIInputFieldContentType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_contentType__UnityEngineUIInputFieldContentType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -201,12 +201,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_lineType__UnityEngineUIInputFieldLineType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_lineType__UnityEngineUIInputFieldLineType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_lineType__UnityEngineUIInputFieldLineType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -216,12 +216,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_lineType__UnityEngineUIInputFieldLineType__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_lineType__UnityEngineUIInputFieldLineType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_lineType__UnityEngineUIInputFieldLineType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -231,12 +231,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_inputType__UnityEngineUIInputFieldInputType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_inputType__UnityEngineUIInputFieldInputType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_inputType__UnityEngineUIInputFieldInputType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -246,12 +246,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_inputType__UnityEngineUIInputFieldInputType__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_inputType__UnityEngineUIInputFieldInputType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_inputType__UnityEngineUIInputFieldInputType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -261,12 +261,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_characterValidation__UnityEngineUIInputFieldCharacterValidation(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterValidation__UnityEngineUIInputFieldCharacterValidation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterValidation__UnityEngineUIInputFieldCharacterValidation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -276,12 +276,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_characterValidation__UnityEngineUIInputFieldCharacterValidation__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterValidation__UnityEngineUIInputFieldCharacterValidation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterValidation__UnityEngineUIInputFieldCharacterValidation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -291,12 +291,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __get_readOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_readOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_readOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			/// <summary>
@@ -306,12 +306,12 @@ namespace VRC.Udon.Wrapper.Modules
 			public unsafe void __set_readOnly__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_readOnly__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_readOnly__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 	}
 }

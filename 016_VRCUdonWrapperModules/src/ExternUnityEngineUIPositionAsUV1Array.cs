@@ -170,14 +170,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // Called for its throw-if-null check only; the result is thrown away.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 // Out slot for a native exception object; it stays zero when the call succeeds.
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The virtual method is resolved against this object's runtime class, so a native
                 // override is the one that runs. No arguments are passed, hence the null argument
                 // array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
                 // Must run before the return value is used; if the call threw, the result pointer
                 // has no meaning.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string to a managed one; a zero pointer gives null.
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineUIPositionAsUV1Array>.NativeClassPtr))
         {
             // Exception out slot for the native constructor call.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The argument array lives on the stack and holds only raw pointers, so the native
             // call must not keep it past its return. A null argument becomes a zero pointer.
             void** param = stackalloc void*[2]
@@ -202,10 +202,10 @@ namespace VRC.Udon.Wrapper.Modules
             };
             // Invoked directly rather than through a virtual lookup, because a constructor is not
             // virtual.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
             // A failed native constructor throws here, after the native object has already been
             // allocated.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -217,14 +217,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Throw-if-null check on this; the value is not used.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // One argument slot for the signature string.
             void** ptr = stackalloc void*[1];
             *ptr = ((externFunctionSignature != null) ? ((void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)) : null);
             // Virtual dispatch, so the native override's count is used.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
             // Checked before unboxing, because on failure the result pointer may be zero.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is read straight from the unboxed memory; no type check
             // is made on the box.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -238,15 +238,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Used for its throw-if-null effect only.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // One argument slot for the signature string.
             void** ptr = stackalloc void*[1];
             *ptr = ((externFunctionSignature != null) ? ((void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)) : null);
             // Dispatched through the object's virtual table.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
             // Throws a managed exception if the native lookup raised one, before any wrapper is
             // built.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr3 = intPtr2;
             // A zero result maps to null, so an unknown signature may give null rather than
             // throwing here.
@@ -263,7 +263,7 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Throws if this proxy has no native object; the value is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Two slots: the heap and the address array. Both are passed as raw pointers, and null
             // becomes zero.
             void** param = stackalloc void*[2]
@@ -273,9 +273,9 @@ namespace VRC.Udon.Wrapper.Modules
             };
             // A direct, non-virtual invoke; the result travels through the heap, so nothing is
             // returned here.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUIPositionAsUV1Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUIPositionAsUV1Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
             // Any native exception from the operation surfaces here as a managed one.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -285,14 +285,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineUIPositionAsUV1__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUIPositionAsUV1__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUIPositionAsUV1__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -302,14 +302,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineUIPositionAsUV1(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUIPositionAsUV1_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUIPositionAsUV1_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -320,14 +320,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -337,14 +337,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -354,14 +354,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -371,14 +371,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -388,14 +388,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -405,14 +405,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -422,14 +422,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -439,14 +439,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -457,14 +457,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -474,14 +474,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -491,14 +491,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -508,14 +508,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -525,14 +525,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -542,14 +542,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -559,14 +559,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -576,14 +576,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -593,14 +593,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -611,14 +611,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -628,14 +628,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -645,14 +645,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -662,14 +662,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -679,14 +679,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -696,14 +696,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -713,14 +713,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -730,14 +730,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -747,14 +747,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -765,14 +765,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -782,14 +782,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -799,14 +799,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -816,14 +816,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -833,14 +833,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -850,14 +850,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -867,14 +867,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -884,14 +884,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -901,14 +901,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -918,14 +918,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             void** param = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parameterAddresses)
             };
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Receives a native exception object from the invoke; stays zero when the call
             // succeeds.
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Two slots, in the native parameter order: heap first, then the address array.
             // Swapping them hands the native method the wrong object types. The buffer lives on
             // the stack and is only valid for the duration of this call.
@@ -31,11 +31,11 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method writes its result into the heap slot named by the address array,
             // so the returned pointer carries nothing and goes unused.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_layoutPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_layoutPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Runs after every invoke: the native side reports failure only through the out
             // pointer, so dropping this line would silently swallow native errors and leave the
             // heap half-updated with no managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -46,24 +46,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetLayoutHorizontal__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __SetLayoutVertical__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -74,24 +74,24 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsDestroyed__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_enabled__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -102,36 +102,36 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_transform__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -142,12 +142,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -158,19 +158,19 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
@@ -178,8 +178,8 @@ namespace VRC.Udon.Wrapper.Modules
             // il2cpp_object_get_virtual_method before invoking, unlike the direct calls above,
             // because this slot is virtual on the native side and the stored method info alone
             // would skip an override.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -206,77 +206,77 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__SystemBoolean__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same virtual dispatch as the other Method_Private_Virtual_Final_New wrappers: the
             // runtime type of this object picks the implementation, so the stored method info is
             // only the lookup key.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __GetComponentInChildren__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Dispatch goes through the native vtable here as well; keep this lookup if the method
             // info field is ever swapped, or overrides on derived types stop running.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -287,12 +287,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
     }

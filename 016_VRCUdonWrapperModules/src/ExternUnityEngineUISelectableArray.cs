@@ -75,15 +75,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws here if the wrapper no longer has a native object, before any native call
                 // is made.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var ret = IntPtr.Zero;
+                var exception = IntPtr.Zero;
                 // The getter takes no arguments, so a null argument block is passed.
                 IntPtr* args = null;
                 // Dispatch goes through the object's virtual method table, so an override in a
                 // native subclass is the one that runs.
-                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-                // Any native exception lands in ret and is rethrown here, before the result
+                IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                // Any native exception lands in exception and is rethrown here, before the result
                 // pointer is trusted and turned into a string.
-                Il2CppException.RaiseExceptionIfNecessary(ret);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A native null string comes back as a managed null.
                 return IL2CPP.Il2CppStringToManaged(ret1);
             }
@@ -170,7 +170,7 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public ExternUnityEngineUISelectableArray(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineUISelectableArray>.NativeClassPtr))
         {
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             // The argument block lives on the stack and is valid only for the duration of the
             // invoke call below.
             IntPtr* args = stackalloc IntPtr[2];
@@ -180,9 +180,9 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is called directly rather than through the virtual table, because a
             // constructor is never overridden.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Rethrows any native exception from the constructor as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -261,16 +261,16 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Fails early if this wrapper has lost its native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             // The managed signature is converted to a native string for the call. A null signature
             // is passed on as a null native string.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, so a native override of the count lookup is honored.
-            IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
+            IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Native failures, for example for an unknown signature, surface here as managed
             // exceptions before the result is read.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int comes back boxed and is unboxed here. The pointer must not be zero
             // when this line runs, because it is dereferenced without a check.
             return *(int*) IL2CPP.il2cpp_object_unbox(ret1);
@@ -281,12 +281,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Fails early if this wrapper has lost its native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch to the native delegate lookup for the given signature.
-            IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IntPtr ret1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer yields null rather than a delegate wrapper around nothing. Callers
             // must check for null before invoking the result.
             var ret3 = ret1; return ret1 == default(IntPtr) ? (VRC.Udon.Common.Delegates.UdonExternDelegate) null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ret3);
@@ -301,7 +301,7 @@ namespace VRC.Udon.Wrapper.Modules
         public void __ctor__SystemInt32__UnityEngineUISelectableArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             // The heap and the address array are passed through as native pointers. How many
             // addresses are needed, and in what order, is decided by the native implementation.
@@ -309,10 +309,10 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, not virtually. These externs are private native methods reached
             // only through their stored method pointers.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUISelectableArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUISelectableArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native exception, for example from a bad address or a negative length, is rethrown
             // here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -323,12 +323,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __Set__SystemInt32_UnityEngineUISelectable__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -338,12 +338,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __Get__SystemInt32__UnityEngineUISelectable(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -354,12 +354,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -369,12 +369,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -384,12 +384,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -399,12 +399,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -414,12 +414,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -429,12 +429,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -444,12 +444,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -459,12 +459,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -474,12 +474,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -489,12 +489,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -504,12 +504,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -519,12 +519,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -534,12 +534,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -549,12 +549,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -564,12 +564,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -579,12 +579,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -594,12 +594,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -609,12 +609,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -624,12 +624,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -639,12 +639,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -654,12 +654,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -669,12 +669,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -684,12 +684,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -699,12 +699,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -714,12 +714,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -729,12 +729,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -745,12 +745,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -760,12 +760,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -775,12 +775,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -790,12 +790,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -805,12 +805,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -820,12 +820,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -835,12 +835,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -850,12 +850,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -865,12 +865,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -881,12 +881,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret = IntPtr.Zero;
+            var exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref ret);
-            Il2CppException.RaiseExceptionIfNecessary(ret);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace VRC.Udon.Wrapper.Modules {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Starts as a zero pointer. It stays zero unless the native call throws, so a zero
 			// value after the call means success.
-			var __2 = default(IntPtr);
+			var exception = default(IntPtr);
 			// The slot order must match the native signature: heap in slot 0, then
 			// parameterAddresses in slot 1. Swapping them would hand the native routine the wrong
 			// object types. The stack buffer is valid only for this call, so the native side must
@@ -29,10 +29,10 @@ namespace VRC.Udon.Wrapper.Modules {
 			// This method info pointer is bound to one fixed native method, with no virtual
 			// lookup. The void native result is left unused. Any exception thrown natively is
 			// written into the out slot instead of unwinding through managed frames.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __2);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
 			// This must come right after the invoke. Without it, a native failure would be
 			// silently lost and the method would return as if it had succeeded.
-			Il2CppException.RaiseExceptionIfNecessary(__2);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
@@ -42,15 +42,15 @@ namespace VRC.Udon.Wrapper.Modules {
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __3 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The virtual-method lookup resolves the method against the runtime class of this
 			// object, so an override in a derived native class is what runs. Calling the base
 			// method pointer directly would skip that override.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __3);
-			Il2CppException.RaiseExceptionIfNecessary(__3);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
@@ -61,128 +61,128 @@ namespace VRC.Udon.Wrapper.Modules {
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __4 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __4);
-			Il2CppException.RaiseExceptionIfNecessary(__4);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __5 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __5);
-			Il2CppException.RaiseExceptionIfNecessary(__5);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__SystemBoolean__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __6 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __6);
-			Il2CppException.RaiseExceptionIfNecessary(__6);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __7 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This also dispatches through il2cpp_object_get_virtual_method, so the override of
 			// the runtime class runs rather than the declared method.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __7);
-			Il2CppException.RaiseExceptionIfNecessary(__7);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __8 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __8);
-			Il2CppException.RaiseExceptionIfNecessary(__8);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __9 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This also dispatches through il2cpp_object_get_virtual_method, so the override of
 			// the runtime class runs rather than the declared method.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __9);
-			Il2CppException.RaiseExceptionIfNecessary(__9);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __10 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __10);
-			Il2CppException.RaiseExceptionIfNecessary(__10);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __11 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This also dispatches through il2cpp_object_get_virtual_method, so the override of
 			// the runtime class runs rather than the declared method.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __11);
-			Il2CppException.RaiseExceptionIfNecessary(__11);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInChildren__ListT__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __12 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __12);
-			Il2CppException.RaiseExceptionIfNecessary(__12);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __13 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This also dispatches through il2cpp_object_get_virtual_method, so the override of
 			// the runtime class runs rather than the declared method.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __13);
-			Il2CppException.RaiseExceptionIfNecessary(__13);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
@@ -193,74 +193,74 @@ namespace VRC.Udon.Wrapper.Modules {
         [CallerCount(0)]
         public unsafe void __GetComponentInParent__SystemType__UnityEngineComponent(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __14 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __14);
-			Il2CppException.RaiseExceptionIfNecessary(__14);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentInParent__T(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __15 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __15);
-			Il2CppException.RaiseExceptionIfNecessary(__15);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __16 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This also dispatches through il2cpp_object_get_virtual_method, so the override of
 			// the runtime class runs rather than the declared method.
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __16);
-			Il2CppException.RaiseExceptionIfNecessary(__16);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __17 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __17);
-			Il2CppException.RaiseExceptionIfNecessary(__17);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInParent__SystemType__UnityEngineComponentArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __18 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __18);
-			Il2CppException.RaiseExceptionIfNecessary(__18);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
         
         [CallerCount(0)]
         public unsafe void __GetComponentsInParent__SystemBoolean__TArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var __19 = default(IntPtr);
+			var exception = default(IntPtr);
 			var __args = stackalloc IntPtr[2];
 			*(__args + (1 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(__args + (2 - 1)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __19);
-			Il2CppException.RaiseExceptionIfNecessary(__19);
+			IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return;
         }
     }

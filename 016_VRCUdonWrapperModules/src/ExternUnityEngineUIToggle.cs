@@ -135,14 +135,14 @@ namespace VRC.Udon.Wrapper.Modules {
       get {
         // Throws if this wrapper has no native object, before any runtime call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         IntPtr* intPtr2 = null;
         // A null argument array is passed because the getter takes no parameters. The error slot
-        // intPtr is filled by the runtime if the call throws.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        // exception is filled by the runtime if the call throws.
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
         // This check must come before the result is used: when an exception is pending, intPtr3
         // does not hold a valid string.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(intPtr3);
       }
     }
@@ -154,10 +154,10 @@ namespace VRC.Udon.Wrapper.Modules {
       [CallerCount(0)]
       get {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr = default(IntPtr);
+        IntPtr exception = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr4 = intPtr3;
         Il2CppSystem.Type result;
         // Wrapping IntPtr.Zero would give a managed object with no native target, and every later
@@ -178,30 +178,30 @@ namespace VRC.Udon.Wrapper.Modules {
     /// </summary>
     [CallerCount(0)]
     public unsafe ExternUnityEngineUIToggle(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineUIToggle>.NativeClassPtr)) {
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       // Two argument slots, in the order the native constructor declares them: the component
       // getter first, then the blacklist. Swapping them would pass each object as the wrong
       // interface.
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       // Any exception thrown by the native constructor is raised here as a managed exception, so a
       // failed construction never returns quietly.
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe int GetExternFunctionParameterCount(string externFunctionSignature) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[1];
       *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       // Goes through il2cpp_object_get_virtual_method so that an override in a derived runtime
       // class answers. The handler methods below call their method pointer directly and skip this
       // lookup.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native method returns an int as a boxed object, so the result is unboxed and read as a
       // 32-bit integer. A null return would make the unbox read from no object.
       return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
@@ -210,11 +210,11 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[1];
       *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
       IntPtr intPtr3 = intPtr2;
       UdonExternDelegate result;
       // A zero result maps to null. Callers must check for null before invoking the handler, since
@@ -235,7 +235,7 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       // Slot 0 is the heap and slot 1 is the address array, matching the native method's
       // (IUdonHeap, uint[]) parameters.
       IntPtr* ptr = stackalloc IntPtr[2];
@@ -245,10 +245,10 @@ namespace VRC.Udon.Wrapper.Modules {
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Invoked without a virtual lookup, because the handler is private and final on the native
       // class.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       // Errors raised inside the native handler, such as a bad address or a wrong value type in a
       // heap slot, come out here as managed exceptions.
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -258,12 +258,12 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -272,12 +272,12 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -287,14 +287,14 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public unsafe void __get_toggleTransition__UnityEngineUIToggleToggleTransition(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IntPtr intPtr = default(IntPtr);
+      IntPtr exception = default(IntPtr);
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Like the other handlers, this returns nothing useful in intPtr2. The only output is what
       // the native code writes into the heap.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___get_toggleTransition__UnityEngineUIToggleToggleTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-      Il2CppException.RaiseExceptionIfNecessary(intPtr);
+      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___get_toggleTransition__UnityEngineUIToggleToggleTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }
 }

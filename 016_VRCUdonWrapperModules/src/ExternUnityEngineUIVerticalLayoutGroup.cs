@@ -41,14 +41,14 @@ namespace VRC.Udon.Wrapper.Modules
                 ((Il2CppObjectBase)this).ObjectClassCheck();
                 // Receives the native exception object, if any; it stays zero when the call
                 // succeeds.
-                IntPtr num = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // The getter takes no arguments, so a null argument block is passed instead of a
                 // stack allocation.
                 IntPtr* ptr = null;
                 // The method is resolved through the object's virtual table first, so an override
                 // on the runtime type is the one that runs.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string; a zero pointer is handed to
                 // the conversion as it stands.
                 return IL2CPP.Il2CppStringToManaged(value);
@@ -67,11 +67,11 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 ((Il2CppObjectBase)this).ObjectClassCheck();
-                IntPtr num = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* ptr = null;
                 // Resolved virtually like Name, then invoked with no arguments.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null so callers never get a wrapper around a missing
                 // native object.
                 return (value == IntPtr.Zero) ? null : new Il2CppSystem.Type(value);
@@ -84,7 +84,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineUIVerticalLayoutGroup(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineUIVerticalLayoutGroup>.NativeClassPtr))
         {
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The native constructor takes two arguments, so the argument block holds exactly two
             // pointer slots in declaration order: component getter first, blacklist second.
             // Swapping them would hand each native parameter the wrong object.
@@ -94,11 +94,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The method is invoked directly rather than through a virtual lookup because
             // constructors are not virtual; the pointer passed as the instance is the freshly
             // allocated object from the chained constructor.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            // Any exception raised natively arrives as a non-zero pointer in num and is rethrown
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            // Any exception raised natively arrives as a non-zero pointer in exception and is rethrown
             // here as a managed exception, so a failed constructor never returns a half-built
             // wrapper silently.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
@@ -107,14 +107,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe Int32 GetExternFunctionParameterCount(System.String externFunctionSignature)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // One slot for the single string argument.
             IntPtr* ptr = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Called through the virtual table so an override supplied by the runtime type is
             // honoured.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // Value-type results come back boxed; unboxing and reading four bytes yields the
             // Int32. This assumes the call returned a boxed value, which the exception check above
             // is meant to guarantee on success.
@@ -127,13 +127,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved virtually, as with the parameter count lookup, using the same signature
             // string format.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result, such as for a signature this module does not know, becomes null
             // rather than a wrapper around nothing.
             return (value == IntPtr.Zero) ? null : new UdonExternDelegate(value);
@@ -145,7 +145,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Every extern function shares this two-slot layout: the script heap, then the array
             // of heap addresses naming its parameters and result slot.
             IntPtr* ptr = stackalloc IntPtr[2];
@@ -153,10 +153,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Extern entry points are private and non-virtual on the native side, so they are
             // called by method pointer directly with no virtual-table lookup.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
             // Errors inside the extern, such as a bad heap address, surface here as managed
             // exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -165,14 +165,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Same layout as the other externs; the address array is expected to name two objects
             // to compare and a slot for the Boolean result.
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -181,13 +181,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Mirrors the equality extern; only the native method pointer differs.
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -199,13 +199,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CalculateLayoutInputHorizontal__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Heap first, addresses second, matching every other extern in this class.
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CalculateLayoutInputHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CalculateLayoutInputHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___CalculateLayoutInputHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -214,13 +214,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CalculateLayoutInputVertical__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // The vertical input pass uses the same forwarding as the horizontal one.
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CalculateLayoutInputVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CalculateLayoutInputVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___CalculateLayoutInputVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
@@ -229,14 +229,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetLayoutHorizontal__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             ((Il2CppObjectBase)this).ObjectClassCheck();
-            IntPtr num = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Horizontal layout is applied through the same two-argument forwarding as the
             // calculation passes.
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;

@@ -25,16 +25,16 @@ namespace VRC.Udon.Wrapper.Modules
                 // this proxy's native object, so a wrapper with no native object fails here before
                 // reaching the runtime.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr printError_ = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // Name is resolved through il2cpp_object_get_virtual_method on this object, so an
                 // override in a native subclass runs instead of the base method. The extern
                 // forwarders below call their method pointer directly and get no such dispatch. No
                 // arguments are passed, hence the null argument array.
-                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref printError_);
+                IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
                 // Must run before the return value is read: when the native call throws,
                 // returnValue carries no valid string, and the native exception is rethrown as a
                 // managed one here instead of being lost.
-                Il2CppException.RaiseExceptionIfNecessary((IntPtr) printError_);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string, so later changes on the native
                 // side are not seen through the returned value.
                 return IL2CPP.Il2CppStringToManaged(returnValue);

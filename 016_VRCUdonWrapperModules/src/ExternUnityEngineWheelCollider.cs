@@ -242,16 +242,16 @@ namespace VRC.Udon.Wrapper.Modules
                 // Throws if this wrapper has no native object behind it, before any native call is
                 // attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 // A null argument array is passed because the getter takes no parameters.
                 IntPtr* intPtr2 = null;
                 // The getter is resolved through the object's virtual method table rather than
                 // called directly, so an override in the native runtime is the one that runs.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-                // Any exception thrown on the native side comes back in intPtr and is rethrown
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                // Any exception thrown on the native side comes back in exception and is rethrown
                 // here as a managed exception; without this check a failure would pass silently
                 // and the return pointer would be read anyway.
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
             }
         }
@@ -262,10 +262,10 @@ namespace VRC.Udon.Wrapper.Modules
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr = default(IntPtr);
+                IntPtr exception = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Type result;
                 // A zero pointer from the native side means no type; wrapping it would produce an
@@ -285,29 +285,29 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe ExternUnityEngineWheelCollider(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineWheelCollider>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Two argument slots, in the order the native constructor expects: component getter
             // first, blacklist second.
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             // The managed string is converted to a native string before the call; the native side
             // receives only that converted pointer.
             intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Looked up through the virtual table so the native object's own implementation of the
             // interface method is used.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Int32; unboxing yields a pointer to the raw value,
             // which is read directly.
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -317,11 +317,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr4 = intPtr3;
             UdonExternDelegate result;
             // When the native side returns no delegate for the signature, null is handed back
@@ -348,7 +348,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             // Slot 0 holds the heap and slot 1 the address array, matching the native parameter
             // order.
             IntPtr* intPtr2 = stackalloc IntPtr[2];
@@ -356,37 +356,37 @@ namespace VRC.Udon.Wrapper.Modules
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked directly by method pointer, not through the virtual table, because this
             // method is private and non-virtual on the native side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
             // Rethrows a native failure, for example a bad heap address, as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same heap and address-array calling pattern as the implicit-conversion extern; the
             // comparison result is written back into the heap.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Result is stored in the heap at an address taken from parameterAddresses, not
             // returned.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -397,15 +397,15 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_center__UnityEngineVector3(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exception = default(IntPtr);
             IntPtr* intPtr2 = stackalloc IntPtr[2];
             intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called by direct method pointer; the native side resolves the wheel instance and the
             // result slot from the heap addresses.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
             // A native failure, such as a missing component, surfaces here as a managed exception.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -25,10 +25,10 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ex = default;
+            IntPtr exception = default;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
-            Il2CppException.RaiseExceptionIfNecessary(ex);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero native string pointer converts to a null managed string.
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -43,7 +43,7 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe ExternUnityEngineWheelFrictionCurve(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist)
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineWheelFrictionCurve>.NativeClassPtr))
     {
-        IntPtr ex = default;
+        IntPtr exception = default;
         // The argument block holds one pointer slot per native parameter, in declaration order.
         // Slot 0 is the component getter and slot 1 is the blacklist.
         IntPtr* ptr = stackalloc IntPtr[2];
@@ -51,10 +51,10 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
         // The constructor is invoked directly, not through virtual lookup, because constructors
         // never dispatch virtually.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         // A native exception leaves the object allocated but not fully constructed; it surfaces
         // here as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -65,11 +65,11 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns a value type boxed, so the int is read back through unbox. A void or
         // null return here would dereference an invalid pointer.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -83,11 +83,11 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr intPtr2 = intPtr;
         UdonExternDelegate result;
         // Only a non-zero pointer is wrapped, because wrapping zero would give a proxy with no
@@ -111,7 +111,7 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe void __get_extremumSlip__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         // Two pointer slots match the native parameters, with the heap first and the address array
         // second. Swapping them would pass the wrong object types to native code.
         IntPtr* ptr = stackalloc IntPtr[2];
@@ -119,116 +119,116 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         // The externs are private natively and are invoked without virtual lookup, so no override
         // on the instance applies.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_extremumSlip__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_extremumSlip__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __set_extremumSlip__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_extremumSlip__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_extremumSlip__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __get_extremumValue__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_extremumValue__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_extremumValue__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __set_extremumValue__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_extremumValue__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_extremumValue__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __get_asymptoteSlip__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_asymptoteSlip__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_asymptoteSlip__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __set_asymptoteSlip__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_asymptoteSlip__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_asymptoteSlip__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __get_asymptoteValue__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_asymptoteValue__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_asymptoteValue__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __set_asymptoteValue__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_asymptoteValue__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_asymptoteValue__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __get_stiffness__SystemSingle(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_stiffness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_stiffness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
     public unsafe void __set_stiffness__SystemSingle__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_stiffness__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_stiffness__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -239,12 +239,12 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -255,12 +255,12 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -270,12 +270,12 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -285,12 +285,12 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
     public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ex = default;
+        IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
         *(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
-        Il2CppException.RaiseExceptionIfNecessary(ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static ExternUnityEngineWheelFrictionCurve()

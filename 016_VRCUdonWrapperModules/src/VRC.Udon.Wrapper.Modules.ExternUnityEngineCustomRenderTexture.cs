@@ -20,7 +20,7 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Starts at zero and is filled by the invoke with a native exception pointer if the
             // call throws. It stays zero on success.
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             // Two slots, one per native parameter. The order must stay heap first, then addresses,
             // to match the native signature; swapping them would hand the engine the wrong object
             // for each parameter.
@@ -35,10 +35,10 @@ namespace VRC.Udon.Wrapper.Modules
             // rethrow any native exception. The result is discarded because the native method
             // returns void. The managed wrapper therefore hands nothing back, and anything a
             // getter reads has to travel through the heap passed in.
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___ClearUpdateZones__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___ClearUpdateZones__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             // Turns a non-zero exception pointer into a managed exception. It must come right
             // after the invoke, or a native failure would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -48,12 +48,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_material__UnityEngineMaterial(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -63,12 +63,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_material__UnityEngineMaterial__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -78,12 +78,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_initializationMaterial__UnityEngineMaterial(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -93,12 +93,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_initializationMaterial__UnityEngineMaterial__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_initializationTexture__UnityEngineTexture(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationTexture__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationTexture__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -123,12 +123,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_initializationTexture__UnityEngineTexture__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationTexture__UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationTexture__UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -139,12 +139,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetUpdateZones__SystemCollectionsGenericListUnityEngineCustomRenderTextureUpdateZone__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___GetUpdateZones__SystemCollectionsGenericListUnityEngineCustomRenderTextureUpdateZone__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___GetUpdateZones__SystemCollectionsGenericListUnityEngineCustomRenderTextureUpdateZone__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -155,12 +155,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetUpdateZones__UnityEngineCustomRenderTextureUpdateZoneArray__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___SetUpdateZones__UnityEngineCustomRenderTextureUpdateZoneArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___SetUpdateZones__UnityEngineCustomRenderTextureUpdateZoneArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -170,12 +170,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_initializationSource__UnityEngineCustomRenderTextureInitializationSource(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationSource__UnityEngineCustomRenderTextureInitializationSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationSource__UnityEngineCustomRenderTextureInitializationSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -185,12 +185,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_initializationSource__UnityEngineCustomRenderTextureInitializationSource__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationSource__UnityEngineCustomRenderTextureInitializationSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationSource__UnityEngineCustomRenderTextureInitializationSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -200,12 +200,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_initializationColor__UnityEngineColor(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -215,12 +215,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_initializationColor__UnityEngineColor__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -230,12 +230,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_updateMode__UnityEngineCustomRenderTextureUpdateMode(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -245,12 +245,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_updateMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_updateMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_updateMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -260,12 +260,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_initializationMode__UnityEngineCustomRenderTextureUpdateMode(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -275,12 +275,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_initializationMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>
@@ -291,12 +291,12 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_updateZoneSpace__UnityEngineCustomRenderTextureUpdateZoneSpace(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var intPtr2 = default(System.IntPtr);
+            var exception = default(System.IntPtr);
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateZoneSpace__UnityEngineCustomRenderTextureUpdateZoneSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateZoneSpace__UnityEngineCustomRenderTextureUpdateZoneSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

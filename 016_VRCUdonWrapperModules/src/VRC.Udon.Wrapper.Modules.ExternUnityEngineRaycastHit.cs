@@ -65,16 +65,16 @@ namespace VRC.Udon.Wrapper.Modules {
             [UnhollowerBaseLib.Attributes.CallerCount(0)]
             get {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr il2CppMethodInfo = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 IntPtr* objectPointer = (IntPtr*)0;
                 // Name is resolved as a virtual method on the live object, so an override in the
                 // native type is the one that runs. No arguments are passed, so the argument
                 // pointer stays null.
-                IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHit.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-                // A native exception is returned through il2CppMethodInfo rather than thrown, so
+                IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHit.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+                // A native exception is returned through exception rather than thrown, so
                 // it must be checked before the result is used; otherwise a failed call would be
                 // read as a valid string pointer.
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string pointer is passed to the converter unchanged, so what comes
                 // back for a null result is whatever that converter returns.
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(obj);
@@ -89,7 +89,7 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe ExternUnityEngineRaycastHit(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : 
                 this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineRaycastHit>.NativeClassPtr)) {
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Two slots, in the same order as the native constructor's parameters: component
             // getter first, blacklist second. Swapping them would pass each object as the wrong
             // interface.
@@ -98,8 +98,8 @@ namespace VRC.Udon.Wrapper.Modules {
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is invoked directly, not through virtual lookup, because a
             // constructor is never dispatched virtually.
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -109,13 +109,13 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe int GetExternFunctionParameterCount(string externFunctionSignature) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // The signature is converted to a native string for the single argument slot. The
             // managed string is not kept, so the native copy is the only one the call sees.
             IntPtr* objectPointer = stackalloc IntPtr[1];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHit.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHit.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Int32, which is unboxed here by reading it as an
             // int. This assumes a non-null box; the shown code does not check obj before reading.
             return *((int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj));
@@ -128,11 +128,11 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[1];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHit.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRaycastHit.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer becomes null instead of a wrapper around address zero, so callers can
             // test for a missing delegate with a plain null check.
             if ((obj == IntPtr.Zero)) {
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_collider__UnityEngineCollider(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             // Slot 0 holds the heap and slot 1 the address array, matching the native parameter
             // order that every thunk below shares.
             IntPtr* objectPointer = stackalloc IntPtr[2];
@@ -157,19 +157,19 @@ namespace VRC.Udon.Wrapper.Modules {
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The thunks are private in the native type and are invoked through their method
             // pointer directly, without virtual lookup, unlike Name and the two GetExtern methods.
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_collider__UnityEngineCollider_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_collider__UnityEngineCollider_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_point__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_point__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_point__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -179,67 +179,67 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_point__UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_point__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_point__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_normal__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_normal__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_normal__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_normal__UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_normal__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_normal__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_barycentricCoordinate__UnityEngineVector3(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_barycentricCoordinate__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_barycentricCoordinate__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_barycentricCoordinate__UnityEngineVector3__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_barycentricCoordinate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_barycentricCoordinate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_distance__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_distance__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_distance__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -249,12 +249,12 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __set_distance__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_distance__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___set_distance__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -263,67 +263,67 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_triangleIndex__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_triangleIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_triangleIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_textureCoord__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_textureCoord__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_textureCoord__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_textureCoord2__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_textureCoord2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_textureCoord2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_transform__UnityEngineTransform(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_rigidbody__UnityEngineRigidbody(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_rigidbody__UnityEngineRigidbody_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_rigidbody__UnityEngineRigidbody_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __get_lightmapCoord__UnityEngineVector2(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_lightmapCoord__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___get_lightmapCoord__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
@@ -334,45 +334,45 @@ namespace VRC.Udon.Wrapper.Modules {
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr il2CppMethodInfo = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             IntPtr* objectPointer = stackalloc IntPtr[2];
             *((IntPtr*)(objectPointer + 0)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *((IntPtr*)(objectPointer + 1)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref il2CppMethodInfo);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(il2CppMethodInfo);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRaycastHit.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)objectPointer), ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         /// <summary>
