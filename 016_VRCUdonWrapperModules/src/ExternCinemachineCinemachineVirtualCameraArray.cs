@@ -107,12 +107,12 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr exc = IntPtr.Zero;
       // Argument slots for il2cpp_runtime_invoke. Their order must match the native parameter
       // order: component getter first, blacklist second.
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
       // The handle is used directly, without a virtual lookup, because this initializer is not
       // virtual.
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,9 +128,9 @@ namespace VRC.Udon.Wrapper.Modules
       // a native object, before any argument is marshaled.
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The int comes back boxed in a native object, so it is unboxed and read as a 32-bit value.
       // A different native return type would misread memory here.
@@ -146,9 +146,9 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr num2 = num1;
       UdonExternDelegate udonExternDelegate;
@@ -175,12 +175,12 @@ namespace VRC.Udon.Wrapper.Modules
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
       // Two argument slots, matching the fixed native parameters (heap, parameterAddresses).
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       // The uint array is passed as a native array object. The native side sees the same elements,
       // not a managed copy.
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___ctor__SystemInt32__CinemachineCinemachineVirtualCameraArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___ctor__SystemInt32__CinemachineCinemachineVirtualCameraArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -194,10 +194,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Set__SystemInt32_CinemachineCinemachineVirtualCamera__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Set__SystemInt32_CinemachineCinemachineVirtualCamera__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -211,10 +211,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Get__SystemInt32__CinemachineCinemachineVirtualCamera_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Get__SystemInt32__CinemachineCinemachineVirtualCamera_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -229,10 +229,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -243,10 +243,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -257,10 +257,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -271,10 +271,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -285,10 +285,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -299,10 +299,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -313,10 +313,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -327,10 +327,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -345,10 +345,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -359,10 +359,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -373,10 +373,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -387,10 +387,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -401,10 +401,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -415,10 +415,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -429,10 +429,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -443,10 +443,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -461,10 +461,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -475,10 +475,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -489,10 +489,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -503,10 +503,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -517,10 +517,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -531,10 +531,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -545,10 +545,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -559,10 +559,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -573,10 +573,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -587,10 +587,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -605,10 +605,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -619,10 +619,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -633,10 +633,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -647,10 +647,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -661,10 +661,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -675,10 +675,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -689,10 +689,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -703,10 +703,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -717,10 +717,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -731,10 +731,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = IntPtr.Zero;
-      IntPtr* voidPtr = stackalloc IntPtr[2];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -129,14 +129,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // managed code, before any native call is made.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // A null argument array is valid for a parameterless native call.
-                System.IntPtr* intPtr = null;
+                System.IntPtr* args = null;
                 // The runtime stores any native exception here. It starts at zero so that a call
                 // which did not throw leaves nothing to raise.
                 System.IntPtr exception = System.IntPtr.Zero;
                 // The method is looked up on the object's own native class, so an override there
                 // runs rather than the base slot. The argument pointer is null because the getter
                 // takes no parameters.
-                System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+                System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
                 // A native exception is rethrown as a managed one before the result pointer is
                 // touched. If this check came after the string conversion, a failed call would
                 // read an undefined result.
@@ -152,14 +152,14 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Two slots are reserved, one per constructor argument. The array lives on the stack
             // and must not outlive the invoke call.
-            System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            *(intPtr + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             System.IntPtr exception = System.IntPtr.Zero;
             // The native constructor runs on the object allocated by the chained this(...) call.
             // Without that allocation there would be no instance to initialise. Arguments go in
             // declaration order: component getter first, then blacklist.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A failure inside the native constructor surfaces here as a managed exception,
             // leaving the allocated native object only partly set up.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -171,12 +171,12 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One slot holds the signature string converted to a native string. The native code
             // receives a copy and not the managed string.
-            System.IntPtr* intPtr = stackalloc System.IntPtr[1];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             System.IntPtr exception = System.IntPtr.Zero;
             // Resolved through the object's virtual table, like the Name getter, so the native
             // class's own implementation answers.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // The exception check must come before unboxing. A failed call returns no box to read
             // from.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
         public VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* intPtr = stackalloc System.IntPtr[1];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             System.IntPtr exception = System.IntPtr.Zero;
             // Resolved virtually, as in the parameter-count lookup, so the native class's own
             // implementation answers.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Raised before the result is wrapped, so a failed lookup never yields a delegate.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr ptr3 = ptr;
@@ -216,15 +216,15 @@ namespace VRC.Udon.Wrapper.Modules
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Slot 0 holds the heap and slot 1 the address array, matching the native parameter
             // order. Swapping them would hand the native code the wrong object types.
-            System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Unlike the public members above, this private native method is invoked directly by
             // its own pointer, with no virtual lookup, so an override on the native class is not
             // used. The returned pointer carries nothing for a void method and is ignored; results
             // are written through the heap by the native code.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Errors from the native call, such as bad operands or an out-of-range date, come back
             // here as a managed exception.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -237,12 +237,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __ctor__SystemInt64_SystemDateTimeKind__SystemDateTime(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Invoked non-virtually by pointer, like the other date-building forwarders.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64_SystemDateTimeKind__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64_SystemDateTimeKind__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -254,12 +254,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __ctor__SystemInt32_SystemInt32_SystemInt32__SystemDateTime(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Invoked non-virtually by pointer, like the other date-building forwarders.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -271,12 +271,12 @@ namespace VRC.Udon.Wrapper.Modules
         public void __ctor__SystemInt32_SystemInt32_SystemInt32_SystemGlobalizationCalendar__SystemDateTime(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<System.UInt32> parameterAddresses)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-            *(intPtr + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Invoked non-virtually by pointer, like the other date-building forwarders.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemGlobalizationCalendar__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception);
+            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemGlobalizationCalendar__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Any native exception is rethrown here as a managed one, as in the other forwarders.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -148,14 +148,14 @@ namespace VRC.Udon.Wrapper.Modules
 			{
 				IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default;
-				void** f = null;
+				void** args = null;
 				// Looks up the override for this object's actual native class. A subclass that
 				// overrides the name is therefore honoured, which a direct call through the base
 				// handle would not do.
 				IntPtr g = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0);
 				// Takes no arguments, so a null argument array is passed. The exception slot is
 				// filled if the native getter throws.
-				IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, f, ref exception);
+				IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, args, ref exception);
 				// A native exception is raised as a managed exception before the result is
 				// touched, so a failed call never yields a partial string.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -201,13 +201,13 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// The signature is copied into a new native string on each call.
-			f[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Resolved virtually, so an override in a native subclass answers instead of this
 			// class.
 			IntPtr g = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0);
-			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) f, ref exception);
+			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) args, ref exception);
 			// An unknown signature surfaces here as a managed exception from the native side,
 			// before any unboxing.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -229,11 +229,11 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// Converted per call in the same way as in GetExternFunctionParameterCount.
-			f[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr g = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0);
-			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) f, ref exception);
+			IntPtr h = IL2CPP.il2cpp_runtime_invoke(g, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			UdonExternDelegate j;
 			// A zero result is returned as null, so callers must treat a missing handler as
@@ -260,14 +260,14 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default;
 			// Exactly two argument slots: the heap and the address array. The native method
 			// unpacks everything else from them.
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			// The address array is passed by native reference. The native side reads the same
 			// buffer this managed wrapper points at.
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Called through the fixed handle, not a virtual lookup, because these methods are
 			// private natively and are not overridden.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			// A native failure, for example an out-of-range value or an invalid address, is raised
 			// here after the call returns. Whatever the native side wrote to the heap before it
 			// failed stays there.
@@ -285,10 +285,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -302,10 +302,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -319,10 +319,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemInt32_SystemInt32__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -337,10 +337,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryNegation__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryNegation__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -355,10 +355,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -369,10 +369,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryPlus__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryPlus__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -387,10 +387,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemTimeSpan_SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -404,10 +404,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -418,10 +418,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -436,10 +436,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -450,10 +450,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -464,10 +464,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -478,10 +478,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -495,10 +495,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Zero__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Zero__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -509,10 +509,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -523,10 +523,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -541,10 +541,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMillisecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMillisecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -555,10 +555,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerSecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerSecond__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -569,10 +569,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMinute__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerMinute__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -583,10 +583,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerHour__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerHour__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -597,10 +597,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerDay__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TicksPerDay__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -614,10 +614,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Ticks__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Ticks__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -632,10 +632,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Days__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Days__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -646,10 +646,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Hours__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Hours__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -660,10 +660,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Milliseconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Milliseconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -674,10 +674,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Minutes__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Minutes__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -688,10 +688,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Seconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Seconds__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -705,10 +705,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalDays__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalDays__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -719,10 +719,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalHours__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalHours__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -733,10 +733,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMilliseconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMilliseconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -747,10 +747,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMinutes__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalMinutes__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -761,10 +761,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalSeconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_TotalSeconds__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -775,10 +775,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Add__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Add__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -792,10 +792,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemTimeSpan_SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemTimeSpan_SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -810,10 +810,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -824,10 +824,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemTimeSpan__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -842,10 +842,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromDays__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromDays__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -856,10 +856,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Duration__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Duration__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -870,10 +870,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -884,10 +884,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -898,10 +898,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemTimeSpan_SystemTimeSpan__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -912,10 +912,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -926,10 +926,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromHours__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromHours__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -940,10 +940,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMilliseconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMilliseconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -954,10 +954,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMinutes__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromMinutes__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -968,10 +968,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Negate__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Negate__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -982,10 +982,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromSeconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromSeconds__SystemDouble__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -996,10 +996,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1010,10 +1010,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromTicks__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FromTicks__SystemInt64__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1027,10 +1027,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1041,10 +1041,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1055,10 +1055,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1069,10 +1069,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1087,10 +1087,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1101,10 +1101,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1115,10 +1115,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1129,10 +1129,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1143,10 +1143,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1157,10 +1157,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1171,10 +1171,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1188,10 +1188,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1202,10 +1202,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1216,10 +1216,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemString_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1230,10 +1230,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParseExact__SystemString_SystemStringArray_SystemIFormatProvider_SystemGlobalizationTimeSpanStyles_SystemTimeSpanRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1247,10 +1247,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IntPtr d = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default;
-			IntPtr* f = stackalloc IntPtr[2];
-			f[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			f[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) f, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, d, (void**) args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -121,10 +121,10 @@ public class ExternSystemUInt16 : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exception = default(IntPtr);
 			// A null argument pointer is passed because the getter takes no parameters.
-			IntPtr* exc = null;
+			IntPtr* args = null;
 			// Resolved through the object's virtual table, so an override in the native runtime
 			// type is the one that runs.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)exc, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
 			// Any exception thrown natively lands in exception and is rethrown here as a managed
 			// exception. It is checked before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -194,11 +194,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[1];
+            System.IntPtr* args = stackalloc System.IntPtr[1];
             // The managed string is turned into a native string before the call. Null passes
             // through as a zero pointer.
-            __1[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The int result comes back boxed as a native object and is read by unboxing it. This
             // assumes a non-null result once no exception has been raised.
@@ -213,9 +213,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[1];
-            __1[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            System.IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             var __reference = __ret;
             // A zero result (no delegate) maps to null instead of a wrapper.
@@ -236,12 +236,12 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
             // Two native arguments: the heap and the address array, in that order.
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method is private and is invoked non-virtually by its handle. __ret is
             // unused because the native return type is void.
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             // Any native error, such as an overflow check or a bad slot, is rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
@@ -252,10 +252,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -264,10 +264,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiplication__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiplication__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -280,10 +280,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -296,10 +296,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -308,10 +308,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -320,10 +320,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThan__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -332,10 +332,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThan__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -344,10 +344,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LessThanOrEqual__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -356,10 +356,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_GreaterThanOrEqual__SystemUInt64_SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -372,10 +372,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LeftShift__SystemUInt64_SystemInt32__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LeftShift__SystemUInt64_SystemInt32__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -384,10 +384,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_RightShift__SystemUInt64_SystemInt32__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_RightShift__SystemUInt64_SystemInt32__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -396,10 +396,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LogicalAnd__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LogicalAnd__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -408,10 +408,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LogicalOr__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LogicalOr__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -420,10 +420,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LogicalXor__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_LogicalXor__SystemUInt64_SystemUInt64__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -436,10 +436,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MaxValue__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -448,10 +448,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_MinValue__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -464,10 +464,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemObject__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -476,10 +476,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemUInt64__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CompareTo__SystemUInt64__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -488,10 +488,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -500,10 +500,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemUInt64__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -512,10 +512,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -528,10 +528,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -540,10 +540,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -552,10 +552,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -564,10 +564,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -579,10 +579,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -591,10 +591,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -603,10 +603,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -615,10 +615,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider__SystemUInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -631,10 +631,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemUInt64Ref__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemUInt64Ref__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -643,10 +643,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider_SystemUInt64Ref__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemGlobalizationNumberStyles_SystemIFormatProvider_SystemUInt64Ref__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -658,10 +658,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exception_local = default;
-            System.IntPtr* __1 = stackalloc System.IntPtr[2];
-            __1[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            __1[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__1, ref __exception_local);
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 

@@ -209,13 +209,13 @@ namespace VRC.Udon.Wrapper.Modules
             // componentGetter at slot 0 and blacklist at slot 1. Swapping the slots would hand
             // each object to the wrong parameter. The block lives on the stack, so it is valid
             // only for the duration of the invoke.
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            *(IntPtr*) ((nuint) voidPtr + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-            *(IntPtr*) ((nuint) voidPtr + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*) ((nuint) args + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+            *(IntPtr*) ((nuint) args + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
             // A constructor is not virtual, so its handle is invoked directly instead of being
             // looked up through il2cpp_object_get_virtual_method. Its return value carries nothing
             // and is ignored.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             // If the native constructor throws, the exception is raised here. The wrapper has
             // already been built on the allocated object by this point.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -227,9 +227,9 @@ namespace VRC.Udon.Wrapper.Modules
             // Null check on the wrapper, done before the signature string is converted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exception = default;
-            IntPtr* voidPtr = stackalloc IntPtr[1];
-            *(IntPtr*) ((nuint) voidPtr + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*) ((nuint) args + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed. Unboxing gives a pointer to the value, which is
             // then read as a 32-bit int. Because the exception check runs first, no unbox is
@@ -243,9 +243,9 @@ namespace VRC.Udon.Wrapper.Modules
             // Null check on the wrapper, done before the signature string is converted.
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exception = default;
-            IntPtr* voidPtr = stackalloc IntPtr[1];
-            *(IntPtr*) ((nuint) voidPtr + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*) ((nuint) args + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr ptr = num2;
             UdonExternDelegate udonExternDelegate;
@@ -271,12 +271,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default;
             // Two slots, in order: the heap at slot 0 and the address array at slot 1, matching
             // the native parameter order.
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            *(IntPtr*) ((nuint) voidPtr + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            *(IntPtr*) ((nuint) voidPtr + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*) ((nuint) args + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            *(IntPtr*) ((nuint) args + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // This handle is private and not virtual, so it is invoked directly without a virtual
             // lookup. The returned pointer is unused because the method returns void.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exception);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             // An exception from the native call is raised here, after the heap may already have
             // been touched by the native side.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -49,13 +49,13 @@ namespace VRC.Udon.Wrapper.Modules
 			// The argument slots must stay in the native parameter order, with the component
 			// getter in slot 0 and the blacklist in slot 1. Null arguments are passed as zero
 			// pointers.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			IntPtr intPtr3 = IntPtr.Zero;
 			// The constructor is called through its method pointer directly, without a virtual
 			// lookup. It returns nothing, so the result pointer is not read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr3);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr3);
 			if (intPtr3 != IntPtr.Zero)
 			{
 				throw new Il2CppException(intPtr3);

@@ -21,11 +21,11 @@ namespace VRC.Udon.Wrapper.Modules
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* exc = null;
+				IntPtr* args = null;
 				// Resolves the virtual method against the object's actual native class, so a
 				// native override runs instead of the base slot. The getter takes no arguments, so
 				// a null argument array is passed.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref exception);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// The native call reports a thrown exception through arg instead of unwinding.
 				// This check must run before num is used, because num is not meaningful when the
 				// call failed.

@@ -53,14 +53,14 @@ namespace VRC.Udon.Wrapper.Modules
             // The argument buffer holds one pointer per native parameter, in declared order: the
             // component getter first and the blacklist second. Swapping these two would pass each
             // object into the other's slot without any type check.
-            void** intPtr2 = stackalloc void*[2];
+            void** args = stackalloc void*[2];
             // A null argument becomes a zero pointer here rather than throwing, so the native
             // constructor is the one that decides whether a missing dependency is allowed.
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // A constructor is invoked directly by handle, not through virtual lookup, because
             // constructors are never dispatched virtually.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // If the native constructor throws, the managed wrapper already exists but its fields
             // may be only partly set.
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
@@ -78,13 +78,13 @@ namespace VRC.Udon.Wrapper.Modules
             // This fails fast on a detached wrapper before the signature string is marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[1];
+            void** args = stackalloc void*[1];
             // The signature is marshalled into a new native string for each call. A null signature
             // becomes a zero pointer, and the native side decides what that means.
-            intPtr2[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch is used here, as with Name, so an override in the native type is
             // the one that runs.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             // The native int result comes back boxed, and it is unboxed by reading four bytes from
             // the box. If the native method returned null, there would be no box to read, so this
@@ -103,11 +103,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[1];
+            void** args = stackalloc void*[1];
             // The signature is matched as exact text, so the names and spacing must match the keys
             // stored natively.
-            intPtr2[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
             IntPtr intPtr3 = ret;
             VRC.Udon.Common.Delegates.UdonExternDelegate result;
@@ -142,16 +142,16 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = IntPtr.Zero;
             // Every extern takes exactly two native arguments, the heap and the address array, so
             // the buffer size stays fixed at two whatever the script-level arity is.
-            void** intPtr2 = stackalloc void*[2];
+            void** args = stackalloc void*[2];
             // The heap goes in the first slot and the address array in the second. The native body
             // indexes by position, so this order must not change.
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
             // The address array is passed as the same native array this wrapper holds, so the
             // native code reads the caller's slot list directly.
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Extern bodies are private natively and are invoked by handle, without virtual
             // lookup.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAINavMeshQueryFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAINavMeshQueryFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // An out-of-range slot or a bad cast inside the extern shows up here as a managed
             // exception. By then, any heap writes the extern made before failing have already
             // happened.
@@ -169,10 +169,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Get__SystemInt32__UnityEngineAINavMeshQueryFilter(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAINavMeshQueryFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAINavMeshQueryFilter_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -187,10 +187,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Set__SystemInt32_UnityEngineAINavMeshQueryFilter__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAINavMeshQueryFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAINavMeshQueryFilter__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -206,10 +206,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -220,10 +220,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -234,10 +234,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -248,10 +248,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -266,10 +266,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         
@@ -280,10 +280,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -294,10 +294,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -308,10 +308,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -326,10 +326,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -340,10 +340,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -354,10 +354,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -368,10 +368,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -382,10 +382,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -396,10 +396,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -410,10 +410,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -424,10 +424,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -442,10 +442,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -460,10 +460,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -474,10 +474,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -488,10 +488,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -502,10 +502,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -520,10 +520,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -538,10 +538,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -552,10 +552,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -569,10 +569,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -583,10 +583,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -600,10 +600,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -618,10 +618,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -632,10 +632,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -646,10 +646,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -663,10 +663,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -677,10 +677,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -694,10 +694,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -708,10 +708,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -725,10 +725,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
 
@@ -739,10 +739,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses) {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            void** intPtr2 = stackalloc void*[2];
-            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exc);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshQueryFilterArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             if (exc != IntPtr.Zero) throw new Il2CppException(exc);
         }
         

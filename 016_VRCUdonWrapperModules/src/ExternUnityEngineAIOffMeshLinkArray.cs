@@ -24,11 +24,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exc = new IntPtr();
                 // The getter takes no arguments, so a null argument array is passed instead of a
                 // stack buffer.
-                IntPtr* voidPtr = (IntPtr*) null;
+                IntPtr* args = (IntPtr*) null;
                 // The method is resolved through the object's virtual table, so an override in a
                 // native subclass is honored. The pointer returned by the runtime is a native
                 // string that still has to be converted.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
                 // A non-zero exception pointer means the native call threw. It is rethrown here as
                 // a managed exception, before the result is used, so a failed call never yields a
                 // half-built string.
@@ -171,12 +171,12 @@ namespace VRC.Udon.Wrapper.Modules
             // There are two slots because the native constructor takes exactly two reference
             // arguments. The slots must follow its parameter order: the component getter first,
             // then the blacklist.
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
             // The constructor is invoked directly rather than through the virtual table, since
             // constructors are not virtual. It returns nothing, so the result is ignored.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             // If the native constructor throws, the exception surfaces here, and the managed
             // wrapper still holds the allocated but partly initialized native object.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -191,11 +191,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[1];
-            voidPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual dispatch, so an override of this method in a native subclass is
             // the one that runs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value-type results boxed, so the int is read from the unboxed
             // payload. Reading the box pointer itself as an int would return an address instead of
@@ -213,9 +213,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[1];
-            voidPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The raw pointer is kept for wrapping, since the managed delegate type is only a view
             // over the native delegate object.
@@ -243,13 +243,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = new IntPtr();
             // There are two slots because every heap-style method takes exactly the heap and the
             // address array, in that order.
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Unlike the name, count and delegate lookups, these methods are called through their
             // stored method pointer and not through the virtual table, so a native override would
             // not be reached.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAIOffMeshLinkArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAIOffMeshLinkArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             // An exception thrown by the native array operation, such as a bad index or a
             // mismatched element type, is rethrown here. Any heap slots that were written before
             // the failure are not rolled back.
@@ -268,10 +268,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAIOffMeshLink__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAIOffMeshLink__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -282,10 +282,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAIOffMeshLink_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAIOffMeshLink_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -300,10 +300,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -314,10 +314,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -328,10 +328,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -342,10 +342,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -361,10 +361,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -375,10 +375,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -389,10 +389,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -403,10 +403,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -421,10 +421,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -435,10 +435,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -449,10 +449,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -463,10 +463,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -477,10 +477,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -491,10 +491,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -505,10 +505,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -519,10 +519,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -537,10 +537,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -551,10 +551,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -565,10 +565,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -579,10 +579,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -593,10 +593,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -611,10 +611,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -629,10 +629,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -643,10 +643,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -657,10 +657,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -671,10 +671,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -689,10 +689,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -703,10 +703,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -717,10 +717,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -731,10 +731,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -749,10 +749,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -763,10 +763,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -777,10 +777,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -791,10 +791,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -805,10 +805,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -819,10 +819,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc = new IntPtr();
-            IntPtr* voidPtr = stackalloc IntPtr[2];
-            voidPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            voidPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

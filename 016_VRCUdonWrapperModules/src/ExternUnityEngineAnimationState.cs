@@ -109,11 +109,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default (IntPtr);
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
                 // Name is virtual on the native side, so the concrete override is resolved from
                 // the object's runtime class before invoking. The getter takes no arguments, hence
                 // the null argument array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 				// A native exception is turned into a managed one before the returned pointer is
 				// used, so a failed call never converts a garbage string.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -133,14 +133,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default (IntPtr);
 			// Native invoke takes an array of pointers to arguments; reference-type arguments are
 			// passed as their native object pointers, in declared order.
-			IntPtr* intPtr = stackalloc IntPtr[2];
+			IntPtr* args = stackalloc IntPtr[2];
 			// A null component getter or blacklist is passed as a zero pointer rather than
 			// throwing here; whether the native side accepts that is decided there.
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is called directly, not through virtual lookup, because a
 			// constructor is never overridden.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // Any native exception raised during construction is rethrown here as a managed
             // exception, after the object has already been allocated.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -155,13 +155,13 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// The managed string is copied into a new native string for the call; a null signature
 			// is passed as a zero pointer.
-			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Resolved through virtual lookup because the native method is an interface
 			// implementation on the object.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native int result arrives boxed, so it is unboxed and read as a 32-bit integer.
 			// This assumes the call returned a non-null box once no exception was raised.
@@ -177,11 +177,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual lookup as for the parameter count; the result is a native delegate object or
 			// zero.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Exceptions are raised before the result is inspected, so a failed lookup never
 			// produces a wrapper.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -215,14 +215,14 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default (IntPtr);
 			// Two slots, in the order the native method declares them: the heap first, then the
 			// address array.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			// The address array is passed as its native array pointer; a null array becomes a zero
 			// pointer and any check on its length is left to the native side.
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Called directly instead of through virtual lookup, because these native methods are
 			// private and non-virtual.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___ctor____UnityEngineAnimationState_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___ctor____UnityEngineAnimationState_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Native exceptions, including ones raised by the wrapped engine call, are rethrown
 			// here as managed exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -237,10 +237,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___op_Equality__UnityEngineTrackedReference_UnityEngineTrackedReference__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___op_Equality__UnityEngineTrackedReference_UnityEngineTrackedReference__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -253,10 +253,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___op_Inequality__UnityEngineTrackedReference_UnityEngineTrackedReference__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___op_Inequality__UnityEngineTrackedReference_UnityEngineTrackedReference__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -269,10 +269,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___op_Implicit__UnityEngineTrackedReference__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___op_Implicit__UnityEngineTrackedReference__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -285,10 +285,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -301,10 +301,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -316,10 +316,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -332,10 +332,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -347,10 +347,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_wrapMode__UnityEngineWrapMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_wrapMode__UnityEngineWrapMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -362,10 +362,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_wrapMode__UnityEngineWrapMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_wrapMode__UnityEngineWrapMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -377,10 +377,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_time__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_time__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -392,10 +392,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_time__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_time__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -407,10 +407,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_normalizedTime__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_normalizedTime__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -422,10 +422,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_normalizedTime__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_normalizedTime__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -437,10 +437,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_speed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_speed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -452,10 +452,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_speed__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_speed__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -467,10 +467,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_normalizedSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_normalizedSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -482,10 +482,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_normalizedSpeed__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_normalizedSpeed__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -497,10 +497,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_length__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_length__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -512,10 +512,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_layer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_layer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -527,10 +527,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_layer__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_layer__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -542,10 +542,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_clip__UnityEngineAnimationClip_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_clip__UnityEngineAnimationClip_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -558,10 +558,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___AddMixingTransform__UnityEngineTransform_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___AddMixingTransform__UnityEngineTransform_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -574,10 +574,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___AddMixingTransform__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___AddMixingTransform__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -589,10 +589,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___RemoveMixingTransform__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___RemoveMixingTransform__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -605,10 +605,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -620,10 +620,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -635,10 +635,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_blendMode__UnityEngineAnimationBlendMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___get_blendMode__UnityEngineAnimationBlendMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -650,10 +650,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_blendMode__UnityEngineAnimationBlendMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___set_blendMode__UnityEngineAnimationBlendMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -665,10 +665,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -680,10 +680,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -695,10 +695,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -710,10 +710,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default (IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationState.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -19,10 +19,10 @@ namespace VRC.Udon.Wrapper.Modules
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* intPtr2 = null;
+				IntPtr* args = null;
 				// The method is looked up through the object's virtual table, so an override in a
 				// native subclass is the one that runs.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// Any native exception is rethrown here, before the result pointer is used, so a
 				// failed call never hands back a string built from a bad pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,11 +51,11 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// The managed string is copied into a native string so the native side can read the
 			// signature. A null signature is passed through to the native method.
-			intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the int boxed, so it is unboxed and read as a 4-byte value.
 			// Failure is raised as an exception before this point, so there is no error code.
@@ -67,9 +67,9 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Keeps the raw result to wrap it only after the null check below.
 			IntPtr intPtr4 = intPtr3;
@@ -94,12 +94,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			// Two argument slots, heap then address array, in the order the native signature
 			// expects.
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Private native methods are called directly by their method pointer, with no virtual
 			// lookup.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___get_sourceTransform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___get_sourceTransform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Rethrows a native exception here. There is no return value, because results are
 			// written back into the heap.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -110,10 +110,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___set_sourceTransform__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___set_sourceTransform__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -122,10 +122,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -134,10 +134,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -146,10 +146,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -158,10 +158,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -170,10 +170,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -182,10 +182,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsConstraintSource.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

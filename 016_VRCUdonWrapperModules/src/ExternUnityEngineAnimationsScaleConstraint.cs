@@ -126,11 +126,11 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = default(IntPtr);
 				// 0 * 8 is zero slots. The getter has no parameters, but il2cpp_runtime_invoke
 				// still takes an argument pointer.
-				IntPtr* intPtr = stackalloc IntPtr[0 * 8];
+				IntPtr* args = stackalloc IntPtr[0 * 8];
 				// The getter is virtual, so the handle is first resolved against the runtime class
 				// of this object. Invoking the declared handle directly would skip an override in
 				// a derived native class.
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// This must run before num2 is used. When the native call throws, exception holds the
 				// exception and num2 carries no result.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -150,8 +150,8 @@ namespace VRC.Udon.Wrapper.Modules
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* intPtr = stackalloc IntPtr[0 * 8];
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+				IntPtr* args = stackalloc IntPtr[0 * 8];
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr2 = num2;
 				Type result;
@@ -183,14 +183,14 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			// 2 * 8 = 16 slots are reserved. Slot 0 takes componentGetter and slot 1 takes
 			// blacklist, in the order of the native constructor's parameters.
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			// The non-NotNull conversion is used, so a null argument crosses as a zero pointer.
 			// Whether that is accepted is up to the native constructor.
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Constructors are not virtual, so the handle is invoked as it stands, with no
 			// il2cpp_object_get_virtual_method step.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -204,10 +204,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1 * 8];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr* args = stackalloc IntPtr[1 * 8];
+			*args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, as with Name, so an override in the runtime class is honoured.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// il2cpp_runtime_invoke hands value types back boxed, so the int is read through the
 			// unboxed pointer. This line runs only when no native exception was raised, because
@@ -224,9 +224,9 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1 * 8];
-			*intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[1 * 8];
+			*args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Kept only to build the wrapper below; it is the same pointer as num2.
 			IntPtr intPtr2 = num2;
@@ -254,10 +254,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -270,10 +270,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -286,10 +286,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -306,15 +306,15 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			// 2 * 8 = 16 slots are reserved. Only slots 0 and 1 are filled, holding heap and then
 			// parameterAddresses in the native method's parameter order.
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			// Il2CppStructArray already wraps a native array, so only its pointer crosses and no
 			// elements are copied. A null array crosses as zero.
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This member is private and non-virtual, so the handle is invoked directly. Compare
 			// the Method_Private_Virtual_Final_New_* members further down, which resolve against
 			// the runtime class first.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_weight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// A native exception surfaces here as a managed one. Any writes the native side made
 			// to heap before throwing are not undone on this side.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -329,10 +329,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_weight__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -345,10 +345,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleAtRest__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -361,10 +361,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleAtRest__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -377,10 +377,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleOffset__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scaleOffset__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -392,10 +392,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleOffset__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scaleOffset__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -407,10 +407,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scalingAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_scalingAxis__UnityEngineAnimationsAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -422,10 +422,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scalingAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_scalingAxis__UnityEngineAnimationsAxis__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -438,10 +438,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_constraintActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_constraintActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -454,10 +454,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_constraintActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_constraintActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -469,10 +469,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_locked__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_locked__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -485,10 +485,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_locked__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_locked__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -501,10 +501,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_sourceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_sourceCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -517,10 +517,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -532,10 +532,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSources__SystemCollectionsGenericListUnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -548,10 +548,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___AddSource__UnityEngineAnimationsConstraintSource__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___AddSource__UnityEngineAnimationsConstraintSource__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -564,10 +564,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___RemoveSource__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___RemoveSource__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -580,10 +580,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSource__SystemInt32__UnityEngineAnimationsConstraintSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetSource__SystemInt32__UnityEngineAnimationsConstraintSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -596,10 +596,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSource__SystemInt32_UnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___SetSource__SystemInt32_UnityEngineAnimationsConstraintSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -611,10 +611,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -626,10 +626,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -642,10 +642,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -658,10 +658,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -674,10 +674,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -690,10 +690,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -706,12 +706,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved through il2cpp_object_get_virtual_method first, unlike the named externs
 			// around it. The handle alone would bypass an override in the runtime class.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -724,10 +724,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -739,10 +739,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -754,10 +754,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -769,10 +769,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -785,10 +785,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -800,10 +800,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -815,10 +815,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -831,10 +831,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -846,10 +846,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -862,10 +862,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -877,10 +877,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -893,10 +893,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -908,10 +908,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -924,10 +924,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -939,10 +939,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -954,10 +954,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -969,10 +969,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -984,10 +984,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -999,10 +999,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1014,10 +1014,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1029,10 +1029,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1044,10 +1044,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1059,10 +1059,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1074,10 +1074,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1089,10 +1089,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1104,10 +1104,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1119,10 +1119,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1134,10 +1134,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1149,10 +1149,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1165,10 +1165,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1180,10 +1180,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1195,10 +1195,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1210,10 +1210,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1225,10 +1225,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1241,10 +1241,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1257,10 +1257,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1273,10 +1273,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1289,10 +1289,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1304,10 +1304,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1319,10 +1319,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -1335,10 +1335,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2 * 8];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+			IntPtr* args = stackalloc IntPtr[2 * 8];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsScaleConstraint.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -53,13 +53,13 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// The two slots must follow the native parameter order: component getter, then
 			// blacklist. The block lives on the stack only for the duration of this call.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			IntPtr exc = default(IntPtr);
 			// The native constructor is invoked directly rather than through a virtual lookup,
 			// because constructors are not dispatched virtually.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -119,12 +119,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			// Slot 0 holds the heap and slot 1 holds the address array, matching the native
 			// parameter order for every handler of this shape.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These private handlers are called by their exact method pointer with no virtual
 			// lookup, so an override would not be reached through here.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimationsScaleConstraintArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimationsScaleConstraintArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -139,10 +139,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimationsScaleConstraint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimationsScaleConstraint__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -157,10 +157,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimationsScaleConstraint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimationsScaleConstraint_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -175,10 +175,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -189,10 +189,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -203,10 +203,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -217,10 +217,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -231,10 +231,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -245,10 +245,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -259,10 +259,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -273,10 +273,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -291,10 +291,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -305,10 +305,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -319,10 +319,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -333,10 +333,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -347,10 +347,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -361,10 +361,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -375,10 +375,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -389,10 +389,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -406,10 +406,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -420,10 +420,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -434,10 +434,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -448,10 +448,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -462,10 +462,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -480,10 +480,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -497,10 +497,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -511,10 +511,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -525,10 +525,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -539,10 +539,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -557,10 +557,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -571,10 +571,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -585,10 +585,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -599,10 +599,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -613,10 +613,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -627,10 +627,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -645,10 +645,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -659,10 +659,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -673,10 +673,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -687,10 +687,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -42,13 +42,13 @@ namespace VRC.Udon.Wrapper.Modules
             // Two argument slots, in the order the native constructor declares them: component
             // getter first, blacklist second. Swapping them hands each object to the wrong
             // parameter.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Called directly by method handle, not through the virtual table, because a
             // constructor is not dispatched virtually.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // If the native constructor throws, the managed wrapper still exists but points at a
             // partly built native object.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -66,10 +66,10 @@ namespace VRC.Udon.Wrapper.Modules
             // One argument slot holding the signature converted to a native string. A null
             // signature is passed on as a zero pointer, and the native method decides what that
             // means.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched virtually, so a native override of the count lookup is honoured.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed as an object. Unboxing gives a pointer to the
             // raw 4-byte value, which is read in place. For example, a boxed 3 yields a pointer
@@ -86,11 +86,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as with the other interface members, so a native override decides
             // which delegate is returned.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr value = intPtr2;
             VRC.Udon.Common.Delegates.UdonExternDelegate result;
@@ -267,13 +267,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Slot 0 is the heap and slot 1 is the address array. Every extern wrapper keeps this
             // order, matching the native signature.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly by handle rather than virtually, since these entry points are
             // private on the native class.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimatorClipInfoArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimatorClipInfoArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Any native failure, such as a bad address or index, surfaces here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -287,12 +287,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same two-slot call shape as the other entry points. Only the bound method differs.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimatorClipInfo_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimatorClipInfo_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -304,13 +304,13 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Exceptions raised by the native write, such as an out-of-range index, are rethrown
             // below.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimatorClipInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimatorClipInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -323,11 +323,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -339,11 +339,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -355,11 +355,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -371,11 +371,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -387,11 +387,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -403,11 +403,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -419,11 +419,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -435,11 +435,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -451,11 +451,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -467,11 +467,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -483,11 +483,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -499,11 +499,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -515,11 +515,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -531,11 +531,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -547,11 +547,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -563,11 +563,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -579,11 +579,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -595,11 +595,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -611,11 +611,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -627,11 +627,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -643,11 +643,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -659,11 +659,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -676,11 +676,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -692,11 +692,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -708,11 +708,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -724,11 +724,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -741,11 +741,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -757,11 +757,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -773,11 +773,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -789,11 +789,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -805,11 +805,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -821,11 +821,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -837,11 +837,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -853,11 +853,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -869,11 +869,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -885,11 +885,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            IntPtr* intPtr2 = intPtr + 1;
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -93,13 +93,13 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr exc = new IntPtr();
       // One pointer slot for each native parameter, in declaration order. The block lives on the
       // stack only for the duration of this call.
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       // A null collaborator is passed on as a zero pointer. What the native constructor then does
       // with it is decided on the native side.
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
       // This call is not virtual, so exactly the method resolved for this class runs.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -108,12 +108,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[1];
+      IntPtr* args = stackalloc IntPtr[1];
       // The signature string is converted to a native string before the call. A null signature is
       // passed as a zero pointer.
-      intPtrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       // Dispatch goes through the virtual method table of the object, the same way as for Name.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The runtime returns the integer boxed in a native object. Unboxing gives a pointer to its
       // payload, and that payload is read as a 32-bit int. A null result here, such as from an
@@ -126,11 +126,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[1];
-      intPtrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      IntPtr* args = stackalloc IntPtr[1];
+      args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       // Gives back the delegate the native module holds for the signature, wrapped without copying
       // it.
-      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The same pointer as num1, used to build the wrapper.
       IntPtr num2 = num1;
@@ -156,13 +156,13 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr exc = new IntPtr();
       // Two slots: the heap first, then the address array. The order must match the native
       // parameter list.
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       // The address array is passed by its native pointer. Its element count and the meaning of
       // each address are checked only in native code.
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // Called directly, not through the virtual table, because these externs are not virtual.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       // A failure inside the native operation, such as a bad heap address, surfaces here as a
       // managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -178,10 +178,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Equality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Equality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -195,10 +195,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Inequality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Inequality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -210,10 +210,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -227,10 +227,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -244,10 +244,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -259,10 +259,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -277,10 +277,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -289,10 +289,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -303,10 +303,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -315,10 +315,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_extents__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_extents__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -333,10 +333,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_extents__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_extents__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -345,10 +345,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_min__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_min__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -359,10 +359,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_min__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_min__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -371,10 +371,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_max__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_max__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -385,10 +385,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_max__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_max__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -403,10 +403,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SetMinMax__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SetMinMax__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -420,10 +420,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -437,10 +437,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -455,10 +455,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -472,10 +472,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -486,10 +486,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Intersects__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Intersects__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -500,10 +500,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -518,10 +518,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay_SystemSingleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay_SystemSingleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -530,10 +530,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -547,10 +547,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -561,10 +561,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -579,10 +579,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SqrDistance__UnityEngineVector3__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SqrDistance__UnityEngineVector3__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -596,10 +596,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -611,10 +611,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
-      intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -165,11 +165,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // virtual-method lookup if the proxy has no native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
                 // The method is resolved through the object's vtable, so an override in a native
                 // subclass is the one that runs. A null argument block is passed because the
                 // getter takes no parameters.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // A native exception comes back through exception and is rethrown here as a managed
                 // exception. Without this, the failure would be lost and a zero result returned.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -190,12 +190,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The argument block holds one pointer slot per native parameter, in declaration
             // order. Slot 0 is the getter and slot 1 is the blacklist. Either may be null, which
             // gives a zero pointer.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked directly, not through the vtable, because
             // constructors are not virtual.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // If the native constructor throws, the object is already allocated but only partly
             // set up. The exception still reaches the caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -208,10 +208,10 @@ namespace VRC.Udon.Wrapper.Modules
             // before any native string is allocated.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual dispatch, so an override of the lookup in a subclass is respected.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The count comes back as a boxed Int32 and is unboxed by reading four bytes. A null
             // result would make this read fail, so the native method must always return a value.
@@ -224,10 +224,10 @@ namespace VRC.Udon.Wrapper.Modules
             // This is the same null check and argument layout as the parameter-count lookup.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // A virtual dispatch resolves the signature to a delegate.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = result;
             UdonExternDelegate result2;
@@ -265,12 +265,12 @@ namespace VRC.Udon.Wrapper.Modules
             // Every forwarding method builds the same two-slot block: slot 0 is the heap and slot
             // 1 is the address array. Changing this order would pass mismatched arguments to the
             // native method.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The handle is invoked directly, without the vtable, because these methods are
             // private on the native side and not virtual.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineBoxCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineBoxCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Errors such as a bad index or a wrong heap slot type surface here as managed
             // exceptions raised from exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -287,10 +287,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineBoxCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineBoxCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -305,10 +305,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineBoxCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineBoxCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -323,10 +323,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -340,10 +340,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -358,10 +358,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -375,10 +375,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -393,10 +393,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -410,10 +410,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -427,10 +427,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -444,10 +444,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -462,10 +462,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -479,10 +479,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -496,10 +496,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -513,10 +513,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -530,10 +530,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -547,10 +547,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -564,10 +564,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -581,10 +581,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -599,10 +599,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -616,10 +616,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -633,10 +633,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -650,10 +650,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -667,10 +667,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -684,10 +684,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -702,10 +702,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -719,10 +719,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -736,10 +736,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -753,10 +753,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -771,10 +771,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -788,10 +788,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -805,10 +805,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -822,10 +822,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -839,10 +839,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -856,10 +856,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -874,10 +874,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -891,10 +891,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -908,10 +908,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -925,10 +925,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nint)intPtr + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nint)intPtr + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nint)args + (nint)(uint)0 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nint)args + (nint)(uint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -33,10 +33,10 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exception = IntPtr.Zero;
                 // The getter takes no arguments, so the argument block passed to the invoke is
                 // null.
-                IntPtr* exc = null;
+                IntPtr* args = null;
                 // exception is the exception out-slot for the invoke. It starts at zero, so a zero
                 // after the call means native code raised nothing.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) exc, ref exception);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
                 // This has to run before the return value is used. When native code throws, the
                 // returned pointer holds no string to convert.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,9 +58,9 @@ namespace VRC.Udon.Wrapper.Modules
                 // invoke.
                 Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr* exc = null;
+                IntPtr* args = null;
                 // No arguments, so the null argument block is passed on unchanged.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), Il2CppObjectBaseToPtrNotNull(this), (void**) exc, ref exception);
+                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
                 // A raised native exception is rethrown here, before the returned pointer is
                 // inspected.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

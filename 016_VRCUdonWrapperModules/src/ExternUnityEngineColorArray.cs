@@ -150,15 +150,15 @@ namespace VRC.Udon.Wrapper.Modules
     {
       // Argument slots hold native pointers, in the order the native signature declares: the
       // component getter, then the blacklist. A null argument is passed as a zero pointer.
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
       // Invoked directly by handle, not through the virtual slot, since constructors are not
       // virtual.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -170,13 +170,13 @@ namespace VRC.Udon.Wrapper.Modules
     public unsafe int GetExternFunctionParameterCount(string externFunctionSignature)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[1];
+      IntPtr* args = stackalloc IntPtr[1];
       // The managed string is copied into a new native string, because native code cannot read a
       // managed string.
       IntPtr num1 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr exc = IntPtr.Zero;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A value-type result comes back boxed, so the int is read from the unboxed payload. The
       // result must not be null here; it is dereferenced without a check.
@@ -191,11 +191,11 @@ namespace VRC.Udon.Wrapper.Modules
     public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[1];
+      IntPtr* args = stackalloc IntPtr[1];
       IntPtr num1 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr exc = IntPtr.Zero;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr num3 = num2;
       // A zero result maps to null instead of a delegate wrapper around address zero.
@@ -216,15 +216,15 @@ namespace VRC.Udon.Wrapper.Modules
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       // Two slots: the heap pointer first, then the address array. Swapping them would make native
       // code read one object as the other.
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
       // Non-virtual invoke by handle. These extern methods are private, so there is no override to
       // dispatch to.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineColorArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineColorArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       // Native failures, such as a bad index or a wrong element type, surface here as a managed
       // exception, after any side effects on the heap that happened before the failure.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -240,13 +240,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -259,13 +259,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -278,13 +278,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -294,13 +294,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -310,13 +310,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -326,13 +326,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -346,13 +346,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -362,13 +362,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -378,13 +378,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -394,13 +394,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -414,13 +414,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -430,13 +430,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -446,13 +446,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -462,13 +462,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -478,13 +478,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -494,13 +494,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -510,13 +510,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -526,13 +526,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -542,13 +542,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -558,13 +558,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -574,13 +574,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -590,13 +590,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -606,13 +606,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -625,13 +625,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -645,13 +645,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -661,13 +661,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -677,13 +677,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -693,13 +693,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -713,13 +713,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -729,13 +729,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -745,13 +745,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -761,13 +761,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -777,13 +777,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -793,13 +793,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -809,13 +809,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -825,13 +825,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -841,13 +841,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -857,13 +857,13 @@ namespace VRC.Udon.Wrapper.Modules
       Il2CppStructArray<uint> parameterAddresses)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr* intPtrPtr = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[0] = num1;
+      args[0] = num1;
       IntPtr num2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      intPtrPtr[1] = num2;
+      args[1] = num2;
       IntPtr exc = IntPtr.Zero;
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineColorArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -133,11 +133,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// The native runtime fills this in when the invoked method throws. It stays zero
 				// when the call succeeds.
 				IntPtr exc = default(IntPtr);
-				void** intPtr = null;
+				void** args = null;
 				// The handle is resolved through the object's virtual table here, so a native
 				// subclass override of the getter is the one invoked. The extern wrappers below
 				// call their handle directly instead.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 				// Turns a native exception into a managed throw. It must come before the returned
 				// pointer is used, because after a failure that pointer holds no valid result.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -159,12 +159,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			// This is the argument block handed to the runtime. Its slots must follow the native
 			// parameter order, componentGetter first and blacklist second.
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// This is a direct invoke through the constructor handle, with no virtual lookup.
 			// Constructors are not dispatched through the virtual table.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// A native failure during construction surfaces here, after the native object has
 			// already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -179,11 +179,11 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[1];
-			*num = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The runtime boxes value-type returns, so the result here is an object pointer, not
 			// the int itself.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the native int and reads it in place. This pointer is only valid when no
 			// exception was raised, which is why the check comes first.
@@ -198,9 +198,9 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[1];
-			*num = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[1];
+			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// This is the same pointer as ptr. It is the one that gets wrapped.
 			IntPtr ptr2 = ptr;
@@ -230,12 +230,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			// The argument block has two slots: the heap first, then the address array. Both go
 			// through the plain conversion, so null arrives natively as a zero pointer.
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// This is a direct, non-virtual call through the handle fetched by token in the static
 			// constructor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCustomRenderTextureArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCustomRenderTextureArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// A native failure, such as a bad index or a wrong heap value, comes back as a managed
 			// exception here. In that case nothing guarantees that a result was written to the
 			// heap.
@@ -250,10 +250,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCustomRenderTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCustomRenderTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -265,10 +265,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCustomRenderTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCustomRenderTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -281,10 +281,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -293,10 +293,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -305,10 +305,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -317,10 +317,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -329,10 +329,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -341,10 +341,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -353,10 +353,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -365,10 +365,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -377,10 +377,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -389,10 +389,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -401,10 +401,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -413,10 +413,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -425,10 +425,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -437,10 +437,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -449,10 +449,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -461,10 +461,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -477,10 +477,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -489,10 +489,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -501,10 +501,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -513,10 +513,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -525,10 +525,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -540,10 +540,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -556,10 +556,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -568,10 +568,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -583,10 +583,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -595,10 +595,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -611,10 +611,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -623,10 +623,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -635,10 +635,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -647,10 +647,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -659,10 +659,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -671,10 +671,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -687,10 +687,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -699,10 +699,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -711,10 +711,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -723,10 +723,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** num = stackalloc void*[2];
-			*num = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-			num[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			void** args = stackalloc void*[2];
+			*args = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

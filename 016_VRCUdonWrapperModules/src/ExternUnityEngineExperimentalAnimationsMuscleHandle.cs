@@ -40,11 +40,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // checked again when it is passed to the invoke call.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
                 // Virtual dispatch is resolved against the object's actual runtime class, so an
                 // override in a native subclass is what runs. The argument array is null because
                 // the getter takes no parameters.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // Turns a native exception into a managed one before the result is used. If this
                 // check were dropped, a failed call would return a garbage or zero pointer as
                 // though it had worked.
@@ -61,13 +61,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             // The slot order must match the native parameter order: the component getter first,
             // then the blacklist. Both slots hold object pointers, not the objects themselves.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Calls the native constructor directly, with no virtual lookup, on the object just
             // allocated by the chained constructor. The allocation has to come first so that there
             // is a target to initialise.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -76,11 +76,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // A null signature is passed as a zero pointer instead of being converted. Any other
             // string is copied into a new native string for the call.
-            intPtr[0] = (externFunctionSignature == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            args[0] = (externFunctionSignature == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int. Unboxing gives a pointer to the value, and
             // dereferencing it reads the count.
@@ -92,11 +92,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // Uses the same null-to-zero conversion as the parameter count lookup, so both methods
             // see a missing signature the same way.
-            intPtr[0] = (externFunctionSignature == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            args[0] = (externFunctionSignature == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr3 = intPtr2;
             // A zero result, which is how a signature with no entry comes back, becomes null
@@ -115,11 +115,11 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             // Two argument slots in native order: the heap first, then the address array.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked non-virtually, because this is a private native method.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineBodyDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineBodyDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // Native failures, such as a bad heap address, come back here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -129,10 +129,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHeadDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHeadDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -141,10 +141,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHumanPartDof_UnityEngineLegDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHumanPartDof_UnityEngineLegDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -153,10 +153,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHumanPartDof_UnityEngineArmDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHumanPartDof_UnityEngineArmDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -165,10 +165,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHumanPartDof_UnityEngineFingerDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__UnityEngineHumanPartDof_UnityEngineFingerDof__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -181,10 +181,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_humanPartDof__UnityEngineHumanPartDof_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_humanPartDof__UnityEngineHumanPartDof_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -193,10 +193,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_dof__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_dof__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -205,10 +205,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -217,10 +217,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_muscleHandleCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_muscleHandleCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -233,10 +233,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMuscleHandles__UnityEngineExperimentalAnimationsMuscleHandleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMuscleHandles__UnityEngineExperimentalAnimationsMuscleHandleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -248,10 +248,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -260,10 +260,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -272,10 +272,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -284,10 +284,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -139,10 +139,10 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exc = default(IntPtr);
 				// The getter takes no arguments, so a null argument array is passed to the
 				// runtime.
-				IntPtr* intPtr = null;
+				IntPtr* args = null;
 				// The method is resolved through the object's virtual table, so an override in a
 				// native subclass is the one that runs.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineGameObjectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineGameObjectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 				// A native exception is rethrown as managed here. It must come before the string
 				// conversion, because the result pointer is not meaningful after a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exc);

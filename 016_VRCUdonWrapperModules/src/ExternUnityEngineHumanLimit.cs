@@ -57,11 +57,11 @@ public class ExternUnityEngineHumanLimit : Il2CppSystem.Object
             // made.
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this);
 			IntPtr zero = (default(IntPtr));
-			IntPtr* value = null;
+			IntPtr* args = null;
 			// The method is looked up through the object's virtual table, so an override on a
 			// native subclass is the one that runs. Passing a null argument array is valid here
 			// because the getter takes no arguments.
-			IntPtr value2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEngineHumanLimit.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)value, ref zero);
+			IntPtr value2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEngineHumanLimit.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)args, ref zero);
 			// A native exception lands in zero instead of unwinding through native frames. It must
 			// be rethrown before the result is used, because the result is not meaningful when the
 			// call failed.

@@ -254,11 +254,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// pointer a precondition before any runtime call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 				IntPtr exc = default(IntPtr);
-				IntPtr* intPtr = null;
+				IntPtr* args = null;
 				// Resolves the virtual override on the object's actual native class before
 				// invoking. This means a native subclass's Name is the one returned. A null
 				// argument pointer is passed because the getter takes no parameters.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 				// Native exceptions come back through exc rather than unwinding. This rethrows
 				// them as managed exceptions, so the string conversion below runs only when the
 				// call succeeded.
@@ -284,12 +284,12 @@ namespace VRC.Udon.Wrapper.Modules
 			// Slot 0 holds componentGetter and slot 1 holds blacklist. The second slot sits 8
 			// bytes in, which matches one pointer per slot on a 64-bit process: slot 1 is at 1 × 8
 			// = 8.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)componentGetter);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)componentGetter);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
 			// The constructor is invoked through its handle directly, with no virtual lookup, so
 			// exactly this class's native constructor runs.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -304,10 +304,10 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			// The managed signature string is converted to a native string before it is placed in
 			// the single argument slot.
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr* args = stackalloc IntPtr[1];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Dispatched virtually, so an override on the native class is honoured.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native int comes back boxed, so it is unboxed and its first four bytes are read
 			// as the result. This step runs only after the exception check above has passed.
@@ -322,9 +322,9 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[1];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[1];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr2;
 			// A zero return becomes null instead of a wrapper around address zero. Callers must
@@ -346,12 +346,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			// Slot 0 holds the heap and slot 1, 8 bytes in, holds the address array. This is the
 			// same two-slot layout used by every extern entry point below.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
 			// Invoked through the handle directly, with no virtual lookup. The value
 			// runtime_invoke returns is not used, because results travel through the heap.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineHumanPoseHandlerArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineHumanPoseHandlerArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			// Rethrows a native exception after the call. Any heap writes the native method made
 			// before throwing are not undone here.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -365,10 +365,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineHumanPoseHandler__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineHumanPoseHandler__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -380,10 +380,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineHumanPoseHandler_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineHumanPoseHandler_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -397,10 +397,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -409,10 +409,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -421,10 +421,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -433,10 +433,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -445,10 +445,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -457,10 +457,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -469,10 +469,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -481,10 +481,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -496,10 +496,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -508,10 +508,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -520,10 +520,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -532,10 +532,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -544,10 +544,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -556,10 +556,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -568,10 +568,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -580,10 +580,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -596,10 +596,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -608,10 +608,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -620,10 +620,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -632,10 +632,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -644,10 +644,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -659,10 +659,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -675,10 +675,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -687,10 +687,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -699,10 +699,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -711,10 +711,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -727,10 +727,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -739,10 +739,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -751,10 +751,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -763,10 +763,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -775,10 +775,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -787,10 +787,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -803,10 +803,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -815,10 +815,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -827,10 +827,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -839,10 +839,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(IntPtr*)((IntPtr*)intPtr + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			*(IntPtr*)((byte*)intPtr + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*)((IntPtr*)args + (nint)0 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			*(IntPtr*)((byte*)args + (nint)1 * (nint)8u) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -183,12 +183,12 @@ namespace VRC.Udon.Wrapper.Modules {
             System.IntPtr exception = IntPtr.Zero;
             // The argument block lives on the stack only for this call; its slot order must match
             // the native parameter order.
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Invoked directly rather than through virtual lookup, since a constructor is never
             // overridden.
-            System.IntPtr returnValue35 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue35 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             // A native failure here leaves the object allocated but not constructed, and surfaces
             // as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -202,11 +202,11 @@ namespace VRC.Udon.Wrapper.Modules {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
             // One slot, holding the signature converted to a native string.
-            void** intPtr = stackalloc void*[1];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            void** args = stackalloc void*[1];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched through virtual lookup so an override on the object's actual native class
             // is used.
-            System.IntPtr returnValue39 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue39 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed, so it is unboxed and read as a 32-bit value.
             return ((int)(*((int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(returnValue39))));
@@ -219,11 +219,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe VRC.Udon.Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[1];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            void** args = stackalloc void*[1];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched through virtual lookup so an override on the object's actual native class
             // is used.
-            System.IntPtr returnValue43 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue43 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (System.IntPtr)ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means no delegate came back and yields null; otherwise a new wrapper
             // is made around it.
@@ -241,12 +241,12 @@ namespace VRC.Udon.Wrapper.Modules {
             System.IntPtr exception = IntPtr.Zero;
             // Two slots: the heap first, then the address array, matching the native parameter
             // order.
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup, so the native implementation on this class
             // always runs.
-            System.IntPtr returnValue50 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_min__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue50 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_min__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             // A native failure, such as a bad heap address, is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -260,11 +260,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __set_min__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue55 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_min__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue55 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_min__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -275,11 +275,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __get_max__SystemSingle(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue60 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_max__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue60 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___get_max__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -291,11 +291,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __set_max__SystemSingle__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue65 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_max__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue65 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___set_max__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -307,11 +307,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue70 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue70 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -322,11 +322,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue75 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue75 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -337,11 +337,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue80 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue80 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -352,11 +352,11 @@ namespace VRC.Udon.Wrapper.Modules {
         public unsafe void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, UnhollowerBaseLib.Il2CppStructArray<uint> parameterAddresses) {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            *(((IntPtr*)(void*)intPtr) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(((IntPtr*)(void*)intPtr) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            *(((IntPtr*)(void*)args) + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(((IntPtr*)(void*)args) + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly, without virtual lookup.
-            System.IntPtr returnValue85 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            System.IntPtr returnValue85 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineJointAngleLimits2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

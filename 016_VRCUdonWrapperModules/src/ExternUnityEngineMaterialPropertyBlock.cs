@@ -374,11 +374,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The argument slots must match the native signature exactly: slot 0 is the component
 			// getter and slot 1 is the blacklist.
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Called directly, not through virtual lookup, because constructors are not virtual.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			// If the native constructor throws, the object has already been allocated but may be
 			// only partly initialised.
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -394,10 +394,10 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
 			// There is one argument slot, the signature converted to a native string.
-			IntPtr* __1 = stackalloc IntPtr[1];
-			*(IntPtr*) (__1 + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr* args = stackalloc IntPtr[1];
+			*(IntPtr*) (args + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, matching the Virtual flag in the handle name.
-			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 			// The native result is a boxed int. It is unboxed by reading the value in place.
 			return *(global::System.Int32*) IL2CPP.il2cpp_object_unbox(__result);
@@ -411,10 +411,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[1];
-			*(IntPtr*) (__1 + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr* args = stackalloc IntPtr[1];
+			*(IntPtr*) (args + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, so an overriding native implementation is honoured.
-			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 			// A zero result means no delegate is bound for that signature, and it is returned as
 			// null instead of wrapped.
@@ -434,12 +434,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr __exc = IntPtr.Zero;
 			// Two pointer slots are used: the heap in slot 0 and the address array in slot 1.
 			// Every wrapper below uses this same layout.
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Called directly without virtual lookup, because the handle names these as private.
 			// The native return value is void and is discarded.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineMaterialPropertyBlock_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineMaterialPropertyBlock_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			// A failure inside the native wrapper, such as a bad heap address or a blocked call,
 			// surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
@@ -454,10 +454,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInt__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInt__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -469,10 +469,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVector__SystemString__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVector__SystemString__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -485,10 +485,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVector__SystemInt32__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVector__SystemInt32__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -500,10 +500,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetColor__SystemString__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetColor__SystemString__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -515,10 +515,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetColor__SystemInt32__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetColor__SystemInt32__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -530,10 +530,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrix__SystemString__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrix__SystemString__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -545,10 +545,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrix__SystemInt32__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrix__SystemInt32__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -560,10 +560,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetTexture__SystemString__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetTexture__SystemString__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -575,10 +575,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetTexture__SystemInt32__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetTexture__SystemInt32__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -591,10 +591,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemString__SystemSingleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemString__SystemSingleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -606,10 +606,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemInt32__SystemSingleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemInt32__SystemSingleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -621,10 +621,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemString__UnityEngineVector4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemString__UnityEngineVector4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -636,10 +636,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemInt32__UnityEngineVector4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemInt32__UnityEngineVector4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -651,10 +651,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemString__UnityEngineMatrix4x4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemString__UnityEngineMatrix4x4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -666,10 +666,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemInt32__UnityEngineMatrix4x4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemInt32__UnityEngineMatrix4x4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -682,10 +682,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemString_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemString_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -697,10 +697,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemInt32_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloatArray__SystemInt32_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -712,10 +712,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemString_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemString_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -727,10 +727,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemInt32_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetVectorArray__SystemInt32_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -742,10 +742,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemString_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemString_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -757,10 +757,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemInt32_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMatrixArray__SystemInt32_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -773,10 +773,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__SystemCollectionsGenericListUnityEngineRenderingSphericalHarmonicsL2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__SystemCollectionsGenericListUnityEngineRenderingSphericalHarmonicsL2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -788,10 +788,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__UnityEngineRenderingSphericalHarmonicsL2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__UnityEngineRenderingSphericalHarmonicsL2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -804,10 +804,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__SystemCollectionsGenericListUnityEngineRenderingSphericalHarmonicsL2_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__SystemCollectionsGenericListUnityEngineRenderingSphericalHarmonicsL2_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -819,10 +819,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__UnityEngineRenderingSphericalHarmonicsL2Array_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopySHCoefficientArraysFrom__UnityEngineRenderingSphericalHarmonicsL2Array_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -834,10 +834,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -849,10 +849,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -864,10 +864,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__SystemCollectionsGenericListUnityEngineVector4_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__SystemCollectionsGenericListUnityEngineVector4_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -879,10 +879,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__UnityEngineVector4Array_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyProbeOcclusionArrayFrom__UnityEngineVector4Array_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -895,10 +895,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isEmpty__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isEmpty__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -910,10 +910,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clear__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clear__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -925,10 +925,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloat__SystemString_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloat__SystemString_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -940,10 +940,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloat__SystemInt32_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloat__SystemInt32_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -955,10 +955,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetInt__SystemString_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetInt__SystemString_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -970,10 +970,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetInt__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetInt__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -985,10 +985,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVector__SystemString_UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVector__SystemString_UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1000,10 +1000,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVector__SystemInt32_UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVector__SystemInt32_UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1015,10 +1015,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetColor__SystemString_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetColor__SystemString_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1030,10 +1030,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetColor__SystemInt32_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetColor__SystemInt32_UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1045,10 +1045,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrix__SystemString_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrix__SystemString_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1060,10 +1060,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrix__SystemInt32_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrix__SystemInt32_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1075,10 +1075,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetBuffer__SystemString_UnityEngineComputeBuffer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetBuffer__SystemString_UnityEngineComputeBuffer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1090,10 +1090,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetBuffer__SystemInt32_UnityEngineComputeBuffer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetBuffer__SystemInt32_UnityEngineComputeBuffer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1105,10 +1105,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetTexture__SystemString_UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetTexture__SystemString_UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1120,10 +1120,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetTexture__SystemInt32_UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetTexture__SystemInt32_UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1135,10 +1135,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemString_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemString_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1150,10 +1150,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemInt32_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemInt32_SystemCollectionsGenericListSystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1165,10 +1165,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemString_SystemSingleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemString_SystemSingleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1180,10 +1180,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemInt32_SystemSingleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetFloatArray__SystemInt32_SystemSingleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1195,10 +1195,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemString_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemString_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1210,10 +1210,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemInt32_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemInt32_SystemCollectionsGenericListUnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1225,10 +1225,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemString_UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemString_UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1240,10 +1240,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemInt32_UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVectorArray__SystemInt32_UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1255,10 +1255,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemString_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemString_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1270,10 +1270,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemInt32_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemInt32_SystemCollectionsGenericListUnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1285,10 +1285,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemString_UnityEngineMatrix4x4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemString_UnityEngineMatrix4x4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1300,10 +1300,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemInt32_UnityEngineMatrix4x4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMatrixArray__SystemInt32_UnityEngineMatrix4x4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1315,10 +1315,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloat__SystemString__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloat__SystemString__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1330,10 +1330,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloat__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFloat__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1346,10 +1346,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInt__SystemString__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInt__SystemString__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1361,10 +1361,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1376,10 +1376,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1391,10 +1391,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 		
@@ -1406,10 +1406,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exc = IntPtr.Zero;
-			IntPtr* __1 = stackalloc IntPtr[2];
-			*(IntPtr*) (__1 + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			*(IntPtr*) (__1 + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __1, ref __exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*(IntPtr*) (args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			*(IntPtr*) (args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref __exc);
 			Il2CppException.RaiseExceptionIfNecessary(__exc);
 		}
 	}

@@ -25,17 +25,17 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = new IntPtr();
             // The native signature takes exactly two arguments, heap and addresses, in that order.
             // This buffer lives on the stack and is only valid until this method returns.
-            IntPtr* intPtr = stackalloc IntPtr[2];
+            IntPtr* args = stackalloc IntPtr[2];
             // The cast picks the object-base conversion for the heap. A null heap becomes a zero
             // pointer rather than an exception, so any null check is left to native code.
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             // The address array is passed whole. Native code reads the operands and the result
             // slot out of it, so its length and order must match what the target expects.
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The instance pointer is fetched again here rather than reused from the check above.
             // Native code resolves which operation runs through the method-info pointer, not
             // through this method's name.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // This must come after the invoke. Without it, a native failure would pass silently
             // and the caller would go on reading a result slot that was never written.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,12 +50,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The inequality target is chosen through its own method-info pointer. Swapping it
             // with the equality one would invert every comparison without raising any error.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -68,10 +68,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___CombineMeshes__UnityEngineCombineInstanceArray_SystemBoolean_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___CombineMeshes__UnityEngineCombineInstanceArray_SystemBoolean_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -84,10 +84,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___CombineMeshes__UnityEngineCombineInstanceArray_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___CombineMeshes__UnityEngineCombineInstanceArray_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -100,10 +100,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___CombineMeshes__UnityEngineCombineInstanceArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___CombineMeshes__UnityEngineCombineInstanceArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -116,10 +116,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_vertices__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_vertices__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -132,10 +132,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_vertices__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_vertices__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -147,10 +147,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_normals__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_normals__UnityEngineVector3Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -163,10 +163,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_normals__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_normals__UnityEngineVector3Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -179,10 +179,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_tangents__UnityEngineVector4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_tangents__UnityEngineVector4Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -194,10 +194,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_tangents__UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_tangents__UnityEngineVector4Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -209,10 +209,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -224,10 +224,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -240,10 +240,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv2__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv2__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -256,10 +256,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv2__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv2__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -271,10 +271,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv3__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv3__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -286,10 +286,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv3__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv3__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -301,10 +301,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv4__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___get_uv4__UnityEngineVector2Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -316,10 +316,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = new IntPtr();
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv4__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMesh.NativeMethodInfoPtr___set_uv4__UnityEngineVector2Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -81,11 +81,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // has no native object, before the getter invokes the runtime.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr exception = default(IntPtr);
-                IntPtr* intPtr2 = null;
+                IntPtr* args = null;
                 // The method is resolved against the object's runtime class, so an override in a
                 // native subclass is the one that runs. No arguments are passed, so the argument
                 // pointer stays null.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
                 // The runtime reports a native exception only through this out pointer. The check
                 // must come before the result is used, because the result is not meaningful when
                 // an exception was set.

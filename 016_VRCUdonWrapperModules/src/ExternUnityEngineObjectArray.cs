@@ -130,10 +130,10 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = IntPtr.Zero;
 				// The getter takes no arguments, so a null argument block is passed to the runtime
 				// invoke.
-				IntPtr* intPtr = null;
+				IntPtr* args = null;
 				// The method is resolved through the object's virtual table at call time, so an
 				// override on the native object's actual class is the one that runs.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineObjectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineObjectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// The runtime reports a thrown native exception through this out pointer instead
 				// of throwing, so it must be checked before the return value is trusted.
 				Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -37,14 +37,14 @@ namespace VRC.Udon.Wrapper.Modules
             global::System.IntPtr exceptionPtr = default;
             // Two pointer slots, one per argument; the expression reduces to 2 on any pointer
             // size.
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
             // Argument order must match the native signature: component getter first, blacklist
             // second.
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Called directly rather than through virtual lookup, since a constructor is never
             // overridden.
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             // A native failure surfaces here as a managed exception, leaving the native object
             // allocated but not set up.
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -55,10 +55,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // The signature string is copied into a native string before the call.
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            args[0] = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             // Raised before unboxing, so a failed call never reads a result that was not produced.
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // The native method returns its int boxed; unboxing gives a pointer to the value,
@@ -71,10 +71,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // The signature string is copied into a native string before the call.
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            args[0] = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             var intPtr3 = ptr;
             // A zero result means the native side returned no delegate, and it is handed back as
@@ -94,11 +94,11 @@ namespace VRC.Udon.Wrapper.Modules
             global::System.IntPtr exceptionPtr = default;
             // Two pointer slots: heap first, then the address array, matching the native parameter
             // order.
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Private native methods are invoked directly by handle with no virtual lookup.
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -111,10 +111,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -126,10 +126,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_color__UnityEngineParticleSystemMinMaxGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_color__UnityEngineParticleSystemMinMaxGradient__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -141,10 +141,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_color__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_color__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -156,10 +156,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_range__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_range__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -171,10 +171,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_range__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_range__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -186,10 +186,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -198,10 +198,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -210,10 +210,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -222,10 +222,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             global::System.IntPtr exceptionPtr = default;
-            IntPtr* intPtr2 = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-            intPtr2[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+            args[0] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            var ptr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
         

@@ -107,14 +107,14 @@ namespace VRC.Udon.Wrapper.Modules
             // One slot per native parameter, in declaration order: the component getter, then the
             // blacklist. The slot count must equal the native method's parameter count, or the
             // runtime reads past the buffer.
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
+            IntPtr* args = stackalloc IntPtr[2];
             // Uses the non-throwing conversion, so a null getter is passed through as a zero
             // pointer. It is not rejected here.
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is invoked directly, not through a virtual lookup, because
             // constructors are not virtual.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -128,12 +128,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // The managed string is converted into a new native string for the call.
-            intPtrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, the same as the name getter, so overrides on the native object are
             // used.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value-type results boxed. The int is read from the unboxed
             // payload, so the return type here must stay a 32-bit int to match.
@@ -149,9 +149,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[1];
-            intPtrPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             VRC.Udon.Common.Delegates.UdonExternDelegate result;
             // A zero result means no delegate came back. It maps to null, so callers never get a
@@ -178,14 +178,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             // Two slots: the heap, then the address array. The order is fixed by the native
             // signature and is the same for every extern in this class.
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             // The address array is passed as its native array pointer. Its length and meaning are
             // checked, if at all, only on the native side.
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked directly by method pointer. These externs are private on the native class,
             // so there is no virtual slot to look up.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineParticleSystemInheritVelocityModuleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineParticleSystemInheritVelocityModuleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // The returned object is unused because the native method is void. Only the exception
             // slot matters.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -200,10 +200,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemInheritVelocityModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineParticleSystemInheritVelocityModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -216,10 +216,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemInheritVelocityModule__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineParticleSystemInheritVelocityModule__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -232,10 +232,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -247,10 +247,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -262,10 +262,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -277,10 +277,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -292,10 +292,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -307,10 +307,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -322,10 +322,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -337,10 +337,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -353,10 +353,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -368,10 +368,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -383,10 +383,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -398,10 +398,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -413,10 +413,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -428,10 +428,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -443,10 +443,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -458,10 +458,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -473,10 +473,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -488,10 +488,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -503,10 +503,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -518,10 +518,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -533,10 +533,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -548,10 +548,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -564,10 +564,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -579,10 +579,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -594,10 +594,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -609,10 +609,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -624,10 +624,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -639,10 +639,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -654,10 +654,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -669,10 +669,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -684,10 +684,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -699,10 +699,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -714,10 +714,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -729,10 +729,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -744,10 +744,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -759,10 +759,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemInheritVelocityModuleArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -265,16 +265,16 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			// There is one slot for each constructor argument. The slots must follow the native
 			// parameter order: component getter first, then blacklist.
-			IntPtr* intPtr = stackalloc IntPtr[2];
+			IntPtr* args = stackalloc IntPtr[2];
 			// A null component getter becomes a zero pointer and reaches the native constructor as
 			// null. It is not rejected here.
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)componentGetter);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)componentGetter);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
 			IntPtr exc = default(IntPtr);
 			// The constructor is invoked directly, without virtual lookup, because constructors
 			// are not dispatched through the virtual table. It runs on the object that was just
 			// allocated by the chained constructor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			// If the native constructor throws, the exception surfaces here, after the native
 			// object has already been allocated.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -290,14 +290,14 @@ namespace VRC.Udon.Wrapper.Modules
 			// This throws early when the wrapper no longer points at a native object, so a bad
 			// signature lookup is never attempted on a dead instance.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// The signature is copied into a newly allocated native string on every call. A null
 			// signature is passed on as a zero pointer.
-			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr exc = default(IntPtr);
 			// This uses virtual dispatch, the same as the Name getter, so the count comes from the
 			// most derived native implementation.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed. The int is read out of the box, so if the
 			// native return type ever changes from Int32, this read will be wrong without any
@@ -315,12 +315,12 @@ namespace VRC.Udon.Wrapper.Modules
 			// This is the same liveness check as above. It runs before the signature string is
 			// allocated.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IntPtr* intPtr = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// The signature is the lookup key on the native side and is passed exactly as given.
 			// No trimming or case folding happens here.
-			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr3 = intPtr2;
 			// A zero pointer means the native side gave no delegate for this signature. Callers
@@ -344,15 +344,15 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// There are two argument slots, in native parameter order: the heap first, then the
 			// address array.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			// The address array is passed as a native array pointer. A null array becomes a zero
 			// pointer and is not checked here.
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
 			IntPtr exc = default(IntPtr);
 			// This native method is private and non-virtual, so it is invoked directly by its
 			// method handle, without a virtual table lookup.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureClipChannel__UnityEngineParticleSystemShapeTextureChannel_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureClipChannel__UnityEngineParticleSystemShapeTextureChannel_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			// Any exception from the native accessor, including a bad heap address, is rethrown
 			// here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -368,12 +368,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// This uses the same two-slot layout as the getter, so heap and addresses must keep
 			// this order.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
 			IntPtr exc = default(IntPtr);
 			// This is a direct, non-virtual invoke of the private native setter.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_textureClipChannel__UnityEngineParticleSystemShapeTextureChannel__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_textureClipChannel__UnityEngineParticleSystemShapeTextureChannel__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -386,12 +386,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// There are two slots: the heap, then the address array.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
 			IntPtr exc = default(IntPtr);
 			// This is a direct invoke of the private native method, by its handle.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureClipThreshold__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureClipThreshold__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -404,12 +404,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// There are two slots, in the same order as every accessor in this class.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
 			IntPtr exc = default(IntPtr);
 			// This is a direct, non-virtual invoke.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_textureClipThreshold__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_textureClipThreshold__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -422,12 +422,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			// There are two slots: the heap, then the addresses.
-			IntPtr* intPtr = stackalloc IntPtr[2];
-			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
 			IntPtr exc = default(IntPtr);
 			// This is a direct invoke of the private native accessor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureColorAffectsParticles__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureColorAffectsParticles__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -13,11 +13,11 @@ namespace VRC.Udon.Wrapper.Modules
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				void** intPtr2 = null;
+				void** args = null;
 				// The method is resolved through the object's virtual table rather than called
 				// directly, so an override on the native side is the one that runs; no arguments
 				// are passed, hence the null argument pointer.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 				// Any exception thrown on the native side comes back through this out pointer and
 				// is rethrown here as a managed exception before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -36,10 +36,10 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			// The argument block holds exactly two pointers, in the order the native constructor
 			// declares its parameters: the component getter first, then the blacklist.
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -52,11 +52,11 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
+			IntPtr* args = stackalloc IntPtr[1];
 			// The managed string is copied into a native string before the call; a null signature
 			// is passed through as whatever the conversion yields for null.
-			intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed int, so the value is read through the unboxed data
 			// pointer rather than from the returned object pointer itself.
@@ -71,9 +71,9 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer means the native side has no handler for this signature, and null is
 			// returned instead of wrapping an empty pointer.
@@ -95,14 +95,14 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
+			IntPtr* args = stackalloc IntPtr[2];
 			// The heap goes first and the address array second, matching the native parameter
 			// order; swapping them would hand the native method the wrong objects.
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Unlike the members above, the handlers call their native method directly instead of
 			// looking it up through the virtual table.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -111,10 +111,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -127,10 +127,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_inside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_inside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -139,10 +139,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_inside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_inside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -151,10 +151,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_outside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_outside__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -163,10 +163,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_outside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_outside__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -175,10 +175,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enter__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enter__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -187,10 +187,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enter__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enter__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -199,10 +199,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_exit__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_exit__UnityEngineParticleSystemOverlapAction__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -211,10 +211,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_exit__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_exit__UnityEngineParticleSystemOverlapAction_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -227,10 +227,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radiusScale__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radiusScale__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -239,10 +239,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radiusScale__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radiusScale__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -255,10 +255,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetCollider__SystemInt32_UnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetCollider__SystemInt32_UnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -271,10 +271,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetCollider__SystemInt32__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetCollider__SystemInt32__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -286,10 +286,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_maxColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_maxColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -302,10 +302,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -314,10 +314,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -326,10 +326,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -338,10 +338,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

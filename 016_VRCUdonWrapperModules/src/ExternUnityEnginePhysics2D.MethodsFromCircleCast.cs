@@ -31,12 +31,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // There are exactly two argument slots, matching the native signature (IUdonHeap,
                 // uint[]). The order matters: slot 0 must be the heap and slot 1 the address
                 // array. Swapping them or adding a slot would hand native code the wrong object.
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
                 // The invocation is synchronous, and the stack buffer only lives until the unsafe
                 // block ends, so the pointers are never held past this call.
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             // Converts a captured native exception into a managed one. Without this line, a native
             // failure such as a bad heap address would be ignored silently.
@@ -58,10 +58,10 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // The same two-slot layout (heap, then addresses) that every method in this class
                 // uses.
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -79,10 +79,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -99,10 +99,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCast__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -119,10 +119,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -138,10 +138,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -157,10 +157,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -176,10 +176,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -195,10 +195,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastAll__UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle_SystemInt32_SystemSingle_SystemSingle__UnityEngineRaycastHit2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -216,10 +216,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -235,10 +235,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -254,10 +254,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -273,10 +273,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -294,10 +294,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CircleCastNonAlloc__UnityEngineVector2_SystemSingle_UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -314,13 +314,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
                 // Each method uses its own native method pointer. Reusing another overload's
                 // pointer would make native code read the heap addresses with the wrong parameter
                 // layout.
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCast__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCast__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -336,10 +336,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2];
-                *(intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCast__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2];
+                *(args + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(args + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___BoxCast__UnityEngineVector2_UnityEngineVector2_SystemSingle_UnityEngineVector2_SystemSingle__UnityEngineRaycastHit2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             // This has the same error handling as every method here: a native exception is always
             // surfaced to the caller and never swallowed.

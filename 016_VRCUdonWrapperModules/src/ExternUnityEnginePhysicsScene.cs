@@ -17,11 +17,11 @@ namespace VRC.Udon.Wrapper.Modules
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				IntPtr* intPtr2 = null;
+				IntPtr* args = null;
 				// The getter is resolved through the object's virtual table, so an override in a
 				// native subclass is the one that runs. Passing the base method handle straight to
 				// invoke would skip that override.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// A native exception is reported through exception, not thrown. It must be checked
 				// before the result is read, because the result handle has no meaning when the
 				// call failed.

@@ -25,14 +25,14 @@ namespace VRC.Udon.Wrapper.Modules
             // Two argument slots, in the native parameter order: heap first, then the address
             // array. The buffer lives on this frame only, and the native side receives pointers to
             // the two values.
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             // The address array is passed as a native array object; its entries index values in
             // the heap, and the native method reads them in the order its signature expects.
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The native call reads its arguments from the heap and writes its result back into
             // it; the returned pointer is for a void method and carries nothing.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             // Converts a native exception into a managed one so script errors surface to the
             // caller; when the out slot is zero nothing is thrown.
@@ -48,12 +48,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The generic form is bound to one fixed native method info, so the type argument has
             // to come from the heap data rather than from this wrapper.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -63,13 +63,13 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Resolves the slot on this object's runtime class before invoking, so an override in
             // a derived native class is the one that runs; the non-virtual wrappers call the
             // stored method pointer directly.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -83,12 +83,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The lookup name is passed through the heap like any other argument; this wrapper
             // never reads or checks it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -98,12 +98,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The type and the boolean flag both come through the address array, so that array
             // must list both slots in the native order.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -113,10 +113,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -126,12 +126,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Only the boolean flag is passed through the heap here; the component type is fixed
             // by the native method.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -141,12 +141,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Virtual dispatch as in the first virtual wrapper: the method info is looked up on
             // the instance's class, so the native override is invoked rather than the base entry.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -156,10 +156,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -169,12 +169,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Resolved per instance through the runtime class, unlike the GetComponentInChildren
             // wrappers around it, which invoke their stored method info as is.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -188,12 +188,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The resulting component array is written back to a heap slot named by the address
             // array, not returned through this call.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -203,10 +203,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -216,10 +216,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -229,12 +229,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The stored method info is only the lookup key here; the pointer actually invoked
             // comes from the object's own class.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -244,12 +244,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // This form has no result slot: the native method fills a list that is already on the
             // heap and is named by the address array.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -259,12 +259,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Uses the instance's class to pick the method, so replacing this with the stored
             // pointer would bypass any native override.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -274,12 +274,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Same calling pattern as the other array lookups; only the stored method info
             // differs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -289,12 +289,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Virtual lookup against this object's class before the call; the invoke itself still
             // receives the instance as its target.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

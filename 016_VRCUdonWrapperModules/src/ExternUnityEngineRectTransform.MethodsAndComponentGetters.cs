@@ -26,14 +26,14 @@ namespace VRC.Udon.Wrapper.Modules
       // Two slots, matching the two parameters of the native method in declaration order: slot 0
       // is the heap, slot 1 the address array. Changing the order or count would hand the native
       // method the wrong arguments.
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       // Unlike the receiver, both arguments go through the null-tolerant conversion, so a null
       // heap or array reaches the native method as a zero pointer rather than failing here.
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The receiver is converted again with the not-null check because the native call needs the
       // live object pointer, not just the earlier validation.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsLastSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsLastSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       // Turns a native exception into a managed one after the call returns; without it a failure
       // inside the extern would pass silently.
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -44,12 +44,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Same argument layout as the other wrappers; the index to apply is read by the native
       // method from the heap, not passed here.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetSiblingIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetSiblingIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -58,12 +58,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The sibling index is returned by writing it into a heap slot, which is why this getter
       // still returns void.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetSiblingIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetSiblingIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -72,12 +72,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The name to look up and the slot for the found transform both come from
       // parameterAddresses; nothing about the search is decided on the managed side.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___Find__SystemString__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___Find__SystemString__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -86,12 +86,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The scale vector is written back into the heap by the native method; this wrapper never
       // sees its value.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_lossyScale__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_lossyScale__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -100,11 +100,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Like the other getters, the result is left in the heap rather than returned.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -113,11 +113,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The owning object is stored in a heap slot by the native method.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -126,12 +126,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The type to search for is taken from the heap; a missing component is reported however the
       // native method writes it, not by an exception from this wrapper.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -140,12 +140,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The generic form has no type argument here; the native side resolves what T means from the
       // heap data.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -154,13 +154,13 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Unlike the named wrappers, this one resolves the method through
       // il2cpp_object_get_virtual_method on the receiver first, so the implementation actually
       // invoked depends on the runtime type of this object, not only on the stored method pointer.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineRectTransform.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineRectTransform.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -169,11 +169,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The component is selected by a string argument read from the heap.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -182,12 +182,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Takes a type and a boolean from the heap; the boolean is the second argument the native
       // overload expects.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -196,11 +196,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Overload without the boolean; whatever default it applies is chosen by the native method.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -209,11 +209,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Generic overload taking only the boolean argument from the heap.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -222,12 +222,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Virtual dispatch as in the other numbered wrapper; the suffix only tells the stored method
       // pointers apart, and each wrapper must keep its own pointer.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineRectTransform.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineRectTransform.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -236,11 +236,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Generic overload with no extra argument.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -249,11 +249,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Also resolved through the receiver's virtual table before the call.
-      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineRectTransform.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineRectTransform.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -262,12 +262,12 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // The array of found components is written into the heap; an empty result is whatever the
       // native method stores there.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -276,11 +276,11 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exceptionPtr = IntPtr.Zero;
-      IntPtr* value = stackalloc IntPtr[2];
-      *value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      value[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Overload without the boolean argument; the result array also lands in the heap.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) value, ref exceptionPtr);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exceptionPtr);
       Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
   }

@@ -23,15 +23,15 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             // Two slots, one for each argument in declaration order; the native signature takes
             // exactly the heap and the address array, so the count and order must match it.
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
+            IntPtr* args = stackalloc IntPtr[2];
             // Null-tolerant conversion, unlike the one used for this: a null heap is passed on as
             // a zero pointer and any failure it causes comes back through exception.
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
             // The native method reads its arguments from the heap at the addresses in
             // parameterAddresses and writes any result back there; the return pointer is not used
             // because every method here returns void.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             // The native call never throws by itself: a managed exception raised inside it only
             // lands in exception, so this check must follow the invoke directly or failures pass
             // silently.
@@ -47,10 +47,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -62,10 +62,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -78,10 +78,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,10 +94,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -109,10 +109,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -125,10 +125,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -141,10 +141,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -157,10 +157,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -173,10 +173,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -188,10 +188,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -203,10 +203,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -218,10 +218,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -233,10 +233,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -248,10 +248,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -264,10 +264,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_root__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_root__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -280,10 +280,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_childCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_childCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -295,10 +295,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___DetachChildren__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___DetachChildren__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -311,10 +311,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr* intPtrPtr = stackalloc IntPtr[2];
-            intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsFirstSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtrPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
+            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsFirstSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

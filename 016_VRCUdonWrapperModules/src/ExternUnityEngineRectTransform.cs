@@ -341,8 +341,8 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exc = default(IntPtr);
 				// The getter takes no parameters, so a null argument array is passed to the
 				// runtime.
-				void** obj = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+				void** args = null;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 				// This must run before the result pointer is used, because ptr carries no valid
 				// string when exc has been set.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -368,8 +368,8 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exc = default(IntPtr);
 				// The getter takes no parameters, so a null argument array is passed to the
 				// runtime.
-				void** obj = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+				void** args = null;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer is returned as null instead of a Type wrapper that points at
 				// nothing.
@@ -392,13 +392,13 @@ namespace VRC.Udon.Wrapper.Modules
 			// There are two slots, in the native parameter order: component getter first,
 			// blacklist second. Swapping the assignments below would pass each object where the
 			// other is expected.
-			void** obj = stackalloc void*[2];
-			obj[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			obj[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			void** args = stackalloc void*[2];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The native constructor is called on the object that the chained this(...) call has
 			// just allocated. The returned pointer is not used because the native method returns
 			// void. Only exc reports failure.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			// A native exception thrown during construction is rethrown here, so a failed
 			// constructor never returns a half-built wrapper to the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -418,16 +418,16 @@ namespace VRC.Udon.Wrapper.Modules
 			// This starts at zero so that only a value written by the native call signals an
 			// exception.
 			IntPtr exc = default(IntPtr);
-			void** obj = stackalloc void*[1];
+			void** args = stackalloc void*[1];
 			// The argument array holds native pointers, so the managed string is turned into an
 			// Il2Cpp string first. Slot 0 must stay the signature, matching the native method's
 			// only parameter.
-			obj[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+			args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The method is looked up on the object's runtime class with
 			// il2cpp_object_get_virtual_method, so an override on a derived native class is the
 			// one invoked. The constructor below skips this lookup because constructors are not
 			// dispatched virtually.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), obj, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call hands back the int as a boxed object, so the value is read through
 			// the pointer that il2cpp_object_unbox returns rather than from result itself. Reading

@@ -60,13 +60,13 @@ namespace VRC.Udon.Wrapper.Modules
 			// Native arguments are passed as an array of pointers. The order must match the native
 			// signature: component getter first, then blacklist. Swapping them passes each object
 			// where the other type is expected.
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			System.IntPtr exc = default(System.IntPtr);
 			// The constructor is called directly by its method pointer rather than through a
 			// virtual lookup, because constructors are not virtual.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -116,13 +116,13 @@ namespace VRC.Udon.Wrapper.Modules
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Heap first, then the address array. Every operation below passes its two pointers in
 			// this same order.
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
 			// These private native methods are invoked directly by their pointer, not through a
 			// virtual lookup, so only that exact native method runs.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRectTransformArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRectTransformArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// Raised after every call, so a failing native operation, for example an out-of-range
 			// index, surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -134,11 +134,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Set__SystemInt32_UnityEngineRectTransform__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRectTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRectTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -148,11 +148,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Get__SystemInt32__UnityEngineRectTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -162,11 +162,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -176,11 +176,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -190,11 +190,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -204,11 +204,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -218,11 +218,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -232,11 +232,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -246,11 +246,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -260,11 +260,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -274,11 +274,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -288,11 +288,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -302,11 +302,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -316,11 +316,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -330,11 +330,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -344,11 +344,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -358,11 +358,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -372,11 +372,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -386,11 +386,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -400,11 +400,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_SyncRoot__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -414,11 +414,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -428,11 +428,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -442,11 +442,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -456,11 +456,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Clone__SystemObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -470,11 +470,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -484,11 +484,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -498,11 +498,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -512,11 +512,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_LongLength__SystemInt64(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -526,11 +526,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Initialize__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -540,11 +540,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Length__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -554,11 +554,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -568,11 +568,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __get_Rank__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -582,11 +582,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -596,11 +596,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -610,11 +610,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -624,11 +624,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -638,11 +638,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -652,11 +652,11 @@ namespace VRC.Udon.Wrapper.Modules
 		public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr* intPtr = stackalloc System.IntPtr[2];
-			*(System.IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			((System.IntPtr*)intPtr)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			System.IntPtr* args = stackalloc System.IntPtr[2];
+			*(System.IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			((System.IntPtr*)args)[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -34,11 +34,11 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
                 // Dispatch goes through il2cpp_object_get_virtual_method so that an override on
                 // the runtime type of this object is called, not only the method found on this
                 // class.
-                IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // Any exception raised inside the native call is returned through exception instead of
                 // unwinding, so it must be checked here before the result is used.
                 illib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,12 +53,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Argument slots must match the order of the native constructor's parameters:
             // component getter first, then blacklist.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Constructors are not virtual, so the method pointer is invoked directly without a
             // virtual lookup.
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
@@ -68,11 +68,11 @@ namespace VRC.Udon.Wrapper.Modules
             // fails before any argument is converted.
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // The managed string is copied into a native string for the call; a signature not
             // known to the module is handled on the native side, not here.
-            intPtr[0] = illib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            args[0] = illib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns the Int32 boxed, so the result is unboxed and read in
             // place; a null result here would be dereferenced, as nothing checks it.
@@ -83,9 +83,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = illib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = illib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(illib.IL2CPP.il2cpp_object_get_virtual_method(illib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr value = num;
             Udon_Common_Delegates.UdonExternDelegate result;
@@ -108,12 +108,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Slot order must match the native parameter list: heap first, then the array of heap
             // addresses.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method writes its result into the heap at one of the given addresses and
             // returns nothing, so the returned pointer is ignored.
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
@@ -121,10 +121,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
@@ -132,10 +132,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [illib.Attributes.CallerCount(0)]
@@ -143,10 +143,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = illib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = illib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr num = illib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, illib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             illib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>

@@ -128,10 +128,10 @@ namespace VRC.Udon.Wrapper.Modules
                 {
                     // The getter takes no arguments, so a null argument array is passed to the
                     // invoke call.
-                    IntPtr* intPtr2 = null;
+                    IntPtr* args = null;
                     // The method is resolved as virtual on the actual native object, so a native
                     // override of the getter is the one that runs.
-                    intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                    intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 }
                 // Any exception raised on the native side is rethrown here as a managed exception.
                 // This must happen before the result is converted, because the return pointer has
@@ -194,12 +194,12 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // Two pointer-sized slots hold the arguments. Their order must match the native
                 // constructor's parameter order: component getter first, then blacklist.
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
                 // The constructor handle is called directly, not resolved as virtual, because a
                 // constructor has no override to look up.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             // If the native constructor throws, the exception surfaces here. The managed proxy
             // already exists by then, but it wraps a half-initialized native object.
@@ -219,9 +219,9 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // One slot holds the signature, converted to a native string first. A null managed
                 // string is passed through as a zero pointer.
-                IntPtr* intPtr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // The exception check runs before the unbox. On failure the returned pointer does
                 // not reference a boxed int, and reading through it would not be valid.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -243,11 +243,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr ptr;
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+                IntPtr* args = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
                 // Resolved as virtual, like Name, so the native object's own implementation
                 // handles the lookup.
-                ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr o = ptr;
@@ -361,12 +361,12 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // Two slots: the heap goes in slot 0 and the address array in slot 1. Every extern
                 // method below uses this same layout, and the native side depends on that order.
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
                 // Called without a virtual lookup, so the native method is always this class's
                 // own.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRenderTextureArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineRenderTextureArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             // Native failures such as a negative size or a bad address surface here as managed
             // exceptions, after the native call has returned.
@@ -384,10 +384,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRenderTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineRenderTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -403,10 +403,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRenderTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineRenderTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -422,10 +422,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -441,10 +441,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -460,10 +460,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -479,10 +479,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -497,10 +497,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -515,10 +515,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -533,10 +533,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -551,10 +551,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -570,10 +570,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -589,10 +589,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -607,10 +607,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -625,10 +625,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -643,10 +643,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -661,10 +661,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -679,10 +679,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -697,10 +697,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -716,10 +716,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -734,10 +734,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -752,10 +752,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -770,10 +770,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -788,10 +788,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -806,10 +806,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -825,10 +825,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -843,10 +843,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -861,10 +861,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -879,10 +879,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -897,10 +897,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -915,10 +915,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -933,10 +933,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -951,10 +951,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -969,10 +969,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -987,10 +987,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -1006,10 +1006,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -1024,10 +1024,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -1042,10 +1042,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -1060,10 +1060,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             unsafe
             {
-                IntPtr* intPtr = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
-                *(IntPtr*)((ulong)intPtr + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-                *(IntPtr*)((ulong)intPtr + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr* args = stackalloc IntPtr[2 * sizeof(IntPtr) / sizeof(IntPtr)];
+                *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+                *(IntPtr*)((ulong)args + (ulong)1u * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             }
             // Like every extern wrapper here, this rethrows a native failure only after the call
             // has returned. Any heap writes the native side made before the failure are not

@@ -25,17 +25,17 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			// Two slots, one per managed parameter. The memory lives on the stack and is only
 			// valid for this call, so the native side must not keep the pointer.
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			// The uint array is passed as its native array object, not copied. The native method
 			// reads script heap addresses from it, so its length and order must match what that
 			// method expects.
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The native method takes exactly two arguments, heap then parameterAddresses, and
 			// reads them from this array in that order. Swapping the slots or changing the count
 			// passes wrong pointers with no managed type check. exception is passed by reference so
 			// the runtime can store a thrown native exception in it.
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Turns a native exception left in exception into a managed throw. If the call succeeded,
 			// exception stays zero and nothing is raised. Skipping this would make native failures
 			// silent.
@@ -50,10 +50,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,10 +66,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -81,10 +81,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -93,14 +93,14 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Unlike the direct calls, this resolves the method through
 			// il2cpp_object_get_virtual_method on this object's runtime class, so an override in a
 			// native subclass runs instead of the base entry. Keep the lookup if the pointer field
 			// is changed.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -112,10 +112,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -127,10 +127,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -142,10 +142,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -157,10 +157,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -169,12 +169,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses virtual lookup like the other Method_Private_Virtual_Final_New entries, so the
 			// runtime type of this object picks the body that runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -186,10 +186,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -198,12 +198,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Resolved per object through the virtual lookup; a direct invoke with the base method
 			// pointer would skip any native override.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -215,10 +215,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -230,10 +230,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -245,10 +245,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -257,12 +257,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses virtual dispatch on the native object, as the other numbered Method_Private
 			// entries do.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -275,10 +275,10 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRenderer.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -287,12 +287,12 @@ namespace VRC.Udon.Wrapper.Modules
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr* intPtr2 = stackalloc IntPtr[2];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(heap);
-			intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Uses virtual dispatch; the trailing number only tells the sibling method pointers
 			// apart and is not an argument.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

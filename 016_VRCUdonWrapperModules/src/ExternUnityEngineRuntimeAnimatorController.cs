@@ -58,12 +58,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // call is attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
 
                 // The method pointer is resolved through the object's virtual table first, so an
                 // override in a native subclass is invoked rather than this class's own
                 // implementation. No arguments are passed, hence the null argument array.
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // Any exception thrown on the native side comes back through exc and is rethrown
                 // here as a managed exception; the string conversion below runs only when the call
                 // succeeded.
@@ -80,16 +80,16 @@ namespace VRC.Udon.Wrapper.Modules
             // The native constructor takes two arguments in declaration order: the component
             // getter at index 0 and the blacklist at index 1. Swapping them would hand the native
             // code objects of the wrong type.
-            IntPtr* intPtr = stackalloc IntPtr[2]
+            IntPtr* args = stackalloc IntPtr[2]
             {
                 IL2CPP.Il2CppObjectBaseToPtr(componentGetter),
                 default(IntPtr)
             };
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The native object was already allocated by the chained constructor; this call runs
             // its constructor body on that allocation. The method is called directly, not through
             // the virtual table, because constructors are not virtual.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -100,12 +100,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             // The managed string is converted to a native string before the call; a null signature
             // is passed on as a null native pointer.
-            IntPtr* intPtr = stackalloc IntPtr[1]
+            IntPtr* args = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
             };
 
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             // The native call returns a boxed Int32 object; unboxing yields a pointer to the raw
@@ -119,12 +119,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1]
+            IntPtr* args = stackalloc IntPtr[1]
             {
                 IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
             };
 
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
 
             IntPtr value2 = value;
@@ -141,12 +141,12 @@ namespace VRC.Udon.Wrapper.Modules
             // Extern wrappers share one calling shape: the heap at index 0 and the array of
             // parameter addresses at index 1. Arguments and results travel through the heap slots
             // those addresses name, so the method returns nothing itself.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These private wrappers are invoked directly by method pointer without a virtual
             // lookup, unlike the public virtual members above.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -155,10 +155,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -167,10 +167,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -179,10 +179,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_animationClips__UnityEngineAnimationClipArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_animationClips__UnityEngineAnimationClipArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,10 +191,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -203,10 +203,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -215,10 +215,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -227,10 +227,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -239,10 +239,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -251,10 +251,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -263,10 +263,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *intPtr = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -91,11 +91,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default;
             // One stack slot holds the single argument. It lives only until this method returns,
             // which is enough because the invoke completes before then.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The receiver again goes through the NotNull conversion, so a dead wrapper throws
             // instead of passing a zero instance.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
             // Must run before the unbox below. A call that threw has no valid boxed result to
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -113,9 +113,9 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             // Single argument slot, filled just like the one in GetExternFunctionParameterCount.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *intPtr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
             // Checked before the returned pointer is examined, so a native throw is never mistaken
             // for a null result.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -224,13 +224,13 @@ namespace VRC.Udon.Wrapper.Modules
             // The argument block holds one pointer per native parameter, in declaration order.
             // Slot 0 is componentGetter and slot 1 is blacklist, and swapping them would pass each
             // object where the other type is expected.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // This invoke acts as the constructor body: it runs the two-argument native method on
             // the freshly allocated object. Until it returns without an exception, the native
             // fields it fills may still be unset.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -246,11 +246,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exceptionPtr = default(IntPtr);
             // The managed string is converted into a new native string before the call. The native
             // side receives that copy, not the managed instance.
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *(intPtr + (nint)0u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(args + (nint)0u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The method is resolved as a virtual on the live object, for the same reason as Name:
             // an override in the native type must win.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // runtime_invoke returns value-type results boxed, so the int is read out of the
             // unboxed payload. This dereference assumes a non-null box, which holds only when the
@@ -267,9 +267,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *(intPtr + (nint)0u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(args + (nint)0u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             VRC.Udon.Common.Delegates.UdonExternDelegate udonExternDelegate;
             // A zero native pointer maps to null instead of a wrapper around zero, so callers can
@@ -300,12 +300,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exceptionPtr = default(IntPtr);
             // Slot 0 is the heap and slot 1 is the address array, matching the native parameter
             // order. The element type uint matches the native array type named in the handle.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This handle is invoked directly, with no virtual lookup, so the exact method bound
             // by its token runs even if the native object's type overrides it.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTargetJoint2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTargetJoint2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -314,10 +314,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTargetJoint2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTargetJoint2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -326,10 +326,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTargetJoint2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTargetJoint2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -342,10 +342,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -354,10 +354,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -366,10 +366,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -378,10 +378,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -394,10 +394,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -406,10 +406,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -418,10 +418,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -430,10 +430,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -446,10 +446,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -458,10 +458,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -470,10 +470,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -482,10 +482,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -494,10 +494,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -506,10 +506,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -518,10 +518,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -530,10 +530,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -542,10 +542,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -554,10 +554,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -566,10 +566,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -578,10 +578,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -590,10 +590,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -602,10 +602,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -618,10 +618,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -630,10 +630,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -642,10 +642,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -654,10 +654,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -669,10 +669,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -681,10 +681,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -693,10 +693,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -705,10 +705,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -717,10 +717,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -729,10 +729,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -741,10 +741,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -753,10 +753,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -765,10 +765,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -777,10 +777,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exceptionPtr = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(intPtr + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(intPtr + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(args + (nint)0u) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(args + (nint)1u) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 

@@ -125,11 +125,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exc = IntPtr.Zero;
                 // The getter takes no parameters, so a null argument block is passed instead of an
                 // empty one.
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
                 // The method is resolved against this instance's native class before invoking, so
                 // an override in the native class is the one that runs. The wrapper's declared
                 // type does not decide which method runs.
-                IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+                IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 // A native exception is caught into exc and rethrown here as a managed exception.
                 // This must happen before the return value is converted, since the pointer is not
                 // meaningful after a failure.
@@ -152,8 +152,8 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 // No parameters are passed, so the argument block pointer stays null.
-                IntPtr* intPtr = null;
-                IntPtr objectPointer1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+                IntPtr* args = null;
+                IntPtr objectPointer1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
                 // Any native exception is rethrown before the result pointer is inspected or
                 // wrapped.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -177,12 +177,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The native constructor takes exactly two arguments, so the argument block holds two
             // pointer-sized slots. The slot order must match the native parameter order: component
             // getter first, then blacklist.
-            IntPtr* intPtr = stackalloc IntPtr[(int)2];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-            *(IntPtr*) ((IntPtr) intPtr + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+            IntPtr* args = stackalloc IntPtr[(int)2];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+            *(IntPtr*) ((IntPtr) args + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
             // The constructor is invoked directly through its method info, not through virtual
             // lookup. Constructors are not dispatched by instance type.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -195,11 +195,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[(int)1];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The native method is looked up virtually on this instance, like Name, so a native
             // override of the count lookup is honoured.
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // The native exception check must come before unboxing. After a failed call the
             // returned pointer cannot be unboxed meaningfully.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -218,12 +218,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr* intPtr = stackalloc IntPtr[(int)1];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[(int)1];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The native method is resolved virtually on this instance before the call. The
             // signature string has already been converted to a native string in the single
             // argument slot.
-            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IntPtr objectPointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIButton.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // A native failure is rethrown first, so the null check below only ever sees the
             // result of a call that completed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -243,13 +243,13 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             // Two slots hold the arguments in native order: heap first, then the address array.
-            IntPtr* intPtr = stackalloc IntPtr[(int)2];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            *(IntPtr*) ((IntPtr) intPtr + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[(int)2];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            *(IntPtr*) ((IntPtr) args + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Unlike Name and the two lookup methods, this call uses the method info directly
             // without virtual resolution. An override in a native subclass is therefore not
             // selected here.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // Rethrows a native failure as a managed exception. Otherwise a failed call would
             // return silently, because there is no return value to check.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -266,11 +266,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = IntPtr.Zero;
             // Two argument slots are used, with the heap first and the address array second,
             // matching the native parameter order.
-            IntPtr* intPtr = stackalloc IntPtr[(int)2];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            *(IntPtr*) ((IntPtr) intPtr + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[(int)2];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            *(IntPtr*) ((IntPtr) args + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The call is non-virtual and goes straight to this exact native method.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -285,11 +285,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = IntPtr.Zero;
             // The argument layout matches the other heap entries: heap in the first slot,
             // addresses in the second.
-            IntPtr* intPtr = stackalloc IntPtr[(int)2];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            *(IntPtr*) ((IntPtr) intPtr + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[(int)2];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            *(IntPtr*) ((IntPtr) args + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The call is non-virtual and uses the inequality method info directly.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -304,11 +304,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = IntPtr.Zero;
             // Heap first, then addresses. Swapping these slots would pass each object where the
             // native method expects the other.
-            IntPtr* intPtr = stackalloc IntPtr[(int)2];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            *(IntPtr*) ((IntPtr) intPtr + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[(int)2];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            *(IntPtr*) ((IntPtr) args + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The call is non-virtual and invoked directly by method info.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___get_onClick__UnityEngineUIButtonButtonClickedEvent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___get_onClick__UnityEngineUIButtonButtonClickedEvent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -323,11 +323,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = IntPtr.Zero;
             // The same two-slot layout is used as for the getter; the order must match the native
             // parameters.
-            IntPtr* intPtr = stackalloc IntPtr[(int)2];
-            *(IntPtr*) ((IntPtr) intPtr + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-            *(IntPtr*) ((IntPtr) intPtr + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[(int)2];
+            *(IntPtr*) ((IntPtr) args + 0) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+            *(IntPtr*) ((IntPtr) args + 1 * sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The call is non-virtual and invoked directly by method info.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___set_onClick__UnityEngineUIButtonButtonClickedEvent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIButton.NativeMethodInfoPtr___set_onClick__UnityEngineUIButtonButtonClickedEvent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -89,11 +89,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr* intPtr = null;
+                IntPtr* args = null;
                 // Name is dispatched through il2cpp_object_get_virtual_method, so a native
                 // subclass override is called rather than this class's own implementation.
                 IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(intPtr2);
             }
@@ -110,13 +110,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // The argument slots must match the native parameter order: component getter first,
             // blacklist second.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
             // The constructor is invoked directly and not through virtual lookup, because
             // constructors are not virtual.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A native exception comes back through exception and is rethrown here as a managed
             // exception; otherwise the failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -127,10 +127,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -140,10 +140,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr result = intPtr2;
             return (intPtr2 != IntPtr.Zero) ? new UdonExternDelegate(result) : null;
@@ -156,13 +156,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Every heap-based extern takes the same two slots, heap and then the address array,
             // in that order.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___FindCullAndClipWorldRect__SystemCollectionsGenericListUnityEngineUIRectMask2D_SystemBooleanRef__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
             // Private extern methods are invoked directly by method pointer, with no virtual
             // dispatch, unlike the public interface members above.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -171,11 +171,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -184,11 +184,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -197,11 +197,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -210,11 +210,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

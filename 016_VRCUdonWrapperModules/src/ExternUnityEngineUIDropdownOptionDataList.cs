@@ -61,14 +61,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             // The argument block lives only on this stack frame. The native call reads the two
             // slots, in declared parameter order, before it returns.
-            void** intPtr = stackalloc void*[2];
+            void** args = stackalloc void*[2];
             // A null argument becomes a zero pointer rather than throwing, because only the
             // NotNull variant checks.
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The method pointer is used as is with no virtual lookup, because a constructor is
             // never overridden.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -77,11 +77,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[1];
+            void** args = stackalloc void*[1];
             // The managed string is copied into a new native string so the runtime can read it. A
             // null signature becomes a zero pointer.
-            intPtr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed. The result is unboxed and read as a 32-bit
             // int, so the native method must return Int32.
@@ -93,9 +93,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[1];
-            intPtr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[1];
+            args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr3 = intPtr2;
             UdonExternDelegate result;
@@ -122,13 +122,13 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These private members are invoked through their exact method pointer. The runtime
             // does not check that parameterAddresses holds enough entries for the slots the method
             // reads.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineUIDropdownOptionDataList_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineUIDropdownOptionDataList_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -141,10 +141,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_options__SystemCollectionsGenericListUnityEngineUIDropdownOptionData_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_options__SystemCollectionsGenericListUnityEngineUIDropdownOptionData_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -157,10 +157,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_options__SystemCollectionsGenericListUnityEngineUIDropdownOptionData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_options__SystemCollectionsGenericListUnityEngineUIDropdownOptionData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -173,10 +173,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -185,10 +185,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -197,10 +197,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -209,10 +209,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            void** intPtr = stackalloc void*[2];
-            intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -141,11 +141,11 @@ public class ExternUnityEngineUIDropdownOptionDataListArray : Il2CppSystem.Objec
 			// native object behind it, so that case fails before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr* intPtr = null;
+			IntPtr* args = null;
 			// Name is virtual on the native side, so the method is resolved against the object's
 			// actual class before the invoke. A null argument block is passed because the getter
 			// takes no parameters.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// The native exception slot is checked before the return pointer is touched. If it is
 			// set, the call throws here and the result is never converted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -60,24 +60,24 @@ namespace VRC.Udon.Wrapper.Modules {
       // The argument block holds exactly one pointer per native parameter, in declaration order.
       // Slot 0 is the component getter and slot 1 is the blacklist. Changing the count or swapping
       // the slots passes the wrong objects to the native side.
-      IntPtr* zero = stackalloc IntPtr[2];
+      IntPtr* args = stackalloc IntPtr[2];
       // Both arguments are cast to Il2CppObjectBase and passed as native object pointers. Each
       // must therefore be a wrapper over a native object.
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
       // This call goes straight to the stored method handle with no virtual lookup, since
       // constructors are not dispatched virtually. The properties and the two lookup methods above
       // resolve through il2cpp_object_get_virtual_method instead.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, this.Pointer, (void**) zero, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public int GetExternFunctionParameterCount(string externFunctionSignature) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[1];
-      *zero = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns its int result boxed, so the value is read from the unboxed
       // payload rather than from the returned pointer itself. Read it only after the exception
@@ -88,9 +88,9 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[1];
-      *zero = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[1];
+      *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       UdonExternDelegate udonExternDelegate;
       // A zero result means the native side has no delegate for this signature. Null is returned
@@ -105,12 +105,12 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[2];
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // These extern methods are invoked through their stored handles directly, with no virtual
       // lookup, so the method body used is fixed.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) zero, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) args, ref exc);
       // Any failure inside the native extern, such as a bad address or a wrong type in a slot, is
       // raised here as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -119,50 +119,50 @@ namespace VRC.Udon.Wrapper.Modules {
     [CallerCount(0)]
     public void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[2];
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[2];
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public void __CalculateLayoutInputHorizontal__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[2];
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___CalculateLayoutInputHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___CalculateLayoutInputHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public void __CalculateLayoutInputVertical__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[2];
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___CalculateLayoutInputVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___CalculateLayoutInputVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public void __SetLayoutHorizontal__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
       IntPtr exc = IntPtr.Zero;
-      IntPtr* zero = stackalloc IntPtr[2];
-      zero[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      zero[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) zero, ref exc);
+      IntPtr* args = stackalloc IntPtr[2];
+      args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
   }

@@ -310,10 +310,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // The argument array lives on the stack and holds one pointer per native parameter, in
             // declaration order: the getter at slot 0 and the blacklist at slot 1.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -326,9 +326,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing reads the int directly from the returned box. If the native method threw,
             // the check above has already raised, so this line never reads a failed result.
@@ -344,9 +344,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr3 = intPtr2;
             // A wrapper is built only around a non-zero pointer, so callers see null rather than a
@@ -366,12 +366,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Two slots are reserved because every native extern here takes exactly two arguments:
             // the heap at 0 and the address array at 1.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This is a direct, non-virtual invoke through the stored handle. Results are written
             // by the native code into the heap, not returned, so nothing is read back here.
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUIHorizontalOrVerticalLayoutGroupArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUIHorizontalOrVerticalLayoutGroupArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A failure inside the native extern, such as a bad index or a wrong element type,
             // reaches the caller through this check as a managed exception.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -382,10 +382,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUIHorizontalOrVerticalLayoutGroup__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUIHorizontalOrVerticalLayoutGroup__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -394,10 +394,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUIHorizontalOrVerticalLayoutGroup_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUIHorizontalOrVerticalLayoutGroup_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -410,10 +410,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -422,10 +422,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -434,10 +434,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -446,10 +446,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -462,10 +462,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -474,10 +474,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -486,10 +486,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -498,10 +498,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -514,10 +514,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -526,10 +526,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -538,10 +538,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -550,10 +550,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -562,10 +562,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -574,10 +574,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -586,10 +586,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -598,10 +598,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -610,10 +610,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -622,10 +622,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -634,10 +634,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -646,10 +646,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -658,10 +658,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -670,10 +670,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -685,10 +685,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -697,10 +697,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -709,10 +709,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -721,10 +721,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -733,10 +733,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -745,10 +745,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -757,10 +757,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -769,10 +769,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -781,10 +781,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -793,10 +793,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -805,10 +805,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -817,10 +817,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -829,10 +829,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -841,10 +841,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            intPtr[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

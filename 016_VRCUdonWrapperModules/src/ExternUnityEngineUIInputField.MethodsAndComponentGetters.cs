@@ -25,17 +25,17 @@ namespace VRC.Udon.Wrapper.Modules
           // There is one slot per managed argument, in the native signature's order: the heap
           // first, then the argument slot addresses. Changing the count or the order would pass
           // the wrong objects to the native method.
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
+          IntPtr* args = stackalloc IntPtr[2];
           // This conversion has no not-null check, so a null heap reaches the native method as a
           // zero pointer rather than failing here.
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           // The slot addresses index into the heap. The native method reads its inputs from those
           // slots and writes any result back into one of them, so the array must line up with the
           // heap passed beside it.
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
           // The native method returns void, so this value carries nothing. Results come back only
           // through the heap slots.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           // This must run after every call. Without it, a native error would be silently dropped
           // and the script would continue with whatever the heap held before the call.
           Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,10 +48,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -62,10 +62,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -73,10 +73,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -84,10 +84,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -95,10 +95,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Select__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -109,10 +109,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsActive__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -123,10 +123,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __IsDestroyed__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -137,10 +137,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_enabled__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -151,10 +151,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_enabled__SystemBoolean__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -166,10 +166,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_transform__UnityEngineTransform(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -177,10 +177,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -192,10 +192,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -207,10 +207,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,14 +221,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
           // The method pointer is resolved against the runtime type of this object before the
           // call, so an override in a derived native class runs. Every other entry point here
           // calls one fixed method pointer. Passing that fixed pointer directly here would skip
           // any override.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -239,10 +239,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponent__SystemString__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -254,10 +254,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -265,10 +265,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemType__UnityEngineComponent(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -280,10 +280,10 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetComponentInChildren__SystemBoolean__T(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses) {
           IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exception = IntPtr.Zero;
-          IntPtr* intPtrPtr = stackalloc IntPtr[2];
-          intPtrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-          intPtrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) intPtrPtr, ref exception);
+          IntPtr* args = stackalloc IntPtr[2];
+          args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+          args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

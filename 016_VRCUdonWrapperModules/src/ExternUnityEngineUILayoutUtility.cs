@@ -52,12 +52,12 @@ namespace VRC.Udon.Wrapper.Modules
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
             // The slot order must match the native parameter order: component getter in slot 0 and
             // blacklist in slot 1. Both arguments are passed as raw object pointers.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // This method is invoked directly, not through virtual lookup, because a constructor
             // is never dispatched virtually.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -66,10 +66,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched virtually, like Name, so that a native override is honoured.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
             // The native call returns a boxed Int32, and it is unboxed only after the exception
             // check has passed.
@@ -81,9 +81,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[1];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[1];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
             // A zero pointer means the native side returned no delegate, and that is surfaced as
             // null instead of a wrapper around nothing.
@@ -102,13 +102,13 @@ namespace VRC.Udon.Wrapper.Modules
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
             // Every extern entry takes the same two arguments: the heap in slot 0 and the address
             // array in slot 1. The slot order must match the native signature.
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Private extern methods are invoked through their method pointer directly, with no
             // virtual lookup. The returned pointer is ignored because the native method returns
             // void.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMinSize__UnityEngineRectTransform_SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMinSize__UnityEngineRectTransform_SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             // A native failure, such as a bad heap address, surfaces here as a managed exception
             // after the native call has finished.
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
@@ -119,10 +119,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPreferredSize__UnityEngineRectTransform_SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPreferredSize__UnityEngineRectTransform_SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -131,10 +131,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFlexibleSize__UnityEngineRectTransform_SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFlexibleSize__UnityEngineRectTransform_SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -147,10 +147,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMinWidth__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMinWidth__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -159,10 +159,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPreferredWidth__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPreferredWidth__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -171,10 +171,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFlexibleWidth__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFlexibleWidth__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -183,10 +183,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMinHeight__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMinHeight__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -195,10 +195,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPreferredHeight__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPreferredHeight__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -207,10 +207,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFlexibleHeight__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetFlexibleHeight__UnityEngineRectTransform__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -223,10 +223,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -235,10 +235,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -247,10 +247,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 
@@ -259,10 +259,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             (IntPtr, IntPtr) tuple = (IntPtr.Zero, IntPtr.Zero);
-            IntPtr* intPtr = stackalloc IntPtr[2];
-            *(IntPtr*)((nuint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            *(IntPtr*)((nuint)intPtr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref tuple.Item1);
+            IntPtr* args = stackalloc IntPtr[2];
+            *(IntPtr*)((nuint)args + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            *(IntPtr*)((nuint)args + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref tuple.Item1);
             Il2CppException.RaiseExceptionIfNecessary(tuple.Item1);
         }
 

@@ -226,10 +226,10 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				// A null argument array, because the native getter takes no parameters.
-				void** exception = null;
+				void** args = null;
 				// The method is looked up through the object's virtual table, so an override on
 				// the native object's real class runs instead of this exact member.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 				// The runtime reports a native exception through the out slot, not by unwinding.
 				// This check must come before the result is read, or a failed call would hand back
 				// a garbage pointer as a string.
@@ -249,9 +249,9 @@ namespace VRC.Udon.Wrapper.Modules
 				// Throws early when there is no native object behind this wrapper.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
-				void** exception = null;
+				void** args = null;
 				// Dispatched virtually, the same way as Name.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exception, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				// A null native pointer maps to null instead of a wrapper around address zero.
 				return (intPtr == (IntPtr)0) ? null : new Il2CppSystem.Type(intPtr);

@@ -57,7 +57,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The array holds the two arguments in declared parameter order; the native
             // constructor reads them by position, so swapping them passes the blacklist as the
             // component getter.
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist)
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The instance was already allocated by the chained constructor; this call only runs
             // the native constructor body on it, so the object exists natively before its fields
             // are set.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             // Any exception thrown natively is rethrown here as a managed exception, so a failed
             // constructor never returns silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -76,14 +76,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe int GetExternFunctionParameterCount(System.String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[1]
+            void** args = stackalloc void*[1]
             {
                 (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
             };
             IntPtr exception = IntPtr.Zero;
             // Dispatched virtually, like Name, so the override for this object's native class is
             // used.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int result is boxed; unboxing reads it as a 32-bit value. A null result
             // would make this read invalid, so the native method must always return a value.
@@ -94,13 +94,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe UdonExternDelegate GetExternFunctionDelegate(System.String externFunctionSignature)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[1]
+            void** args = stackalloc void*[1]
             {
                 (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
             };
             IntPtr exception = IntPtr.Zero;
             // Virtual dispatch again, so the module's own lookup table is used for the signature.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             UdonExternDelegate result;
             // A zero pointer means the native side found no delegate for this signature, and
@@ -124,7 +124,7 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_mode__UnityEngineUINavigationMode(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
@@ -132,7 +132,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             // Private externs are called directly by method pointer, with no virtual lookup, since
             // they are not overridable.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_mode__UnityEngineUINavigationMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_mode__UnityEngineUINavigationMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -144,13 +144,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_mode__UnityEngineUINavigationMode__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_mode__UnityEngineUINavigationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_mode__UnityEngineUINavigationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -158,13 +158,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_selectOnUp__UnityEngineUISelectable(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -172,13 +172,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_selectOnUp__UnityEngineUISelectable__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnUp__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnUp__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -186,13 +186,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_selectOnDown__UnityEngineUISelectable(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -200,13 +200,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_selectOnDown__UnityEngineUISelectable__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnDown__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnDown__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -214,13 +214,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_selectOnLeft__UnityEngineUISelectable(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnLeft__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnLeft__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -228,13 +228,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_selectOnLeft__UnityEngineUISelectable__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnLeft__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnLeft__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -242,13 +242,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_selectOnRight__UnityEngineUISelectable(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_selectOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -256,13 +256,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __set_selectOnRight__UnityEngineUISelectable__SystemVoid(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnRight__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_selectOnRight__UnityEngineUISelectable__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -273,13 +273,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_defaultNavigation__UnityEngineUINavigation(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_defaultNavigation__UnityEngineUINavigation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_defaultNavigation__UnityEngineUINavigation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -291,13 +291,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__UnityEngineUINavigation__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__UnityEngineUINavigation__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__UnityEngineUINavigation__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -305,13 +305,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -319,13 +319,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __ToString__SystemString(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -333,13 +333,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetHashCode__SystemInt32(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -347,13 +347,13 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __GetType__SystemType(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void** intPtr = stackalloc void*[2]
+            void** args = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(heap),
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)
             };
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -14,8 +14,8 @@ namespace VRC.Udon.Wrapper.Modules
                 // collected wrapper fails here before any invoke.
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr* intPtr2 = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                IntPtr* args = null;
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // The native exception slot is checked before the returned pointer is used,
                 // because on failure the returned pointer is not a valid string.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,8 +32,8 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr* intPtr2 = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                IntPtr* args = null;
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr3 = num;
                 Il2CppSystem.Type result;
@@ -59,14 +59,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe ExternUnityEngineUISlider(VRC.Udon.Common.Interfaces.IUdonComponentGetter componentGetter, VRC.Udon.Security.Interfaces.IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ExternUnityEngineUISlider>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)componentGetter);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)componentGetter);
             // Slot one holds the blacklist and slot zero the component getter, matching the order
             // of the native constructor's parameters.
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)blacklist);
             // The constructor is invoked directly by its method info, since constructors are not
             // resolved through the virtual table.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -75,11 +75,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The method is resolved through the object's own virtual table before invoking, so an
             // override in a derived native type is the one that runs.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the Int32 boxed as an object, so the count is read through
             // the unboxed data pointer rather than by converting the returned pointer itself.
@@ -91,9 +91,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr4 = intPtr3;
             VRC.Udon.Common.Delegates.UdonExternDelegate result;
@@ -120,14 +120,14 @@ namespace VRC.Udon.Wrapper.Modules
             // Two slots are needed because the native signature takes exactly the heap and the
             // address array, in that order; swapping them would pass the wrong object to each
             // parameter.
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             // The address array is passed as one native array object, so every address reaches the
             // native side in a single argument slot, after the heap in slot zero.
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Unlike the lookups above, this invokes the method info directly with no virtual
             // resolution, so a derived type cannot replace this extern.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Results are written into the heap by the native side, so a managed caller sees
             // nothing until this check passes; a thrown native exception surfaces here instead of
             // leaving a half-written heap unnoticed.
@@ -139,12 +139,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Equality is done on the native side with its own object comparison, and the outcome
             // is stored through the heap addresses rather than returned.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -153,12 +153,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Inequality follows the same pattern as equality, with the heap and address array as
             // its only arguments and its result left in the heap.
-            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -24,7 +24,7 @@ namespace VRC.Udon.Wrapper.Modules
             // This order must match the native signature, or the native side will read the wrong
             // values. The block is stack memory, valid only until this method returns, which is
             // enough because the invoke below runs synchronously.
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
@@ -32,7 +32,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method returns void, so __returnValue carries nothing of use. The
             // instance pointer is checked again as not null because the native call needs a live
             // receiver.
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_raycastTarget__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_raycastTarget__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             // Must come right after the invoke. A native exception is only reported through
             // _exception and is raised here as a managed exception. Without this line, failures
             // would pass silently.
@@ -47,45 +47,45 @@ namespace VRC.Udon.Wrapper.Modules
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
             // The cast of heap to Il2CppObjectBase throws if the heap implementation is not a
             // runtime-backed object, before any native call is made.
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetAllDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetAllDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __SetLayoutDirty__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetLayoutDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetLayoutDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __SetVerticesDirty__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVerticesDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetVerticesDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __SetMaterialDirty__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMaterialDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetMaterialDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -96,14 +96,14 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe void __get_depth__SystemInt32(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
             // Two-entry argument block in heap, then address order, as in the other entry points.
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
             // A non-null __returnValue would still be ignored. Callers must read the result from
             // the heap instead.
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_depth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_depth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -113,12 +113,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_rectTransform__UnityEngineRectTransform(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rectTransform__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rectTransform__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -127,12 +127,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_canvas__UnityEngineCanvas(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_canvas__UnityEngineCanvas_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_canvas__UnityEngineCanvas_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -141,12 +141,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_canvasRenderer__UnityEngineCanvasRenderer(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_canvasRenderer__UnityEngineCanvasRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_canvasRenderer__UnityEngineCanvasRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -155,12 +155,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_defaultMaterial__UnityEngineMaterial(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_defaultMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_defaultMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -170,12 +170,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_material__UnityEngineMaterial(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -185,12 +185,12 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __set_material__UnityEngineMaterial__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -199,23 +199,23 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __get_materialForRendering__UnityEngineMaterial(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_materialForRendering__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_materialForRendering__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __OnCullingChanged__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnCullingChanged__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnCullingChanged__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -225,45 +225,45 @@ namespace VRC.Udon.Wrapper.Modules
         [CallerCount(0)]
         public unsafe void __Rebuild__UnityEngineUICanvasUpdate__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Rebuild__UnityEngineUICanvasUpdate__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Rebuild__UnityEngineUICanvasUpdate__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __LayoutComplete__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___LayoutComplete__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___LayoutComplete__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __GraphicUpdateComplete__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GraphicUpdateComplete__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GraphicUpdateComplete__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         [CallerCount(0)]
         public unsafe void __SetNativeSize__SystemVoid(IUdonHeap heap, Il2CppStructArray<System.UInt32> parameterAddresses)
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
             };
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetNativeSize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetNativeSize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             Il2CppException.RaiseExceptionIfNecessary(_exception);
 }
         /// <summary>
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
         {IL2CPP.Il2CppObjectBaseToPtrNotNull(this);IntPtr _exception = default;
             // Keep heap first and addresses second. The Vector2 and Camera inputs are not placed
             // in this block.
-            void** __1 = stackalloc void*[] {
+            void** args = stackalloc void*[] {
             
             (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap),
             (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses),
@@ -283,7 +283,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Each entry point binds to its own native method pointer. Pairing a method with
             // another entry's pointer would call the wrong native routine without any managed-side
             // error.
-            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineCamera__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __1, ref _exception);
+            IntPtr __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineCamera__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref _exception);
             // Any exception thrown during the native raycast, for example from a bad slot address,
             // surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(_exception);

@@ -300,11 +300,11 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr exception = IntPtr.Zero;
       // Argument slots for the native call, in the native parameter order: the component getter
       // first, then the blacklist. Swapping them would pass each object as the wrong type.
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
       // Invoked non-virtually on the exact method handle, with no lookup on the object's class.
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       // Raises any native exception after construction. A failure here surfaces as a managed
       // exception on the caller's `new` expression.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -319,10 +319,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[1];
-      *intPtrPtr = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      void** args = stackalloc void*[1];
+      *args = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       // Resolved virtually, as for `Name`, so an override on the native class takes effect.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       // Raised before the result is unboxed, so a failed call never dereferences a missing return
       // value.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -338,9 +338,9 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[1];
-      *intPtrPtr = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[1];
+      *args = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+      IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       // Native failure is raised before the result is wrapped.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       IntPtr ptr2 = ptr1;
@@ -366,10 +366,10 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr exception = IntPtr.Zero;
       // Two slots, the heap first and the address array second. Every array operation below uses
       // this same order.
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUIToggleGroupArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineUIToggleGroupArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       // Turns a native exception into a managed one.
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -382,10 +382,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUIToggleGroup__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineUIToggleGroup__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -397,10 +397,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUIToggleGroup_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineUIToggleGroup_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -412,10 +412,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -427,10 +427,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -442,10 +442,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -457,10 +457,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -472,10 +472,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -487,10 +487,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -502,10 +502,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -517,10 +517,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -532,10 +532,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -547,10 +547,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -562,10 +562,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -577,10 +577,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -592,10 +592,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -607,10 +607,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -622,10 +622,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -637,10 +637,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -652,10 +652,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -667,10 +667,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -682,10 +682,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -697,10 +697,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -712,10 +712,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -727,10 +727,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -742,10 +742,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -757,10 +757,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -772,10 +772,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -787,10 +787,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -803,10 +803,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -818,10 +818,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -833,10 +833,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -848,10 +848,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -863,10 +863,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -878,10 +878,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -893,10 +893,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -908,10 +908,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -923,10 +923,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -938,10 +938,10 @@ namespace VRC.Udon.Wrapper.Modules
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exception = IntPtr.Zero;
-      void** intPtrPtr = stackalloc void*[2];
-      *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
-      intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+      void** args = stackalloc void*[2];
+      *args = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
+      args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
+      IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -56,13 +56,13 @@ namespace VRC.Udon.Wrapper.Modules
             // One slot per native parameter, in declaration order: the component getter first,
             // then the blacklist. Swapping the slots would hand each native parameter an object of
             // the other interface.
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is invoked through its method pointer directly rather than through
             // virtual lookup, since constructors are never dispatched through the object's method
             // table.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Any exception from the native constructor surfaces here, after allocation, so the
             // managed wrapper exists but its native object may be only partly initialized.
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception);
@@ -77,12 +77,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[1];
+            void** args = stackalloc void*[1];
             // The managed string is copied into a native string for the call; the managed string
             // is not changed.
-            printError_[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            args[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as for Name, so a native override of this method runs.
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             // Must precede the unbox below: after a native exception the return value is not a
             // boxed int and must not be read.
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
@@ -99,11 +99,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[1];
+            void** args = stackalloc void*[1];
             // The signature string is copied into a native string before the call, as in
             // GetExternFunctionParameterCount.
-            printError_[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            args[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             // Checked before the pointer is wrapped so that a failed lookup throws instead of
             // returning a wrapper around an unusable pointer.
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
@@ -139,14 +139,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception_ = IntPtr.Zero;
             // Two slots, heap first, then the address array, matching the native parameter order;
             // swapping them passes the array where the heap is expected.
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
             // The array is passed as its native pointer, so the native side sees the same array
             // object, not a copy.
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Direct call through the method pointer without virtual lookup, unlike Name and the
             // two lookup methods.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemSingle_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemSingle_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             // A native exception is rethrown here; on success the call has no return value to
             // check.
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
@@ -161,10 +161,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Addition__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -176,10 +176,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Subtraction__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -192,10 +192,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiply__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiply__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -208,10 +208,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -223,10 +223,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryNegation__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_UnaryNegation__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -239,10 +239,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiply__UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiply__UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -255,10 +255,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiply__SystemSingle_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Multiply__SystemSingle_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -271,10 +271,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Division__UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -286,10 +286,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineVector2_UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineVector2_UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -302,10 +302,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineVector2_UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineVector2_UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -318,10 +318,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineVector3__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineVector3__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -333,10 +333,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineVector2__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineVector2__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -348,10 +348,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -363,10 +363,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -378,10 +378,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -393,10 +393,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -408,10 +408,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_kEpsilon__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_kEpsilon__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -423,10 +423,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_kEpsilonNormalSqrt__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_kEpsilonNormalSqrt__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -439,10 +439,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Item__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Item__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -454,10 +454,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_Item__SystemInt32_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_Item__SystemInt32_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -469,10 +469,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -485,10 +485,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Lerp__UnityEngineVector2_UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Lerp__UnityEngineVector2_UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -500,10 +500,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___LerpUnclamped__UnityEngineVector2_UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___LerpUnclamped__UnityEngineVector2_UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -515,10 +515,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___MoveTowards__UnityEngineVector2_UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___MoveTowards__UnityEngineVector2_UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -531,10 +531,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Scale__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Scale__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -546,10 +546,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Scale__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Scale__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -562,10 +562,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Normalize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Normalize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -577,10 +577,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_normalized__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_normalized__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -592,10 +592,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -607,10 +607,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -622,10 +622,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -637,10 +637,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -653,10 +653,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -668,10 +668,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Reflect__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Reflect__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -683,10 +683,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Perpendicular__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Perpendicular__UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -698,10 +698,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Dot__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Dot__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -713,10 +713,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_magnitude__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_magnitude__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -729,10 +729,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sqrMagnitude__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sqrMagnitude__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -744,10 +744,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Angle__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Angle__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -759,10 +759,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SignedAngle__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SignedAngle__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -774,10 +774,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Distance__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Distance__UnityEngineVector2_UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -789,10 +789,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClampMagnitude__UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClampMagnitude__UnityEngineVector2_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -804,10 +804,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SqrMagnitude__UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SqrMagnitude__UnityEngineVector2__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -819,10 +819,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SqrMagnitude__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SqrMagnitude__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -834,10 +834,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Min__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Min__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -849,10 +849,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Max__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Max__UnityEngineVector2_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -865,10 +865,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SmoothDamp__UnityEngineVector2_UnityEngineVector2_UnityEngineVector2Ref_SystemSingle_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SmoothDamp__UnityEngineVector2_UnityEngineVector2_UnityEngineVector2Ref_SystemSingle_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -880,10 +880,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SmoothDamp__UnityEngineVector2_UnityEngineVector2_UnityEngineVector2Ref_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SmoothDamp__UnityEngineVector2_UnityEngineVector2_UnityEngineVector2Ref_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -895,10 +895,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SmoothDamp__UnityEngineVector2_UnityEngineVector2_UnityEngineVector2Ref_SystemSingle_SystemSingle_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SmoothDamp__UnityEngineVector2_UnityEngineVector2_UnityEngineVector2Ref_SystemSingle_SystemSingle_SystemSingle__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -910,10 +910,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_zero__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_zero__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -925,10 +925,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_one__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_one__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -940,10 +940,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_up__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_up__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -952,10 +952,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_down__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_down__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -964,10 +964,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_left__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_left__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -976,10 +976,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_right__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_right__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -991,10 +991,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_positiveInfinity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_positiveInfinity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -1003,10 +1003,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_negativeInfinity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_negativeInfinity__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 
@@ -1018,10 +1018,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception_ = IntPtr.Zero;
-            void** printError_ = stackalloc void*[2];
-            printError_[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
-            printError_[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) printError_, ref exception_);
+            void** args = stackalloc void*[2];
+            args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception_);
             Il2CppException.RaiseExceptionIfNecessary((IntPtr) exception_);
         }
 

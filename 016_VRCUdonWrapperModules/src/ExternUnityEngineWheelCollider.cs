@@ -244,10 +244,10 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 // A null argument array is passed because the getter takes no parameters.
-                IntPtr* intPtr2 = null;
+                IntPtr* args = null;
                 // The getter is resolved through the object's virtual method table rather than
                 // called directly, so an override in the native runtime is the one that runs.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // Any exception thrown on the native side comes back in exception and is rethrown
                 // here as a managed exception; without this check a failure would pass silently
                 // and the return pointer would be read anyway.
@@ -263,8 +263,8 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
-                IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+                IntPtr* args = null;
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr4 = intPtr3;
                 Il2CppSystem.Type result;
@@ -288,10 +288,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Two argument slots, in the order the native constructor expects: component getter
             // first, blacklist second.
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -300,13 +300,13 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
+            IntPtr* args = stackalloc IntPtr[1];
             // The managed string is converted to a native string before the call; the native side
             // receives only that converted pointer.
-            intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Looked up through the virtual table so the native object's own implementation of the
             // interface method is used.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Int32; unboxing yields a pointer to the raw value,
             // which is read directly.
@@ -318,9 +318,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[1];
-            intPtr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr4 = intPtr3;
             UdonExternDelegate result;
@@ -351,12 +351,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Slot 0 holds the heap and slot 1 the address array, matching the native parameter
             // order.
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked directly by method pointer, not through the virtual table, because this
             // method is private and non-virtual on the native side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Rethrows a native failure, for example a bad heap address, as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -366,12 +366,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same heap and address-array calling pattern as the implicit-conversion extern; the
             // comparison result is written back into the heap.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -380,12 +380,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Result is stored in the heap at an address taken from parameterAddresses, not
             // returned.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -398,12 +398,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* intPtr2 = stackalloc IntPtr[2];
-            intPtr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
-            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called by direct method pointer; the native side resolves the wheel instance and the
             // result slot from the heap addresses.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A native failure, such as a missing component, surfaces here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

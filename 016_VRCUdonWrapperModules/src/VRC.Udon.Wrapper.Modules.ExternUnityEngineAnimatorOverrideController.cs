@@ -27,11 +27,11 @@ public class ExternUnityEngineAnimatorOverrideController : Il2CppSystem.Object
 			// Throws before any native call if this proxy has no native object behind it.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr* exc = null;
+			IntPtr* args = null;
 			// The method is resolved against the object's own class, so an override in a native
 			// subclass is the one that runs. The invoke takes no arguments, so a null argument
 			// array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref exception);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// The exception must be checked before the result is read. If the call threw, intPtr2
 			// holds no valid string.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
