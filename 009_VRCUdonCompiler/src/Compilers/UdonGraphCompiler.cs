@@ -66,9 +66,9 @@ namespace VRC.Udon.Compiler.Compilers
         {
             CompilerState state = new CompilerState { nodeRegistry = nodeRegistry };
 
-            void CompileEventNodesForGraph(UdonGraphData udonGraphData, CompilerState compilerState, Dictionary<string, List<InstructionContainer>> dictionary)
+            void CompileEventNodesForGraph(UdonGraphData udonGraphData, CompilerState compilerState, Dictionary<string, List<InstructionContainer>> instructionsByLabel)
             {
-                foreach (UdonNodeData eventNodes in udonGraphData.EventNodes)
+                foreach (UdonNodeData eventNode in udonGraphData.EventNodes)
                 {
                     if (compilerState.instructions.Count > 0)
                     {
@@ -81,8 +81,8 @@ namespace VRC.Udon.Compiler.Compilers
                         compilerState.byteOffset += InstructionsToByteCount(compilerState.instructions) + 8;
                     }
                     compilerState.instructions.Clear();
-                    string text;
-                    foreach (UdonNodeData nodeData in eventNodes.FlowNodes)
+                    string exportLabel;
+                    foreach (UdonNodeData nodeData in eventNode.FlowNodes)
                     {
                         if (nodeData != null)
                         {
@@ -96,27 +96,27 @@ namespace VRC.Udon.Compiler.Compilers
                     // An event name maps to its export label by dropping the prefix and lowering
                     // the first letter, so "Event_Interact" becomes "_interact". A fullName
                     // without "Event_" makes the [1] index throw.
-                    text = eventNodes.fullName.Split(new string[]
+                    exportLabel = eventNode.fullName.Split(new string[]
                     {
                         "Event_"
                     }, StringSplitOptions.None)[1];
-                    text = $"_{char.ToLower(text[0])}{text.Substring(1)}";
+                    exportLabel = $"_{char.ToLower(exportLabel[0])}{exportLabel.Substring(1)}";
                     // A non-empty first node value replaces the derived label, for example a
                     // custom event's own name.
-                    if (eventNodes.nodeValues.Length != 0)
+                    if (eventNode.nodeValues.Length != 0)
                     {
-                        string text2 = (string)eventNodes.nodeValues[0].Deserialize();
-                        if (!string.IsNullOrEmpty(text2))
+                        string customLabel = (string)eventNode.nodeValues[0].Deserialize();
+                        if (!string.IsNullOrEmpty(customLabel))
                         {
-                            text = text2;
+                            exportLabel = customLabel;
                         }
                     }
                     // Only the first event compiled under a given label is kept. Sub-graphs
                     // compile before the main graph, so a sub-graph event wins over a main-graph
                     // event that has the same label.
-                    if (compilerState.instructions.Count > 0 && !dictionary.ContainsKey(text))
+                    if (compilerState.instructions.Count > 0 && !instructionsByLabel.ContainsKey(exportLabel))
                     {
-                        dictionary.Add(text, new List<InstructionContainer>(compilerState.instructions));
+                        instructionsByLabel.Add(exportLabel, new List<InstructionContainer>(compilerState.instructions));
                     }
                     else
                     {
@@ -138,7 +138,7 @@ namespace VRC.Udon.Compiler.Compilers
                         {
                             throw new CompilerException($"Failed to compile, couldn't find a nodeDefinition for '{udonNodeData.fullName}'\nRethrowing as CompilerException : {ex}'");
                         }
-                        PopulateInputDataObjects(udonNodeData, state, nodeDefinition, out string[] array);
+                        PopulateInputDataObjects(udonNodeData, state, nodeDefinition, out string[] inputDataNames);
                     }
                 }
                 // The scope is reset so that later compilation of the main graph produces
@@ -213,45 +213,45 @@ namespace VRC.Udon.Compiler.Compilers
                     codeBuilder.AppendLine($".export {dataObjectContainer.identifier}");
                 }
             }
-            foreach (DataObjectContainer dataObjectContainer2 in state.compilerData)
+            foreach (DataObjectContainer dataObjectContainer in state.compilerData)
             {
-                if (dataObjectContainer2.synced)
+                if (dataObjectContainer.synced)
                 {
                     // A synced entry with no sync mode is written with the mode "none".
-                    string text = string.IsNullOrEmpty(dataObjectContainer2.syncMode) ? "none" : dataObjectContainer2.syncMode;
-                    codeBuilder.AppendLine($".sync {dataObjectContainer2.identifier}, {text}");
+                    string syncMode = string.IsNullOrEmpty(dataObjectContainer.syncMode) ? "none" : dataObjectContainer.syncMode;
+                    codeBuilder.AppendLine($".sync {dataObjectContainer.identifier}, {syncMode}");
                 }
             }
             codeBuilder.NewLine();
-            foreach (DataObjectContainer dataObjectContainer3 in state.compilerData)
+            foreach (DataObjectContainer dataObjectContainer in state.compilerData)
             {
                 // Entries left at "null" whose type is Transform, GameObject or an
                 // IUdonEventReceiver are given "this", so they default to the owning object. This
                 // is also how the sub-graph "instance" entry ends up pointing at its own
                 // behaviour.
-                if (dataObjectContainer3.value == "null")
+                if (dataObjectContainer.value == "null")
                 {
-                    if (dataObjectContainer3.type == typeof(Transform) || dataObjectContainer3.type == typeof(GameObject) || typeof(IUdonEventReceiver).IsAssignableFrom(dataObjectContainer3.type))
+                    if (dataObjectContainer.type == typeof(Transform) || dataObjectContainer.type == typeof(GameObject) || typeof(IUdonEventReceiver).IsAssignableFrom(dataObjectContainer.type))
                     {
-                        dataObjectContainer3.value = "this";
+                        dataObjectContainer.value = "this";
                     }
                 }
                 // Type names drop their dots and plus signs, and "[]" becomes "Array". For
                 // example, System.Int32[] is written as "%SystemInt32Array".
-                codeBuilder.AppendLine($"{dataObjectContainer3.identifier}: %{ConstTypeNameFromType(dataObjectContainer3.type).Replace("[]", "Array")}, {dataObjectContainer3.value}");
+                codeBuilder.AppendLine($"{dataObjectContainer.identifier}: %{ConstTypeNameFromType(dataObjectContainer.type).Replace("[]", "Array")}, {dataObjectContainer.value}");
             }
             codeBuilder.CloseScope(true);
             codeBuilder.AppendLine(".data_end");
             codeBuilder.NewLine();
             codeBuilder.AppendLine(".code_start");
             codeBuilder.OpenScope(true);
-            foreach (KeyValuePair<string, List<InstructionContainer>> keyValuePair in compilerInstructions)
+            foreach (KeyValuePair<string, List<InstructionContainer>> eventEntry in compilerInstructions)
             {
-                codeBuilder.AppendLine($".export {keyValuePair.Key}");
+                codeBuilder.AppendLine($".export {eventEntry.Key}");
                 codeBuilder.NewLine();
-                codeBuilder.AppendLine($"{keyValuePair.Key}:");
+                codeBuilder.AppendLine($"{eventEntry.Key}:");
                 codeBuilder.OpenScope(true);
-                foreach (InstructionContainer instructionContainer in keyValuePair.Value)
+                foreach (InstructionContainer instructionContainer in eventEntry.Value)
                 {
                     if (string.IsNullOrEmpty(instructionContainer.parameter))
                     {
@@ -272,9 +272,9 @@ namespace VRC.Udon.Compiler.Compilers
             string code = codeBuilder.ToString();
             // Jump labels exist as plain text until this point. Here each label is replaced by its
             // resolved byte address as 6-digit hex; for example, 72 becomes "0x000048".
-            foreach (KeyValuePair<string, int> keyValuePair2 in state.jumpTable.OrderByDescending(e => e.Key.Length))
+            foreach (KeyValuePair<string, int> jumpEntry in state.jumpTable.OrderByDescending(e => e.Key.Length))
             {
-                code = code.Replace(keyValuePair2.Key, $"0x{keyValuePair2.Value:X6}");
+                code = code.Replace(jumpEntry.Key, $"0x{jumpEntry.Value:X6}");
             }
             // The interface type name is rewritten to the behaviour type name in the final text,
             // after all other substitutions.
@@ -305,7 +305,7 @@ namespace VRC.Udon.Compiler.Compilers
             }
 
             string[] inputDataNames = new string[nodeDefinition.Inputs.Count];
-            string[] array = new string[nodeDefinition.parameters.Count];
+            string[] operandNames = new string[nodeDefinition.parameters.Count];
             // Set_Variable and Get_Variable get no input entries of their own. They are resolved
             // to the named variable below.
             if (node.fullName != "Set_Variable" &&
@@ -314,27 +314,27 @@ namespace VRC.Udon.Compiler.Compilers
                 PopulateInputDataObjects(node, state, nodeDefinition, out inputDataNames);
             }
 
-            int num = 0;
+            int inputNameIndex = 0;
             // Each parameter gets an operand name. IN parameters take the input identifiers in
             // order, and the others take the parameter's name or, failing that, its type name.
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < operandNames.Length; i++)
             {
                 if (nodeDefinition.parameters[i].parameterType == UdonNodeParameter.ParameterType.IN)
                 {
-                    array[i] = inputDataNames[num];
-                    num++;
+                    operandNames[i] = inputDataNames[inputNameIndex];
+                    inputNameIndex++;
                 }
                 else if (nodeDefinition.parameters[i].name != null)
                 {
-                    array[i] = nodeDefinition.parameters[i].name;
+                    operandNames[i] = nodeDefinition.parameters[i].name;
                 }
                 else if (nodeDefinition.parameters[i].type == null)
                 {
-                    array[i] = "null";
+                    operandNames[i] = "null";
                 }
                 else
                 {
-                    array[i] = nodeDefinition.parameters[i].type.Name.Replace("[]", "Array");
+                    operandNames[i] = nodeDefinition.parameters[i].type.Name.Replace("[]", "Array");
                 }
             }
             string foundVariableIdentifier = null;
@@ -395,8 +395,8 @@ namespace VRC.Udon.Compiler.Compilers
 
             for (int i = 0; i < node.DataNodes.Length; i++)
             {
-                UdonNodeData udonNodeData = node.DataNodes[i];
-                if (udonNodeData != null)
+                UdonNodeData dataNode = node.DataNodes[i];
+                if (dataNode != null)
                 {
                     // For variable nodes, every connected data slot is pointed at the variable
                     // itself, so a connected value is compiled straight into the variable.
@@ -422,7 +422,7 @@ namespace VRC.Udon.Compiler.Compilers
                         string output = null;
                         if (inputDataNames.Length > i)
                         {
-                            output = CompileNode(udonNodeData, state, inputDataNames[i], outIndex);
+                            output = CompileNode(dataNode, state, inputDataNames[i], outIndex);
                         }
                         if (output != null)
                         {
@@ -832,12 +832,12 @@ namespace VRC.Udon.Compiler.Compilers
                                                 // The target is the sub-graph's scoped variable,
                                                 // which is the same name its own compilation gave
                                                 // that variable.
-                                                string setVariableIdenfier = $"{subVariableIdentifier}_{udonGraph.ToString().Split(' ')[0]}_internal";
+                                                string setVariableIdentifier = $"{subVariableIdentifier}_{udonGraph.ToString().Split(' ')[0]}_internal";
                                                 
                                                 state.instructions.Add(new InstructionContainer
                                                 {
                                                     type = "PUSH",
-                                                    parameter = setVariableIdenfier
+                                                    parameter = setVariableIdentifier
                                                 });
 
                                                 state.instructions.Add(new InstructionContainer
@@ -948,13 +948,13 @@ namespace VRC.Udon.Compiler.Compilers
                             }
                         }
 
-                        string setVariableIdenfier = $"{indexedExportedVariables[otherIndex]}_{udonGraph.ToString().Split(' ')[0]}_internal";
+                        string setVariableIdentifier = $"{indexedExportedVariables[otherIndex]}_{udonGraph.ToString().Split(' ')[0]}_internal";
 
-                        outputDataName = setVariableIdenfier;
+                        outputDataName = setVariableIdentifier;
                         state.instructions.Add(new InstructionContainer
                         {
                             type = "PUSH",
-                            parameter = setVariableIdenfier
+                            parameter = setVariableIdentifier
                         });
                         state.instructions.Add(new InstructionContainer
                         {
@@ -985,7 +985,7 @@ namespace VRC.Udon.Compiler.Compilers
                             state.instructions.Add(new InstructionContainer
                             {
                                 type      = "PUSH",
-                                parameter = array[j]
+                                parameter = operandNames[j]
                             });
                         }
                         else if (nodeDefinition.parameters[j].parameterType == UdonNodeParameter.ParameterType.OUT ||
@@ -998,7 +998,7 @@ namespace VRC.Udon.Compiler.Compilers
                             Type parameterType = nodeDefinition.parameters[j].type;
                             if (parameterType != typeof(void) && parameterType != null)
                             {
-                                string parameterName    = array[j];
+                                string parameterName    = operandNames[j];
                                 DataObjectContainer compDataObject = new DataObjectContainer
                                 {
                                     type = parameterType
@@ -1058,12 +1058,12 @@ namespace VRC.Udon.Compiler.Compilers
                     // On a repeat visit the stored output is copied instead of calling the extern
                     // again, read under the key the first visit stored: its parameter index and operand name.
                     int outIndex = nodeDefinition.parameters.IndexOf(nodeDefinition.Outputs[otherIndex]);
-                    string valueUid = state.uidToProperty[(node.uid, array[outIndex], outIndex, false)];
-                    outputDataName = valueUid;
+                    string storedOutputName = state.uidToProperty[(node.uid, operandNames[outIndex], outIndex, false)];
+                    outputDataName = storedOutputName;
                     state.instructions.Add(new InstructionContainer
                     {
                         type      = "PUSH",
-                        parameter = valueUid
+                        parameter = storedOutputName
                     });
                     state.instructions.Add(new InstructionContainer
                     {
@@ -1080,7 +1080,7 @@ namespace VRC.Udon.Compiler.Compilers
             // leads back to it therefore stops rather than recursing.
             state.touchedNodes.Add(node);
             UdonNodeData[] flowNodes = node.FlowNodes;
-            HashSet<UdonNodeData> newData = new HashSet<UdonNodeData>(state.touchedNodes);
+            HashSet<UdonNodeData> touchedAfterNode = new HashSet<UdonNodeData>(state.touchedNodes);
             if (otherIndex < 0)
             {
                 for (int i = 0; i < flowNodes.Length; i++)
@@ -1088,7 +1088,7 @@ namespace VRC.Udon.Compiler.Compilers
                     // Each flow output starts from the touched set as it stood after this node.
                     // Nodes compiled on one branch are compiled again on the other branch instead
                     // of being skipped.
-                    state.touchedNodes = new HashSet<UdonNodeData>(newData);
+                    state.touchedNodes = new HashSet<UdonNodeData>(touchedAfterNode);
                     UdonNodeData nodeData = flowNodes[i];
                     bool notTouched = nodeData != null;
                     if (state.touchedNodes.Contains(nodeData))
@@ -1201,7 +1201,7 @@ namespace VRC.Udon.Compiler.Compilers
         private static void PopulateInputDataObjects(UdonNodeData node, CompilerState state, UdonNodeDefinition nodeDefinition, out string[] inputDataNames)
         {
             inputDataNames = new string[nodeDefinition.Inputs.Count];
-            int num = 0;
+            int skippedParameterCount = 0;
             for (int i = 0; i < nodeDefinition.parameters.Count; i++)
             {
                 if (node.fullName.StartsWith("Variable_") && i > 0)
@@ -1209,10 +1209,10 @@ namespace VRC.Udon.Compiler.Compilers
                     return;
                 }
                 // Skipped non-IN parameters are counted so that inputDataNames stays packed. The
-                // i-th IN parameter lands at index i - num.
+                // i-th IN parameter lands at index i - skippedParameterCount.
                 if (nodeDefinition.parameters[i].parameterType != UdonNodeParameter.ParameterType.IN)
                 {
-                    num++;
+                    skippedParameterCount++;
                 }
                 else
                 {
@@ -1299,7 +1299,7 @@ namespace VRC.Udon.Compiler.Compilers
                         state.linkedSymbols[inputDataObject.identifier] = (node.uid, node.fullName, i);
                     }
 
-                    inputDataNames[i - num] = inputDataObject.identifier;
+                    inputDataNames[i - skippedParameterCount] = inputDataObject.identifier;
                     
                     // An existing entry with the same name is replaced by the newer one and moved
                     // to the end of the list. The latest flags and type win, and the data section
@@ -1323,7 +1323,7 @@ namespace VRC.Udon.Compiler.Compilers
         /// </summary>
         private static int InstructionsToByteCount(List<InstructionContainer> instructions)
         {
-            int num = 0;
+            int byteCount = 0;
             foreach (InstructionContainer instructionContainer in instructions)
             {
                 string type;
@@ -1331,35 +1331,35 @@ namespace VRC.Udon.Compiler.Compilers
                 {
                     if (type == "PUSH" || type == "JUMP_IF_FALSE" || type == "JUMP" || type == "JUMP_INDIRECT" || type == "EXTERN" || type == "ANNOTATION")
                     {
-                        num += 8;
+                        byteCount += 8;
                         continue;
                     }
                     if (type == "NOP" || type == "POP" || type == "COPY")
                     {
-                        num += 4;
+                        byteCount += 4;
                         continue;
                     }
                     continue;
                 }
                 continue;
             }
-            return num;
+            return byteCount;
         }
 
         private static string GenerateUniqueJumpIdentifier(Dictionary<string, int> jumpTable, bool isElse)
         {
-            string baseIdenfifier = "JUMP_OVER_IF_";
+            string baseIdentifier = "JUMP_OVER_IF_";
             if (isElse)
             {
-                baseIdenfifier = "JUMP_OVER_ELSE_";
+                baseIdentifier = "JUMP_OVER_ELSE_";
             }
             // The new label is numbered by how many labels with the same prefix already exist,
             // giving JUMP_OVER_IF_0, JUMP_OVER_IF_1 and so on. The label starts at 0, which marks
             // it as not yet resolved.
-            int jumpCount = jumpTable.Count((KeyValuePair<string, int> e) => e.Key.StartsWith(baseIdenfifier));
-            string trueIdentifier = $"{baseIdenfifier}{jumpCount}";
-            jumpTable.Add(trueIdentifier, 0);
-            return trueIdentifier;
+            int jumpCount = jumpTable.Count((KeyValuePair<string, int> e) => e.Key.StartsWith(baseIdentifier));
+            string uniqueIdentifier = $"{baseIdentifier}{jumpCount}";
+            jumpTable.Add(uniqueIdentifier, 0);
+            return uniqueIdentifier;
         }
 
         /// <summary>
@@ -1402,16 +1402,16 @@ namespace VRC.Udon.Compiler.Compilers
             }
             bool FoundMatch()
             {
-                bool flag = false;
+                bool found = false;
                 for (int i = 0; i < compilerData.Count; i++)
                 {
                     if (compilerData[i].identifier == $"{baseIdentifier}_{usageCount:X}")
                     {
-                        flag = true;
+                        found = true;
                         break;
                     }
                 }
-                return flag;
+                return found;
             }
             return $"{baseIdentifier}_{usageCount:X}";
         }
