@@ -886,8 +886,7 @@ namespace VRC.Udon.UAssembly.Assembler
                     // Otherwise, a property of <data_variable> should be synced using <interpolation_method>.
                     string propertyName = (string)stmt.propertyName?.Accept(this) ?? "this";
 
-                    object interpolationAlgorithmNameObject = stmt.interpolationAlgorithmName.Accept(this);
-                    string interpolationAlgorithmName = (string)interpolationAlgorithmNameObject;
+                    string interpolationAlgorithmName = (string)stmt.interpolationAlgorithmName.Accept(this);
                     // The TryParse result is ignored. An unrecognized interpolation name leaves
                     // interpolationMethod at the enum's default value rather than raising an
                     // error. Matching ignores case.

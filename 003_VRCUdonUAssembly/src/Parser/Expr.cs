@@ -73,8 +73,7 @@ namespace VRC.Udon.UAssembly.Parser
             {
                 unchecked
                 {
-                    int hashCode = (value != null ? value.GetHashCode() : 0);
-                    return hashCode;
+                    return value != null ? value.GetHashCode() : 0;
                 }
             }
         }
@@ -113,8 +112,7 @@ namespace VRC.Udon.UAssembly.Parser
             {
                 unchecked
                 {
-                    int hashCode = (name != null ? name.GetHashCode() : 0);
-                    return hashCode;
+                    return name != null ? name.GetHashCode() : 0;
                 }
             }
         }
@@ -151,8 +149,7 @@ namespace VRC.Udon.UAssembly.Parser
             {
                 unchecked
                 {
-                    int hashCode = (name != null ? name.GetHashCode() : 0);
-                    return hashCode;
+                    return name != null ? name.GetHashCode() : 0;
                 }
             }
         }
@@ -235,8 +232,7 @@ namespace VRC.Udon.UAssembly.Parser
             {
                 unchecked
                 {
-                    int hashCode = type.GetHashCode();
-                    return hashCode;
+                    return type.GetHashCode();
                 }
             }
         }

@@ -364,8 +364,7 @@ namespace VRC.Udon.UAssembly.Parser
             {
                 unchecked
                 {
-                    int hashCode = (name != null ? name.GetHashCode() : 0);
-                    return hashCode;
+                    return name != null ? name.GetHashCode() : 0;
                 }
             }
         }
@@ -404,8 +403,7 @@ namespace VRC.Udon.UAssembly.Parser
             {
                 unchecked
                 {
-                    int hashCode = (name != null ? name.GetHashCode() : 0);
-                    return hashCode;
+                    return name != null ? name.GetHashCode() : 0;
                 }
             }
         }
@@ -488,16 +486,15 @@ namespace VRC.Udon.UAssembly.Parser
                 if (other == null) return false;
                 if (ReferenceEquals(this, other)) return true;
                 if (other.GetType() != GetType()) return false;
-                UpdateOrder otherSync = (UpdateOrder) other;
-                return object.Equals(updateOrder, otherSync.updateOrder);
+                UpdateOrder otherUpdateOrder = (UpdateOrder) other;
+                return object.Equals(updateOrder, otherUpdateOrder.updateOrder);
             }
             
             public override int GetHashCode()
             {
                 unchecked
                 {
-                    int hashCode = updateOrder?.GetHashCode() ?? 0;
-                    return hashCode;
+                    return updateOrder?.GetHashCode() ?? 0;
                 }
             }
         }

@@ -193,9 +193,9 @@ namespace VRC.Udon.UAssembly.Scanner
 
             // The literal is the comment text without the leading '#' and trimmed; the lexeme
             // keeps the '#'.
-            var output = (_source.Substring(_start + 1, _current - _start - 1)).Trim();
+            var commentText = (_source.Substring(_start + 1, _current - _start - 1)).Trim();
 
-            return MakeToken(TokenType.COMMENT, output);
+            return MakeToken(TokenType.COMMENT, commentText);
         }
 
         /// <summary>
