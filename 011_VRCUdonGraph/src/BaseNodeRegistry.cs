@@ -50,11 +50,11 @@ namespace VRC.Udon.Graph
 
             // A child that throws (normally because it lacks the name) is skipped, and the next
             // child is tried.
-            foreach (KeyValuePair<string, INodeRegistry> registryKeyValuePair in NextRegistries)
+            foreach (KeyValuePair<string, INodeRegistry> registryEntry in NextRegistries)
             {
                 try
                 {
-                    return registryKeyValuePair.Value.GetNodeDefinition(identifier);
+                    return registryEntry.Value.GetNodeDefinition(identifier);
                 }
                 catch
                 {
@@ -77,25 +77,25 @@ namespace VRC.Udon.Graph
                 return _fuzzyNodeDefinitionCache[baseIdentifier];
             }
 
-            List<UdonNodeDefinition> list = new List<UdonNodeDefinition>();
+            List<UdonNodeDefinition> matchingDefinitions = new List<UdonNodeDefinition>();
             foreach (KeyValuePair<string, UdonNodeDefinition> nodeDefinitionPair in NodeDefinitions)
             {
                 if (nodeDefinitionPair.Key.StartsWith(baseIdentifier))
                 {
-                    list.Add(nodeDefinitionPair.Value);
+                    matchingDefinitions.Add(nodeDefinitionPair.Value);
                 }
             }
 
-            foreach (KeyValuePair<string, INodeRegistry> registryKV in NextRegistries)
+            foreach (KeyValuePair<string, INodeRegistry> registryEntry in NextRegistries)
             {
-                list.AddRange(registryKV.Value.GetNodeDefinitions(baseIdentifier));
+                matchingDefinitions.AddRange(registryEntry.Value.GetNodeDefinitions(baseIdentifier));
             }
 
             // Add throws on a duplicate key; this is reached only when the key is absent from the
             // cache.
-            _fuzzyNodeDefinitionCache.Add(baseIdentifier, list);
+            _fuzzyNodeDefinitionCache.Add(baseIdentifier, matchingDefinitions);
 
-            return list;
+            return matchingDefinitions;
         }
 
         /// <summary>
@@ -113,9 +113,9 @@ namespace VRC.Udon.Graph
             // entries.
             _nodeDefinitionCache = new List<UdonNodeDefinition>(NodeDefinitions.Values);
 
-            foreach (KeyValuePair<string, INodeRegistry> registryKeyValuePair in NextRegistries)
+            foreach (KeyValuePair<string, INodeRegistry> registryEntry in NextRegistries)
             {
-                _nodeDefinitionCache.AddRange(registryKeyValuePair.Value.GetNodeDefinitions());
+                _nodeDefinitionCache.AddRange(registryEntry.Value.GetNodeDefinitions());
             }
 
             return _nodeDefinitionCache;

@@ -27,7 +27,7 @@ namespace VRC.Udon.Graph
             foreach (UdonNodeData orig in copy.nodes)
             {
                 // Copied nodes get this graph as owner but keep their original uid.
-                UdonNodeData data = new UdonNodeData(this, orig.fullName)
+                UdonNodeData copiedNode = new UdonNodeData(this, orig.fullName)
                 {
                     position = orig.position,
                     uid = orig.uid,
@@ -35,7 +35,7 @@ namespace VRC.Udon.Graph
                     nodeValues = orig.nodeValues,
                     flowUIDs = orig.flowUIDs
                 };
-                nodes.Add(data);
+                nodes.Add(copiedNode);
             }
         }
 

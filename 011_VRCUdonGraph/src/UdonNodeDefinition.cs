@@ -85,18 +85,18 @@ namespace VRC.Udon.Graph
 
         private static UdonNodeParameter[] ToParameters(Type returnType, Type[] parameterTypes)
         {
-            List<UdonNodeParameter> list = new List<UdonNodeParameter>();
+            List<UdonNodeParameter> nodeParameters = new List<UdonNodeParameter>();
             foreach (Type parameterType in parameterTypes)
             {
-                list.Add(new UdonNodeParameter { type = parameterType, parameterType = UdonNodeParameter.ParameterType.IN });
+                nodeParameters.Add(new UdonNodeParameter { type = parameterType, parameterType = UdonNodeParameter.ParameterType.IN });
             }
 
             if (returnType != typeof(void))
             {
-                list.Add(new UdonNodeParameter { type = returnType, parameterType = UdonNodeParameter.ParameterType.OUT });
+                nodeParameters.Add(new UdonNodeParameter { type = returnType, parameterType = UdonNodeParameter.ParameterType.OUT });
             }
 
-            return list.ToArray();
+            return nodeParameters.ToArray();
         }
     }
 }
