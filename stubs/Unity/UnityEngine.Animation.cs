@@ -71,8 +71,7 @@ namespace UnityEngine
         public int MoveKey(int index, Keyframe key)
         {
             RemoveKey(index);
-            int at = AddKey(key);
-            return at;
+            return AddKey(key);
         }
 
         public void RemoveKey(int index)
