@@ -986,19 +986,19 @@ namespace UnityEngine
             if (S == 0) { retval.r = V; retval.g = V; retval.b = V; return retval; }
             if (V == 0) { retval.r = 0; retval.g = 0; retval.b = 0; return retval; }
             float t_S = S, t_V = V, h_to_floor = H * 6.0f;
-            int temp = (int)Math.Floor(h_to_floor);
-            float t = h_to_floor - temp;
-            float var_1 = t_V * (1 - t_S), var_2 = t_V * (1 - t_S * t), var_3 = t_V * (1 - t_S * (1 - t));
-            switch (temp)
+            int sector = (int)Math.Floor(h_to_floor);
+            float t = h_to_floor - sector;
+            float low = t_V * (1 - t_S), falling = t_V * (1 - t_S * t), rising = t_V * (1 - t_S * (1 - t));
+            switch (sector)
             {
-                case 0: retval = new Color(t_V, var_3, var_1); break;
-                case 1: retval = new Color(var_2, t_V, var_1); break;
-                case 2: retval = new Color(var_1, t_V, var_3); break;
-                case 3: retval = new Color(var_1, var_2, t_V); break;
-                case 4: retval = new Color(var_3, var_1, t_V); break;
-                case 5: retval = new Color(t_V, var_1, var_2); break;
-                case 6: retval = new Color(t_V, var_3, var_1); break;
-                case -1: retval = new Color(t_V, var_1, var_2); break;
+                case 0: retval = new Color(t_V, rising, low); break;
+                case 1: retval = new Color(falling, t_V, low); break;
+                case 2: retval = new Color(low, t_V, rising); break;
+                case 3: retval = new Color(low, falling, t_V); break;
+                case 4: retval = new Color(rising, low, t_V); break;
+                case 5: retval = new Color(t_V, low, falling); break;
+                case 6: retval = new Color(t_V, rising, low); break;
+                case -1: retval = new Color(t_V, low, falling); break;
             }
             if (!hdr) { retval.r = Mathf.Clamp01(retval.r); retval.g = Mathf.Clamp01(retval.g); retval.b = Mathf.Clamp01(retval.b); }
             return retval;
