@@ -182,7 +182,7 @@ namespace EditorHost
                 line += " #" + element.name;
             foreach (string cls in element.GetClasses())
                 line += " ." + cls;
-            string text = element is TextElement t ? t.text : element is Foldout f ? f.text : element is Toggle g ? g.text + (g.value ? " (on)" : " (off)") : null;
+            string text = element is TextElement t ? t.text : element is Foldout f ? f.text : element is Toggle toggle ? toggle.text + (toggle.value ? " (on)" : " (off)") : null;
             if (!string.IsNullOrEmpty(text))
                 line += $" \"{text.Replace("\n", "\\n")}\"";
             if (!element.enabledSelf)
