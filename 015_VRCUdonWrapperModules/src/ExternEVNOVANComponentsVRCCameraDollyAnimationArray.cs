@@ -90,10 +90,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array input1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            int input2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            input0.CopyTo(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -101,10 +101,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array input1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            long input2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            input0.CopyTo(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -114,11 +114,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object input0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref input0);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            bool __return = input0.Equals(input1);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            bool __return = instance.Equals(obj);
             heap.SetHeapVariable<bool>(parameterAddresses[2], __return);
         }
 
@@ -134,9 +134,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object input0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref input0);
-            int __return = input0.GetHashCode();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int __return = instance.GetHashCode();
             heap.SetHeapVariable<int>(parameterAddresses[1], __return);
         }
 
@@ -146,17 +146,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __return = input0.GetLength(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int __return = instance.GetLength(dimension);
             heap.SetHeapVariable<int>(parameterAddresses[2], __return);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long __return = input0.GetLongLength(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long __return = instance.GetLongLength(dimension);
             heap.SetHeapVariable<long>(parameterAddresses[2], __return);
         }
 
@@ -165,9 +165,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __return = input0.GetLowerBound(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int __return = instance.GetLowerBound(dimension);
             heap.SetHeapVariable<int>(parameterAddresses[2], __return);
         }
 
@@ -177,9 +177,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object input0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref input0);
-            System.Type __return = input0.GetType();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type __return = instance.GetType();
             heap.SetHeapVariable<System.Type>(parameterAddresses[1], __return);
         }
 
@@ -189,9 +189,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __return = input0.GetUpperBound(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int __return = instance.GetUpperBound(dimension);
             heap.SetHeapVariable<int>(parameterAddresses[2], __return);
         }
 
@@ -202,9 +202,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int[] input1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object __return = input0.GetValue(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            object __return = instance.GetValue(indices);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[2], __return);
         }
@@ -215,30 +215,30 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int input2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int input3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object __return = input0.GetValue(input1, input2, input3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object __return = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[4], __return);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int input2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object __return = input0.GetValue(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object __return = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[3], __return);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object __return = input0.GetValue(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object __return = instance.GetValue(index);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[2], __return);
         }
@@ -249,39 +249,39 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long[] input1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object __return = input0.GetValue(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object __return = instance.GetValue(indices);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[2], __return);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long input1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long input2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long input3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object __return = input0.GetValue(input1, input2, input3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object __return = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[4], __return);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long input1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long input2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object __return = input0.GetValue(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object __return = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[3], __return);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long input1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object __return = input0.GetValue(input1);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object __return = instance.GetValue(index);
             _filter.ApplyFilter(ref __return);
             heap.SetHeapVariable<object>(parameterAddresses[2], __return);
         }
@@ -290,12 +290,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // The array goes through the security filter before it is indexed, so only a filtered
             // array is ever read.
-            VRC.SDK3.Components.VRCCameraDollyAnimation[] input0 = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyAnimation[]>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref input0);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            VRC.SDK3.Components.VRCCameraDollyAnimation[] instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyAnimation[]>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // An index outside 0..Length-1 throws IndexOutOfRangeException. A null array throws
             // NullReferenceException. Either way, nothing is written to the result slot.
-            VRC.SDK3.Components.VRCCameraDollyAnimation __return = input0[input1];
+            VRC.SDK3.Components.VRCCameraDollyAnimation __return = instance[index];
             // The element is filtered on its way back to the script as well. A null element is a
             // valid result for a slot that has never been set.
             _filter.ApplyFilter(ref __return);
@@ -308,8 +308,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            input0.Initialize();
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -318,32 +318,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            int[] input2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            input0.SetValue(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            int input2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int input3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int input4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            input0.SetValue(input1, input2, input3, input4);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            int input2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int input3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            input0.SetValue(input1, input2, input3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -352,50 +352,50 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            int input2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            input0.SetValue(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            long[] input2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            input0.SetValue(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            long input2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long input3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long input4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            input0.SetValue(input1, input2, input3, input4);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            long input2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long input3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            input0.SetValue(input1, input2, input3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array input0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object input1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref input1);
-            long input2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            input0.SetValue(input1, input2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __Set__SystemInt32_EVNOVANComponentsVRCCameraDollyAnimation__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -403,14 +403,14 @@ namespace VRC.Udon.Wrapper.Modules
             // The target array is filtered before the write, and the incoming element is filtered
             // before it is stored. A script therefore can only place values that have passed the
             // filter.
-            VRC.SDK3.Components.VRCCameraDollyAnimation[] input0 = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyAnimation[]>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref input0);
-            int input1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            VRC.SDK3.Components.VRCCameraDollyAnimation input2 = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyAnimation>(parameterAddresses[2]);
-            _filter.ApplyFilter(ref input2);
+            VRC.SDK3.Components.VRCCameraDollyAnimation[] instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyAnimation[]>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            VRC.SDK3.Components.VRCCameraDollyAnimation value = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyAnimation>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref value);
             // An out-of-range index throws before any element changes, so the array is left as it
             // was.
-            input0[input1] = input2;
+            instance[index] = value;
         }
 
         /// <summary>
@@ -419,9 +419,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object input0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref input0);
-            string __return = input0.ToString();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string __return = instance.ToString();
             heap.SetHeapVariable<string>(parameterAddresses[1], __return);
         }
 

@@ -143,9 +143,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var ___parameterCount))
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameterCount))
             {
-                return ___parameterCount;
+                return parameterCount;
             }
 
             // Throwing here means a signature missing from the table fails at lookup time, before
@@ -158,9 +158,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var ___delegate))
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var functionDelegate))
             {
-                return ___delegate;
+                return functionDelegate;
             }
 
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
@@ -172,12 +172,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object ____result = ____instance.Clone();//Now we de-type the value.
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object result = instance.Clone();//Now we de-type the value.
             // The cloned array is typed as object, so it goes through the filter before being
             // stored, like every other object-typed result here.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -188,10 +188,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            ____instance.CopyTo(array, index);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -200,10 +200,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
             var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            ____instance.CopyTo(array, index);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -212,12 +212,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref ____instance);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
-            bool ____result = ____instance.Equals(value);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            bool result = instance.Equals(value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -226,9 +226,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            System.Collections.IEnumerator ____result = ____instance.GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            System.Collections.IEnumerator result = instance.GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -236,10 +236,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref ____instance);
-            int ____result = ____instance.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -248,10 +248,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int ____result = ____instance.GetLength(dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -259,10 +259,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long ____result = ____instance.GetLongLength(dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -271,10 +271,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int ____result = ____instance.GetLowerBound(dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -282,10 +282,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref ____instance);
-            Type ____result = ____instance.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -294,10 +294,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int ____result = ____instance.GetUpperBound(dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -306,13 +306,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object ____result = ____instance.GetValue(indices);//Now we de-type the value.
+            object result = instance.GetValue(indices);//Now we de-type the value.
             // The element comes back as object, so it is filtered before it reaches the script
             // heap.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -321,13 +321,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
             var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object ____result = ____instance.GetValue(index1, index2, index3);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[4], ____result);
+            object result = instance.GetValue(index1, index2, index3);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -336,12 +336,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
             var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object ____result = ____instance.GetValue(index1, index2);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[3], ____result);
+            object result = instance.GetValue(index1, index2);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -349,11 +349,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object ____result = ____instance.GetValue(index);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            object result = instance.GetValue(index);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -362,32 +362,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object ____result = ____instance.GetValue(indices);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            object result = instance.GetValue(indices);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
             var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object ____result = ____instance.GetValue(index1, index2, index3);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[4], ____result);
+            object result = instance.GetValue(index1, index2, index3);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
             var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object ____result = ____instance.GetValue(index1, index2);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[3], ____result);
+            object result = instance.GetValue(index1, index2);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -395,11 +395,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object ____result = ____instance.GetValue(index);//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            object result = instance.GetValue(index);//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -408,10 +408,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__EVNOVANDataDataError(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<DataError[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<DataError[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            DataError ____result = ____instance[index];
-            heap.SetHeapVariable(parameterAddresses[2], ____result);
+            DataError result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -420,8 +420,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            ____instance.Initialize();
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -431,13 +431,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             // Filtering happens before the indices are read, so a value rejected by the filter is
             // never written.
             _filter.ApplyFilter(ref value);
             var indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            ____instance.SetValue(value, indices);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -446,13 +446,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            ____instance.SetValue(value, index1, index2, index3);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         /// <summary>
@@ -461,12 +461,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            ____instance.SetValue(value, index1, index2);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -475,11 +475,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            ____instance.SetValue(value, index);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -488,32 +488,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            ____instance.SetValue(value, indices);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
             var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            ____instance.SetValue(value, index1, index2, index3);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            ____instance.SetValue(value, index1, index2);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -521,11 +521,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            ____instance.SetValue(value, index);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -534,10 +534,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_EVNOVANDataDataError__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<DataError[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<DataError[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             var value = heap.GetHeapVariable<DataError>(parameterAddresses[2]);
-            ____instance[index] = value;
+            instance[index] = value;
         }
 
         /// <summary>
@@ -546,10 +546,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref ____instance);
-            string ____result = ____instance.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -560,8 +560,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             var __length = heap.GetHeapVariable<int>(parameterAddresses[0]);
             // Elements start at the default value for DataError.
-            var ____instance = new DataError[__length];
-            heap.SetHeapVariable(parameterAddresses[1], ____instance);
+            var instance = new DataError[__length];
+            heap.SetHeapVariable(parameterAddresses[1], instance);
         }
 
         /// <summary>
@@ -569,9 +569,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool ____result = ____instance.IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool result = instance.IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -579,9 +579,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool ____result = ____instance.IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool result = instance.IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -589,9 +589,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool ____result = ____instance.IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool result = instance.IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -599,9 +599,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int ____result = ____instance.Length;
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int result = instance.Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -609,9 +609,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long ____result = ____instance.LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long result = instance.LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -619,9 +619,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int ____result = ____instance.Rank;
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int result = instance.Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -630,10 +630,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var ____instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object ____result = ____instance.SyncRoot;//Now we de-type the value.
-            _filter.ApplyFilter(ref ____result);
-            heap.SetHeapVariable(parameterAddresses[1], ____result);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object result = instance.SyncRoot;//Now we de-type the value.
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }

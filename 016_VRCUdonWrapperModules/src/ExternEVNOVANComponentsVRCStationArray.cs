@@ -148,8 +148,8 @@ namespace VRC.Udon.Wrapper.Modules
             // A negative length throws OverflowException here and nothing is written to the heap;
             // a length of zero gives an empty array. Every slot starts as null, so Get returns
             // null until Set fills it.
-            var __instance__ = new global::VRC.SDK3.Components.VRCStation[@length];
-            heap.SetHeapVariable(parameterAddresses[1], __instance__);
+            var result = new global::VRC.SDK3.Components.VRCStation[@length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Addresses are array, index, value in that order. An index outside 0..Length-1 throws
@@ -158,10 +158,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Set__SystemInt32_EVNOVANComponentsVRCStation__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation[]>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             var @value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation>(parameterAddresses[2]);
-            __instance__[@index] = @value;
+            instance[@index] = @value;
         }
         /// <summary>
         /// Addresses are array, index, result. The result slot is written only if the index read
@@ -169,10 +169,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Get__SystemInt32__EVNOVANComponentsVRCStation(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCStation[]>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var ___0__technologist___ = __instance__[@index];
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance[@index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// The array is read as System.Array, so this also serves arrays of other element types and
@@ -181,10 +181,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@indices);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetValue(@indices);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// For a one-dimensional station array this returns the same element as Get, but boxed as
@@ -192,10 +192,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@index);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetValue(@index);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// Array.GetValue with two indices needs a rank-2 array. On the one-dimensional arrays the
@@ -203,20 +203,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             var @index2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2);
-            heap.SetHeapVariable(parameterAddresses[3], ___0__technologist___);
+            var result = instance.GetValue(@index1, @index2);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             var @index2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             var @index3 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2, @index3);
-            heap.SetHeapVariable(parameterAddresses[4], ___0__technologist___);
+            var result = instance.GetValue(@index1, @index2, @index3);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
         /// <summary>
         /// The Int64 overloads exist for callers that keep indices as long. An index above
@@ -224,34 +224,34 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@index);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetValue(@index);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
             var @index2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2);
-            heap.SetHeapVariable(parameterAddresses[3], ___0__technologist___);
+            var result = instance.GetValue(@index1, @index2);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
             var @index2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
             var @index3 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@index1, @index2, @index3);
-            heap.SetHeapVariable(parameterAddresses[4], ___0__technologist___);
+            var result = instance.GetValue(@index1, @index2, @index3);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
         private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
-            var ___0__technologist___ = (object)__instance__.GetValue(@indices);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetValue(@indices);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// The value comes before the indices in the address list, matching Array.SetValue's
@@ -259,87 +259,87 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            __instance__.SetValue(@value, @index);
+            instance.SetValue(@value, @index);
         }
         private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index1 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             var @index2 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            __instance__.SetValue(@value, @index1, @index2);
+            instance.SetValue(@value, @index1, @index2);
         }
         private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index1 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             var @index2 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
             var @index3 = heap.GetHeapVariable<Int32>(parameterAddresses[4]);
-            __instance__.SetValue(@value, @index1, @index2, @index3);
+            instance.SetValue(@value, @index1, @index2, @index3);
         }
         /// <summary>
         /// As with GetValue, the indices array length must equal the array's rank.
         /// </summary>
         private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[2]);
-            __instance__.SetValue(@value, @indices);
+            instance.SetValue(@value, @indices);
         }
         private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            __instance__.SetValue(@value, @index);
+            instance.SetValue(@value, @index);
         }
         private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index1 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
             var @index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            __instance__.SetValue(@value, @index1, @index2);
+            instance.SetValue(@value, @index1, @index2);
         }
         private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @index1 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
             var @index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
             var @index3 = heap.GetHeapVariable<Int64>(parameterAddresses[4]);
-            __instance__.SetValue(@value, @index1, @index2, @index3);
+            instance.SetValue(@value, @index1, @index2, @index3);
         }
         private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             var @indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[2]);
-            __instance__.SetValue(@value, @indices);
+            instance.SetValue(@value, @indices);
         }
         /// <summary>
         /// Dimension is zero-based; 0 is the only valid value for arrays made by the constructor.
         /// </summary>
         private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var ___0__technologist___ = (Int64)__instance__.GetLongLength(@dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetLongLength(@dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// Returns the array's SyncRoot as an object, for callers that need it.
         /// </summary>
         private static void __get_SyncRoot__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (object)__instance__.SyncRoot;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.SyncRoot;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// For an ordinary array like the one the constructor makes, this is false and IsFixedSize
@@ -347,21 +347,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (Boolean)__instance__.IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (Boolean)__instance__.IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (Boolean)__instance__.IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Clone is shallow: the new array holds the same component references, so changes to a
@@ -369,9 +369,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Clone__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (object)__instance__.Clone();
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.Clone();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The destination must have room for every element from index onward. For example, copying
@@ -379,17 +379,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @array = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            __instance__.CopyTo(@array, @index);
+            instance.CopyTo(@array, @index);
         }
         private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @array = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
             var @index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            __instance__.CopyTo(@array, @index);
+            instance.CopyTo(@array, @index);
         }
         /// <summary>
         /// The enumerator reflects the array as it is when enumerated, not a snapshot. Only
@@ -397,15 +397,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (global::System.Collections.IEnumerator)__instance__.GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private static void __get_LongLength__SystemInt64(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (Int64)__instance__.LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Initialize only runs constructors on value-type elements, so for an array of component
@@ -413,14 +413,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Initialize__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            __instance__.Initialize();
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
         private static void __get_Length__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (Int32)__instance__.Length;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// GetLength of dimension 0 equals Length for a one-dimensional array. For example, an
@@ -428,16 +428,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var ___0__technologist___ = (Int32)__instance__.GetLength(@dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetLength(@dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private static void __get_Rank__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            var ___0__technologist___ = (Int32)__instance__.Rank;
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var result = instance.Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Upper bound is length minus one, so an empty array reports -1. A dimension outside
@@ -445,17 +445,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var ___0__technologist___ = (Int32)__instance__.GetUpperBound(@dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetUpperBound(@dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
             var @dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var ___0__technologist___ = (Int32)__instance__.GetLowerBound(@dimension);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var result = instance.GetLowerBound(@dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// The instance is read as object, not System.Array, so Equals, GetHashCode, GetType and
@@ -466,23 +466,23 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // A null instance slot makes the call below throw NullReferenceException, and no
             // result is written.
-            var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            var @__0__parameter = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            var ___0__technologist___ = (Boolean)__instance__.Equals(@__0__parameter);
-            heap.SetHeapVariable(parameterAddresses[2], ___0__technologist___);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private static void __GetHashCode__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // The hash of an array is based on its identity, not its contents.
-            var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            var ___0__technologist___ = (Int32)__instance__.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private static void __GetType__SystemType(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            var ___0__technologist___ = (global::System.Type)__instance__.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The output is the runtime type name, not the elements, so it can't be used to inspect
@@ -490,9 +490,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __ToString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __instance__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            var ___0__technologist___ = (String)__instance__.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], ___0__technologist___);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }

@@ -197,13 +197,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clamp__UnityEngineVector2Int_UnityEngineVector2Int__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_varMin = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var var_varMax = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var min = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var max = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2]);
             // Clamp works on each component separately. For example, (5, -3) clamped between (0,
             // 0) and (4, 4) becomes (4, 0).
-            var_vector2Int1.Clamp(var_varMin, var_varMax);
-            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], var_vector2Int1);
+            instance.Clamp(min, max);
+            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], instance);
         }
 
         /// <summary>
@@ -211,9 +211,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Distance__UnityEngineVector2Int_UnityEngineVector2Int__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_varA = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_varB = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = UnityEngine.Vector2Int.Distance(var_varA, var_varB);
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = UnityEngine.Vector2Int.Distance(a, b);
             heap.SetHeapVariable<System.Single>(parameterAddresses[2], result);
         }
 
@@ -224,18 +224,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_other = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter<System.Object>(ref var_other);
-            var result = vector2Int.Equals(var_other);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var other = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter<System.Object>(ref other);
+            var result = instance.Equals(other);
             heap.SetHeapVariable<System.Boolean>(parameterAddresses[2], result);
         }
 
         private void __Equals__UnityEngineVector2Int__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_other = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = var_vector2Int1.Equals(var_other);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var other = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = instance.Equals(other);
             heap.SetHeapVariable<System.Boolean>(parameterAddresses[2], result);
         }
 
@@ -252,8 +252,8 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var result = var_vector2Int1.GetHashCode();
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var result = instance.GetHashCode();
             heap.SetHeapVariable<System.Int32>(parameterAddresses[1], result);
         }
 
@@ -264,9 +264,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter<System.Object>(ref var_vector2Int1);
-            var result = var_vector2Int1.GetType();
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter<System.Object>(ref instance);
+            var result = instance.GetType();
             heap.SetHeapVariable<System.Type>(parameterAddresses[1], result);
         }
 
@@ -276,9 +276,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Max__UnityEngineVector2Int_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_lhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = UnityEngine.Vector2Int.Max(var_lhs, var_rhs);
+            var lhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = UnityEngine.Vector2Int.Max(lhs, rhs);
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -287,9 +287,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Min__UnityEngineVector2Int_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_lhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = UnityEngine.Vector2Int.Min(var_lhs, var_rhs);
+            var lhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = UnityEngine.Vector2Int.Min(lhs, rhs);
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -307,9 +307,9 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __Scale__UnityEngineVector2Int_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = UnityEngine.Vector2Int.Scale(var_a, var_b);
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = UnityEngine.Vector2Int.Scale(a, b);
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -320,10 +320,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Scale__UnityEngineVector2Int__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_scale = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var_vector2Int1.Scale(var_scale);
-            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], var_vector2Int1);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var scale = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            instance.Scale(scale);
+            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], instance);
         }
 
         /// <summary>
@@ -332,17 +332,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_x = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var var_y = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var_vector2Int1.Set(var_x, var_y);
-            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], var_vector2Int1);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var x = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var y = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            instance.Set(x, y);
+            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], instance);
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var result = var_vector2Int1.ToString();
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var result = instance.ToString();
             heap.SetHeapVariable<System.String>(parameterAddresses[1], result);
         }
 
@@ -352,26 +352,26 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString_SystemIFormatProvider__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_format = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            var var_formatProvider = heap.GetHeapVariable<System.IFormatProvider>(parameterAddresses[2]);
-            var result = vector2Int.ToString(var_format, var_formatProvider);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var format = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
+            var formatProvider = heap.GetHeapVariable<System.IFormatProvider>(parameterAddresses[2]);
+            var result = instance.ToString(format, formatProvider);
             heap.SetHeapVariable<System.String>(parameterAddresses[3], result);
         }
 
         private void __ToString__SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_format = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            var result = var_vector2Int1.ToString(var_format);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var format = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
+            var result = instance.ToString(format);
             heap.SetHeapVariable<System.String>(parameterAddresses[2], result);
         }
 
         private void __ctor__SystemInt32_SystemInt32__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_x = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-            var var_y = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var result = new UnityEngine.Vector2Int(var_x, var_y);
+            var x = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            var y = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var result = new UnityEngine.Vector2Int(x, y);
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -381,9 +381,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Item__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var result = vector2Int[var_index];
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var result = instance[index];
             heap.SetHeapVariable<System.Int32>(parameterAddresses[2], result);
         }
 
@@ -404,8 +404,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_magnitude__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var result = var_vector2Int1.magnitude;
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var result = instance.magnitude;
             heap.SetHeapVariable<System.Single>(parameterAddresses[1], result);
         }
 
@@ -427,8 +427,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_sqrMagnitude__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var result = var_vector2Int1.sqrMagnitude;
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var result = instance.sqrMagnitude;
             heap.SetHeapVariable<System.Int32>(parameterAddresses[1], result);
         }
 
@@ -440,15 +440,15 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __get_x__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var result = var_vector2Int1.x;
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var result = instance.x;
             heap.SetHeapVariable<System.Int32>(parameterAddresses[1], result);
         }
 
         private void __get_y__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_vector2Int1 = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var result = var_vector2Int1.y;
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var result = instance.y;
             heap.SetHeapVariable<System.Int32>(parameterAddresses[1], result);
         }
 
@@ -460,9 +460,9 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __op_Addition__UnityEngineVector2Int_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = vector2Int + var_b;
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = a + b;
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -472,17 +472,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Division__UnityEngineVector2Int_SystemInt32__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_d = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var result = vector2Int / var_d;
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var d = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var result = a / d;
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
         private void __op_Equality__UnityEngineVector2Int_UnityEngineVector2Int__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = vector2Int == var_rhs;
+            var lhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = lhs == rhs;
             heap.SetHeapVariable<System.Boolean>(parameterAddresses[2], result);
         }
 
@@ -508,9 +508,9 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __op_Inequality__UnityEngineVector2Int_UnityEngineVector2Int__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = vector2Int != var_rhs;
+            var lhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var rhs = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = lhs != rhs;
             heap.SetHeapVariable<System.Boolean>(parameterAddresses[2], result);
         }
 
@@ -520,17 +520,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Multiply__SystemInt32_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var_d = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = var_d * vector2Int;
+            var d = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = d * a;
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
         private void __op_Multiply__UnityEngineVector2Int_SystemInt32__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_d = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var result = vector2Int * var_d;
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var d = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var result = a * d;
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -540,17 +540,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Multiply__UnityEngineVector2Int_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = vector2Int * var_b;
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = a * b;
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
         private void __op_Subtraction__UnityEngineVector2Int_UnityEngineVector2Int__UnityEngineVector2Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
-            var result = vector2Int - var_b;
+            var a = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var b = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[1]);
+            var result = a - b;
             heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[2], result);
         }
 
@@ -567,11 +567,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_Item__SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var var_value = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            vector2Int[var_index] = var_value;
-            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], vector2Int);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            instance[index] = value;
+            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], instance);
         }
 
         /// <summary>
@@ -580,10 +580,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_x__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_value = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            vector2Int.x = var_value;
-            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], vector2Int);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            instance.x = value;
+            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], instance);
         }
 
         /// <summary>
@@ -591,10 +591,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_y__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var vector2Int = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
-            var var_value = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            vector2Int.y = var_value;
-            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], vector2Int);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            instance.y = value;
+            heap.SetHeapVariable<UnityEngine.Vector2Int>(parameterAddresses[0], instance);
         }
 
         #endregion
