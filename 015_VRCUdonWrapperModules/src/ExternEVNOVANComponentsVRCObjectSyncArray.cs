@@ -184,9 +184,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public UdonExternDelegate GetExternFunctionDelegate(SystemString externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var instance))
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var functionDelegate))
             {
-                return instance;
+                return functionDelegate;
             }
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }

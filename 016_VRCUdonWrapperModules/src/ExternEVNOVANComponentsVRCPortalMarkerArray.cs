@@ -364,9 +364,8 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __ctor__SystemInt32__EVNOVANComponentsVRCPortalMarkerArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            // Slot 0 supplies the requested length even though the constant is named
-            // addressInstance.
-            const int addressInstance = 0;
+            // Slot 0 supplies the requested length.
+            const int addressLength = 0;
             const int addressResult = 1;
             
             // The element count is read from slot 0 of parameterAddresses and the new array goes
@@ -374,7 +373,7 @@ namespace VRC.Udon.Wrapper.Modules
             // gives an empty array whose elements cannot be read or set. A negative length makes
             // the array allocation throw OverflowException before anything is written to the heap.
             // Every element of the new array starts out null.
-            heap.SetHeapVariable<VRC.SDK3.Components.VRCPortalMarker[]>(parameterAddresses[addressResult], new VRC.SDK3.Components.VRCPortalMarker[heap.GetHeapVariable<int>(parameterAddresses[addressInstance])]);
+            heap.SetHeapVariable<VRC.SDK3.Components.VRCPortalMarker[]>(parameterAddresses[addressResult], new VRC.SDK3.Components.VRCPortalMarker[heap.GetHeapVariable<int>(parameterAddresses[addressLength])]);
         }
 
         private static void __Set__SystemInt32_EVNOVANComponentsVRCPortalMarker__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)

@@ -41,9 +41,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.TryGetValue(externFunctionSignature, out var parameerCount))
+            if (_parameterCounts.TryGetValue(externFunctionSignature, out var parameterCount))
             {
-                return parameerCount;
+                return parameterCount;
             }
 
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");

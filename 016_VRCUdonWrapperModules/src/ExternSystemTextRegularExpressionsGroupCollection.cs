@@ -51,9 +51,9 @@ namespace VRC.Udon.Wrapper.Modules
 
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameters))
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameterCount))
             {
-                return parameters;
+                return parameterCount;
             }
 
             // Unknown signatures fail loudly instead of returning a default count, so a script

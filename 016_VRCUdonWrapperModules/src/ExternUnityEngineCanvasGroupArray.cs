@@ -41,9 +41,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // An unknown signature is never given a default count. It always ends in the exception
             // below.
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var index))
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameterCount))
             {
-                return index;
+                return parameterCount;
             }
 
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");

@@ -88,9 +88,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int obj))
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int parameterCount))
             {
-                return obj;
+                return parameterCount;
             }
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }

@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
             // result slot, so it must match the highest parameterAddresses index used by that
             // delegate plus one. For example, "__GetValue__SystemInt32_SystemInt32__SystemObject"
             // uses slots 0 to 3 (array, two indices, result), so its count is 4.
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int headerCount)) { return headerCount; }
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int parameterCount)) { return parameterCount; }
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
