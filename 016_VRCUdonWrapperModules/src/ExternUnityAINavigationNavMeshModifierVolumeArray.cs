@@ -186,9 +186,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
-            this._filter.ApplyFilter<object>(ref a);
-            heap.SetHeapVariable<object>(parameterAddresses[1], a);
+            object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -199,10 +199,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            System.Array c = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            a.CopyTo(c, b);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -211,10 +211,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long b = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            System.Array c = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            a.CopyTo(c, b);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -223,12 +223,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object a = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            this._filter.ApplyFilter<object>(ref a);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            bool c = a.Equals(b);
-            heap.SetHeapVariable<bool>(parameterAddresses[2], c);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            this._filter.ApplyFilter<object>(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref obj);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable<bool>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -237,8 +237,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            IEnumerator a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable<IEnumerator>(parameterAddresses[1], a);
+            IEnumerator result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable<IEnumerator>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -247,10 +247,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object a = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            this._filter.ApplyFilter<object>(ref a);
-            int b = a.GetHashCode();
-            heap.SetHeapVariable<int>(parameterAddresses[1], b);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            this._filter.ApplyFilter<object>(ref instance);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -259,18 +259,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int c = a.GetLength(b);
-            heap.SetHeapVariable<int>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long c = a.GetLongLength(b);
-            heap.SetHeapVariable<long>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable<long>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -278,10 +278,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int c = a.GetLowerBound(b);
-            heap.SetHeapVariable<int>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -290,10 +290,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object a = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            this._filter.ApplyFilter<object>(ref a);
-            System.Type b = a.GetType();
-            heap.SetHeapVariable<System.Type>(parameterAddresses[1], b);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            this._filter.ApplyFilter<object>(ref instance);
+            System.Type result = instance.GetType();
+            heap.SetHeapVariable<System.Type>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -302,10 +302,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int c = a.GetUpperBound(b);
-            heap.SetHeapVariable<int>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -314,11 +314,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int[] b = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object c = a.GetValue(b);
-            this._filter.ApplyFilter<object>(ref c);
-            heap.SetHeapVariable<object>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -327,32 +327,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int c = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int d = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object e = a.GetValue(b, c, d);
-            this._filter.ApplyFilter<object>(ref e);
-            heap.SetHeapVariable<object>(parameterAddresses[4], e);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int c = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object d = a.GetValue(b, c);
-            this._filter.ApplyFilter<object>(ref d);
-            heap.SetHeapVariable<object>(parameterAddresses[3], d);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object c = a.GetValue(b);
-            this._filter.ApplyFilter<object>(ref c);
-            heap.SetHeapVariable<object>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -361,41 +361,41 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long[] b = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object c = a.GetValue(b);
-            this._filter.ApplyFilter<object>(ref c);
-            heap.SetHeapVariable<object>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long b = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long c = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long d = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object e = a.GetValue(b, c, d);
-            this._filter.ApplyFilter<object>(ref e);
-            heap.SetHeapVariable<object>(parameterAddresses[4], e);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long b = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long c = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object d = a.GetValue(b, c);
-            this._filter.ApplyFilter<object>(ref d);
-            heap.SetHeapVariable<object>(parameterAddresses[3], d);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long b = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object c = a.GetValue(b);
-            this._filter.ApplyFilter<object>(ref c);
-            heap.SetHeapVariable<object>(parameterAddresses[2], c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -406,12 +406,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__UnityAINavigationNavMeshModifierVolume(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Unity.AI.Navigation.NavMeshModifierVolume[] a = heap.GetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume[]>(parameterAddresses[0]);
-            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume[]>(ref a);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Unity.AI.Navigation.NavMeshModifierVolume c = a[b];
-            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume>(ref c);
-            heap.SetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume>(parameterAddresses[2], c);
+            Unity.AI.Navigation.NavMeshModifierVolume[] instance = heap.GetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume[]>(parameterAddresses[0]);
+            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume[]>(ref instance);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Unity.AI.Navigation.NavMeshModifierVolume result = instance[index];
+            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume>(ref result);
+            heap.SetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -429,32 +429,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            int[] c = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            a.SetValue(b, c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            int c = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int d = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int e = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            a.SetValue(b, c, d, e);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            int c = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int d = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            a.SetValue(b, c, d);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -463,50 +463,50 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            int c = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            a.SetValue(b, c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            long[] c = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            a.SetValue(b, c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            long c = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long d = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long e = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            a.SetValue(b, c, d, e);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            long c = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long d = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            a.SetValue(b, c, d);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object b = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            this._filter.ApplyFilter<object>(ref b);
-            long c = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            a.SetValue(b, c);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            this._filter.ApplyFilter<object>(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -516,12 +516,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_UnityAINavigationNavMeshModifierVolume__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Unity.AI.Navigation.NavMeshModifierVolume[] a = heap.GetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume[]>(parameterAddresses[0]);
-            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume[]>(ref a);
-            int b = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Unity.AI.Navigation.NavMeshModifierVolume c = heap.GetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume>(parameterAddresses[2]);
-            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume>(ref c);
-            a[b] = c;
+            Unity.AI.Navigation.NavMeshModifierVolume[] instance = heap.GetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume[]>(parameterAddresses[0]);
+            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume[]>(ref instance);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Unity.AI.Navigation.NavMeshModifierVolume value = heap.GetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume>(parameterAddresses[2]);
+            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume>(ref value);
+            instance[index] = value;
         }
 
         /// <summary>
@@ -530,10 +530,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object a = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            this._filter.ApplyFilter<object>(ref a);
-            string b = a.ToString();
-            heap.SetHeapVariable<string>(parameterAddresses[1], b);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            this._filter.ApplyFilter<object>(ref instance);
+            string result = instance.ToString();
+            heap.SetHeapVariable<string>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -543,27 +543,27 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__UnityAINavigationNavMeshModifierVolumeArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Unity.AI.Navigation.NavMeshModifierVolume[] a = new Unity.AI.Navigation.NavMeshModifierVolume[heap.GetHeapVariable<int>(parameterAddresses[0])];
-            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume[]>(ref a);
-            heap.SetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume[]>(parameterAddresses[1], a);
+            Unity.AI.Navigation.NavMeshModifierVolume[] result = new Unity.AI.Navigation.NavMeshModifierVolume[heap.GetHeapVariable<int>(parameterAddresses[0])];
+            this._filter.ApplyFilter<Unity.AI.Navigation.NavMeshModifierVolume[]>(ref result);
+            heap.SetHeapVariable<Unity.AI.Navigation.NavMeshModifierVolume[]>(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], a);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], a);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], a);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -571,8 +571,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable<int>(parameterAddresses[1], a);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -581,14 +581,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            long a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable<long>(parameterAddresses[1], a);
+            long result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable<long>(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable<int>(parameterAddresses[1], a);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -597,9 +597,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object a = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
-            this._filter.ApplyFilter<object>(ref a);
-            heap.SetHeapVariable<object>(parameterAddresses[1], a);
+            object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
+            this._filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[1], result);
         }
     }
 }

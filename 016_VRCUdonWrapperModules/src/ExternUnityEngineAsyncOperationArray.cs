@@ -167,8 +167,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object returnValue = extFunc.Clone();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object returnValue = instance.Clone();
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -180,10 +180,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            extFunc.CopyTo(array, index);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -192,10 +192,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
             long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            extFunc.CopyTo(array, index);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -205,18 +205,18 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Typed as object rather than Array, so any heap value can be the instance here.
-            object extFunc = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref extFunc);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj);
-            bool returnValue = extFunc.Equals(obj);
+            bool returnValue = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            System.Collections.IEnumerator returnValue = extFunc.GetEnumerator();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            System.Collections.IEnumerator returnValue = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -225,9 +225,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object extFunc = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref extFunc);
-            int returnValue = extFunc.GetHashCode();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int returnValue = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -237,9 +237,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int returnValue = extFunc.GetLength(dimension);
+            int returnValue = instance.GetLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
@@ -248,9 +248,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long returnValue = extFunc.GetLongLength(dimension);
+            long returnValue = instance.GetLongLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
@@ -259,9 +259,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int returnValue = extFunc.GetLowerBound(dimension);
+            int returnValue = instance.GetLowerBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
@@ -270,9 +270,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object extFunc = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref extFunc);
-            Type returnValue = extFunc.GetType();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type returnValue = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -282,9 +282,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int returnValue = extFunc.GetUpperBound(dimension);
+            int returnValue = instance.GetUpperBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
@@ -294,9 +294,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object returnValue = extFunc.GetValue(indices);
+            object returnValue = instance.GetValue(indices);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
@@ -306,11 +306,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
             int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object returnValue = extFunc.GetValue(index1, index2, index3);
+            object returnValue = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[4], returnValue);
         }
@@ -320,10 +320,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
             int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object returnValue = extFunc.GetValue(index1, index2);
+            object returnValue = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
@@ -333,9 +333,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object returnValue = extFunc.GetValue(index);
+            object returnValue = instance.GetValue(index);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
@@ -346,30 +346,30 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object returnValue = extFunc.GetValue(indices);
+            object returnValue = instance.GetValue(indices);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
             long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object returnValue = extFunc.GetValue(index1, index2, index3);
+            object returnValue = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[4], returnValue);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
             long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object returnValue = extFunc.GetValue(index1, index2);
+            object returnValue = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
@@ -380,9 +380,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object returnValue = extFunc.GetValue(index);
+            object returnValue = instance.GetValue(index);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
@@ -393,9 +393,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__UnityEngineAsyncOperation(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.AsyncOperation[] extFunc = heap.GetHeapVariable<UnityEngine.AsyncOperation[]>(parameterAddresses[0]);
+            UnityEngine.AsyncOperation[] instance = heap.GetHeapVariable<UnityEngine.AsyncOperation[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            UnityEngine.AsyncOperation returnValue = extFunc[index];
+            UnityEngine.AsyncOperation returnValue = instance[index];
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
 
@@ -405,8 +405,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            extFunc.Initialize();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -415,11 +415,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            extFunc.SetValue(value, indices);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -427,23 +427,23 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            extFunc.SetValue(value, index1, index2, index3);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            extFunc.SetValue(value, index1, index2);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -452,11 +452,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            extFunc.SetValue(value, index);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -465,32 +465,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            extFunc.SetValue(value, indices);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
             long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            extFunc.SetValue(value, index1, index2, index3);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            extFunc.SetValue(value, index1, index2);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -499,11 +499,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref value);
             long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            extFunc.SetValue(value, index);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -512,10 +512,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_UnityEngineAsyncOperation__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.AsyncOperation[] extFunc = heap.GetHeapVariable<UnityEngine.AsyncOperation[]>(parameterAddresses[0]);
+            UnityEngine.AsyncOperation[] instance = heap.GetHeapVariable<UnityEngine.AsyncOperation[]>(parameterAddresses[0]);
             int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             UnityEngine.AsyncOperation value = heap.GetHeapVariable<UnityEngine.AsyncOperation>(parameterAddresses[2]);
-            extFunc[index] = value;
+            instance[index] = value;
         }
 
         /// <summary>
@@ -523,9 +523,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object extFunc = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref extFunc);
-            string returnValue = extFunc.ToString();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string returnValue = instance.ToString();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -546,8 +546,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool returnValue = extFunc.IsFixedSize;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool returnValue = instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -556,8 +556,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool returnValue = extFunc.IsReadOnly;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool returnValue = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -566,8 +566,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool returnValue = extFunc.IsSynchronized;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool returnValue = instance.IsSynchronized;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -577,8 +577,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int returnValue = extFunc.Length;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int returnValue = instance.Length;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -587,8 +587,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long returnValue = extFunc.LongLength;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long returnValue = instance.LongLength;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -597,8 +597,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int returnValue = extFunc.Rank;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int returnValue = instance.Rank;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
 
@@ -608,8 +608,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array extFunc = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object returnValue = extFunc.SyncRoot;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object returnValue = instance.SyncRoot;
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }

@@ -152,9 +152,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
-            _filter.ApplyFilter<object>(ref type0);
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -163,10 +163,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            type0.CopyTo(type1, type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -175,10 +175,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            type0.CopyTo(type1, type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -187,14 +187,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref type0);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref obj);
             // For arrays this is reference equality, so two arrays with identical contents compare
             // false.
-            var type2 = type0.Equals(type1);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -203,8 +203,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -212,10 +212,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref type0);
-            var type1 = type0.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], type1);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -223,18 +223,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = type0.GetLength(type1);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = type0.GetLongLength(type1);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -242,10 +242,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = type0.GetLowerBound(type1);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -254,10 +254,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref type0);
-            var type1 = type0.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], type1);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
+            var result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -265,10 +265,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = type0.GetUpperBound(type1);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -277,44 +277,44 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The index array must have exactly one entry per dimension, here one.
-            var type1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            var type2 = type0.GetValue(type1);
-            _filter.ApplyFilter<object>(ref type2);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The multi-index overloads are listed for completeness; on a single-dimension array
             // they throw because the rank does not match.
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var type3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var type4 = type0.GetValue(type1, type2, type3);
-            _filter.ApplyFilter<object>(ref type4);
-            heap.SetHeapVariable(parameterAddresses[4], type4);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var type3 = type0.GetValue(type1, type2);
-            _filter.ApplyFilter<object>(ref type3);
-            heap.SetHeapVariable(parameterAddresses[3], type3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = type0.GetValue(type1);
-            _filter.ApplyFilter<object>(ref type2);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -323,41 +323,41 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            var type2 = type0.GetValue(type1);
-            _filter.ApplyFilter<object>(ref type2);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var type3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var type4 = type0.GetValue(type1, type2, type3);
-            _filter.ApplyFilter<object>(ref type4);
-            heap.SetHeapVariable(parameterAddresses[4], type4);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var type3 = type0.GetValue(type1, type2);
-            _filter.ApplyFilter<object>(ref type3);
-            heap.SetHeapVariable(parameterAddresses[3], type3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var type2 = type0.GetValue(type1);
-            _filter.ApplyFilter<object>(ref type2);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Get__SystemInt32__UnityEngineCubemap(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -365,12 +365,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The array is filtered before it is indexed, so a filtered-out array fails here
             // rather than being read; the element is filtered again on the way out because the
             // array may hold objects the filter would reject.
-            var type0 = heap.GetHeapVariable<Cubemap[]>(parameterAddresses[0]);
-            _filter.ApplyFilter<Cubemap[]>(ref type0);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = type0[type1];
-            _filter.ApplyFilter<Cubemap>(ref type2);
-            heap.SetHeapVariable(parameterAddresses[2], type2);
+            var instance = heap.GetHeapVariable<Cubemap[]>(parameterAddresses[0]);
+            _filter.ApplyFilter<Cubemap[]>(ref instance);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance[index];
+            _filter.ApplyFilter<Cubemap>(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -385,82 +385,82 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // The value is filtered before the store, and SetValue throws if it is not a Cubemap
             // or null.
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            type0.SetValue(type1, type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Filtering happens before the indices are read, so a rejected value is caught even
             // when the indices are also invalid.
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var type3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var type4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            type0.SetValue(type1, type2, type3, type4);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var type3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            type0.SetValue(type1, type2, type3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            type0.SetValue(type1, type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            type0.SetValue(type1, type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var type3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var type4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            type0.SetValue(type1, type2, type3, type4);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var type3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            type0.SetValue(type1, type2, type3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var type1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref type1);
-            var type2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            type0.SetValue(type1, type2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __Set__SystemInt32_UnityEngineCubemap__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -468,12 +468,12 @@ namespace VRC.Udon.Wrapper.Modules
             // Both the target array and the incoming cubemap pass the filter before the store, so
             // a script can neither write into a rejected array nor place a rejected cubemap into
             // an accepted one.
-            var type0 = heap.GetHeapVariable<Cubemap[]>(parameterAddresses[0]);
-            _filter.ApplyFilter<Cubemap[]>(ref type0);
-            var type1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var type2 = heap.GetHeapVariable<Cubemap>(parameterAddresses[2]);
-            _filter.ApplyFilter<Cubemap>(ref type2);
-            type0[type1] = type2;
+            var instance = heap.GetHeapVariable<Cubemap[]>(parameterAddresses[0]);
+            _filter.ApplyFilter<Cubemap[]>(ref instance);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<Cubemap>(parameterAddresses[2]);
+            _filter.ApplyFilter<Cubemap>(ref value);
+            instance[index] = value;
         }
 
         /// <summary>
@@ -482,10 +482,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref type0);
-            var type1 = type0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], type1);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
+            var result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __ctor__SystemInt32__UnityEngineCubemapArray(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -493,11 +493,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The length comes straight from the script heap; a negative value makes the array
             // allocation throw, and zero yields an empty array that every index call below will
             // reject.
-            var type0 = new Cubemap[heap.GetHeapVariable<int>(parameterAddresses[0])];
+            var result = new Cubemap[heap.GetHeapVariable<int>(parameterAddresses[0])];
             // Even a freshly allocated array goes through the filter, so every Cubemap[] a script
             // can obtain has passed it at least once.
-            _filter.ApplyFilter<Cubemap[]>(ref type0);
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            _filter.ApplyFilter<Cubemap[]>(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -505,8 +505,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -514,8 +514,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -523,8 +523,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -533,14 +533,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -548,8 +548,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -558,9 +558,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var type0 = heap.GetHeapVariable<Array>(parameterAddresses[0]).SyncRoot;
-            _filter.ApplyFilter<object>(ref type0);
-            heap.SetHeapVariable(parameterAddresses[1], type0);
+            var result = heap.GetHeapVariable<Array>(parameterAddresses[0]).SyncRoot;
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }

@@ -180,16 +180,16 @@ namespace VRC.Udon.Wrapper.Modules
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __arrayParameterList = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var __indexParameterList = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __instance.CopyTo(__arrayParameterList, __indexParameterList);
+            var __array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var __index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            __instance.CopyTo(__array, __index);
         }
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __arrayParameterList = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var __indexParameterList = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            __instance.CopyTo(__arrayParameterList, __indexParameterList);
+            var __array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var __index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            __instance.CopyTo(__array, __index);
         }
         /// <summary>
         /// Both operands are filtered before Equals runs, so the comparison never touches an object
@@ -199,9 +199,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             var __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             _filter.ApplyFilter(ref __instance);
-            var __objParameterList = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __objParameterList);
-            var __out = __instance.Equals(__objParameterList);
+            var __obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref __obj);
+            var __out = __instance.Equals(__obj);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         /// <summary>
@@ -224,22 +224,22 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __dimensionParameterList = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __out = __instance.GetLength(__dimensionParameterList);
+            var __dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __out = __instance.GetLength(__dimension);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __dimensionIndexParameterList = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __out = __instance.GetLongLength(__dimensionIndexParameterList);
+            var __dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __out = __instance.GetLongLength(__dimension);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __dimensionParameterList = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __out = __instance.GetLowerBound(__dimensionParameterList);
+            var __dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __out = __instance.GetLowerBound(__dimension);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -252,8 +252,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __dimensionParameterList = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __out = __instance.GetUpperBound(__dimensionParameterList);
+            var __dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __out = __instance.GetUpperBound(__dimension);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         /// <summary>
@@ -264,27 +264,27 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indicesParameterList = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
-            var __out = __instance.GetValue(__indicesParameterList);
+            var __indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
+            var __out = __instance.GetValue(__indices);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indexperameter0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __indexperameter1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __indexperameter2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var __out = __instance.GetValue(__indexperameter0, __indexperameter1, __indexperameter2);
+            var __index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var __index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var __out = __instance.GetValue(__index1, __index2, __index3);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[4], __out);
         }
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indexperameter0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __indexperameter1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __out = __instance.GetValue(__indexperameter0, __indexperameter1);
+            var __index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var __out = __instance.GetValue(__index1, __index2);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[3], __out);
         }
@@ -295,35 +295,35 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indexParameterList = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __out = __instance.GetValue(__indexParameterList);
+            var __index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __out = __instance.GetValue(__index);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indicesParameterList = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
-            var __out = __instance.GetValue(__indicesParameterList);
+            var __indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
+            var __out = __instance.GetValue(__indices);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indexperameter0 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var __indexperameter1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __indexperameter2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var __out = __instance.GetValue(__indexperameter0, __indexperameter1, __indexperameter2);
+            var __index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var __index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var __index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var __out = __instance.GetValue(__index1, __index2, __index3);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[4], __out);
         }
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indexperameter0 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var __indexperameter1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __out = __instance.GetValue(__indexperameter0, __indexperameter1);
+            var __index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var __index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var __out = __instance.GetValue(__index1, __index2);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[3], __out);
         }
@@ -334,8 +334,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __indexParameterList = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var __out = __instance.GetValue(__indexParameterList);
+            var __index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var __out = __instance.GetValue(__index);
             _filter.ApplyFilter(ref __out);
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
@@ -347,8 +347,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Get__SystemInt32__UnityEngineGradient(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Gradient[]>(parameterAddresses[0]);
-            var __index0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __out = __instance[__index0];
+            var __index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __out = __instance[__index];
             heap.SetHeapVariable(parameterAddresses[2], __out);
         }
         /// <summary>
@@ -367,72 +367,72 @@ namespace VRC.Udon.Wrapper.Modules
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __valueParameterList = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __valueParameterList);
-            var __indicesParameterList = heap.GetHeapVariable<Int32[]>(parameterAddresses[2]);
-            __instance.SetValue(__valueParameterList, __indicesParameterList);
+            var __value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref __value);
+            var __indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[2]);
+            __instance.SetValue(__value, __indices);
         }
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var __valueParameter = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __valueParameter);
-            var __indexperameter0 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __indexperameter1 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var __indexperameter2 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            __instance.SetValue(__valueParameter, __indexperameter0, __indexperameter1, __indexperameter2);
+            var __index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var __index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var __index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            __instance.SetValue(__valueParameter, __index1, __index2, __index3);
         }
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var __valueParameter = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __valueParameter);
-            var __indexperameter0 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __indexperameter1 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            __instance.SetValue(__valueParameter, __indexperameter0, __indexperameter1);
+            var __index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var __index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            __instance.SetValue(__valueParameter, __index1, __index2);
         }
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __valueParameterList = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __valueParameterList);
-            var __indexParameterList = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __instance.SetValue(__valueParameterList, __indexParameterList);
+            var __value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref __value);
+            var __index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            __instance.SetValue(__value, __index);
         }
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __valueParameterList = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __valueParameterList);
-            var __indicesParameterList = heap.GetHeapVariable<Int64[]>(parameterAddresses[2]);
-            __instance.SetValue(__valueParameterList, __indicesParameterList);
+            var __value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref __value);
+            var __indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[2]);
+            __instance.SetValue(__value, __indices);
         }
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var __valueParameter = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __valueParameter);
-            var __indexperameter0 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __indexperameter1 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var __indexperameter2 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            __instance.SetValue(__valueParameter, __indexperameter0, __indexperameter1, __indexperameter2);
+            var __index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var __index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var __index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            __instance.SetValue(__valueParameter, __index1, __index2, __index3);
         }
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             var __valueParameter = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __valueParameter);
-            var __indexperameter0 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __indexperameter1 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            __instance.SetValue(__valueParameter, __indexperameter0, __indexperameter1);
+            var __index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var __index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            __instance.SetValue(__valueParameter, __index1, __index2);
         }
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var __valueParameterList = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __valueParameterList);
-            var __indexParameterList = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            __instance.SetValue(__valueParameterList, __indexParameterList);
+            var __value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref __value);
+            var __index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            __instance.SetValue(__value, __index);
         }
         /// <summary>
         /// This is the typed setter. Only a Gradient can be read from the value slot, and null is
@@ -441,9 +441,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Set__SystemInt32_UnityEngineGradient__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var __instance = heap.GetHeapVariable<UnityEngine.Gradient[]>(parameterAddresses[0]);
-            var __index0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var __index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             var __value = heap.GetHeapVariable<UnityEngine.Gradient>(parameterAddresses[2]);
-            __instance[__index0] = __value;
+            __instance[__index] = __value;
         }
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {

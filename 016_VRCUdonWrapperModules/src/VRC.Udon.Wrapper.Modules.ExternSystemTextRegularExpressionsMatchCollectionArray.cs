@@ -171,9 +171,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Object commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            System.Object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -216,8 +216,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object arg1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref arg1);
             // Object instant is callsite
-            var commandOutput = arg0.Equals(arg1);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.Equals(arg1);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -226,8 +226,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Collections.IEnumerator commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            System.Collections.IEnumerator result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -239,8 +239,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object arg0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             _filter.ApplyFilter(ref arg0);
             // Object instant is callsite
-            var commandOutput = arg0.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            var result = arg0.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -252,8 +252,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Object instant is callsite
-            System.Int32 commandOutput = arg0.GetLength(arg1);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            System.Int32 result = arg0.GetLength(arg1);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -264,8 +264,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetLongLength(arg1);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetLongLength(arg1);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -276,8 +276,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetLowerBound(arg1);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetLowerBound(arg1);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -288,8 +288,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object arg0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             _filter.ApplyFilter(ref arg0);
             // Object instant is callsite
-            System.Type commandOutput = arg0.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            System.Type result = arg0.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -301,8 +301,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetUpperBound(arg1);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetUpperBound(arg1);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -315,9 +315,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32[] arg1 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetValue(arg1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -331,9 +331,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 arg2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 arg3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1, arg2, arg3);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[4], commandOutput);
+            var result = arg0.GetValue(arg1, arg2, arg3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -346,9 +346,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             System.Int32 arg2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1, arg2);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[3], commandOutput);
+            var result = arg0.GetValue(arg1, arg2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -360,9 +360,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetValue(arg1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -373,9 +373,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int64[] arg1 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetValue(arg1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -388,9 +388,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int64 arg2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             System.Int64 arg3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1, arg2, arg3);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[4], commandOutput);
+            var result = arg0.GetValue(arg1, arg2, arg3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -402,9 +402,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int64 arg1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
             System.Int64 arg2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1, arg2);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[3], commandOutput);
+            var result = arg0.GetValue(arg1, arg2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -415,9 +415,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array arg0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int64 arg1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
             // Object instant is callsite
-            var commandOutput = arg0.GetValue(arg1);
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            var result = arg0.GetValue(arg1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -429,8 +429,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.RegularExpressions.MatchCollection[] arg0 = heap.GetHeapVariable<System.Text.RegularExpressions.MatchCollection[]>(parameterAddresses[0]);
             System.Int32 arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            System.Text.RegularExpressions.MatchCollection commandOutput = arg0[arg1];
-            heap.SetHeapVariable(parameterAddresses[2], commandOutput);
+            System.Text.RegularExpressions.MatchCollection result = arg0[arg1];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -579,8 +579,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object arg0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             _filter.ApplyFilter(ref arg0);
             // Object instant is callsite
-            var commandOutput = arg0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            var result = arg0.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -590,8 +590,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __ctor__SystemInt32__SystemTextRegularExpressionsMatchCollectionArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Int32 arg0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-            System.Text.RegularExpressions.MatchCollection[] commandOutput = new System.Text.RegularExpressions.MatchCollection[arg0];
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            System.Text.RegularExpressions.MatchCollection[] result = new System.Text.RegularExpressions.MatchCollection[arg0];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -599,8 +599,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -608,8 +608,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -617,8 +617,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -627,8 +627,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -636,8 +636,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            long commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            long result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -645,8 +645,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -655,9 +655,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object commandOutput = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
-            _filter.ApplyFilter(ref commandOutput);
-            heap.SetHeapVariable(parameterAddresses[1], commandOutput);
+            object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }
