@@ -91,41 +91,41 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_orientation__SYRINORBasePlatformVRCOrientation(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Platform.ScreenUpdateData) => VRC.SDK3.Platform.ScreenUpdateData
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Platform.ScreenUpdateData>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Platform.ScreenUpdateData>(parameterAddresses[0]);
             // __returnValue = this.orientation (VRC.SDKBase.Platform.VRCOrientation) => VRC.SDKBase.Platform.VRCOrientation
-            var returnValue = this0.orientation;
+            var returnValue = instance.orientation;
             // this => VRC.SDK3.Platform.ScreenUpdateData
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
             // The receiver is written back after the result. ScreenUpdateData is read by value
             // here, so this keeps slot 0 holding what was read.
-            heap.SetHeapVariable(parameterAddresses[0], this0);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
 
         // get value resolution
         private void __get_resolution__UnityEngineVector2(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Platform.ScreenUpdateData) => VRC.SDK3.Platform.ScreenUpdateData
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Platform.ScreenUpdateData>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Platform.ScreenUpdateData>(parameterAddresses[0]);
             // __returnValue = this.resolution (UnityEngine.Vector2) => UnityEngine.Vector2
-            var returnValue = this0.resolution;
+            var returnValue = instance.resolution;
             // this => VRC.SDK3.Platform.ScreenUpdateData
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
             // The result goes to slot 1 before the receiver is rewritten to slot 0; if a script
             // gave both the same address, slot 0 ends up holding the receiver.
-            heap.SetHeapVariable(parameterAddresses[0], this0);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
 
         // get value type
         private void __get_type__EVNOVANPlatformScreenUpdateType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Platform.ScreenUpdateData) => VRC.SDK3.Platform.ScreenUpdateData
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Platform.ScreenUpdateData>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Platform.ScreenUpdateData>(parameterAddresses[0]);
             // __returnValue = this.type (VRC.SDK3.Platform.ScreenUpdateType) => VRC.SDK3.Platform.ScreenUpdateType
-            var returnValue = this0.type;
+            var returnValue = instance.type;
             // this => VRC.SDK3.Platform.ScreenUpdateData
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
             // Same write-back order as the other getters: result first, then the receiver.
-            heap.SetHeapVariable(parameterAddresses[0], this0);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
     }
 

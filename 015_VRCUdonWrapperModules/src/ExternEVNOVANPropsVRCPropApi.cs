@@ -105,17 +105,17 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (object) => object
-            var this0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // The receiver is typed object and may hold any value, so it passes through the filter
             // before any method runs on it.
-            _filter.ApplyFilter(ref this0);
+            _filter.ApplyFilter(ref instance);
             // __1_obj (object) => object
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
             // The argument is filtered as well, because Equals gets to see it and may compare
             // against it.
-            _filter.ApplyFilter(ref obj1);
+            _filter.ApplyFilter(ref obj);
             // __returnValue = this.Equals(obj:  obj) (System.Boolean) => System.Boolean
-            var returnValue = this0.Equals(obj1);
+            var returnValue = instance.Equals(obj);
             // this => object
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
@@ -124,12 +124,12 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (object) => object
-            var this0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // Filtered before hashing, for the same reason as Equals: the receiver can be any heap
             // value.
-            _filter.ApplyFilter(ref this0);
+            _filter.ApplyFilter(ref instance);
             // __returnValue = this.GetHashCode() (System.Int32) => System.Int32
-            var returnValue = this0.GetHashCode();
+            var returnValue = instance.GetHashCode();
             // this => object
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -138,9 +138,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetPosition__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Props.VRCPropApi) => VRC.SDK3.Props.VRCPropApi
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
             // __returnValue = this.GetPosition() (UnityEngine.Vector3) => UnityEngine.Vector3
-            var returnValue = this0.GetPosition();
+            var returnValue = instance.GetPosition();
             // this => VRC.SDK3.Props.VRCPropApi
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -149,9 +149,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetPropId__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Props.VRCPropApi) => VRC.SDK3.Props.VRCPropApi
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
             // __returnValue = this.GetPropId() (System.String) => System.String
-            var returnValue = this0.GetPropId();
+            var returnValue = instance.GetPropId();
             // this => VRC.SDK3.Props.VRCPropApi
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -160,9 +160,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetRotation__UnityEngineQuaternion(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Props.VRCPropApi) => VRC.SDK3.Props.VRCPropApi
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
             // __returnValue = this.GetRotation() (UnityEngine.Quaternion) => UnityEngine.Quaternion
-            var returnValue = this0.GetRotation();
+            var returnValue = instance.GetRotation();
             // this => VRC.SDK3.Props.VRCPropApi
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -171,9 +171,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetScale__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Props.VRCPropApi) => VRC.SDK3.Props.VRCPropApi
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
             // __returnValue = this.GetScale() (UnityEngine.Vector3) => UnityEngine.Vector3
-            var returnValue = this0.GetScale();
+            var returnValue = instance.GetScale();
             // this => VRC.SDK3.Props.VRCPropApi
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -182,9 +182,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetSpawner__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (VRC.SDK3.Props.VRCPropApi) => VRC.SDK3.Props.VRCPropApi
-            var this0 = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<VRC.SDK3.Props.VRCPropApi>(parameterAddresses[0]);
             // __returnValue = this.GetSpawner() (VRC.SDKBase.VRCPlayerApi) => VRC.SDKBase.VRCPlayerApi
-            var returnValue = this0.GetSpawner();
+            var returnValue = instance.GetSpawner();
             // this => VRC.SDK3.Props.VRCPropApi
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -193,12 +193,12 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (object) => object
-            var this0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // Filtered before GetType so the Type handed back comes from the object the filter
             // leaves in place.
-            _filter.ApplyFilter(ref this0);
+            _filter.ApplyFilter(ref instance);
             // __returnValue = this.GetType() (System.Type) => System.Type
-            var returnValue = this0.GetType();
+            var returnValue = instance.GetType();
             // this => object
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
@@ -207,11 +207,11 @@ namespace VRC.Udon.Wrapper.Modules
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // __0_this (object) => object
-            var this0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // Filtered before ToString, because ToString runs whatever override the receiver has.
-            _filter.ApplyFilter(ref this0);
+            _filter.ApplyFilter(ref instance);
             // __returnValue = this.ToString() (System.String) => System.String
-            var returnValue = this0.ToString();
+            var returnValue = instance.ToString();
             // this => object
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }

@@ -52,15 +52,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // An unknown signature throws NotSupportedException instead of returning a default
             // count, so a misspelled or unregistered extern fails at lookup time.
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var value1))
-                return value1;
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameterCount))
+                return parameterCount;
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var value1))
-                return value1;
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var functionDelegate))
+                return functionDelegate;
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
@@ -70,32 +70,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetPlayer__SYRINORBaseVRCPlayerApi(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetPlayer();
-            heap.SetHeapVariable(parameterAddresses[1], value1);
+            var result = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetPlayer();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetPosition__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetPosition();
-            heap.SetHeapVariable(parameterAddresses[1], value1);
+            var result = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetPosition();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetRotation__UnityEngineQuaternion(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetRotation();
-            heap.SetHeapVariable(parameterAddresses[1], value1);
+            var result = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetRotation();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetVelocity__UnityEngineVector3(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetVelocity();
-            heap.SetHeapVariable(parameterAddresses[1], value1);
+            var result = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).GetVelocity();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __IsDeployed__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).IsDeployed();
-            heap.SetHeapVariable(parameterAddresses[1], value1);
+            var result = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]).IsDeployed();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -104,9 +104,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetVelocity__UnityEngineVector3__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
-            var value2 = heap.GetHeapVariable<global::UnityEngine.Vector3>(parameterAddresses[1]);
-            value1.SetVelocity(value2);
+            var instance = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
+            var velocity = heap.GetHeapVariable<global::UnityEngine.Vector3>(parameterAddresses[1]);
+            instance.SetVelocity(velocity);
         }
 
         /// <summary>
@@ -115,11 +115,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __TeleportTo__UnityEngineVector3_UnityEngineQuaternion_SystemBoolean__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
-            var value2 = heap.GetHeapVariable<global::UnityEngine.Vector3>(parameterAddresses[1]);
-            var value3 = heap.GetHeapVariable<global::UnityEngine.Quaternion>(parameterAddresses[2]);
-            var value4 = heap.GetHeapVariable<bool>(parameterAddresses[3]);
-            value1.TeleportTo(value2, value3, value4);
+            var instance = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
+            var position = heap.GetHeapVariable<global::UnityEngine.Vector3>(parameterAddresses[1]);
+            var rotation = heap.GetHeapVariable<global::UnityEngine.Quaternion>(parameterAddresses[2]);
+            var lerpOnRemote = heap.GetHeapVariable<bool>(parameterAddresses[3]);
+            instance.TeleportTo(position, rotation, lerpOnRemote);
         }
 
         /// <summary>
@@ -128,10 +128,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __TeleportTo__UnityEngineVector3_UnityEngineQuaternion__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
-            var value2 = heap.GetHeapVariable<global::UnityEngine.Vector3>(parameterAddresses[1]);
-            var value3 = heap.GetHeapVariable<global::UnityEngine.Quaternion>(parameterAddresses[2]);
-            value1.TeleportTo(value2, value3);
+            var instance = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
+            var position = heap.GetHeapVariable<global::UnityEngine.Vector3>(parameterAddresses[1]);
+            var rotation = heap.GetHeapVariable<global::UnityEngine.Quaternion>(parameterAddresses[2]);
+            instance.TeleportTo(position, rotation);
         }
 
         private void __TryGetPosition__UnityEngineVector3Ref__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -139,25 +139,25 @@ namespace VRC.Udon.Wrapper.Modules
             // Slot 0 holds the drone, slot 1 receives the out value and slot 2 the boolean result.
             // The out value is written even when the result is false, so a caller should check
             // slot 2 before trusting slot 1.
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
-            var result = value1.TryGetPosition(out var value2);
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            var instance = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
+            var result = instance.TryGetPosition(out var position);
+            heap.SetHeapVariable(parameterAddresses[1], position);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __TryGetRotation__UnityEngineQuaternionRef__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
-            var result = value1.TryGetRotation(out var value2);
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            var instance = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
+            var result = instance.TryGetRotation(out var rotation);
+            heap.SetHeapVariable(parameterAddresses[1], rotation);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __TryGetVelocity__UnityEngineVector3Ref__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var value1 = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
-            var result = value1.TryGetVelocity(out var value2);
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            var instance = heap.GetHeapVariable<global::VRC.SDKBase.VRCDroneApi>(parameterAddresses[0]);
+            var result = instance.TryGetVelocity(out var velocity);
+            heap.SetHeapVariable(parameterAddresses[1], velocity);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
     }

@@ -152,22 +152,22 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemEnum_0 = heap.GetHeapVariable<System.Enum>(parameterAddresses[0]);
-            var __intnl_SystemObject_0 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Enum>(parameterAddresses[0]);
+            var obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             // This must run before Equals, so the comparison sees the filtered object rather than
             // the raw heap value.
-            _filter.ApplyFilter(ref __intnl_SystemObject_0);
-            var __intnl_SystemBoolean_1 = __intnl_SystemEnum_0.Equals(__intnl_SystemObject_0);
-            heap.SetHeapVariable(parameterAddresses[2], __intnl_SystemBoolean_1);
+            _filter.ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// Slot 0 holds the enum, and slot 1 receives its name string.
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemEnum_0 = heap.GetHeapVariable<System.Enum>(parameterAddresses[0]);
-            System.String __intnl_SystemString_0 = __intnl_SystemEnum_0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], __intnl_SystemString_0);
+            var instance = heap.GetHeapVariable<System.Enum>(parameterAddresses[0]);
+            System.String result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Slot 1 holds the format string passed to Enum.ToString. A format that Enum does not
@@ -175,10 +175,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemEnum_0 = heap.GetHeapVariable<System.Enum>(parameterAddresses[0]);
-            var __intnl_SystemString_0 = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            System.String __intnl_SystemString_1 = __intnl_SystemEnum_0.ToString(__intnl_SystemString_0);
-            heap.SetHeapVariable(parameterAddresses[2], __intnl_SystemString_1);
+            var instance = heap.GetHeapVariable<System.Enum>(parameterAddresses[0]);
+            var format = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
+            System.String result = instance.ToString(format);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// This and each getter below take no input and write one fixed enum member to slot 0,
@@ -186,8 +186,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Controller__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Controller;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Controller;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         /// <summary>
         /// This member is written out like any other value. The handler does not treat it in any
@@ -195,83 +195,83 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Count__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Count;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Count;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Gaze__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Gaze;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Gaze;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Generic__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Generic;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Generic;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_HPMotionController__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.HPMotionController;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.HPMotionController;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Index__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Index;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Index;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Keyboard__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Keyboard;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Keyboard;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Mouse__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Mouse;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Mouse;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Oculus__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Oculus;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Oculus;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_OpenXRGeneric__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.OpenXRGeneric;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.OpenXRGeneric;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Osc__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Osc;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Osc;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Pico__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Pico;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Pico;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_QuestHands__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.QuestHands;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.QuestHands;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_SteamVR2__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.SteamVR2;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.SteamVR2;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Touch__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Touch;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Touch;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_ViveXr__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.ViveXr;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.ViveXr;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
         private void __get_Vive__SYRINORBaseVRCInputMethod(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.VRCInputMethod __intnl_SystemEnum_0 = VRC.SDKBase.VRCInputMethod.Vive;
-            heap.SetHeapVariable(parameterAddresses[0], __intnl_SystemEnum_0);
+            VRC.SDKBase.VRCInputMethod result = VRC.SDKBase.VRCInputMethod.Vive;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
     }
 }

@@ -114,12 +114,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemObject_0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __intnl_SystemObject_0);
-            var __intnl_SystemObject_1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __intnl_SystemObject_1);
-            var __intnl_SystemBoolean_0 = __intnl_SystemObject_0.Equals(__intnl_SystemObject_1);
-            heap.SetHeapVariable(parameterAddresses[2], __intnl_SystemBoolean_0);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// The receiver is filtered before GetHashCode is called, so the hash comes from the
@@ -127,10 +127,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemObject_0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __intnl_SystemObject_0);
-            System.Int32 __intnl_SystemInt32_0 = __intnl_SystemObject_0.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], __intnl_SystemInt32_0);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Int32 result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The nine inputs in slots 0 to 8 are forwarded in order, and the new texture goes to slot
@@ -139,20 +139,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetTemporary__SystemInt32_SystemInt32_SystemInt32_UnityEngineRenderTextureFormat_UnityEngineRenderTextureReadWrite_SystemInt32_UnityEngineRenderTextureMemoryless_UnityEngineVRTextureUsage_SystemBoolean__UnityEngineRenderTexture(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemInt32_0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-            var __intnl_SystemInt32_1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __intnl_SystemInt32_2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var __intnl_UnityEngineRenderTextureFormat_0 = heap.GetHeapVariable<UnityEngine.RenderTextureFormat>(parameterAddresses[3]);
-            var __intnl_UnityEngineRenderTextureReadWrite_0 = heap.GetHeapVariable<UnityEngine.RenderTextureReadWrite>(parameterAddresses[4]);
-            var __intnl_SystemInt32_3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[5]);
-            var __intnl_UnityEngineRenderTextureMemoryless_0 = heap.GetHeapVariable<UnityEngine.RenderTextureMemoryless>(parameterAddresses[6]);
-            var __intnl_UnityEngineVRTextureUsage_0 = heap.GetHeapVariable<UnityEngine.VRTextureUsage>(parameterAddresses[7]);
-            var __intnl_SystemBoolean_0 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[8]);
-            UnityEngine.RenderTexture __intnl_UnityEngineRenderTexture_0 = VRC.SDKBase.VRCRenderTexture.GetTemporary(__intnl_SystemInt32_0, __intnl_SystemInt32_1, __intnl_SystemInt32_2, __intnl_UnityEngineRenderTextureFormat_0, __intnl_UnityEngineRenderTextureReadWrite_0, __intnl_SystemInt32_3, __intnl_UnityEngineRenderTextureMemoryless_0, __intnl_UnityEngineVRTextureUsage_0, __intnl_SystemBoolean_0);
+            var width = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            var height = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var depthBuffer = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            var format = heap.GetHeapVariable<UnityEngine.RenderTextureFormat>(parameterAddresses[3]);
+            var readWrite = heap.GetHeapVariable<UnityEngine.RenderTextureReadWrite>(parameterAddresses[4]);
+            var antiAliasing = heap.GetHeapVariable<System.Int32>(parameterAddresses[5]);
+            var memorylessMode = heap.GetHeapVariable<UnityEngine.RenderTextureMemoryless>(parameterAddresses[6]);
+            var vrUsage = heap.GetHeapVariable<UnityEngine.VRTextureUsage>(parameterAddresses[7]);
+            var useDynamicScale = heap.GetHeapVariable<System.Boolean>(parameterAddresses[8]);
+            UnityEngine.RenderTexture result = VRC.SDKBase.VRCRenderTexture.GetTemporary(width, height, depthBuffer, format, readWrite, antiAliasing, memorylessMode, vrUsage, useDynamicScale);
             // The texture is filtered after Unity returns it and before the script can see it in
             // slot 9.
-            _filter.ApplyFilter(ref __intnl_UnityEngineRenderTexture_0);
-            heap.SetHeapVariable(parameterAddresses[9], __intnl_UnityEngineRenderTexture_0);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[9], result);
         }
         /// <summary>
         /// Slot 0 holds the descriptor. It is a struct, so it goes in unfiltered, and only the
@@ -160,20 +160,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetTemporary__UnityEngineRenderTextureDescriptor__UnityEngineRenderTexture(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_UnityEngineRenderTextureDescriptor_0 = heap.GetHeapVariable<UnityEngine.RenderTextureDescriptor>(parameterAddresses[0]);
-            UnityEngine.RenderTexture __intnl_UnityEngineRenderTexture_0 = VRC.SDKBase.VRCRenderTexture.GetTemporary(__intnl_UnityEngineRenderTextureDescriptor_0);
-            _filter.ApplyFilter(ref __intnl_UnityEngineRenderTexture_0);
-            heap.SetHeapVariable(parameterAddresses[1], __intnl_UnityEngineRenderTexture_0);
+            var renderTextureDescriptor = heap.GetHeapVariable<UnityEngine.RenderTextureDescriptor>(parameterAddresses[0]);
+            UnityEngine.RenderTexture result = VRC.SDKBase.VRCRenderTexture.GetTemporary(renderTextureDescriptor);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The type is taken from the filtered object, not the raw heap value.
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemObject_0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __intnl_SystemObject_0);
-            System.Type __intnl_SystemType_0 = __intnl_SystemObject_0.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], __intnl_SystemType_0);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The texture is filtered before release, so only what the filter lets through reaches
@@ -181,19 +181,19 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ReleaseTemporary__UnityEngineRenderTexture__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_UnityEngineRenderTexture_0 = heap.GetHeapVariable<UnityEngine.RenderTexture>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __intnl_UnityEngineRenderTexture_0);
-            VRC.SDKBase.VRCRenderTexture.ReleaseTemporary(__intnl_UnityEngineRenderTexture_0);
+            var renderTexture = heap.GetHeapVariable<UnityEngine.RenderTexture>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref renderTexture);
+            VRC.SDKBase.VRCRenderTexture.ReleaseTemporary(renderTexture);
         }
         /// <summary>
         /// Slot 0 is filtered before ToString, and slot 1 receives the string.
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __intnl_SystemObject_0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __intnl_SystemObject_0);
-            System.String __intnl_SystemString_0 = __intnl_SystemObject_0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], __intnl_SystemString_0);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.String result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }

@@ -93,19 +93,19 @@ namespace VRC.Udon.Wrapper.Modules
         private void __CompareTo__SystemObject__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Enum>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var target = heap.GetHeapVariable<object>(parameterAddresses[1]);
             // The script-supplied object passes the security filter before the engine sees it.
-            _filter.ApplyFilter(ref heap0);
-            var result = instance.CompareTo(heap0);
+            _filter.ApplyFilter(ref target);
+            var result = instance.CompareTo(target);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Enum>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref heap0);
-            var result = instance.Equals(heap0);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -134,8 +134,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __HasFlag__SystemEnum__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Enum>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<Enum>(parameterAddresses[1]);
-            var result = instance.HasFlag(heap0);
+            var flag = heap.GetHeapVariable<Enum>(parameterAddresses[1]);
+            var result = instance.HasFlag(flag);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -153,8 +153,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __ToString__SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<Enum>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<string>(parameterAddresses[1]);
-            var result = instance.ToString(heap0);
+            var format = heap.GetHeapVariable<string>(parameterAddresses[1]);
+            var result = instance.ToString(format);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         

@@ -117,17 +117,17 @@ namespace VRC.Udon.Wrapper.Modules
         private void __AddKey__SystemSingle_SystemSingle__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            var heap1 = heap.GetHeapVariable<float>(parameterAddresses[2]);
-            var result = instance.AddKey(heap0, heap1);
+            var time = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<float>(parameterAddresses[2]);
+            var result = instance.AddKey(time, value);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
         
         private void __AddKey__UnityEngineKeyframe__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<Keyframe>(parameterAddresses[1]);
-            var result = instance.AddKey(heap0);
+            var key = heap.GetHeapVariable<Keyframe>(parameterAddresses[1]);
+            var result = instance.AddKey(key);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -143,10 +143,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Constant__SystemSingle_SystemSingle_SystemSingle__UnityEngineAnimationCurve(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var heap0 = heap.GetHeapVariable<float>(parameterAddresses[0]);
-            var heap1 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            var heap2 = heap.GetHeapVariable<float>(parameterAddresses[2]);
-            var result = UnityEngine.AnimationCurve.Constant(heap0, heap1, heap2);
+            var timeStart = heap.GetHeapVariable<float>(parameterAddresses[0]);
+            var timeEnd = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<float>(parameterAddresses[2]);
+            var result = UnityEngine.AnimationCurve.Constant(timeStart, timeEnd, value);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
         
@@ -156,17 +156,17 @@ namespace VRC.Udon.Wrapper.Modules
         private void __CopyFrom__UnityEngineAnimationCurve__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[1]);
-            instance.CopyFrom(heap0);
+            var other = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[1]);
+            instance.CopyFrom(other);
         }
         
         private void __EaseInOut__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineAnimationCurve(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var heap0 = heap.GetHeapVariable<float>(parameterAddresses[0]);
-            var heap1 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            var heap2 = heap.GetHeapVariable<float>(parameterAddresses[2]);
-            var heap3 = heap.GetHeapVariable<float>(parameterAddresses[3]);
-            var result = UnityEngine.AnimationCurve.EaseInOut(heap0, heap1, heap2, heap3);
+            var timeStart = heap.GetHeapVariable<float>(parameterAddresses[0]);
+            var valueStart = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            var timeEnd = heap.GetHeapVariable<float>(parameterAddresses[2]);
+            var valueEnd = heap.GetHeapVariable<float>(parameterAddresses[3]);
+            var result = UnityEngine.AnimationCurve.EaseInOut(timeStart, valueStart, timeEnd, valueEnd);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
         
@@ -177,25 +177,25 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref heap0);
-            var result = instance.Equals(heap0);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         private void __Equals__UnityEngineAnimationCurve__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[1]);
-            var result = instance.Equals(heap0);
+            var other = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[1]);
+            var result = instance.Equals(other);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         private void __Evaluate__SystemSingle__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            var result = instance.Evaluate(heap0);
+            var time = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            var result = instance.Evaluate(time);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -220,11 +220,11 @@ namespace VRC.Udon.Wrapper.Modules
         
         private void __Linear__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineAnimationCurve(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var heap0 = heap.GetHeapVariable<float>(parameterAddresses[0]);
-            var heap1 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            var heap2 = heap.GetHeapVariable<float>(parameterAddresses[2]);
-            var heap3 = heap.GetHeapVariable<float>(parameterAddresses[3]);
-            var result = UnityEngine.AnimationCurve.Linear(heap0, heap1, heap2, heap3);
+            var timeStart = heap.GetHeapVariable<float>(parameterAddresses[0]);
+            var valueStart = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            var timeEnd = heap.GetHeapVariable<float>(parameterAddresses[2]);
+            var valueEnd = heap.GetHeapVariable<float>(parameterAddresses[3]);
+            var result = UnityEngine.AnimationCurve.Linear(timeStart, valueStart, timeEnd, valueEnd);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
         
@@ -235,25 +235,25 @@ namespace VRC.Udon.Wrapper.Modules
         private void __MoveKey__SystemInt32_UnityEngineKeyframe__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var heap1 = heap.GetHeapVariable<Keyframe>(parameterAddresses[2]);
-            var result = instance.MoveKey(heap0, heap1);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var key = heap.GetHeapVariable<Keyframe>(parameterAddresses[2]);
+            var result = instance.MoveKey(index, key);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
         
         private void __RemoveKey__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            instance.RemoveKey(heap0);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            instance.RemoveKey(index);
         }
         
         private void __SmoothTangents__SystemInt32_SystemSingle__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var heap1 = heap.GetHeapVariable<float>(parameterAddresses[2]);
-            instance.SmoothTangents(heap0, heap1);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var weight = heap.GetHeapVariable<float>(parameterAddresses[2]);
+            instance.SmoothTangents(index, weight);
         }
         
         /// <summary>
@@ -270,8 +270,8 @@ namespace VRC.Udon.Wrapper.Modules
         
         private void __ctor__UnityEngineKeyframeArray__UnityEngineAnimationCurve(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var heap0 = heap.GetHeapVariable<Keyframe[]>(parameterAddresses[0]);
-            var result = new AnimationCurve(heap0);
+            var keys = heap.GetHeapVariable<Keyframe[]>(parameterAddresses[0]);
+            var result = new AnimationCurve(keys);
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
@@ -291,8 +291,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_Item__SystemInt32__UnityEngineKeyframe(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = instance[heap0];
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance[index];
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -335,22 +335,22 @@ namespace VRC.Udon.Wrapper.Modules
         private void __set_keys__UnityEngineKeyframeArray__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<Keyframe[]>(parameterAddresses[1]);
-            instance.keys = heap0;
+            var value = heap.GetHeapVariable<Keyframe[]>(parameterAddresses[1]);
+            instance.keys = value;
         }
         
         private void __set_postWrapMode__UnityEngineWrapMode__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<WrapMode>(parameterAddresses[1]);
-            instance.postWrapMode = heap0;
+            var value = heap.GetHeapVariable<WrapMode>(parameterAddresses[1]);
+            instance.postWrapMode = value;
         }
         
         private void __set_preWrapMode__UnityEngineWrapMode__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<AnimationCurve>(parameterAddresses[0]);
-            var heap0 = heap.GetHeapVariable<WrapMode>(parameterAddresses[1]);
-            instance.preWrapMode = heap0;
+            var value = heap.GetHeapVariable<WrapMode>(parameterAddresses[1]);
+            instance.preWrapMode = value;
         }
         
     }

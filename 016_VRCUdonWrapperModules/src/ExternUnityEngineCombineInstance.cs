@@ -108,45 +108,45 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Read as a boxed ValueType so the object methods run without unboxing to the concrete
             // struct.
-            var UnityEngineCombineInstance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
-            var Arg0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
 
             // The argument is filtered before comparison because it is an arbitrary object from
             // script memory and may be an engine object.
-            _filter.ApplyFilter(ref Arg0);
+            _filter.ApplyFilter(ref obj);
             // Equality runs on the boxed struct, so it uses CombineInstance's own Equals against
             // the filtered argument; a non-matching type gives false.
-            bool eq = UnityEngineCombineInstance.Equals(Arg0);
+            bool eq = instance.Equals(obj);
 
             heap.SetHeapVariable(parameterAddresses[2], eq);
         }
         
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
             
-            int hash = UnityEngineCombineInstance.GetHashCode();
+            int hash = instance.GetHashCode();
 
             heap.SetHeapVariable(parameterAddresses[1], hash);
         }
         
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
 
             // Unlike Equals, HashCode and ToString, this reads the receiver as a plain object and
             // filters it before GetType is called on it.
-            _filter.ApplyFilter(ref UnityEngineCombineInstance);
-            var type = UnityEngineCombineInstance.GetType();
+            _filter.ApplyFilter(ref instance);
+            var type = instance.GetType();
 
             heap.SetHeapVariable(parameterAddresses[1], type);
         }
         
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
             
-            string toString = UnityEngineCombineInstance.ToString();
+            string toString = instance.ToString();
 
             heap.SetHeapVariable(parameterAddresses[1], toString);
         }
@@ -157,85 +157,85 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_lightmapScaleOffset__UnityEngineVector4(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             
-            var UnityEngineVector4 = UnityEngineCombineInstance.lightmapScaleOffset;
+            var result = instance.lightmapScaleOffset;
 
-            heap.SetHeapVariable(parameterAddresses[1], UnityEngineVector4);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         private void __get_mesh__UnityEngineMesh(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             
-            var UnityEngineMesh = UnityEngineCombineInstance.mesh;
+            var result = instance.mesh;
             // The mesh leaving the record is filtered before it lands in script memory, matching
             // the filter on the setter side.
-            _filter.ApplyFilter(ref UnityEngineMesh);
-            heap.SetHeapVariable(parameterAddresses[1], UnityEngineMesh);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         private void __get_realtimeLightmapScaleOffset__UnityEngineVector4(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             
-            var UnityEngineVector4 = UnityEngineCombineInstance.realtimeLightmapScaleOffset;
+            var result = instance.realtimeLightmapScaleOffset;
 
-            heap.SetHeapVariable(parameterAddresses[1], UnityEngineVector4);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         private void __get_subMeshIndex__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             
-            var SystemInt32 = UnityEngineCombineInstance.subMeshIndex;
+            var result = instance.subMeshIndex;
 
-            heap.SetHeapVariable(parameterAddresses[1], SystemInt32);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         private void __get_transform__UnityEngineMatrix4x4(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             
-            var UnityEngineMatrix4x4 = UnityEngineCombineInstance.transform;
+            var result = instance.transform;
 
-            heap.SetHeapVariable(parameterAddresses[1], UnityEngineMatrix4x4);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         private void __set_lightmapScaleOffset__UnityEngineVector4__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The record is read by value here, so the setter must store the whole struct back
             // once the field is changed.
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.Vector4>(parameterAddresses[1]);
 
-            UnityEngineCombineInstance.lightmapScaleOffset = value;
+            instance.lightmapScaleOffset = value;
             // CombineInstance is a struct, so the field was set on a local copy; without writing
             // it back to slot 0 the script's value would not change.
-            heap.SetHeapVariable(parameterAddresses[0], UnityEngineCombineInstance);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
         
         private void __set_mesh__UnityEngineMesh__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.Mesh>(parameterAddresses[1]);
 
             // The incoming mesh passes the security filter before it is stored in the record, so
             // an object the filter rejects never reaches the combine data.
             _filter.ApplyFilter(ref value);
-            UnityEngineCombineInstance.mesh = value;
+            instance.mesh = value;
             // Writes the modified copy back into the caller's slot; dropping this line turns the
             // setter into a no-op.
-            heap.SetHeapVariable(parameterAddresses[0], UnityEngineCombineInstance);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
         
         private void __set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.Vector4>(parameterAddresses[1]);
 
-            UnityEngineCombineInstance.realtimeLightmapScaleOffset = value;
-            heap.SetHeapVariable(parameterAddresses[0], UnityEngineCombineInstance);
+            instance.realtimeLightmapScaleOffset = value;
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
         
         /// <summary>
@@ -244,20 +244,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_subMeshIndex__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
 
-            UnityEngineCombineInstance.subMeshIndex = value;
-            heap.SetHeapVariable(parameterAddresses[0], UnityEngineCombineInstance);
+            instance.subMeshIndex = value;
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
         
         private void __set_transform__UnityEngineMatrix4x4__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var UnityEngineCombineInstance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.CombineInstance>(parameterAddresses[0]);
             var value = heap.GetHeapVariable<UnityEngine.Matrix4x4>(parameterAddresses[1]);
 
-            UnityEngineCombineInstance.transform = value;
-            heap.SetHeapVariable(parameterAddresses[0], UnityEngineCombineInstance);
+            instance.transform = value;
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
 
     }

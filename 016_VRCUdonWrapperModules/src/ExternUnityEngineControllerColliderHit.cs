@@ -93,11 +93,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var this1 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref this1);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             var obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj);
-            var __returnValue = this1.Equals(obj);
+            var __returnValue = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], __returnValue);
         }
 

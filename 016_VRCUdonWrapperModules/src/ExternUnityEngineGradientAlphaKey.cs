@@ -95,79 +95,79 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
-            var variable2 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            ((IUdonSecurityFilter)_filter).ApplyFilter(ref variable2);
-            var var0 = variable1.Equals(variable2);
-            heap.SetHeapVariable(parameterAddresses[2], var0);
+            var instance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            ((IUdonSecurityFilter)_filter).ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
-            var var0 = variable1.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            var instance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            ((IUdonSecurityFilter)_filter).ApplyFilter(ref variable1);
-            var var0 = variable1.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            ((IUdonSecurityFilter)_filter).ApplyFilter(ref instance);
+            var result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
-            var var0 = variable1.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            var instance = heap.GetHeapVariable<ValueType>(parameterAddresses[0]);
+            var result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __ctor__SystemSingle_SystemSingle__UnityEngineGradientAlphaKey(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<Single>(parameterAddresses[0]);
-            var variable2 = heap.GetHeapVariable<Single>(parameterAddresses[1]);
-            var var0 = new UnityEngine.GradientAlphaKey(variable1, variable2);
-            heap.SetHeapVariable(parameterAddresses[2], var0);
+            var alpha = heap.GetHeapVariable<Single>(parameterAddresses[0]);
+            var time = heap.GetHeapVariable<Single>(parameterAddresses[1]);
+            var result = new UnityEngine.GradientAlphaKey(alpha, time);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __get_alpha__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
-            var var0 = variable1.alpha;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            var instance = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
+            var result = instance.alpha;
+            heap.SetHeapVariable(parameterAddresses[1], result);
             // The key is unchanged here, yet it is stored back into slot 0 anyway; the getters
             // follow the same read-then-write-back shape as the setters.
-            heap.SetHeapVariable(parameterAddresses[0], variable1);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
 
         private void __set_alpha__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
-            var variable2 = heap.GetHeapVariable<Single>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Single>(parameterAddresses[1]);
             // GradientAlphaKey is a struct, so the change lands only on the local copy; writing it
             // back to slot 0 is what makes the new alpha visible to the script.
-            variable1.alpha = variable2;
-            heap.SetHeapVariable(parameterAddresses[0], variable1);
+            instance.alpha = value;
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
 
         private void __get_time__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
-            var var0 = variable1.time;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
-            heap.SetHeapVariable(parameterAddresses[0], variable1);
+            var instance = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
+            var result = instance.time;
+            heap.SetHeapVariable(parameterAddresses[1], result);
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
 
         private void __set_time__SystemSingle(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var variable1 = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
-            var variable2 = heap.GetHeapVariable<Single>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Single>(parameterAddresses[1]);
             // Same as the alpha setter: without the write-back to slot 0 the modified copy is
             // discarded and the script's key keeps its old time.
-            variable1.time = variable2;
-            heap.SetHeapVariable(parameterAddresses[0], variable1);
+            instance.time = value;
+            heap.SetHeapVariable(parameterAddresses[0], instance);
         }
     }
 }
