@@ -19,17 +19,17 @@ namespace VRC.SDK3.Dynamics.Contact
             // the buffer is counted.
             yield return ScanAvatarForComponentsOfType(avatarObject, contactBuffer);
             int total = contactBuffer.Count;
-            int constraintCount = 0;
+            int contactCount = 0;
             // Contacts marked localOnly count only toward contactCompleteCount; five contacts with
             // two localOnly give contactCount 3 and contactCompleteCount 5.
-            foreach (ContactBase it in contactBuffer)
+            foreach (ContactBase contact in contactBuffer)
             {
-                if (!it.localOnly)
+                if (!contact.localOnly)
                 {
-                    ++constraintCount;
+                    ++contactCount;
                 }
             }
-            perfStats.contactCount = constraintCount;
+            perfStats.contactCount = contactCount;
             perfStats.contactCompleteCount = total;
         }
     }
