@@ -34,11 +34,11 @@ namespace VRC.SDK3.Dynamics.PhysBone
             // Shape
             EditorGUILayout.LabelField("Shape", EditorStyles.boldLabel);
             EditorGUI.indentLevel++;
-            var prop = serializedObject.FindProperty(nameof(VRCPhysBoneCollider.shapeType));
-            EditorGUILayout.PropertyField(prop);
+            var shapeTypeProp = serializedObject.FindProperty(nameof(VRCPhysBoneCollider.shapeType));
+            EditorGUILayout.PropertyField(shapeTypeProp);
             // Which fields appear depends on the shape; values of fields hidden for the current
             // shape stay serialized.
-            switch ((VRCPhysBoneColliderBase.ShapeType) prop.enumValueIndex)
+            switch ((VRCPhysBoneColliderBase.ShapeType) shapeTypeProp.enumValueIndex)
             {
                 case VRCPhysBoneColliderBase.ShapeType.Sphere:
                     EditorGUILayout.PropertyField(serializedObject.FindProperty(nameof(VRCPhysBoneCollider.radius)));
@@ -63,9 +63,9 @@ namespace VRC.SDK3.Dynamics.PhysBone
                     EditorGUILayout.PropertyField(serializedObject.FindProperty(nameof(VRCPhysBoneCollider.height)));
                     EditorGUILayout.PropertyField(serializedObject.FindProperty(nameof(VRCPhysBoneCollider.position)));
                     InspectorUtil.QuaternionAsEulerField(serializedObject.FindProperty(nameof(VRCPhysBoneCollider.rotation)));
-                    var capPlaneProp = serializedObject.FindProperty(nameof(VRCPhysBoneCollider.insideBounds));
-                    EditorGUILayout.PropertyField(capPlaneProp);
-                    if (!capPlaneProp.boolValue)
+                    var capsuleInsideProp = serializedObject.FindProperty(nameof(VRCPhysBoneCollider.insideBounds));
+                    EditorGUILayout.PropertyField(capsuleInsideProp);
+                    if (!capsuleInsideProp.boolValue)
                         EditorGUILayout.PropertyField(serializedObject.FindProperty(nameof(VRCPhysBoneCollider.bonesAsSpheres)));
                     else
                     {
@@ -116,7 +116,7 @@ namespace VRC.SDK3.Dynamics.PhysBone
         }
 
         [DrawGizmo(GizmoType.InSelectionHierarchy)]
-        static void OnDrawGizmos_Active(VRCPhysBoneCollider script, GizmoType gizmoType)
+        static void OnDrawGizmos_InSelectionHierarchy(VRCPhysBoneCollider script, GizmoType gizmoType)
         {
             DrawGizmos(script, false);
         }
