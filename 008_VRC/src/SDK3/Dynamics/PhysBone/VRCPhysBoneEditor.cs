@@ -390,9 +390,7 @@ namespace VRC.SDK3.Dynamics.PhysBone
                 {
                     // An empty curve, not null, is how a curve is cleared. Every check here treats
                     // length 0 as absent.
-                    UnityEngine.AnimationCurve curve = new UnityEngine.AnimationCurve();
-
-                    curveParamProp.animationCurveValue = curve;
+                    curveParamProp.animationCurveValue = new UnityEngine.AnimationCurve();
                 }
                 
                 UnityEditor.EditorGUILayout.EndHorizontal();
@@ -557,16 +555,16 @@ namespace VRC.SDK3.Dynamics.PhysBone
 
         private void DrawPermission(string mainProperty, string filterProperty, bool showContentTypes, VRC.Dynamics.DynamicsUsage componentUsage)
         {
-            UnityEditor.SerializedProperty collisionProperty = base.serializedObject.FindProperty(mainProperty);
-            UnityEditor.SerializedProperty collisionFilterProperty = base.serializedObject.FindProperty(filterProperty);
-            UnityEditor.SerializedProperty filterAllowSelfProperty = collisionFilterProperty.FindPropertyRelative("allowSelf");
-            UnityEditor.SerializedProperty filterAllowOthersProperty = collisionFilterProperty.FindPropertyRelative("allowOthers");
+            UnityEditor.SerializedProperty permissionProperty = base.serializedObject.FindProperty(mainProperty);
+            UnityEditor.SerializedProperty permissionFilterProperty = base.serializedObject.FindProperty(filterProperty);
+            UnityEditor.SerializedProperty filterAllowSelfProperty = permissionFilterProperty.FindPropertyRelative("allowSelf");
+            UnityEditor.SerializedProperty filterAllowOthersProperty = permissionFilterProperty.FindPropertyRelative("allowOthers");
 
-            UnityEditor.EditorGUILayout.PropertyField(collisionProperty, new UnityEngine.GUILayoutOption[0]);
+            UnityEditor.EditorGUILayout.PropertyField(permissionProperty, new UnityEngine.GUILayoutOption[0]);
 
-            // Filter fields are shown only when the permission enum is at index 2. Other indices
-            // show only the main field.
-            if (collisionProperty.enumValueIndex == 2)
+            // Filter fields are shown only when the permission is Filtered. Other values show
+            // only the main field.
+            if (permissionProperty.enumValueIndex == (int)VRC.Dynamics.VRCPhysBoneBase.PermissionType.Filtered)
             {
                 UnityEditor.EditorGUI.indentLevel++;
 
@@ -574,7 +572,7 @@ namespace VRC.SDK3.Dynamics.PhysBone
 
                 if (showContentTypes)
                 {
-                    UnityEditor.SerializedProperty filterContentTypesProperty = collisionFilterProperty.FindPropertyRelative("contentTypes");
+                    UnityEditor.SerializedProperty filterContentTypesProperty = permissionFilterProperty.FindPropertyRelative("contentTypes");
                     filterContentTypesValue = filterContentTypesProperty.enumValueFlag;
                     UnityEditor.EditorGUILayout.PropertyField(filterContentTypesProperty);
                 }
@@ -585,9 +583,9 @@ namespace VRC.SDK3.Dynamics.PhysBone
                     filterContentTypesValue = -1;
                 }
 
-                // Self/others options apply only to avatars, and only when the lowest content-type
-                // bit is set.
-                if (componentUsage == VRC.Dynamics.DynamicsUsage.Avatar && (filterContentTypesValue & 1) != 0)
+                // Self/others options apply only to avatars, and only when the LocomotionAvatars
+                // content type is set.
+                if (componentUsage == VRC.Dynamics.DynamicsUsage.Avatar && (filterContentTypesValue & (int)VRC.Dynamics.DynamicsContentType.LocomotionAvatars) != 0)
                 {
                     UnityEditor.EditorGUILayout.PropertyField(filterAllowSelfProperty);
 
