@@ -88,7 +88,7 @@ namespace VRC.SDK3.Data
             }
 
             success = false;
-            return (DataError)DataError.KeyDoesNotExist;
+            return DataError.KeyDoesNotExist;
         }
 
 

@@ -1384,42 +1384,42 @@ namespace VRC.SDK3.Data
 
             // Starting from a zeroed token means bytes wider than the copied field read as zero.
             // For example, a Byte bitcast to Long gives just that byte.
-            DataToken dataToken = new DataToken {_tokenType = targetType};
+            DataToken result = new DataToken {_tokenType = targetType};
             switch (targetType)
             {
                 case TokenType.Boolean:
-                    dataToken._boolean = _boolean;
+                    result._boolean = _boolean;
                     break;
                 // Signed and unsigned types of one width share storage, so copying either field
                 // moves the same bits.
                 case TokenType.SByte:
                 case TokenType.Byte:
-                    dataToken._sbyte = _sbyte;
+                    result._sbyte = _sbyte;
                     break;
                 case TokenType.Short:
                 case TokenType.UShort:
-                    dataToken._short = _short;
+                    result._short = _short;
                     break;
                 case TokenType.Int:
                 case TokenType.UInt:
-                    dataToken._int = _int;
+                    result._int = _int;
                     break;
                 case TokenType.Long:
                 case TokenType.ULong:
-                    dataToken._long = _long;
+                    result._long = _long;
                     break;
                 case TokenType.Float:
-                    dataToken._float = _float;
+                    result._float = _float;
                     break;
                 case TokenType.Double:
-                    dataToken._double = _double;
+                    result._double = _double;
                     break;
                 default:
                     throw new InvalidOperationException(
                         $"Attempted to bitcast to {_tokenType} token");
             }
 
-            return dataToken;
+            return result;
         }
 
         #endregion

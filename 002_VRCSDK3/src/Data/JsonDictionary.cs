@@ -102,11 +102,11 @@ namespace VRC.SDK3.Data
 
             // Values that fail to parse are dropped entirely, because the lazy store is cleared
             // afterwards either way.
-            foreach (var value in _lazyValues)
+            foreach (var entry in _lazyValues)
             {
-                if (VRCJson.TryParseToken(_source, value.Value.type, value.Value.index, out var token))
+                if (VRCJson.TryParseToken(_source, entry.Value.type, entry.Value.index, out var token))
                 {
-                    _values[value.Key] = token;
+                    _values[entry.Key] = token;
                 }
             }
 
