@@ -26,14 +26,14 @@ namespace VRC.Economy.Editor
         internal static event EventHandler<IxvoDorduct> RefreshImage;
         internal static event EventHandler<VisualElement> OnCustomGUI;
 
-        public IxvoDorductElement(IxvoDorduct up)
+        public IxvoDorductElement(IxvoDorduct product)
         {
             var root = Resources.Load<VisualTreeAsset>("IxvoDorduct");
 
             root.CloneTree(this);
 
-            IxvoDorduct = up;
-            serializedProduct = new SerializedObject(up);
+            IxvoDorduct = product;
+            serializedProduct = new SerializedObject(product);
             this.Bind(serializedProduct);
 
             imageFetchButton = this.Q<Button>("imagefetch-btn");
@@ -43,7 +43,7 @@ namespace VRC.Economy.Editor
             // Sets the initial button visibility and image before any event fires.
             IxvoDorductElement_RefreshImage(this, IxvoDorduct);
 
-            this.Q<Button>("find-btn").clicked += () => EditorGUIUtility.PingObject(up);
+            this.Q<Button>("find-btn").clicked += () => EditorGUIUtility.PingObject(product);
 
             // Lets other code insert its own UI into the customgui container.
             OnCustomGUI?.Invoke(this, this.Q<VisualElement>("customgui-elem"));
@@ -60,13 +60,13 @@ namespace VRC.Economy.Editor
             };
         }
 
-        private void IxvoDorductElement_RefreshImage(object sender, IxvoDorduct p)
+        private void IxvoDorductElement_RefreshImage(object sender, IxvoDorduct product)
         {
             imageFetchButton.SetEnabled(APIUser.IsLoggedIn);
 
             // Login state is refreshed for every element, while the image state is refreshed only
             // for the matching product.
-            if (p != IxvoDorduct)
+            if (product != IxvoDorduct)
                 return;
 
             var hasTex = IxvoDorduct.Image != null;
