@@ -217,10 +217,10 @@ namespace VRC.SDK3.Dynamics.PhysBone {
                         for (int i = 0; i < keyframes.Length; i++) {
                             // Spreads t evenly from 0 to 1; with 10 keys the step is 1/9.
                             float org_t = ((float)i) / (float)(keyframes.Length - 1);
-                            float dbamp = dynamicBone.dampingDistrib.Evaluate(org_t);
+                            float dampingCurveValue = dynamicBone.dampingDistrib.Evaluate(org_t);
                             // Spring equals 1 minus damping times the curve value; damping 0.2
                             // with curve value 1 gives 0.8.
-                            Keyframe kf = new Keyframe(org_t, 1f - dynamicBone.damping * dbamp);
+                            Keyframe kf = new Keyframe(org_t, 1f - dynamicBone.damping * dampingCurveValue);
 
                             keyframes[i] = kf;
                         }
@@ -268,9 +268,9 @@ namespace VRC.SDK3.Dynamics.PhysBone {
                             keyframes[i] = kf;
                         }
 
-                        AnimationCurve ac = new AnimationCurve(keyframes);
-                        SmoothCurve(ac);
-                        pb.maxAngleXCurve = ac;
+                        AnimationCurve maxAngleCurve = new AnimationCurve(keyframes);
+                        SmoothCurve(maxAngleCurve);
+                        pb.maxAngleXCurve = maxAngleCurve;
                     }
                     else {
                         pb.maxAngleX = StiffToMaxAngle.Evaluate(dynamicBone.stiffness);
