@@ -65,200 +65,200 @@ namespace VRC.Udon.Wrapper.Modules
             // Clone gives a shallow copy, so the new array shares any referenced elements with the
             // source. The copy is typed as Object, so it passes the filter before it reaches the
             // script.
-            object _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
-            _filter.ApplyFilter(ref _lv0);
-            heap.SetHeapVariable<System.Object>(parameterAddresses[1], _lv0);
+            object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<System.Object>(parameterAddresses[1], result);
         }
 
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array _lv1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            int _lv2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             // This throws if the destination is too short from the start index, if the index is
             // negative, or if the element types do not match. Nothing is written to the heap, so
             // no result slot is used.
-            _lv0.CopyTo(_lv1, _lv2);
+            instance.CopyTo(array, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array _lv1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            long _lv2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             // A long start index must still fall within the destination's bounds. This overload
             // otherwise behaves like the Int32 one.
-            _lv0.CopyTo(_lv1, _lv2);
+            instance.CopyTo(array, index);
         }
 
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Object _lv0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            System.Object instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // Both operands are filtered before they are compared, so Equals never runs on an
             // unfiltered object.
-            _filter.ApplyFilter(ref _lv0);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
+            _filter.ApplyFilter(ref instance);
+            System.Object obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
             // A null receiver in the first slot throws here and no result is written.
-            bool _lvX = _lv0.Equals(_lv1);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Collections.IEnumerator _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            System.Collections.IEnumerator result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Object _lv0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            System.Object instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // The hash is taken from the filtered object, not from the raw heap value.
-            _filter.ApplyFilter(ref _lv0);
-            int _lvX = _lv0.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Arrays built by this module have one dimension, so only dimension 0 is valid. Any
             // other value throws IndexOutOfRangeException.
-            int _lvX = _lv0.GetLength(_lv1);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            long _lvX = _lv0.GetLongLength(_lv1);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // The lower bound of an array made by the constructor handler is always 0.
-            int _lvX = _lv0.GetLowerBound(_lv1);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Object _lv0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            System.Object instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // GetType runs on the filtered object, so the type reported is that of whatever the
             // filter leaves.
-            _filter.ApplyFilter(ref _lv0);
-            System.Type _lvX = _lv0.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            _filter.ApplyFilter(ref instance);
+            System.Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // For a one-dimensional array of length n the upper bound is n - 1. An empty array
             // gives -1.
-            int _lvX = _lv0.GetUpperBound(_lv1);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Int32[] _lv1 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Int32[] indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
             // The length of the index array must equal the rank of the array, or GetValue throws
             // ArgumentException.
-            System.Object _lvX = _lv0.GetValue(_lv1);
+            System.Object result = instance.GetValue(indices);
             // Every value read out as Object is filtered before it is stored for the script.
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            int _lv2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            int _lv3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // Three indices need a three-dimensional array. On an array from the constructor
             // handler this throws because the rank does not match.
-            System.Object _lvX = _lv0.GetValue(_lv1, _lv2, _lv3);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[4], _lvX);
+            System.Object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            int _lv2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            System.Object _lvX = _lv0.GetValue(_lv1, _lv2);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[3], _lvX);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            System.Object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            System.Object _lvX = _lv0.GetValue(_lv1);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            System.Object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Int64[] _lv1 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Int64[] indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
             // Each long index must fit in the array's bounds. Values outside the Int32 range throw
             // instead of wrapping.
-            System.Object _lvX = _lv0.GetValue(_lv1);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            System.Object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long _lv1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
-            long _lv2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            long _lv3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            System.Object _lvX = _lv0.GetValue(_lv1, _lv2, _lv3);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[4], _lvX);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
+            System.Object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long _lv1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
-            long _lv2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            System.Object _lvX = _lv0.GetValue(_lv1, _lv2);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[3], _lvX);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            System.Object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long _lv1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
-            System.Object _lvX = _lv0.GetValue(_lv1);
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
+            System.Object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Get__SystemInt32__EVNOVANImageTextureInfo(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            TextureInfo[] _lv0 = heap.GetHeapVariable<TextureInfo[]>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            TextureInfo[] instance = heap.GetHeapVariable<TextureInfo[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // A negative index or one at or past the length throws IndexOutOfRangeException before
             // the result slot is written.
-            TextureInfo _lvX = _lv0[_lv1];
-            heap.SetHeapVariable(parameterAddresses[2], _lvX);
+            TextureInfo result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -270,164 +270,164 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             // The incoming value is filtered before it can be stored into the array.
-            _filter.ApplyFilter(ref _lv1);
-            System.Int32[] _lv2 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref value);
+            System.Int32[] indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
             // SetValue throws InvalidCastException if the filtered value cannot be assigned to the
             // element type.
-            _lv0.SetValue(_lv1, _lv2);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            int _lv2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            int _lv3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            int _lv4 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
             // This needs a rank-3 array, like the three-index GetValue.
-            _lv0.SetValue(_lv1, _lv2, _lv3, _lv4);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            int _lv2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            int _lv3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            _lv0.SetValue(_lv1, _lv2, _lv3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            int _lv2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            _lv0.SetValue(_lv1, _lv2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            System.Int64[] _lv2 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
-            _lv0.SetValue(_lv1, _lv2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            System.Int64[] indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            long _lv2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            long _lv3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            long _lv4 = heap.GetHeapVariable<System.Int64>(parameterAddresses[4]);
-            _lv0.SetValue(_lv1, _lv2, _lv3, _lv4);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            long _lv2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            long _lv3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            _lv0.SetValue(_lv1, _lv2, _lv3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array _lv0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Object _lv1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lv1);
-            long _lv2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            _lv0.SetValue(_lv1, _lv2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Object value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __Set__SystemInt32_EVNOVANImageTextureInfo__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            TextureInfo[] _lv0 = heap.GetHeapVariable<TextureInfo[]>(parameterAddresses[0]);
-            int _lv1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            TextureInfo _lv2 = heap.GetHeapVariable<TextureInfo>(parameterAddresses[2]);
+            TextureInfo[] instance = heap.GetHeapVariable<TextureInfo[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            TextureInfo value = heap.GetHeapVariable<TextureInfo>(parameterAddresses[2]);
             // This is a direct typed store. A value of any other type fails at the heap read, not
             // at the store.
-            _lv0[_lv1] = _lv2;
+            instance[index] = value;
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Object _lv0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            System.Object instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // The object is filtered before ToString runs, so the text describes the filtered
             // value.
-            _filter.ApplyFilter(ref _lv0);
-            string _lvX = _lv0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            _filter.ApplyFilter(ref instance);
+            string result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __ctor__SystemInt32__EVNOVANImageTextureInfoArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int _lv0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            int length = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
             // A length of 0 gives an empty array. A negative length throws OverflowException and
             // no array is stored.
-            TextureInfo[] _lv1 = new TextureInfo[_lv0];
-            heap.SetHeapVariable(parameterAddresses[1], _lv1);
+            TextureInfo[] result = new TextureInfo[length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // For any array this is always true, because arrays cannot change length.
-            bool _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // For an ordinary array this is false, so element writes through SetValue and Set are
             // allowed.
-            bool _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // For an ordinary array this is false, so callers cannot rely on it for locking.
-            bool _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // This matches Length for any array that Length can report.
-            long _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            long result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Arrays made by the constructor handler always report rank 1.
-            int _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Object _lvX = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
+            System.Object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
             // SyncRoot is returned as an Object, so it goes through the filter like the other
             // Object results.
-            _filter.ApplyFilter(ref _lvX);
-            heap.SetHeapVariable(parameterAddresses[1], _lvX);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
     }

@@ -187,10 +187,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Object gen_0 = (heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0])).Clone();
-            _filter.ApplyFilter(ref gen_0);
+            Object result = (heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0])).Clone();
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -200,11 +200,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array gen_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array gen_1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            int gen_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
 
-            gen_0.CopyTo(gen_1, gen_2);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -212,11 +212,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array gen_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array gen_1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            Int64 gen_2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            Int64 index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
 
-            gen_0.CopyTo(gen_1, gen_2);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -226,15 +226,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Object gen_0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref gen_0);
+            Object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
 
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            Object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
 
-            Boolean gen_2 = gen_0.Equals(gen_1);
+            Boolean result = instance.Equals(obj);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -242,9 +242,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            IEnumerator gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).GetEnumerator();
+            IEnumerator result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).GetEnumerator();
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -253,12 +253,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Object gen_0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref gen_0);
+            Object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
 
-            Int32 gen_1 = gen_0.GetHashCode();
+            Int32 result = instance.GetHashCode();
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_1);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -267,20 +267,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array gen_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Int32 gen_2 = gen_0.GetLength(gen_1);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Int32 result = instance.GetLength(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array gen_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Int64 gen_2 = gen_0.GetLongLength(gen_1);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Int64 result = instance.GetLongLength(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -288,11 +288,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array gen_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Int32 gen_2 = gen_0.GetLowerBound(gen_1);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Int32 result = instance.GetLowerBound(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -301,12 +301,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Object gen_0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref gen_0);
+            Object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
 
-            System.Type gen_1 = gen_0.GetType();
+            System.Type result = instance.GetType();
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_1);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -314,11 +314,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array gen_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Int32 gen_2 = gen_0.GetUpperBound(gen_1);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Int32 result = instance.GetUpperBound(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -329,12 +329,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            int[] gen_1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            Object gen_2 = gen_0.GetValue(gen_1);
-            _filter.ApplyFilter(ref gen_2);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            Object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -343,14 +343,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int gen_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int gen_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            Object gen_4 = gen_0.GetValue(gen_1, gen_2, gen_3);
-            _filter.ApplyFilter(ref gen_4);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            Object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[4], gen_4);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -358,23 +358,23 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int gen_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            Object gen_3 = gen_0.GetValue(gen_1, gen_2);
-            _filter.ApplyFilter(ref gen_3);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            Object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[3], gen_3);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Object gen_2 = gen_0.GetValue(gen_1);
-            _filter.ApplyFilter(ref gen_2);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -383,45 +383,45 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            long[] gen_1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            Object gen_2 = gen_0.GetValue(gen_1);
-            _filter.ApplyFilter(ref gen_2);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            Object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Int64 gen_1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
-            Int64 gen_2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            Int64 gen_3 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            Object gen_4 = gen_0.GetValue(gen_1, gen_2, gen_3);
-            _filter.ApplyFilter(ref gen_4);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Int64 index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
+            Int64 index2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            Int64 index3 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
+            Object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[4], gen_4);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Int64 gen_1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
-            Int64 gen_2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            Object gen_3 = gen_0.GetValue(gen_1, gen_2);
-            _filter.ApplyFilter(ref gen_3);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Int64 index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
+            Int64 index2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            Object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[3], gen_3);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Int64 gen_1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
-            Object gen_2 = gen_0.GetValue(gen_1);
-            _filter.ApplyFilter(ref gen_2);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Int64 index = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
+            Object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -430,11 +430,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__UnityEngineGradientColorKey(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            UnityEngine.GradientColorKey gen_2 = gen_0[gen_1];
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            UnityEngine.GradientColorKey result = instance[index];
 
-            heap.SetHeapVariable(parameterAddresses[2], gen_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -453,12 +453,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            int[] gen_2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            gen_0.SetValue(gen_1, gen_2);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -467,78 +467,78 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            int gen_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int gen_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int gen_4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            gen_0.SetValue(gen_1, gen_2, gen_3, gen_4);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            int gen_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int gen_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            gen_0.SetValue(gen_1, gen_2, gen_3);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            int gen_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            gen_0.SetValue(gen_1, gen_2);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            long[] gen_2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            gen_0.SetValue(gen_1, gen_2);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            Int64 gen_2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            Int64 gen_3 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            Int64 gen_4 = heap.GetHeapVariable<Int64>(parameterAddresses[4]);
-            gen_0.SetValue(gen_1, gen_2, gen_3, gen_4);
+            Int64 index1 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            Int64 index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
+            Int64 index3 = heap.GetHeapVariable<Int64>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            Int64 gen_2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            Int64 gen_3 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            gen_0.SetValue(gen_1, gen_2, gen_3);
+            Int64 index1 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            Int64 index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            Object gen_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref gen_1);
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            Object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
 
-            Int64 gen_2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            gen_0.SetValue(gen_1, gen_2);
+            Int64 index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -547,10 +547,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_UnityEngineGradientColorKey__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
-            int gen_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            UnityEngine.GradientColorKey gen_2 = heap.GetHeapVariable<UnityEngine.GradientColorKey>(parameterAddresses[2]);
-            gen_0[gen_1] = gen_2;
+            UnityEngine.GradientColorKey[] instance = heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            UnityEngine.GradientColorKey value = heap.GetHeapVariable<UnityEngine.GradientColorKey>(parameterAddresses[2]);
+            instance[index] = value;
         }
 
         /// <summary>
@@ -558,12 +558,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Object gen_0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref gen_0);
+            Object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
 
-            String gen_1 = gen_0.ToString();
+            String result = instance.ToString();
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_1);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -573,37 +573,37 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__UnityEngineGradientColorKeyArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.GradientColorKey[] gen_0 = new UnityEngine.GradientColorKey[heap.GetHeapVariable<Int32>(parameterAddresses[0])];
+            UnityEngine.GradientColorKey[] result = new UnityEngine.GradientColorKey[heap.GetHeapVariable<Int32>(parameterAddresses[0])];
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Boolean gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).IsFixedSize;
+            Boolean result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).IsFixedSize;
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Boolean gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).IsReadOnly;
+            Boolean result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).IsReadOnly;
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Boolean gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).IsSynchronized;
+            Boolean result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).IsSynchronized;
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Int32 gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).Length;
+            Int32 result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).Length;
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -611,9 +611,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Int64 gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).LongLength;
+            Int64 result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).LongLength;
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -621,9 +621,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Int32 gen_0 = (heap.GetHeapVariable<Array>(parameterAddresses[0])).Rank;
+            Int32 result = (heap.GetHeapVariable<Array>(parameterAddresses[0])).Rank;
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -632,10 +632,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Object gen_0 = (heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0])).SyncRoot;
-            _filter.ApplyFilter(ref gen_0);
+            Object result = (heap.GetHeapVariable<UnityEngine.GradientColorKey[]>(parameterAddresses[0])).SyncRoot;
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[1], gen_0);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }
