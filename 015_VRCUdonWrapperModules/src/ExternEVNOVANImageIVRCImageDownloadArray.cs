@@ -166,9 +166,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object obj0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).Clone();
-            _filter.ApplyFilter(ref obj0);
-            heap.SetHeapVariable(parameterAddresses[1], obj0);
+            object result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).Clone();
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -179,10 +179,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            global::System.Array arr1 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
-            int var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            arr0.CopyTo(arr1, var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            global::System.Array array = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
         
         /// <summary>
@@ -191,10 +191,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            global::System.Array arr1 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
-            long var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            arr0.CopyTo(arr1, var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            global::System.Array array = heap.GetHeapVariable<global::System.Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
         
         /// <summary>
@@ -203,12 +203,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref obj0);
-            object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref obj1);
-            bool var2 = obj0.Equals(obj1);
-            heap.SetHeapVariable(parameterAddresses[2], var2);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -217,8 +217,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Collections.IEnumerator var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            global::System.Collections.IEnumerator result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -227,10 +227,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref obj0);
-            int var1 = obj0.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], var1);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -239,18 +239,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var2 = arr0.GetLength(var1);
-            heap.SetHeapVariable(parameterAddresses[2], var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long var2 = arr0.GetLongLength(var1);
-            heap.SetHeapVariable(parameterAddresses[2], var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -258,10 +258,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var2 = arr0.GetLowerBound(var1);
-            heap.SetHeapVariable(parameterAddresses[2], var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -269,10 +269,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref obj0);
-            global::System.Type var1 = obj0.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], var1);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            global::System.Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -281,10 +281,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var2 = arr0.GetUpperBound(var1);
-            heap.SetHeapVariable(parameterAddresses[2], var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -293,11 +293,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int[] var1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object obj2 = arr0.GetValue(var1);
-            _filter.ApplyFilter(ref obj2);
-            heap.SetHeapVariable(parameterAddresses[2], obj2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -306,32 +306,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int var3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object obj4 = arr0.GetValue(var1, var2, var3);
-            _filter.ApplyFilter(ref obj4);
-            heap.SetHeapVariable(parameterAddresses[4], obj4);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
         
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object obj3 = arr0.GetValue(var1, var2);
-            _filter.ApplyFilter(ref obj3);
-            heap.SetHeapVariable(parameterAddresses[3], obj3);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object obj2 = arr0.GetValue(var1);
-            _filter.ApplyFilter(ref obj2);
-            heap.SetHeapVariable(parameterAddresses[2], obj2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -340,41 +340,41 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            long[] var1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object obj2 = arr0.GetValue(var1);
-            _filter.ApplyFilter(ref obj2);
-            heap.SetHeapVariable(parameterAddresses[2], obj2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            long var1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long var3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object obj4 = arr0.GetValue(var1, var2, var3);
-            _filter.ApplyFilter(ref obj4);
-            heap.SetHeapVariable(parameterAddresses[4], obj4);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
         
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            long var1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object obj3 = arr0.GetValue(var1, var2);
-            _filter.ApplyFilter(ref obj3);
-            heap.SetHeapVariable(parameterAddresses[3], obj3);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            long var1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object obj2 = arr0.GetValue(var1);
-            _filter.ApplyFilter(ref obj2);
-            heap.SetHeapVariable(parameterAddresses[2], obj2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -383,10 +383,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__EVNOVANImageIVRCImageDownload(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            VRC.SDK3.Image.IVRCImageDownload[] arr0 = heap.GetHeapVariable<VRC.SDK3.Image.IVRCImageDownload[]>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            VRC.SDK3.Image.IVRCImageDownload var2 = arr0[var1];
-            heap.SetHeapVariable(parameterAddresses[2], var2);
+            VRC.SDK3.Image.IVRCImageDownload[] instance = heap.GetHeapVariable<VRC.SDK3.Image.IVRCImageDownload[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            VRC.SDK3.Image.IVRCImageDownload result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -404,11 +404,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            int[] var2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            arr0.SetValue(var1, var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
         
         /// <summary>
@@ -417,23 +417,23 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            int var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int var3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int var4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            arr0.SetValue(var1, var2, var3, var4);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
         
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            int var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int var3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            arr0.SetValue(var1, var2, var3);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
         
         /// <summary>
@@ -442,50 +442,50 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            int var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            arr0.SetValue(var1, var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
         
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            long[] var2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            arr0.SetValue(var1, var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
         
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            long var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long var3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long var4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            arr0.SetValue(var1, var2, var3, var4);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
         
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            long var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long var3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            arr0.SetValue(var1, var2, var3);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
         
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::System.Array arr0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
-            object var1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref var1);
-            long var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            arr0.SetValue(var1, var2);
+            global::System.Array instance = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
         
         /// <summary>
@@ -494,10 +494,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_EVNOVANImageIVRCImageDownload__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            VRC.SDK3.Image.IVRCImageDownload[] arr0 = heap.GetHeapVariable<VRC.SDK3.Image.IVRCImageDownload[]>(parameterAddresses[0]);
-            int var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            VRC.SDK3.Image.IVRCImageDownload var2 = heap.GetHeapVariable<VRC.SDK3.Image.IVRCImageDownload>(parameterAddresses[2]);
-            arr0[var1] = var2;
+            VRC.SDK3.Image.IVRCImageDownload[] instance = heap.GetHeapVariable<VRC.SDK3.Image.IVRCImageDownload[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            VRC.SDK3.Image.IVRCImageDownload value = heap.GetHeapVariable<VRC.SDK3.Image.IVRCImageDownload>(parameterAddresses[2]);
+            instance[index] = value;
         }
         
         /// <summary>
@@ -505,10 +505,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref obj0);
-            string var1 = obj0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], var1);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -517,9 +517,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__EVNOVANImageIVRCImageDownloadArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int var0 = heap.GetHeapVariable<int>(parameterAddresses[0]);
-            VRC.SDK3.Image.IVRCImageDownload[] var1 = new VRC.SDK3.Image.IVRCImageDownload[var0];
-            heap.SetHeapVariable(parameterAddresses[1], var1);
+            int length = heap.GetHeapVariable<int>(parameterAddresses[0]);
+            VRC.SDK3.Image.IVRCImageDownload[] result = new VRC.SDK3.Image.IVRCImageDownload[length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -527,8 +527,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            bool result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -536,8 +536,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            bool result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -545,14 +545,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            bool result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            int result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -560,8 +560,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            long var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            long result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -569,8 +569,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int var0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable(parameterAddresses[1], var0);
+            int result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -579,9 +579,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object obj0 = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).SyncRoot;
-            _filter.ApplyFilter(ref obj0);
-            heap.SetHeapVariable(parameterAddresses[1], obj0);
+            object result = heap.GetHeapVariable<global::System.Array>(parameterAddresses[0]).SyncRoot;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }

@@ -73,10 +73,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.Clone();
-            _filter.ApplyFilter(ref ret0);
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.Clone();
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -86,18 +86,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-			var0.CopyTo(var1, var2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+			var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+			instance.CopyTo(array, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-			var0.CopyTo(var1, var2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+			var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+			instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -107,19 +107,19 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The untyped read allows any heap value here, not only a Vector3Int array.
-            var var0 = heap.GetHeapVariable(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var0);
-			_filter.ApplyFilter(ref var1);
-			var ret0 = var0.Equals(var1);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable(parameterAddresses[0]);
+			var obj = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref instance);
+			_filter.ApplyFilter(ref obj);
+			var result = instance.Equals(obj);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -127,10 +127,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable(parameterAddresses[0]);
-			_filter.ApplyFilter(ref var0);
-			var ret0 = var0.GetHashCode();
-			heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable(parameterAddresses[0]);
+			_filter.ApplyFilter(ref instance);
+			var result = instance.GetHashCode();
+			heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -139,18 +139,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var ret0 = var0.GetLength(var1);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var result = instance.GetLength(dimension);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var ret0 = var0.GetLongLength(var1);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var result = instance.GetLongLength(dimension);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -158,10 +158,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var ret0 = var0.GetLowerBound(var1);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var result = instance.GetLowerBound(dimension);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -169,10 +169,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable(parameterAddresses[0]);
-			_filter.ApplyFilter(ref var0);
-			var ret0 = var0.GetType();
-			heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable(parameterAddresses[0]);
+			_filter.ApplyFilter(ref instance);
+			var result = instance.GetType();
+			heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -180,10 +180,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var ret0 = var0.GetUpperBound(var1);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var result = instance.GetUpperBound(dimension);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -192,11 +192,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-			var ret0 = var0.GetValue(var1);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+			var result = instance.GetValue(indices);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -205,32 +205,32 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-			var var3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-			var ret0 = var0.GetValue(var1, var2, var3);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[4], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+			var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+			var result = instance.GetValue(index1, index2, index3);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-			var ret0 = var0.GetValue(var1, var2);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[3], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+			var result = instance.GetValue(index1, index2);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var ret0 = var0.GetValue(var1);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var result = instance.GetValue(index);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -238,41 +238,41 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-			var ret0 = var0.GetValue(var1);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+			var result = instance.GetValue(indices);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-			var var3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-			var ret0 = var0.GetValue(var1, var2, var3);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[4], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+			var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+			var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+			var result = instance.GetValue(index1, index2, index3);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-			var ret0 = var0.GetValue(var1, var2);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[3], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+			var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+			var result = instance.GetValue(index1, index2);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-			var ret0 = var0.GetValue(var1);
-			_filter.ApplyFilter(ref ret0);
-			heap.SetHeapVariable(parameterAddresses[2], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+			var result = instance.GetValue(index);
+			_filter.ApplyFilter(ref result);
+			heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
 
@@ -282,13 +282,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__UnityEngineVector3Int(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<UnityEngine.Vector3Int[]>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector3Int[]>(parameterAddresses[0]);
+			var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
 			
-			var ret0 = var0[var1];
+			var result = instance[index];
 			
 			
-            heap.SetHeapVariable(parameterAddresses[2], ret0);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -297,8 +297,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var0.Initialize();
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			instance.Initialize();
         }
 
 
@@ -309,11 +309,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-			var0.SetValue(var1, var2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+			instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -321,71 +321,71 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-			var var3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-			var var4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-			var0.SetValue(var1, var2, var3, var4);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+			var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+			var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+			instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-			var var3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-			var0.SetValue(var1, var2, var3);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+			var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+			instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-			var0.SetValue(var1, var2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+			instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-			var0.SetValue(var1, var2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+			instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-			var var3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-			var var4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-			var0.SetValue(var1, var2, var3, var4);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+			var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+			var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+			instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-			var var3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-			var0.SetValue(var1, var2, var3);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+			var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+			instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable(parameterAddresses[1]);
-			_filter.ApplyFilter(ref var1);
-			var var2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-			var0.SetValue(var1, var2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var value = heap.GetHeapVariable(parameterAddresses[1]);
+			_filter.ApplyFilter(ref value);
+			var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+			instance.SetValue(value, index);
         }
 
 
@@ -396,11 +396,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_UnityEngineVector3Int__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<UnityEngine.Vector3Int[]>(parameterAddresses[0]);
-			var var1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-			var var2 = heap.GetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<UnityEngine.Vector3Int[]>(parameterAddresses[0]);
+			var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+			var value = heap.GetHeapVariable<UnityEngine.Vector3Int>(parameterAddresses[2]);
 			
-			var0[var1] = var2;
+			instance[index] = value;
 			
 			
         }
@@ -410,10 +410,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable(parameterAddresses[0]);
-			_filter.ApplyFilter(ref var0);
-			var ret0 = var0.ToString();
-			heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable(parameterAddresses[0]);
+			_filter.ApplyFilter(ref instance);
+			var result = instance.ToString();
+			heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -422,9 +422,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__UnityEngineVector3IntArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-			var ret0 = new UnityEngine.Vector3Int[var0];
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var length = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+			var result = new UnityEngine.Vector3Int[length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -432,30 +432,30 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.Length;
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -464,16 +464,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.Rank;
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -482,10 +482,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var var0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-			var ret0 = var0.SyncRoot;
-			_filter.ApplyFilter(ref ret0);
-            heap.SetHeapVariable(parameterAddresses[1], ret0);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+			var result = instance.SyncRoot;
+			_filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }
