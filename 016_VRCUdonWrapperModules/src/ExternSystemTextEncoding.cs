@@ -189,15 +189,15 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Static member, so there is no instance slot. Slots 0 to 4 are the arguments in
             // declaration order and slot 5 receives the result.
-            System.Text.Encoding __0 = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.Text.Encoding __1 = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[1]);
-            System.Byte[] __2 = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[2]);
-            System.Int32 __3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            System.Int32 __4 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
+            System.Text.Encoding srcEncoding = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
+            System.Text.Encoding dstEncoding = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[1]);
+            System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[2]);
+            System.Int32 index = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
             // Range, null and decoding exceptions from Encoding.Convert propagate to the VM. The
             // result slot is written only after the call succeeds.
-            System.Byte[] __5 = System.Text.Encoding.Convert(__0, __1, __2, __3, __4);
-            heap.SetHeapVariable(parameterAddresses[5], __5);
+            System.Byte[] result = System.Text.Encoding.Convert(srcEncoding, dstEncoding, bytes, index, count);
+            heap.SetHeapVariable(parameterAddresses[5], result);
         }
 
         /// <summary>
@@ -206,11 +206,11 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Convert__SystemTextEncoding_SystemTextEncoding_SystemByteArray__SystemByteArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Static overload: three argument slots followed by the result in slot 3.
-            System.Text.Encoding __0 = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.Text.Encoding __1 = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[1]);
-            System.Byte[] __2 = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[2]);
-            System.Byte[] __3 = System.Text.Encoding.Convert(__0, __1, __2);
-            heap.SetHeapVariable(parameterAddresses[3], __3);
+            System.Text.Encoding srcEncoding = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
+            System.Text.Encoding dstEncoding = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[1]);
+            System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[2]);
+            System.Byte[] result = System.Text.Encoding.Convert(srcEncoding, dstEncoding, bytes);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -227,8 +227,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The filter may replace value through the ref parameter. Equals sees the filtered
             // value, not the raw heap value.
             _filter.ApplyFilter(ref value);
-            System.Boolean __0 = instance.Equals(value);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Boolean result = instance.Equals(value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -242,8 +242,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // Index and count are passed through as the script gave them. Negative or out-of-range
             // values raise ArgumentOutOfRangeException from the library.
-            System.Int32 __0 = instance.GetByteCount(chars, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.Int32 result = instance.GetByteCount(chars, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.Char[] chars = heap.GetHeapVariable<System.Char[]>(parameterAddresses[1]);
-            System.Int32 __0 = instance.GetByteCount(chars);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Int32 result = instance.GetByteCount(chars);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -267,8 +267,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // Same range rule, applied to string positions instead of array positions.
-            System.Int32 __0 = instance.GetByteCount(s, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.Int32 result = instance.GetByteCount(s, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -278,8 +278,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.String s = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            System.Int32 __0 = instance.GetByteCount(s);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Int32 result = instance.GetByteCount(s);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -298,8 +298,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The output is written into the destination array itself, and only the byte count
             // goes back to the heap. A destination too small from byteIndex onward makes the
             // library throw ArgumentException.
-            System.Int32 __0 = instance.GetBytes(chars, charIndex, charCount, bytes, byteIndex);
-            heap.SetHeapVariable(parameterAddresses[6], __0);
+            System.Int32 result = instance.GetBytes(chars, charIndex, charCount, bytes, byteIndex);
+            heap.SetHeapVariable(parameterAddresses[6], result);
         }
 
         /// <summary>
@@ -311,8 +311,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Char[] chars = heap.GetHeapVariable<System.Char[]>(parameterAddresses[1]);
             System.Int32 index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            System.Byte[] __0 = instance.GetBytes(chars, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.Byte[] result = instance.GetBytes(chars, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -322,8 +322,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.Char[] chars = heap.GetHeapVariable<System.Char[]>(parameterAddresses[1]);
-            System.Byte[] __0 = instance.GetBytes(chars);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Byte[] result = instance.GetBytes(chars);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -339,8 +339,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 charCount = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[4]);
             System.Int32 byteIndex = heap.GetHeapVariable<System.Int32>(parameterAddresses[5]);
-            System.Int32 __0 = instance.GetBytes(s, charIndex, charCount, bytes, byteIndex);
-            heap.SetHeapVariable(parameterAddresses[6], __0);
+            System.Int32 result = instance.GetBytes(s, charIndex, charCount, bytes, byteIndex);
+            heap.SetHeapVariable(parameterAddresses[6], result);
         }
 
         /// <summary>
@@ -352,8 +352,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.String s = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
             System.Int32 index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            System.Byte[] __0 = instance.GetBytes(s, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.Byte[] result = instance.GetBytes(s, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -363,8 +363,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.String s = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            System.Byte[] __0 = instance.GetBytes(s);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Byte[] result = instance.GetBytes(s);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -376,8 +376,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[1]);
             System.Int32 index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            System.Int32 __0 = instance.GetCharCount(bytes, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.Int32 result = instance.GetCharCount(bytes, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -387,8 +387,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[1]);
-            System.Int32 __0 = instance.GetCharCount(bytes);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Int32 result = instance.GetCharCount(bytes);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -406,8 +406,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 charIndex = heap.GetHeapVariable<System.Int32>(parameterAddresses[5]);
             // A char array too short from charIndex onward makes the library throw
             // ArgumentException, and the count slot is left unset.
-            System.Int32 __0 = instance.GetChars(bytes, byteIndex, byteCount, chars, charIndex);
-            heap.SetHeapVariable(parameterAddresses[6], __0);
+            System.Int32 result = instance.GetChars(bytes, byteIndex, byteCount, chars, charIndex);
+            heap.SetHeapVariable(parameterAddresses[6], result);
         }
 
         /// <summary>
@@ -419,8 +419,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[1]);
             System.Int32 index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            System.Char[] __0 = instance.GetChars(bytes, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.Char[] result = instance.GetChars(bytes, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -430,8 +430,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[1]);
-            System.Char[] __0 = instance.GetChars(bytes);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Char[] result = instance.GetChars(bytes);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -441,8 +441,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             // The hash of the Encoding object, usable to compare encodings within this process.
-            System.Int32 __0 = instance.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.Int32 result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -454,8 +454,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 charCount = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Worst-case size for charCount chars. A negative charCount, or one large enough that
             // the result would overflow Int32, throws ArgumentOutOfRangeException.
-            System.Int32 __0 = instance.GetMaxByteCount(charCount);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Int32 result = instance.GetMaxByteCount(charCount);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -467,8 +467,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 byteCount = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // Worst-case char count for byteCount bytes, with the same negative and overflow rule
             // as GetMaxByteCount.
-            System.Int32 __0 = instance.GetMaxCharCount(byteCount);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Int32 result = instance.GetMaxCharCount(byteCount);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -479,8 +479,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             // The result can be an empty array for encodings that emit no preamble. A script must
             // not treat an empty result as a failure.
-            System.Byte[] __0 = instance.GetPreamble();
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.Byte[] result = instance.GetPreamble();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -494,8 +494,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 count = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // Bytes that cannot be decoded become replacement characters under the default decoder
             // fallback, so this returns a string rather than throwing.
-            System.String __0 = instance.GetString(bytes, index, count);
-            heap.SetHeapVariable(parameterAddresses[4], __0);
+            System.String result = instance.GetString(bytes, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -505,8 +505,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             System.Byte[] bytes = heap.GetHeapVariable<System.Byte[]>(parameterAddresses[1]);
-            System.String __0 = instance.GetString(bytes);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.String result = instance.GetString(bytes);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -520,8 +520,8 @@ namespace VRC.Udon.Wrapper.Modules
             // A null receiver remaining after the filter makes GetType throw
             // NullReferenceException.
             _filter.ApplyFilter(ref instance);
-            System.Type __0 = instance.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -530,8 +530,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __IsAlwaysNormalized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.Boolean __0 = instance.IsAlwaysNormalized();
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.Boolean result = instance.IsAlwaysNormalized();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -543,8 +543,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The enum is read straight from the heap. An undefined NormalizationForm value is
             // handed to the library unchanged.
             System.Text.NormalizationForm form = heap.GetHeapVariable<System.Text.NormalizationForm>(parameterAddresses[1]);
-            System.Boolean __0 = instance.IsAlwaysNormalized(form);
-            heap.SetHeapVariable(parameterAddresses[2], __0);
+            System.Boolean result = instance.IsAlwaysNormalized(form);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -556,8 +556,8 @@ namespace VRC.Udon.Wrapper.Modules
             // dispatch to an override on whatever type the slot holds.
             System.Object instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             _filter.ApplyFilter(ref instance);
-            System.String __0 = instance.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.String result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -566,8 +566,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_ASCII__SystemTextEncoding(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Static getters take no input, so the single slot, slot 0, is the result.
-            System.Text.Encoding __0 = System.Text.Encoding.ASCII;
-            heap.SetHeapVariable(parameterAddresses[0], __0);
+            System.Text.Encoding result = System.Text.Encoding.ASCII;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -575,8 +575,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_BigEndianUnicode__SystemTextEncoding(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Text.Encoding __0 = System.Text.Encoding.BigEndianUnicode;
-            heap.SetHeapVariable(parameterAddresses[0], __0);
+            System.Text.Encoding result = System.Text.Encoding.BigEndianUnicode;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -585,8 +585,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_BodyName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.String __0 = instance.BodyName;
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.String result = instance.BodyName;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -595,8 +595,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_EncodingName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.String __0 = instance.EncodingName;
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.String result = instance.EncodingName;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -605,8 +605,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_HeaderName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.String __0 = instance.HeaderName;
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.String result = instance.HeaderName;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -617,8 +617,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
             // IsReadOnly is not virtual, but a null receiver still throws here before anything is
             // written.
-            System.Boolean __0 = instance.IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.Boolean result = instance.IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -627,8 +627,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_IsSingleByte__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.Boolean __0 = instance.IsSingleByte;
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.Boolean result = instance.IsSingleByte;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -636,8 +636,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_UTF32__SystemTextEncoding(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Text.Encoding __0 = System.Text.Encoding.UTF32;
-            heap.SetHeapVariable(parameterAddresses[0], __0);
+            System.Text.Encoding result = System.Text.Encoding.UTF32;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -645,8 +645,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_UTF8__SystemTextEncoding(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Text.Encoding __0 = System.Text.Encoding.UTF8;
-            heap.SetHeapVariable(parameterAddresses[0], __0);
+            System.Text.Encoding result = System.Text.Encoding.UTF8;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -654,8 +654,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Unicode__SystemTextEncoding(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Text.Encoding __0 = System.Text.Encoding.Unicode;
-            heap.SetHeapVariable(parameterAddresses[0], __0);
+            System.Text.Encoding result = System.Text.Encoding.Unicode;
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -664,8 +664,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_WebName__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Text.Encoding instance = heap.GetHeapVariable<System.Text.Encoding>(parameterAddresses[0]);
-            System.String __0 = instance.WebName;
-            heap.SetHeapVariable(parameterAddresses[1], __0);
+            System.String result = instance.WebName;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }

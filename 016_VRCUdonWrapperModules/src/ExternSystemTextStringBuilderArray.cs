@@ -57,315 +57,315 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __Clone__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Clone();
             // Clone is shallow, so the copy shares the same StringBuilder instances as the source.
             // Changing a builder through either array is visible in both.
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            // This throws if the destination is too short from index __2 onward, or if its element
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            // This throws if the destination is too short from index onward, or if its element
             // type cannot hold StringBuilder.
-            __0.CopyTo(__1, __2);
+            instance.CopyTo(array, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             // The Int64 index must still fall within the destination's bounds, or the call throws.
-            __0.CopyTo(__1, __2);
+            instance.CopyTo(array, index);
         }
 
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // Both operands pass through the filter before the comparison, so the comparison only
             // sees filtered values. If the first operand is null, the Equals call throws.
-            _filter.ApplyFilter(ref __0);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
+            _filter.ApplyFilter(ref instance);
+            var obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
             // For arrays this is reference equality. Two clones with equal contents compare false.
-            var __temp_1 = __0.Equals(__1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetHashCode__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __0);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             // The hash is taken from the filtered value. For an array it is a reference hash, not
             // one based on contents.
-            var __temp_1 = __0.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // For a one-dimensional array only dimension 0 is valid. Any other value throws
             // IndexOutOfRangeException.
-            var __temp_1 = __0.GetLength(__1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __temp_1 = __0.GetLongLength(__1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // For arrays made by the ctor signature this is always 0.
-            var __temp_1 = __0.GetLowerBound(__1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetType__SystemType(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // The filter runs first, so the reported type is that of the filtered value.
-            _filter.ApplyFilter(ref __0);
-            var __temp_1 = __0.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // This returns the length minus 1. For example, length 5 gives 4, and an empty array
             // gives -1.
-            var __temp_1 = __0.GetUpperBound(__1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
             // The index array's length must equal the array's rank. For a one-dimensional array
             // that means exactly one element.
-            var __temp_1 = __0.GetValue(__1);
+            var result = instance.GetValue(indices);
             // The element is filtered before it is written back to the heap, because GetValue
             // returns it as an untyped object.
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var __3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // Three indices only work on a three-dimensional array. On a one-dimensional array
             // this throws ArgumentException.
-            var __temp_1 = __0.GetValue(__1, __2, __3);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[4], __temp_1);
+            var result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             // Two indices require a two-dimensional array, or the call throws ArgumentException.
-            var __temp_1 = __0.GetValue(__1, __2);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[3], __temp_1);
+            var result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __temp_1 = __0.GetValue(__1);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
             // Each Int64 index must fit the array's bounds. Values beyond the Int32 range throw
             // ArgumentOutOfRangeException.
-            var __temp_1 = __0.GetValue(__1);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            var __3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            var __temp_1 = __0.GetValue(__1, __2, __3);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[4], __temp_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            var __temp_1 = __0.GetValue(__1, __2);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[3], __temp_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
             // The Int64 index is checked against the bounds the same way as the Int32 form. Out of
             // range, it throws.
-            var __temp_1 = __0.GetValue(__1);
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Get__SystemInt32__SystemTextStringBuilder(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Text.StringBuilder[]>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Text.StringBuilder[]>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             // A typed indexer: out-of-range indices throw IndexOutOfRangeException, and an unset
             // slot yields null.
-            var __temp_1 = __0[__1];
-            heap.SetHeapVariable(parameterAddresses[2], __temp_1);
+            var result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Initialize__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             // StringBuilder is a reference type, so Initialize leaves every element unchanged.
-            __0.Initialize();
+            instance.Initialize();
         }
 
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             // The value is filtered before it is stored. A non-null value that is not a
             // StringBuilder makes SetValue throw InvalidCastException.
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
             // The index array's length must equal the array's rank.
-            __0.SetValue(__1, __2);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var __3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            var __4 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
             // This requires a three-dimensional array, or it throws ArgumentException.
-            __0.SetValue(__1, __2, __3, __4);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var __3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             // This requires a two-dimensional array, or it throws ArgumentException.
-            __0.SetValue(__1, __2, __3);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            __0.SetValue(__1, __2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
-            __0.SetValue(__1, __2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            var __3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            var __4 = heap.GetHeapVariable<System.Int64>(parameterAddresses[4]);
-            __0.SetValue(__1, __2, __3, __4);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            var __3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            __0.SetValue(__1, __2, __3);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __1);
-            var __2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             // Out-of-range Int64 indices throw, as in the Int32 form.
-            __0.SetValue(__1, __2);
+            instance.SetValue(value, index);
         }
 
         private void __Set__SystemInt32_SystemTextStringBuilder__SystemVoid(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Text.StringBuilder[]>(parameterAddresses[0]);
-            var __1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __2 = heap.GetHeapVariable<System.Text.StringBuilder>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<System.Text.StringBuilder[]>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<System.Text.StringBuilder>(parameterAddresses[2]);
             // Null is accepted and clears the slot. The array keeps a reference to the builder, so
             // later appends through that builder show up through the array.
-            __0[__1] = __2;
+            instance[index] = value;
         }
 
         private void __ToString__SystemString(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __0 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // The filter runs before ToString, so the text comes from the filtered value. A null
             // value throws.
-            _filter.ApplyFilter(ref __0);
-            var __temp_1 = __0.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -374,61 +374,61 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__SystemTextStringBuilderArray(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __temp_0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            var length = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
             // The array starts with every element null, and a length of 0 gives an empty array. A
             // negative length throws OverflowException, and nothing is written to the result slot.
-            var __temp_1 = new System.Text.StringBuilder[__temp_0];
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = new System.Text.StringBuilder[length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // For any array this is true, because an array's length is fixed once it is created.
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // For an ordinary array this is false, since its elements can be replaced.
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // Length counts every element across all dimensions. LongLength gives the same count
             // as Int64.
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_LongLength__SystemInt64(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
             // For an array made by the ctor signature this is 1.
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __temp_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
+            var result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
             // For an array the sync root is the array itself, and it is filtered before being
             // handed back to the script.
-            _filter.ApplyFilter(ref __temp_1);
-            heap.SetHeapVariable(parameterAddresses[1], __temp_1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }
