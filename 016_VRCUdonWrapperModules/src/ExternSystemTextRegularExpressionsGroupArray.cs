@@ -165,8 +165,8 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var result = temp_0.Clone();
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.Clone();
             // The clone is typed as object, so it is screened like any other object returned to
             // the script.
             _filter.ApplyFilter(ref result);
@@ -183,10 +183,10 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var temp_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            temp_0.CopyTo(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
         
         #endregion
@@ -195,10 +195,10 @@ using VRC.Udon.Common.Interfaces;
         
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var temp_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            temp_0.CopyTo(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
         
         #endregion
@@ -211,11 +211,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref temp_0);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var result = temp_0.Equals(temp_1);
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var obj = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -228,8 +228,8 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var result = temp_0.GetEnumerator();
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
@@ -242,9 +242,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref temp_0);
-            var result = temp_0.GetHashCode();
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
@@ -258,9 +258,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = temp_0.GetLength(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -270,9 +270,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = temp_0.GetLongLength(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetLongLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -286,9 +286,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = temp_0.GetLowerBound(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetLowerBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -302,9 +302,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref temp_0);
-            var result = temp_0.GetType();
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
@@ -314,9 +314,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = temp_0.GetUpperBound(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetUpperBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
@@ -330,11 +330,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
             // The element comes back as object and is filtered before storage, because this
             // overload is not limited to Group by its type.
-            var result = temp_0.GetValue(temp_1);
+            var result = instance.GetValue(indices);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -349,11 +349,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var temp_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var temp_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var result = temp_0.GetValue(temp_1, temp_2, temp_3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
@@ -367,10 +367,10 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var temp_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var result = temp_0.GetValue(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
@@ -381,9 +381,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = temp_0.GetValue(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -398,9 +398,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            var result = temp_0.GetValue(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -411,11 +411,11 @@ using VRC.Udon.Common.Interfaces;
         
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var temp_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var temp_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var result = temp_0.GetValue(temp_1, temp_2, temp_3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
@@ -426,10 +426,10 @@ using VRC.Udon.Common.Interfaces;
         
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var temp_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var result = temp_0.GetValue(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
@@ -440,9 +440,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var result = temp_0.GetValue(temp_1);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -459,12 +459,12 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __Get__SystemInt32__SystemTextRegularExpressionsGroup(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var array = heap.GetHeapVariable<System.Text.RegularExpressions.Group[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Text.RegularExpressions.Group[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
-            var value = array[index];
+            var result = instance[index];
             
-            heap.SetHeapVariable(parameterAddresses[2], value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         
         #endregion
@@ -477,8 +477,8 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            temp_0.Initialize();
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
         
         #endregion
@@ -491,11 +491,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            temp_0.SetValue(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
         
         #endregion
@@ -508,13 +508,13 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var temp_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var temp_4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            temp_0.SetValue(temp_1, temp_2, temp_3, temp_4);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
         
         #endregion
@@ -523,12 +523,12 @@ using VRC.Udon.Common.Interfaces;
         
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var temp_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            temp_0.SetValue(temp_1, temp_2, temp_3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
         
         #endregion
@@ -541,11 +541,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            temp_0.SetValue(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
         
         #endregion
@@ -554,11 +554,11 @@ using VRC.Udon.Common.Interfaces;
         
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            temp_0.SetValue(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
         
         #endregion
@@ -567,13 +567,13 @@ using VRC.Udon.Common.Interfaces;
         
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var temp_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var temp_4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            temp_0.SetValue(temp_1, temp_2, temp_3, temp_4);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
         
         #endregion
@@ -582,12 +582,12 @@ using VRC.Udon.Common.Interfaces;
         
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var temp_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            temp_0.SetValue(temp_1, temp_2, temp_3);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
         
         #endregion
@@ -600,11 +600,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var temp_1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref temp_1);
-            var temp_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            temp_0.SetValue(temp_1, temp_2);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
         
         #endregion
@@ -618,11 +618,11 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __Set__SystemInt32_SystemTextRegularExpressionsGroup__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var array = heap.GetHeapVariable<System.Text.RegularExpressions.Group[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Text.RegularExpressions.Group[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             var value = heap.GetHeapVariable<System.Text.RegularExpressions.Group>(parameterAddresses[2]);
             
-            array[index] = value;
+            instance[index] = value;
         }
         
         #endregion
@@ -635,9 +635,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref temp_0);
-            var result = temp_0.ToString();
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.ToString();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
@@ -653,8 +653,8 @@ using VRC.Udon.Common.Interfaces;
         private void __ctor__SystemInt32__SystemTextRegularExpressionsGroupArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
-            var array = new System.Text.RegularExpressions.Group[length];
-            heap.SetHeapVariable(parameterAddresses[1], array);
+            var result = new System.Text.RegularExpressions.Group[length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -666,9 +666,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -677,9 +677,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -688,9 +688,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -703,9 +703,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.Length;
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -718,9 +718,9 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -729,9 +729,9 @@ using VRC.Udon.Common.Interfaces;
         
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.Rank;
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion
@@ -744,10 +744,10 @@ using VRC.Udon.Common.Interfaces;
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var temp_0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var val = temp_0.SyncRoot;
-            _filter.ApplyFilter(ref val);
-            heap.SetHeapVariable(parameterAddresses[1], val);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.SyncRoot;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         
         #endregion

@@ -61,11 +61,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __result = __sref_0.Clone();
-            _filter.ApplyFilter(ref __result);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.Clone();
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[1], __result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -74,18 +74,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __sref_0.CopyTo(__sref_1, __sref_2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            __sref_0.CopyTo(__sref_1, __sref_2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -94,13 +94,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            object __input_0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __input_0);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __result = __input_0.Equals(__input_1);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            var result = instance.Equals(obj);
 
-            heap.SetHeapVariable(parameterAddresses[2], __result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -109,10 +109,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Collections.IEnumerator __returnValue = __sref_0.GetEnumerator();
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Collections.IEnumerator result = instance.GetEnumerator();
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -120,11 +120,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            object __input_0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __input_0);
-            var __result = __input_0.GetHashCode();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetHashCode();
 
-            heap.SetHeapVariable(parameterAddresses[1], __result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -133,29 +133,29 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __returnValue = __sref_0.GetLength(__sref_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long __returnValue = __sref_0.GetLongLength(__sref_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLowerBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __returnValue = __sref_0.GetLowerBound(__sref_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -164,20 +164,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            object __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __instance);
-            var __result = __instance.GetType();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetType();
 
-            heap.SetHeapVariable(parameterAddresses[1], __result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetUpperBound__SystemInt32__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __returnValue = __sref_0.GetUpperBound(__sref_1);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -186,12 +186,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
-            object __returnValue = __sref_0.GetValue(__sref_1);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -200,35 +200,35 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __sref_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object __returnValue = __sref_0.GetValue(__sref_1, __sref_2, __sref_3);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[4], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object __returnValue = __sref_0.GetValue(__sref_1, __sref_2);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object __returnValue = __sref_0.GetValue(__sref_1);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -237,45 +237,45 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
-            object __returnValue = __sref_0.GetValue(__sref_1);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __sref_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object __returnValue = __sref_0.GetValue(__sref_1, __sref_2, __sref_3);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[4], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object __returnValue = __sref_0.GetValue(__sref_1, __sref_2);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object __returnValue = __sref_0.GetValue(__sref_1);
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -285,11 +285,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__SystemTextRegularExpressionsGroupCollection(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Text.RegularExpressions.GroupCollection[]>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __elem_2 = __sref_0[__sref_1];
+            var instance = heap.GetHeapVariable<System.Text.RegularExpressions.GroupCollection[]>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance[index];
 
-            heap.SetHeapVariable(parameterAddresses[2], __elem_2);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -297,8 +297,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            __sref_0.Initialize();
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -307,11 +307,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
-            __sref_0.SetValue(__input_1, __sref_2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -320,71 +320,71 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __sref_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var __sref_4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            __sref_0.SetValue(__input_1, __sref_2, __sref_3, __sref_4);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __sref_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            __sref_0.SetValue(__input_1, __sref_2, __sref_3);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __sref_0.SetValue(__input_1, __sref_2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
-            __sref_0.SetValue(__input_1, __sref_2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __sref_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var __sref_4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            __sref_0.SetValue(__input_1, __sref_2, __sref_3, __sref_4);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var __sref_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            __sref_0.SetValue(__input_1, __sref_2, __sref_3);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __input_1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __input_1);
-            var __sref_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            __sref_0.SetValue(__input_1, __sref_2);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -393,10 +393,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_SystemTextRegularExpressionsGroupCollection__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Text.RegularExpressions.GroupCollection[]>(parameterAddresses[0]);
-            var __sref_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __sref_2 = heap.GetHeapVariable<System.Text.RegularExpressions.GroupCollection>(parameterAddresses[2]);
-            __sref_0[__sref_1] = __sref_2;
+            var instance = heap.GetHeapVariable<System.Text.RegularExpressions.GroupCollection[]>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<System.Text.RegularExpressions.GroupCollection>(parameterAddresses[2]);
+            instance[index] = value;
         }
 
         /// <summary>
@@ -404,11 +404,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            object __instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __instance);
-            var __result = __instance.ToString();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.ToString();
 
-            heap.SetHeapVariable(parameterAddresses[1], __result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -417,34 +417,34 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__SystemTextRegularExpressionsGroupCollectionArray(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-            System.Text.RegularExpressions.GroupCollection[] __returnValue = new System.Text.RegularExpressions.GroupCollection[__sref_0];
+            var size = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            System.Text.RegularExpressions.GroupCollection[] result = new System.Text.RegularExpressions.GroupCollection[size];
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.IsFixedSize;
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.IsFixedSize;
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.IsReadOnly;
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.IsReadOnly;
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.IsSynchronized;
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.IsSynchronized;
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -453,26 +453,26 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.Length;
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.Length;
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_LongLength__SystemInt64(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.LongLength;
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.LongLength;
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.Rank;
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.Rank;
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -480,11 +480,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var __sref_0 = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __returnValue = __sref_0.SyncRoot;
-            _filter.ApplyFilter(ref __returnValue);
+            var instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.SyncRoot;
+            _filter.ApplyFilter(ref result);
 
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
     }

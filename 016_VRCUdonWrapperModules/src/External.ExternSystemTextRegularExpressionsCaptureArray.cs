@@ -325,8 +325,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object result = unboxedvar2.Clone();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object result = instance.Clone();
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
@@ -338,18 +338,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array unboxedvar3 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            int unboxedvar4 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            unboxedvar2.CopyTo(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array unboxedvar3 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            long unboxedvar4 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            unboxedvar2.CopyTo(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -358,18 +358,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object unboxedvar2 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref unboxedvar2);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            bool result = unboxedvar2.Equals(unboxedvar3);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            bool result = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            IEnumerator result = unboxedvar2.GetEnumerator();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            IEnumerator result = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -378,9 +378,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object unboxedvar2 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref unboxedvar2);
-            int result = unboxedvar2.GetHashCode();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -390,25 +390,25 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int result = unboxedvar2.GetLength(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long result = unboxedvar2.GetLongLength(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int result = unboxedvar2.GetLowerBound(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -417,17 +417,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object unboxedvar2 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref unboxedvar2);
-            Type result = unboxedvar2.GetType();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type result = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int result = unboxedvar2.GetUpperBound(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -437,9 +437,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int[] unboxedvar3 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object result = unboxedvar2.GetValue(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -450,11 +450,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int unboxedvar4 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int unboxedvar5 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object result = unboxedvar2.GetValue(unboxedvar3, unboxedvar4, unboxedvar5);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
             // Every object read out of an array is filtered before it reaches the heap, so a
             // script sees only what the filter leaves.
             _filter.ApplyFilter(ref result);
@@ -463,19 +463,19 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int unboxedvar4 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object result = unboxedvar2.GetValue(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object result = unboxedvar2.GetValue(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -486,39 +486,39 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long[] unboxedvar3 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object result = unboxedvar2.GetValue(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long unboxedvar3 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long unboxedvar4 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long unboxedvar5 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object result = unboxedvar2.GetValue(unboxedvar3, unboxedvar4, unboxedvar5);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long unboxedvar3 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long unboxedvar4 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object result = unboxedvar2.GetValue(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long unboxedvar3 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object result = unboxedvar2.GetValue(unboxedvar3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -529,9 +529,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__SystemTextRegularExpressionsCapture(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Capture[] unboxedvar2 = heap.GetHeapVariable<Capture[]>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Capture result = unboxedvar2[unboxedvar3];
+            Capture[] instance = heap.GetHeapVariable<Capture[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Capture result = instance[index];
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -541,8 +541,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            unboxedvar2.Initialize();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -551,80 +551,80 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            int[] unboxedvar4 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            int unboxedvar4 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int unboxedvar5 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int unboxedvar6 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4, unboxedvar5, unboxedvar6);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            int unboxedvar4 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int unboxedvar5 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4, unboxedvar5);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            int unboxedvar4 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            long[] unboxedvar4 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            long unboxedvar4 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long unboxedvar5 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long unboxedvar6 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4, unboxedvar5, unboxedvar6);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            long unboxedvar4 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long unboxedvar5 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4, unboxedvar5);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object unboxedvar3 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref unboxedvar3);
-            long unboxedvar4 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            unboxedvar2.SetValue(unboxedvar3, unboxedvar4);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -633,10 +633,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_SystemTextRegularExpressionsCapture__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Capture[] unboxedvar2 = heap.GetHeapVariable<Capture[]>(parameterAddresses[0]);
-            int unboxedvar3 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Capture unboxedvar4 = heap.GetHeapVariable<Capture>(parameterAddresses[2]);
-            unboxedvar2[unboxedvar3] = unboxedvar4;
+            Capture[] instance = heap.GetHeapVariable<Capture[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Capture value = heap.GetHeapVariable<Capture>(parameterAddresses[2]);
+            instance[index] = value;
         }
 
         /// <summary>
@@ -644,9 +644,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object unboxedvar2 = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref unboxedvar2);
-            string result = unboxedvar2.ToString();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string result = instance.ToString();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -656,8 +656,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__SystemTextRegularExpressionsCaptureArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int unboxedvar2 = heap.GetHeapVariable<int>(parameterAddresses[0]);
-            Capture[] result = new Capture[unboxedvar2];
+            int length = heap.GetHeapVariable<int>(parameterAddresses[0]);
+            Capture[] result = new Capture[length];
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -667,29 +667,29 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool result = unboxedvar2.IsFixedSize;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool result = instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool result = unboxedvar2.IsReadOnly;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool result = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            bool result = unboxedvar2.IsSynchronized;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            bool result = instance.IsSynchronized;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int result = unboxedvar2.Length;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int result = instance.Length;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -699,15 +699,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long result = unboxedvar2.LongLength;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long result = instance.LongLength;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int result = unboxedvar2.Rank;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int result = instance.Rank;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -717,8 +717,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array unboxedvar2 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object result = unboxedvar2.SyncRoot;
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object result = instance.SyncRoot;
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
