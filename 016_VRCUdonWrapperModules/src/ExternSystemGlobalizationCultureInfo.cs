@@ -60,13 +60,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemObject1 = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             // The script-supplied argument is filtered before CultureInfo.Equals sees it, so a
             // filtered value is compared rather than the raw heap object.
-            _filter.ApplyFilter(ref systemObject1);
-            var systemBoolean = systemGlobalizationCultureInfo1.Equals(systemObject1);
-            heap.SetHeapVariable<System.Boolean>(parameterAddresses[2], systemBoolean);
+            _filter.ApplyFilter(ref value);
+            var result = instance.Equals(value);
+            heap.SetHeapVariable<System.Boolean>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -75,9 +75,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetCultureInfo__SystemInt32__SystemGlobalizationCultureInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemInt32_1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
-            var systemGlobalizationCultureInfo1 = System.Globalization.CultureInfo.GetCultureInfo(systemInt32_1);
-            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[1], systemGlobalizationCultureInfo1);
+            var culture = heap.GetHeapVariable<System.Int32>(parameterAddresses[0]);
+            var result = System.Globalization.CultureInfo.GetCultureInfo(culture);
+            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -86,10 +86,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetCultureInfo__SystemString_SystemString__SystemGlobalizationCultureInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemString1 = heap.GetHeapVariable<System.String>(parameterAddresses[0]);
-            var systemString2 = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            var systemGlobalizationCultureInfo1 = System.Globalization.CultureInfo.GetCultureInfo(systemString1, systemString2);
-            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[2], systemGlobalizationCultureInfo1);
+            var name = heap.GetHeapVariable<System.String>(parameterAddresses[0]);
+            var altName = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
+            var result = System.Globalization.CultureInfo.GetCultureInfo(name, altName);
+            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -98,20 +98,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetCultureInfo__SystemString__SystemGlobalizationCultureInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemString1 = heap.GetHeapVariable<System.String>(parameterAddresses[0]);
-            var systemGlobalizationCultureInfo1 = System.Globalization.CultureInfo.GetCultureInfo(systemString1);
-            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[1], systemGlobalizationCultureInfo1);
+            var name = heap.GetHeapVariable<System.String>(parameterAddresses[0]);
+            var result = System.Globalization.CultureInfo.GetCultureInfo(name);
+            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[1], result);
         }
 
         private void __GetFormat__SystemType__SystemObject(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemType1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            var systemObject1 = systemGlobalizationCultureInfo1.GetFormat(systemType1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var formatType = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            var result = instance.GetFormat(formatType);
             // GetFormat may return any object, so the result passes through the security filter
             // before it reaches the heap where scripts can read it.
-            _filter.ApplyFilter(ref systemObject1);
-            heap.SetHeapVariable<System.Object>(parameterAddresses[2], systemObject1);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<System.Object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -120,26 +120,26 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemInt32_1 = systemGlobalizationCultureInfo1.GetHashCode();
-            heap.SetHeapVariable<System.Int32>(parameterAddresses[1], systemInt32_1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable<System.Int32>(parameterAddresses[1], result);
         }
 
         private void __GetType__SystemType(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemObject1 = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<System.Object>(parameterAddresses[0]);
             // Filtering happens before GetType, so the returned Type describes the object as the
             // filter left it, not the raw heap value.
-            _filter.ApplyFilter(ref systemObject1);
-            var systemType1 = systemObject1.GetType();
-            heap.SetHeapVariable<System.Type>(parameterAddresses[1], systemType1);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetType();
+            heap.SetHeapVariable<System.Type>(parameterAddresses[1], result);
         }
 
         private void __ToString__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemString1 = systemGlobalizationCultureInfo1.ToString();
-            heap.SetHeapVariable<System.String>(parameterAddresses[1], systemString1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.ToString();
+            heap.SetHeapVariable<System.String>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -147,14 +147,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_CurrentCulture__SystemGlobalizationCultureInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = System.Globalization.CultureInfo.CurrentCulture;
-            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0], systemGlobalizationCultureInfo1);
+            var result = System.Globalization.CultureInfo.CurrentCulture;
+            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0], result);
         }
 
         private void __get_CurrentUICulture__SystemGlobalizationCultureInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = System.Globalization.CultureInfo.CurrentUICulture;
-            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0], systemGlobalizationCultureInfo1);
+            var result = System.Globalization.CultureInfo.CurrentUICulture;
+            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -163,23 +163,23 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_DateTimeFormat__SystemGlobalizationDateTimeFormatInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemGlobalizationDateTimeFormatInfo1 = systemGlobalizationCultureInfo1.DateTimeFormat;
-            heap.SetHeapVariable<System.Globalization.DateTimeFormatInfo>(parameterAddresses[1], systemGlobalizationDateTimeFormatInfo1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.DateTimeFormat;
+            heap.SetHeapVariable<System.Globalization.DateTimeFormatInfo>(parameterAddresses[1], result);
         }
 
         private void __get_DisplayName__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemString1 = systemGlobalizationCultureInfo1.DisplayName;
-            heap.SetHeapVariable<System.String>(parameterAddresses[1], systemString1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.DisplayName;
+            heap.SetHeapVariable<System.String>(parameterAddresses[1], result);
         }
 
         private void __get_EnglishName__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemString1 = systemGlobalizationCultureInfo1.EnglishName;
-            heap.SetHeapVariable<System.String>(parameterAddresses[1], systemString1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.EnglishName;
+            heap.SetHeapVariable<System.String>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_InvariantCulture__SystemGlobalizationCultureInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = System.Globalization.CultureInfo.InvariantCulture;
-            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0], systemGlobalizationCultureInfo1);
+            var result = System.Globalization.CultureInfo.InvariantCulture;
+            heap.SetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -197,23 +197,23 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_NumberFormat__SystemGlobalizationNumberFormatInfo(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemGlobalizationNumberFormatInfo1 = systemGlobalizationCultureInfo1.NumberFormat;
-            heap.SetHeapVariable<System.Globalization.NumberFormatInfo>(parameterAddresses[1], systemGlobalizationNumberFormatInfo1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.NumberFormat;
+            heap.SetHeapVariable<System.Globalization.NumberFormatInfo>(parameterAddresses[1], result);
         }
 
         private void __get_ThreeLetterISOLanguageName__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemString1 = systemGlobalizationCultureInfo1.ThreeLetterISOLanguageName;
-            heap.SetHeapVariable<System.String>(parameterAddresses[1], systemString1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.ThreeLetterISOLanguageName;
+            heap.SetHeapVariable<System.String>(parameterAddresses[1], result);
         }
 
         private void __get_TwoLetterISOLanguageName__SystemString(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            var systemString1 = systemGlobalizationCultureInfo1.TwoLetterISOLanguageName;
-            heap.SetHeapVariable<System.String>(parameterAddresses[1], systemString1);
+            var instance = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            var result = instance.TwoLetterISOLanguageName;
+            heap.SetHeapVariable<System.String>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -223,8 +223,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_CurrentUICulture__SystemGlobalizationCultureInfo__SystemVoid(VRC.Udon.Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            var systemGlobalizationCultureInfo1 = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
-            System.Globalization.CultureInfo.CurrentUICulture = systemGlobalizationCultureInfo1;
+            var value = heap.GetHeapVariable<System.Globalization.CultureInfo>(parameterAddresses[0]);
+            System.Globalization.CultureInfo.CurrentUICulture = value;
         }
     }
 }
