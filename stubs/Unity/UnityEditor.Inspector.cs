@@ -147,6 +147,7 @@ namespace UnityEditor
         }
 
         static bool s_AssembliesLoaded;
+        static readonly object s_LoadLock = new object();
 
         /// <summary>
         /// The types of every script assembly (one built against the engine), as the editor has them all loaded: the
@@ -154,17 +155,21 @@ namespace UnityEditor
         /// </summary>
         internal static IEnumerable<Type> AllTypes()
         {
-            if (!s_AssembliesLoaded)
+            // Callers on other threads wait until every assembly is loaded, not only until the loading has begun.
+            lock (s_LoadLock)
             {
-                s_AssembliesLoaded = true;
-                HashSet<string> loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
-                foreach (string file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+                if (!s_AssembliesLoaded)
                 {
-                    if (loaded.Contains(System.IO.Path.GetFileNameWithoutExtension(file)))
-                        continue;
-                    try { Assembly.LoadFrom(file); }
-                    catch (BadImageFormatException) { }
-                    catch (System.IO.FileLoadException) { }
+                    HashSet<string> loaded = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
+                    foreach (string file in System.IO.Directory.GetFiles(AppContext.BaseDirectory, "*.dll"))
+                    {
+                        if (loaded.Contains(System.IO.Path.GetFileNameWithoutExtension(file)))
+                            continue;
+                        try { Assembly.LoadFrom(file); }
+                        catch (BadImageFormatException) { }
+                        catch (System.IO.FileLoadException) { }
+                    }
+                    s_AssembliesLoaded = true;
                 }
             }
             string engine = typeof(Object).Assembly.GetName().Name;
