@@ -174,12 +174,12 @@ namespace VRC.Udon.Wrapper.Modules
     IntPtr exception = default(IntPtr);
     // The handle goes through il2cpp_object_get_virtual_method first, so the override on the
     // object's actual runtime class runs, not the base slot.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
     // The native call reports a thrown exception through exception instead of unwinding. This line turns
     // a non-zero exception into a managed exception before the result is used.
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // Converts the returned native string. A zero pointer yields null.
-    return IL2CPP.Il2CppStringToManaged(intPtr);
+    return IL2CPP.Il2CppStringToManaged(result);
    }
   }
 
@@ -193,10 +193,10 @@ namespace VRC.Udon.Wrapper.Modules
    {
     IntPtr exception = default(IntPtr);
     // Dispatches virtually, passing a null argument array because the getter takes no parameters.
-    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
+    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), ((Il2CppObjectBase)this).Pointer, null, ref exception);
     Il2CppException.RaiseExceptionIfNecessary(exception);
     // Zero becomes null. Any other pointer is wrapped anew on each call.
-    return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Type(intPtr) : null;
+    return (result != IntPtr.Zero) ? new Il2CppSystem.Type(result) : null;
    }
   }
 
@@ -243,12 +243,12 @@ namespace VRC.Udon.Wrapper.Modules
    // Converts the signature to a native string. A null signature becomes a zero pointer.
    num2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
    // Dispatches virtually, so an override on the runtime class answers.
-   System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref exception);
-   // Checked before unboxing. If the call threw, intPtr is not a valid boxed value.
+   System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref exception);
+   // Checked before unboxing. If the call threw, result is not a valid boxed value.
    Il2CppException.RaiseExceptionIfNecessary(exception);
    // The native call returns the int boxed, so the value is read from inside the box. A zero
    // return pointer would be dereferenced here.
-   return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+   return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
   }
 
   [CallerCount(0)]
@@ -259,10 +259,10 @@ namespace VRC.Udon.Wrapper.Modules
    IntPtr* num2 = stackalloc IntPtr[1];
    // A null signature is passed as a zero pointer.
    num2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-   IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref exception);
+   IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)num2, ref exception);
    // Raised before the result is wrapped, so a thrown lookup never produces a delegate.
    Il2CppException.RaiseExceptionIfNecessary(exception);
-   IntPtr intPtr2 = intPtr;
+   IntPtr intPtr2 = result;
    // A zero result gives null, so callers must check for a missing delegate. Any other pointer is
    // wrapped anew on each call.
    return (intPtr2 != IntPtr.Zero) ? new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr2) : null;

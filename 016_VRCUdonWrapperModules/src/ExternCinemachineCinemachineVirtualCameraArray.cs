@@ -130,11 +130,11 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternCinemachineCinemachineVirtualCameraArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The int comes back boxed in a native object, so it is unboxed and read as a 32-bit value.
       // A different native return type would misread memory here.
-      return *(int*) IL2CPP.il2cpp_object_unbox(num);
+      return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -31,7 +31,7 @@ namespace VRC.Udon.Wrapper.Modules
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The returned pointer is ignored because the native method returns void; the result
 			// lives in the heap slot chosen by the last address.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDouble__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			// Turns a non-zero native exception into a managed throw here, so a failed conversion
 			// (for example an out-of-range value) reaches the caller as an exception rather than
 			// being lost.
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDecimal__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDecimal__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDateTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToBoolean__SystemDateTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -82,7 +82,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -98,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemObject_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -110,7 +110,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemBoolean__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemBoolean__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -122,7 +122,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemChar__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemChar__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -138,7 +138,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -150,7 +150,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemByte__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt16__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -186,7 +186,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -198,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt32__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -214,7 +214,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -226,7 +226,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemUInt64__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -258,7 +258,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemString_SystemIFormatProvider__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -274,7 +274,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSingle__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemSingle__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -286,7 +286,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* a = stackalloc IntPtr[2];
 			a[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			a[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemDouble__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToChar__SystemDouble__SystemChar_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)a, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

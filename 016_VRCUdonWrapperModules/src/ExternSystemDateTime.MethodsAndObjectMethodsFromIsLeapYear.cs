@@ -30,7 +30,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The returned pointer is never used because the native routine returns void. Results,
             // such as today's date, are written back into the heap at the addresses the script
             // supplied.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Today__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Today__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             // Turns a native exception into a managed throw. It has to run right after the invoke,
             // because the pointer only describes this one call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,7 +48,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Year__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Year__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -64,7 +64,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsLeapYear__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsLeapYear__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -79,7 +79,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,7 +94,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Parse__SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -110,7 +110,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ParseExact__SystemString_SystemString_SystemIFormatProvider__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemDateTime__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemDateTime__SystemTimeSpan_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -139,7 +139,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Subtract__SystemTimeSpan__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToOADate__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToOADate__SystemDouble_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -170,7 +170,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTime__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTime__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -182,7 +182,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTimeUtc__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToFileTimeUtc__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -198,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToLocalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToLocalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -214,7 +214,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -226,7 +226,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -238,7 +238,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_SystemIFormatProvider__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -262,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToUniversalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToUniversalTime__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemDateTimeRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TryParse__SystemString_SystemDateTimeRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* input = stackalloc IntPtr[2];
             input[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             input[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetDateTimeFormats__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetDateTimeFormats__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)input, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -136,14 +136,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is looked up on the object's own native class, so an override there
                 // runs rather than the base slot. The argument pointer is null because the getter
                 // takes no parameters.
-                System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
                 // A native exception is rethrown as a managed one before the result pointer is
                 // touched. If this check came after the string conversion, a failed call would
                 // read an undefined result.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a managed string, so the caller keeps no
                 // reference into native memory.
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(ptr);
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -159,7 +159,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native constructor runs on the object allocated by the chained this(...) call.
             // Without that allocation there would be no instance to initialise. Arguments go in
             // declaration order: component getter first, then blacklist.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A failure inside the native constructor surfaces here as a managed exception,
             // leaving the allocated native object only partly set up.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -176,14 +176,14 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr exception = System.IntPtr.Zero;
             // Resolved through the object's virtual table, like the Name getter, so the native
             // class's own implementation answers.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // The exception check must come before unboxing. A failed call returns no box to read
             // from.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native runtime hands back value-type results boxed, so the int is read out of
             // the box's payload. The value is the parameter count the native module gives for this
             // signature.
-            return *(System.Int32*) (void*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr);
+            return *(System.Int32*) (void*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -195,14 +195,14 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr exception = System.IntPtr.Zero;
             // Resolved virtually, as in the parameter-count lookup, so the native class's own
             // implementation answers.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemDateTime.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Raised before the result is wrapped, so a failed lookup never yields a delegate.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr ptr3 = ptr;
+            System.IntPtr ptr3 = result;
             // A zero pointer means the native side returned no delegate for this signature, so
             // callers get null rather than a wrapper around an empty pointer and must check for
             // it.
-            return (ptr != System.IntPtr.Zero) ? new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr3) : null;
+            return (result != System.IntPtr.Zero) ? new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr3) : null;
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace VRC.Udon.Wrapper.Modules
             // its own pointer, with no virtual lookup, so an override on the native class is not
             // used. The returned pointer carries nothing for a void method and is ignored; results
             // are written through the heap by the native code.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Errors from the native call, such as bad operands or an out-of-range date, come back
             // here as a managed exception.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Invoked non-virtually by pointer, like the other date-building forwarders.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64_SystemDateTimeKind__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt64_SystemDateTimeKind__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -259,7 +259,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Invoked non-virtually by pointer, like the other date-building forwarders.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr exception = System.IntPtr.Zero;
             // Invoked non-virtually by pointer, like the other date-building forwarders.
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemGlobalizationCalendar__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternSystemDateTime.NativeMethodInfoPtr___ctor__SystemInt32_SystemInt32_SystemInt32_SystemGlobalizationCalendar__SystemDateTime_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Any native exception is rethrown here as a managed one, as in the other forwarders.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }

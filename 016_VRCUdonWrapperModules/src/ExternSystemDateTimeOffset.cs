@@ -116,14 +116,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is looked up on the object's runtime class rather than invoked
                 // through the stored handle directly, so an override in a derived native class is
                 // the one that runs. No arguments are passed, so the argument array stays null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
                 // The runtime reports a thrown exception through exception and not through the return
                 // value. This check has to come before the result is used, because the result is
                 // not meaningful when exception is set.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string returned by the getter is converted into a managed string for
                 // the caller.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -154,12 +154,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The managed signature string is converted into a native string before the call,
             // because the runtime reads only native objects from the argument array.
             ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result comes back boxed, so it is unboxed and its first four bytes are read as
             // an int. This read is valid only because an exception, if there was one, was already
             // raised above.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

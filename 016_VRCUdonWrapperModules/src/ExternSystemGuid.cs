@@ -188,14 +188,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is looked up on the object's runtime class before it is invoked.
                 // Calls therefore reach whatever override the native object's class provides, not
                 // only the base slot.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemGuid.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemGuid.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Any exception thrown on the native side comes back through this out pointer. It
                 // is rethrown here before the result pointer is used, so a failed call never
                 // converts a partial result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero string pointer is handed to the converter as is. No separate null check
                 // is made here.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -231,11 +231,11 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The returned int comes back boxed. It is unboxed below only after the exception
             // check, since a failed call can leave this pointer zero.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemGuid.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemGuid.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This reads the 4-byte payload straight out of the box. A zero pointer here would be
             // dereferenced, which is why the exception check must run first.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

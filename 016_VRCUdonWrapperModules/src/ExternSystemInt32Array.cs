@@ -206,13 +206,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// il2cpp_object_get_virtual_method resolves the slot against the object's real
 				// class before invoking. The managed name plays no part in which native method
 				// runs.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// Must come before the result is used. On failure the returned pointer is not a
 				// valid string.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Copies the native string into a managed string. The managed copy does not follow
 				// later changes on the native side.
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Runs the constructor on the object just allocated. Any return value is ignored.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// A native exception here is rethrown as a managed one. The native object stays
 			// allocated, but it may be only partly initialised.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -264,13 +264,13 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, so a native override of the lookup is honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Any native exception, such as an unknown signature raising one, surfaces here before
 			// the result is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native int return comes back boxed. The value is read from the box payload as a
 			// 32-bit integer.
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 		
 		/// <summary>
@@ -290,11 +290,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*(long*)ptr = (long)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemInt32Array.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result means the native side had no delegate to return, and it maps to null
 			// for the caller.
-			return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(result);
 		}
 
 		/// <summary>
@@ -320,7 +320,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The return pointer is not used, since the native method returns void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ctor__SystemInt32__SystemInt32Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ctor__SystemInt32__SystemInt32Array_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			// Rethrows a native failure, such as one raised for a bad address or a bad index, as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -340,7 +340,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Set__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Set__SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -358,7 +358,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Get__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Get__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -378,7 +378,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -392,7 +392,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -406,7 +406,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -420,7 +420,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -438,7 +438,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -452,7 +452,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		
@@ -466,7 +466,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -483,7 +483,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -501,7 +501,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -515,7 +515,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -529,7 +529,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -543,7 +543,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -560,7 +560,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -574,7 +574,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -588,7 +588,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -605,7 +605,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -623,7 +623,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -641,7 +641,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -655,7 +655,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -669,7 +669,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -683,7 +683,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -701,7 +701,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -719,7 +719,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -733,7 +733,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -751,7 +751,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -765,7 +765,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -783,7 +783,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -801,7 +801,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -815,7 +815,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -829,7 +829,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -843,7 +843,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -857,7 +857,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -875,7 +875,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -889,7 +889,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -903,7 +903,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -917,7 +917,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(long*)ptr = (long)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(long*)(ptr + 1) = (long)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternSystemInt32Array.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -229,12 +229,12 @@ namespace VRC.Udon.Wrapper.Modules
 				// No arguments are passed, so the argument array is left null. Any native
 				// exception is returned through exception instead of being thrown across the
 				// boundary.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ptrFromVirtualMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// The exception check comes before the string conversion, so a failed call never
 				// has its result converted.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is converted to a managed string. A zero result becomes null.
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 

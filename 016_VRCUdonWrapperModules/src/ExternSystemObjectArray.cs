@@ -107,12 +107,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // Picks the override from the object's own virtual table, so a native subclass's
                 // version of the getter runs. The getter takes no arguments, so the argument array
                 // is null.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemObjectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemObjectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 // If the native method threw, its exception is rethrown here as a managed
                 // exception before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the native string into a managed string.
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -151,12 +151,12 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved through the virtual table, so an override in a native subclass is the one
             // that runs.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemObjectArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemObjectArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call hands back an int32 boxed as an object. Unboxing gives a pointer to
             // the payload, and that is read as an int. A zero return pointer is not checked before
             // unboxing.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

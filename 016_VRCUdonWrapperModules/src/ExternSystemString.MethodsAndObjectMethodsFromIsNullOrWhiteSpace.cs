@@ -65,7 +65,7 @@ namespace VRC.Udon.Wrapper.Modules
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
             // Both arguments go through the params block and the instance goes separately as the
             // receiver. The result is always discarded because the native method returns void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNullOrWhiteSpace__SystemString__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNullOrWhiteSpace__SystemString__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             // This must run right after the invoke. A native failure becomes a managed exception
             // here, and skipping this step would let the engine go on as if the result had been
             // written.
@@ -83,7 +83,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -98,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -113,7 +113,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray_SystemInt32__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray_SystemInt32__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -143,7 +143,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray_SystemInt32_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemCharArray_SystemInt32_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemStringArray_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemStringArray_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -173,7 +173,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemStringArray_SystemInt32_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Split__SystemStringArray_SystemInt32_SystemStringSplitOptions__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -188,7 +188,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Substring__SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Substring__SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Substring__SystemInt32_SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Substring__SystemInt32_SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -218,7 +218,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Trim__SystemCharArray__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Trim__SystemCharArray__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -233,7 +233,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TrimStart__SystemCharArray__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TrimStart__SystemCharArray__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TrimEnd__SystemCharArray__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___TrimEnd__SystemCharArray__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -262,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNormalized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNormalized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNormalized__SystemTextNormalizationForm__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsNormalized__SystemTextNormalizationForm__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -290,7 +290,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Normalize__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Normalize__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -304,7 +304,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Normalize__SystemTextNormalizationForm__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Normalize__SystemTextNormalizationForm__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -318,7 +318,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemString_SystemString__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemString_SystemString__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** param = stackalloc void*[2];
             param[0] = Il2CppObjectBaseToPtr(heap).ToPointer();
             param[1] = Il2CppObjectBaseToPtr(parameterAddresses).ToPointer();
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemString_SystemString_SystemBoolean__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Compare__SystemString_SystemString_SystemBoolean__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

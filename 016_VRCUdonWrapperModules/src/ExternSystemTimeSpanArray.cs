@@ -210,17 +210,17 @@ namespace VRC.Udon.Wrapper.Modules
             // Null signature is passed as a null native string.
             arguments[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(self,
                     ExternSystemTimeSpanArray
                         .NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
                 self, (void**)arguments, ref exception);
             // The exception is raised before the result is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
+            IntPtr intPtr2 = result;
             // A zero result means no delegate was returned and gives null rather than a wrapper
             // over nothing.
-            return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
         }
 
         /// <summary>

@@ -31,12 +31,12 @@ namespace VRC.Udon.Wrapper.Modules
 				// il2cpp_object_get_virtual_method resolves the method on the object's runtime
 				// class, so an override in a native subclass is the one that runs. The getter
 				// takes no arguments, so the argument array passed is null.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// Must run before the result is converted, so a native exception surfaces as a
 				// managed one. Otherwise the code would go on to use a result the failed call
 				// never produced.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -83,13 +83,13 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Dispatched virtually, like Name, so an overriding native implementation runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A value-type result comes back from il2cpp_runtime_invoke as a boxed object.
 			// il2cpp_object_unbox yields a pointer to its payload, which is read here as a 32-bit
 			// int. This must stay after the exception check, because a call that threw has
 			// produced no boxed result to unbox.
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		/// <summary>
@@ -105,11 +105,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// GetExternFunctionParameterCount.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternSystemTimeZoneInfoArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A new wrapper is built for each non-zero result, so repeated calls with the same
 			// signature do not return the same managed object.
-			return (ptr2 == IntPtr.Zero) ? null : new UdonExternDelegate(ptr2);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(result);
 		}
 
 		/// <summary>

@@ -165,11 +165,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved on the object's actual native class, so an override there
                 // is the one that runs. Passing null for the argument array is correct because the
                 // getter takes no parameters.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
                 // This must run before the result is touched. When the native call throws, the
                 // return value is not meaningful and the exception pointer is set instead.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(num2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -181,13 +181,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Same null check as in Name, made before the virtual lookup below.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
                 IntPtr exception = default;
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr ptr = num2;
+                IntPtr ptr = result;
                 Il2CppSystem.Type type;
                 // A zero pointer becomes a managed null rather than a wrapper around address zero.
                 // Callers must handle a null Type.
-                if (num2 == IntPtr.Zero)
+                if (result == IntPtr.Zero)
                     type = (Il2CppSystem.Type) null;
                 else
                     type = new Il2CppSystem.Type(ptr);
@@ -215,7 +215,7 @@ namespace VRC.Udon.Wrapper.Modules
             // A constructor is not virtual, so its handle is invoked directly instead of being
             // looked up through il2cpp_object_get_virtual_method. Its return value carries nothing
             // and is ignored.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             // If the native constructor throws, the exception is raised here. The wrapper has
             // already been built on the allocated object by this point.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -229,12 +229,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default;
             IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*) ((nuint) args + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed. Unboxing gives a pointer to the value, which is
             // then read as a 32-bit int. Because the exception check runs first, no unbox is
             // attempted after a failed call.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(num2);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -245,13 +245,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default;
             IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*) ((nuint) args + (nuint) 0U * (nuint) sizeof (IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr ptr = num2;
+            IntPtr ptr = result;
             UdonExternDelegate udonExternDelegate;
             // A zero result yields null instead of a delegate wrapper. Callers must check for null
             // before invoking what this returns.
-            if (num2 == IntPtr.Zero)
+            if (result == IntPtr.Zero)
                 udonExternDelegate = (UdonExternDelegate) null;
             else
                 udonExternDelegate = new UdonExternDelegate(ptr);
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((nuint) args + (nuint) 1U * (nuint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // This handle is private and not virtual, so it is invoked directly without a virtual
             // lookup. The returned pointer is unused because the method returns void.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAINavMeshAgent.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
             // An exception from the native call is raised here, after the heap may already have
             // been touched by the native side.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -182,11 +182,11 @@ public class ExternUnityEngineAINavMeshAgentArray : Il2CppSystem.Object
 
 			// The implementation is resolved through the object's virtual table, so an override on
 			// the runtime type is the one that runs.
-			nint ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshAgentArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshAgentArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			// The zero slot receives any native exception. It must be checked before the string is
 			// converted, because the return value is meaningless after a throw.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
-			return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(ptr2);
+			return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

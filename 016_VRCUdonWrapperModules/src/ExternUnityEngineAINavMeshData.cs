@@ -71,11 +71,11 @@ namespace VRC.Udon.Wrapper.Modules
                 var exc = IntPtr.Zero;
                 // Arguments are passed as null because the getter takes none; a returned null
                 // native string comes back as a managed null.
-                var ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
                 // A native exception is written into exc rather than thrown, so it must be checked
                 // before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         
@@ -110,11 +110,11 @@ namespace VRC.Udon.Wrapper.Modules
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var exc = IntPtr.Zero;
             // Resolved virtually so an override on the runtime type is honoured.
-            var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the int boxed, so the result is unboxed and read as a 32-bit
             // integer.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>
@@ -127,10 +127,10 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var exc = IntPtr.Zero;
-            var ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native result maps to null rather than a wrapper around a zero pointer.
-            return ptr2 == IntPtr.Zero ? null : new UdonExternDelegate(ptr2);
+            return result == IntPtr.Zero ? null : new UdonExternDelegate(result);
         }
         
         /// <summary>

@@ -25,13 +25,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// Resolves the virtual method against the object's actual native class, so a
 				// native override runs instead of the base slot. The getter takes no arguments, so
 				// a null argument array is passed.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// The native call reports a thrown exception through arg instead of unwinding.
-				// This check must run before num is used, because num is not meaningful when the
+				// This check must run before result is used, because result is not meaningful when the
 				// call failed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Copies the native string into a managed string. A zero pointer gives null.
-				return IL2CPP.Il2CppStringToManaged(num);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -68,11 +68,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The managed string is converted to a native string for the call. A null signature
 			// becomes a zero pointer.
 			array[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAINavMeshPathArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed. It is read only after the exception check, because
-			// a failed call leaves ptr unusable for unboxing.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			// a failed call leaves result unusable for unboxing.
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

@@ -92,10 +92,10 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exc = default(IntPtr);
                 // Resolves the override on the object's actual native class before invoking, so a
                 // subclass's Name is the one that runs.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The returned native string is converted into a new managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -126,11 +126,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             void* ptr = stackalloc void*[1];
             *(IntPtr*) ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Native invoke returns value types boxed, so the int is read out of the unboxed
             // payload; this assumes the call returned a non-null box.
-            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+            return *(int*) IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
 
         [CallerCount(0)]
@@ -140,11 +140,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             void* ptr = stackalloc void*[1];
             *(IntPtr*) ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
+            IntPtr intPtr2 = result;
             // A zero return maps to null instead of a wrapper around a zero pointer.
-            return (intPtr != IntPtr.Zero) ? new UdonExternDelegate(intPtr2) : null;
+            return (result != IntPtr.Zero) ? new UdonExternDelegate(intPtr2) : null;
         }
 
         /// <summary>

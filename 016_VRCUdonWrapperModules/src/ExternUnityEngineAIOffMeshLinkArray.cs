@@ -28,12 +28,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved through the object's virtual table, so an override in a
                 // native subclass is honored. The pointer returned by the runtime is a native
                 // string that still has to be converted.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
                 // A non-zero exception pointer means the native call threw. It is rethrown here as
                 // a managed exception, before the result is used, so a failed call never yields a
                 // half-built string.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(num);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
@@ -195,12 +195,12 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual dispatch, so an override of this method in a native subclass is
             // the one that runs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value-type results boxed, so the int is read from the unboxed
             // payload. Reading the box pointer itself as an int would return an address instead of
             // the count.
-            return *(int*) IL2CPP.il2cpp_object_unbox(num);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -215,14 +215,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineAIOffMeshLinkArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The raw pointer is kept for wrapping, since the managed delegate type is only a view
             // over the native delegate object.
-            IntPtr intPtr = num;
+            IntPtr intPtr = result;
             // A zero pointer is mapped to null rather than wrapped, so callers can test the result
             // with an ordinary null check instead of receiving a wrapper around nothing.
-            return num == IntPtr.Zero ? (VRC.Udon.Common.Delegates.UdonExternDelegate)null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr);
+            return result == IntPtr.Zero ? (VRC.Udon.Common.Delegates.UdonExternDelegate)null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr);
         }
 
         /// <summary>

@@ -70,13 +70,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // The getter is looked up through the object's virtual table, so an override on
                 // the native runtime type is the one that runs. The method handle alone would name
                 // only this class's version.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // Native exceptions only surface when they are checked here. Skipping this check
                 // would let a failed call return garbage silently.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is converted to a managed string on each access. Every call to
                 // this property allocates a new managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -109,11 +109,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default;
             // The managed signature string is copied into a new native string for every call.
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature), };
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the int boxed as an object, so the result has to be unboxed
             // and read as a 32-bit value.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -125,12 +125,12 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature), };
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var intPtr2 = intPtr;
+            var intPtr2 = result;
             // A zero result becomes null rather than a wrapper around an invalid pointer. Callers
             // therefore have to check for null.
-            return intPtr == IntPtr.Zero ? null : new UdonExternDelegate(intPtr2);
+            return result == IntPtr.Zero ? null : new UdonExternDelegate(intPtr2);
         }
 
         /// <summary>

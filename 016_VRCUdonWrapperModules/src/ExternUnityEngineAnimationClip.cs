@@ -74,14 +74,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved through the object's virtual table rather than invoked
                 // directly, so a native override of the getter is honoured. A null argument array
                 // is passed because the getter takes no parameters.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), span, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), span, ref exception);
                 // The native exception slot is checked before the result is used. If the call
-                // threw, this raises a managed exception and the pointer in intPtr3 is never
+                // threw, this raises a managed exception and the pointer in result is never
                 // converted.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string. The returned value is therefore
                 // a snapshot and does not track later changes on the native side.
-                return IL2CPP.Il2CppStringToManaged(intPtr3);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -124,12 +124,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* span = stackalloc IntPtr[1];
             // The managed string is copied into a new native string for the single argument slot.
             span[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime invoke boxes the int result, so it is unboxed and read as a 32-bit
             // integer. This read assumes the call returned a boxed value; it runs only after the
             // exception check above has passed.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -144,14 +144,14 @@ namespace VRC.Udon.Wrapper.Modules
             // Single argument slot holding the signature as a native string.
             IntPtr* span = stackalloc IntPtr[1];
             span[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineAnimationClip.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)span, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             UdonExternDelegate udonExternDelegate;
             // A zero pointer from native code becomes null, so callers must handle a null delegate
             // for signatures the native side does not return one for. Any other pointer is wrapped
             // without copying the delegate.
-            if (intPtr2 == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 udonExternDelegate = null;
             }

@@ -113,12 +113,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // Name is virtual on the native side, so the concrete override is resolved from
                 // the object's runtime class before invoking. The getter takes no arguments, hence
                 // the null argument array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 				// A native exception is turned into a managed one before the returned pointer is
 				// used, so a failed call never converts a garbage string.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string into a managed string; a zero pointer becomes null.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         
@@ -161,11 +161,11 @@ namespace VRC.Udon.Wrapper.Modules
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Resolved through virtual lookup because the native method is an interface
 			// implementation on the object.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationState.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native int result arrives boxed, so it is unboxed and read as a 32-bit integer.
 			// This assumes the call returned a non-null box once no exception was raised.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>

@@ -16,7 +16,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The heap and parameter-address array go through one native call; the instance
             // pointer is the receiver and native errors are written into exception instead of thrown.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsAimConstraint.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimationsAimConstraint.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Without this check a native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -121,11 +121,11 @@ public class ExternUnityEngineAnimationsLookAtConstraint : Il2CppSystem.Object
             global::System.IntPtr* ptr2 = null;
             // Looks up the override on this object's actual native class, so a native subclass's
             // getter runs instead of the base one.
-            global::System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineAnimationsLookAtConstraint.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr3);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineAnimationsLookAtConstraint.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr3);
             // Must run before the result is used. If the native side threw, the returned pointer
             // is not meaningful, and this rethrows the native exception as a managed one.
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr3);
-            return IL2CPP.Il2CppStringToManaged(ptr);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

@@ -122,14 +122,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // the native object's actual class is the one that runs. The runtime writes any
                 // thrown native exception into the last argument instead of unwinding through
                 // managed frames.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // This has to come straight after the invoke, before the result is used. A failed
                 // call then surfaces as a managed exception rather than as a read of an invalid
                 // result pointer.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a new managed string. A zero result comes
                 // back as null.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -165,11 +165,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int result arrives boxed. Unboxing reads the raw 32-bit value out of the
             // box, so the native return type must stay Int32 for this read to be valid.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -183,15 +183,15 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimationsPositionConstraintArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result is mapped to null here because wrapping it would produce a delegate
             // object that fails on first use instead of at the caller's null check.
-            if (intPtr == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 return null;
             }
-            return new UdonExternDelegate(intPtr);
+            return new UdonExternDelegate(result);
         }
 
         /// <summary>

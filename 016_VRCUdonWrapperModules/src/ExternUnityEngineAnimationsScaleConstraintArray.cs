@@ -78,11 +78,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = (void*)UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Unlike the array handlers, this is resolved virtually, so an override on the runtime
 			// type is honoured.
-			IntPtr ptr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// An int result comes back as a boxed object. It is unboxed and read as a 32-bit
 			// value.
-			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;

@@ -26,7 +26,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The method-info pointer picks the native overload. The string and int versions of
             // IsParameterControlledByCurve differ only in this pointer, so swapping the two
             // pointers would silently swap overloads with no compile error.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsParameterControlledByCurve__SystemString__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsParameterControlledByCurve__SystemString__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             // Native exceptions do not unwind into managed code on their own. The runtime stores
             // one in intPtr, and this call turns a non-zero value into a managed throw. Removing
             // it would let a failed native call look like a success.
@@ -46,7 +46,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same call shape as the string overload above, but this pointer selects the int-keyed
             // native method.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsParameterControlledByCurve__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsParameterControlledByCurve__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -61,7 +61,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Reads the delta position on the native side. The managed side sees it only through
             // the heap.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_deltaPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_deltaPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -76,7 +76,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Reads the delta rotation natively. Errors surface through intPtr like every other
             // call here.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_deltaRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_deltaRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -90,7 +90,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native velocity getter, reached through the same two-slot argument buffer.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -105,7 +105,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native angular velocity getter, with the same argument order of heap first, then
             // addresses.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_angularVelocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_angularVelocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -119,7 +119,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native root position getter.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rootPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rootPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -134,7 +134,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native root position setter. The new value is taken from the heap by the native
             // side, not from any managed argument.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rootPosition__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rootPosition__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -148,7 +148,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native root rotation getter.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rootRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_rootRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -163,7 +163,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native root rotation setter. The value comes from the heap, as with the other
             // setters.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rootRotation__UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_rootRotation__UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native getter for the root-motion switch.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_applyRootMotion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_applyRootMotion__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native setter for the root-motion switch. The value comes from the heap entries the
             // addresses refer to.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_applyRootMotion__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_applyRootMotion__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -206,7 +206,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native update mode getter.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_updateMode__UnityEngineAnimatorUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_updateMode__UnityEngineAnimatorUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native update mode setter. The value is read natively, and the wrapper does no range
             // check on it.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_updateMode__UnityEngineAnimatorUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_updateMode__UnityEngineAnimatorUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -236,7 +236,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native hasTransformHierarchy getter, which is read-only, so no setter wrapper exists
             // for it.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_hasTransformHierarchy__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_hasTransformHierarchy__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native gravity weight getter, which is read-only, so no setter wrapper exists for
             // it.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gravityWeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gravityWeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native body position getter.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bodyPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bodyPosition__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native body position setter. The value comes from the heap.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_bodyPosition__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_bodyPosition__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }
@@ -293,7 +293,7 @@ namespace VRC.Udon.Wrapper.Modules
             intPtrArray[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             intPtrArray[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Native body rotation getter.
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bodyRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bodyRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref intPtr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ;
         }

@@ -23,11 +23,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 // A null argument array is passed because the native getter takes no parameters.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // Must follow the invoke directly: a native exception is only reported through exc
                 // and would otherwise be lost.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -41,11 +41,11 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Wrapping a zero pointer would give an object whose every call fails, so null is
                 // returned instead.
-                return ptr == IntPtr.Zero ? null : new Il2CppSystem.Type(ptr);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.Type(result);
             }
         }
 
@@ -83,11 +83,11 @@ namespace VRC.Udon.Wrapper.Modules
             // signature is passed as a null pointer.
             intPtrArray[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime hands back value-type results boxed, so the int is read from the unboxed
             // payload. This dereferences the result unconditionally and assumes a non-null box.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -100,9 +100,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray = stackalloc IntPtr[1];
             intPtrArray[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exc = default;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArray, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return ptr == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr);
+            return result == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
         }
 
         /// <summary>

@@ -300,14 +300,14 @@ namespace VRC.Udon.Wrapper.Modules
                 void** args = null;
                 // The method is resolved against the object's runtime class first, and only then
                 // invoked.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _nativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2CppException);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _nativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2CppException);
                 // A native exception comes back through the out pointer rather than being thrown.
                 // This line rethrows it on the managed side, so the string conversion below never
                 // runs on a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(il2CppException);
                 // The native string is converted into a new managed string, so later changes on
                 // either side are not shared.
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -348,11 +348,11 @@ namespace VRC.Udon.Wrapper.Modules
             // The managed string is copied into a new native string for each call.
             args[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is a virtual call, so an override on the native side takes precedence.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _nativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2CppException);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _nativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // The runtime returns value types boxed. The box is unwrapped and its first four bytes
             // are read as the int result.
-            return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*) (IntPtr) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -365,11 +365,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr il2CppException = IntPtr.Zero;
             void** args = stackalloc void*[1];
             args[0] = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _nativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2CppException);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), _nativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
-            IntPtr delegatePtr = ptr;
+            IntPtr delegatePtr = result;
             // A zero result is returned as null rather than as a wrapper around a null pointer.
-            return (ptr == IntPtr.Zero) ? null : new UdonExternDelegate(delegatePtr);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(delegatePtr);
         }
 
         /// <summary>

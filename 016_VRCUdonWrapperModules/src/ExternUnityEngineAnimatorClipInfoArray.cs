@@ -18,13 +18,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved through the object's virtual table rather than called
                 // directly, so an override in a native subclass runs. No arguments are passed, so
                 // the argument array is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Native exceptions come back only through the out pointer. This turns one into a
                 // managed throw before the result pointer is read, so a failed call never yields a
                 // string built from a garbage pointer.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string. A zero result gives null.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -48,7 +48,7 @@ namespace VRC.Udon.Wrapper.Modules
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Called directly by method handle, not through the virtual table, because a
             // constructor is not dispatched virtually.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // If the native constructor throws, the managed wrapper still exists but points at a
             // partly built native object.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -69,12 +69,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched virtually, so a native override of the count lookup is honoured.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed as an object. Unboxing gives a pointer to the
             // raw 4-byte value, which is read in place. For example, a boxed 3 yields a pointer
             // whose int reads 3.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace VRC.Udon.Wrapper.Modules
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Called directly by handle rather than virtually, since these entry points are
             // private on the native class.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimatorClipInfoArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAnimatorClipInfoArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Any native failure, such as a bad address or index, surfaces here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -292,7 +292,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same two-slot call shape as the other entry points. Only the bound method differs.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimatorClipInfo_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAnimatorClipInfo_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -310,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Exceptions raised by the native write, such as an out-of-range index, are rethrown
             // below.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimatorClipInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAnimatorClipInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -327,7 +327,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -343,7 +343,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -359,7 +359,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -375,7 +375,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -391,7 +391,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -407,7 +407,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -423,7 +423,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -439,7 +439,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -455,7 +455,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -471,7 +471,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -487,7 +487,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -503,7 +503,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -519,7 +519,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -535,7 +535,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -551,7 +551,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -567,7 +567,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -583,7 +583,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -599,7 +599,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -615,7 +615,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -631,7 +631,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -647,7 +647,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -663,7 +663,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -680,7 +680,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -696,7 +696,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -712,7 +712,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -728,7 +728,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -745,7 +745,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -761,7 +761,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -777,7 +777,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -793,7 +793,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -809,7 +809,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -825,7 +825,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -841,7 +841,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -857,7 +857,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -873,7 +873,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -889,7 +889,7 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.Il2CppObjectBaseToPtr(heap);
             IntPtr* intPtr2 = args + 1;
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAnimatorClipInfoArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

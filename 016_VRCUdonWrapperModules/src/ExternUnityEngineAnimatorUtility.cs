@@ -34,13 +34,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // (il2cpp_object_get_virtual_method) rather than invoked directly, so a native
                 // subclass override is honoured; a null voidPP is passed because the getter takes
                 // no arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
                 // Any managed exception thrown in native code comes back through exc and is
                 // rethrown here; skipping this would let a failed call return a garbage pointer as
                 // a result.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native string converts to a null managed string, so Name can be null.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         /// <summary>
@@ -59,7 +59,7 @@ namespace VRC.Udon.Wrapper.Modules
             // forwarded as a zero pointer and any rejection happens in native code.
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -74,11 +74,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             IntPtr* voidPP = stackalloc IntPtr[(int)1];
             voidPP[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed, so the int is read out of the box; a null
             // return here would dereference a zero pointer rather than yield zero.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
         /// <summary>
         /// Looks up the callable for an extern signature; resolved virtually like Name so native
@@ -91,11 +91,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             IntPtr* voidPP = stackalloc IntPtr[(int)1];
             voidPP[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means no delegate was found for the signature and is surfaced as
             // null, so callers must check before invoking.
-            return (intPtr == IntPtr.Zero) ? ((VRC.Udon.Common.Delegates.UdonExternDelegate)null) : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr);
+            return (result == IntPtr.Zero) ? ((VRC.Udon.Common.Delegates.UdonExternDelegate)null) : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
         }
         /// <summary>
         /// Each method below is an extern entry point taking the script heap and the heap addresses
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These entry points are invoked directly by method pointer, not through the vtable,
             // because they are private and not virtual.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineAnimatorUtility_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor____UnityEngineAnimatorUtility_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* voidPP = stackalloc IntPtr[(int)2];
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OptimizeTransformHierarchy__UnityEngineGameObject_SystemStringArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OptimizeTransformHierarchy__UnityEngineGameObject_SystemStringArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* voidPP = stackalloc IntPtr[(int)2];
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DeoptimizeTransformHierarchy__UnityEngineGameObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___DeoptimizeTransformHierarchy__UnityEngineGameObject__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -156,7 +156,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* voidPP = stackalloc IntPtr[(int)2];
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -170,7 +170,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* voidPP = stackalloc IntPtr[(int)2];
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -184,7 +184,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* voidPP = stackalloc IntPtr[(int)2];
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -195,7 +195,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* voidPP = stackalloc IntPtr[(int)2];
             voidPP[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             voidPP[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)voidPP, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

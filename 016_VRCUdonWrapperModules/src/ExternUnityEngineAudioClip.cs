@@ -205,12 +205,12 @@ namespace VRC.Udon.Wrapper.Modules
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Dispatch is virtual, as for Name, so an override on the native object decides the
 			// count.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native method returns a boxed integer, so the value is read by unboxing the
 			// result pointer; this must happen only after the exception check, since a failed call
 			// does not return a valid box.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -222,12 +222,12 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Lookup of the delegate is virtual, so overrides on the native object choose which
 			// delegate is returned.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr objectPointer = intPtr;
+			IntPtr objectPointer = result;
 			// A zero pointer means no delegate exists for the signature and is returned as null
 			// rather than wrapped, so callers must check for null before invoking.
-			return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(objectPointer);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(objectPointer);
 		}
 
 		/// <summary>

@@ -38,7 +38,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The lookup resolves against the object itself, so a wrapper around a derived native
             // type reaches that type's implementation. Its return value is unused because the
             // native method returns void; the result reaches the engine through the value store.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // Checked straight after the invoke and before returning, so a native failure is
             // rethrown as a managed exception instead of being silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exception = default(IntPtr);
             // Non-virtual call: the method-info pointer is used as is, so the base implementation
             // always runs whatever the object's runtime class is.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -70,7 +70,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -87,7 +87,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -103,7 +103,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -119,7 +119,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -131,7 +131,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -147,7 +147,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -159,7 +159,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -186,7 +186,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -202,7 +202,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -214,7 +214,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -245,7 +245,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -273,7 +273,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -289,7 +289,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exception = default(IntPtr);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -25,7 +25,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioReverbFilter.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// exception stays zero unless the native call threw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

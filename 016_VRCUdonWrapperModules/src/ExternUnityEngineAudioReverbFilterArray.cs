@@ -136,11 +136,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// The getter is resolved against the object's runtime class, so an override in a
 				// native subclass is the one invoked. The null argument array matches a getter
 				// that takes no parameters.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref returnedException);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref returnedException);
 				// Must run before the result is converted, because after a native exception the
 				// returned pointer does not hold a valid string.
 				Il2CppException.RaiseExceptionIfNecessary(returnedException);
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 		
@@ -179,12 +179,12 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Dispatches virtually, like Name, so the object's runtime class decides which
 			// implementation answers.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed and is read through the unboxed address. This line
 			// is reached only after the exception check, so a call that threw never reaches the
 			// unbox.
-			return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*) IL2CPP.il2cpp_object_unbox(result);
 		}
 		
 		private static readonly IntPtr NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0;
@@ -196,11 +196,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result becomes null rather than a proxy around address zero, which would fail
 			// on first use.
-			return (intPtr2 != IntPtr.Zero) ? new global::VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr2) : null;
+			return (result != IntPtr.Zero) ? new global::VRC.Udon.Common.Delegates.UdonExternDelegate(result) : null;
 		}
 		
 		private static readonly IntPtr NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAudioReverbFilterArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0;

@@ -141,12 +141,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // an override in the native class is the one that runs. The private forwarding
                 // methods further down pass their handle straight to the invoke call and get no
                 // such dispatch.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArgs, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)noArgs, ref exception);
                 // The exception slot is filled in by the runtime only when the native code throws.
                 // A zero slot means success; otherwise the native exception is rethrown here as a
                 // managed one before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -271,14 +271,14 @@ namespace VRC.Udon.Wrapper.Modules
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The method is virtual on the native side, so the handle is first resolved against
             // this object's class, as in Name.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioReverbZoneArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioReverbZoneArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // The exception is rethrown before unboxing, so a native failure never leads to a read
             // from a result that is not there.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing gives a pointer to the value inside the boxed object, and four bytes are
             // read there as an int. For a returned count of 3, the box holds 3 and the method
             // returns 3.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

@@ -309,10 +309,10 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native pointer becomes null rather than a wrapper around address zero.
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Type(result);
 			}
 		}
 
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Constructors are not virtual, so the handle is invoked directly with no override
 			// lookup.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -363,11 +363,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSource.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer maps to null, so callers have to handle a missing delegate
 			// themselves.
-			return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(result);
 		}
 
 		/// <summary>
@@ -388,7 +388,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// Invoked directly, with no virtual lookup. The returned pointer is not used because
 			// the native method returns void, so any result has to be taken from the heap
 			// afterwards.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Failures inside the native operation, such as an address the heap cannot resolve,
 			// surface here as a managed exception rather than as a return value.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -411,7 +411,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The operands are compared on the native side only. This wrapper never inspects them,
 			// so nothing here depends on their values.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAudioSource.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -70,12 +70,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exceptionPtr2 = default(IntPtr);
                 // The getter is resolved through the object's virtual table before it is invoked.
                 // That way an override in a native subclass is the one that runs.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSourceArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSourceArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exceptionPtr2);
                 // If the native call threw, its exception is rethrown here as a managed exception.
                 // On that path nothing is returned.
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr2);
                 // A null native string converts to a null managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -113,11 +113,11 @@ namespace VRC.Udon.Wrapper.Modules
             // a null native argument, and whatever happens then is decided on the native side.
             ptr3[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exceptionPtr2 = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSourceArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exceptionPtr2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSourceArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exceptionPtr2);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr2);
             // The returned object pointer is a boxed int. This line reads the int value out of
             // that box.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+            return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
 
         /// <summary>
@@ -131,10 +131,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr3 = stackalloc IntPtr[1];
             ptr3[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exceptionPtr2 = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSourceArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exceptionPtr2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAudioSourceArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref exceptionPtr2);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr2);
             // Wraps the native delegate pointer. A wrapper is never built around a zero pointer.
-            return (intPtr == IntPtr.Zero) ? ((UdonExternDelegate)(null)) : new UdonExternDelegate(intPtr);
+            return (result == IntPtr.Zero) ? ((UdonExternDelegate)(null)) : new UdonExternDelegate(result);
         }
 
         /// <summary>

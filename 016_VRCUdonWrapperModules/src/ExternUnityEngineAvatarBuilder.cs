@@ -34,11 +34,11 @@ public class ExternUnityEngineAvatarBuilder : Il2CppSystem.Object
 			// The method is looked up as a virtual on the runtime object, so an override in a
 			// native subclass is the one that runs. A null argument pointer is passed because the
 			// getter takes no arguments.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// A native exception comes back through the out slot rather than as a managed throw;
 			// this turns it into a managed exception before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -19,14 +19,14 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* args = null;
                 // This getter takes no arguments, so a null argument array is passed. The method
                 // is looked up through the virtual table so that overrides are honoured.
-                IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // A non-zero exception means the native side threw. That exception is rethrown here as a
                 // managed one, before the return pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
 
                 // This converts the native string into a new managed string on every read. The
                 // result is not cached.
-                return IL2CPP.Il2CppStringToManaged(num2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked without a virtual lookup, because constructors are
             // not dispatched through the virtual table.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineAvatarMask.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -128,12 +128,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The method is resolved through the object's virtual table first, so an override in a
             // native subclass is the one that runs. The extern handlers below are private and are
             // invoked through their handle directly.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineAvatarMask.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the Int32 boxed as an object, so the count is read from the
-            // unboxed payload. Reading num2 directly would give the box's address instead of the
+            // unboxed payload. Reading result directly would give the box's address instead of the
             // number.
-            return *(int*)(long)IL2CPP.il2cpp_object_unbox(num2);
+            return *(int*)(long)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

@@ -135,14 +135,14 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* param = stackalloc IntPtr[0];
                 // Resolves the method through the object's own virtual table, so an override in a
                 // native subclass is the one invoked rather than this class's slot.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
                 // A native exception is reported through exc rather than thrown. It must be
                 // checked before the result is used, because the result pointer is not meaningful
                 // after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is copied into a managed string; a zero result is passed
                 // through as the runtime conversion decides.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -271,7 +271,7 @@ namespace VRC.Udon.Wrapper.Modules
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);;
             // Invoked directly rather than through the virtual table, because this is the class's
             // own initialiser.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -285,10 +285,10 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched virtually, so a native override of the lookup is honoured.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The int result comes back boxed and is read straight out of the box.
-            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -332,7 +332,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Called directly, not through the virtual table, since these handlers are private to
             // the class. The returned pointer carries nothing, because the native method returns
             // void.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAvatarMaskArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineAvatarMaskArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             // Failures inside the operation, such as a bad index or a wrong element type, come
             // back through exc and are rethrown here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -346,7 +346,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAvatarMask__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineAvatarMask__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -358,7 +358,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAvatarMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineAvatarMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -370,7 +370,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -382,7 +382,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -394,7 +394,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -406,7 +406,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -418,7 +418,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -430,7 +430,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -442,7 +442,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -454,7 +454,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -466,7 +466,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -478,7 +478,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -490,7 +490,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -502,7 +502,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -514,7 +514,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -526,7 +526,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -538,7 +538,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -550,7 +550,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -562,7 +562,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -574,7 +574,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -586,7 +586,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -598,7 +598,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -610,7 +610,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -622,7 +622,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -634,7 +634,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -646,7 +646,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -658,7 +658,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -670,7 +670,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -682,7 +682,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -694,7 +694,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -706,7 +706,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -718,7 +718,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -730,7 +730,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -742,7 +742,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -754,7 +754,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -766,7 +766,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -778,7 +778,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -790,7 +790,7 @@ namespace VRC.Udon.Wrapper.Modules
             var param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);;
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -39,7 +39,7 @@ namespace VRC.Udon.Wrapper.Modules
             // pointers. The method-info field must belong to this exact overload. A neighbouring
             // field with a similar name would call a different native body with the same two
             // arguments, and nothing would flag the mismatch.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMaterials__SystemCollectionsGenericListUnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMaterials__SystemCollectionsGenericListUnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             // Native code reports failure only by writing an exception object into exception. Without
             // this line, a native exception would be silently dropped and the script would carry
             // on as if the call had succeeded.
@@ -57,7 +57,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetSharedMaterials__SystemCollectionsGenericListUnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetSharedMaterials__SystemCollectionsGenericListUnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetClosestReflectionProbes__SystemCollectionsGenericListUnityEngineRenderingReflectionProbeBlendInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetClosestReflectionProbes__SystemCollectionsGenericListUnityEngineRenderingReflectionProbeBlendInfo__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -87,7 +87,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -102,7 +102,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___HasPropertyBlock__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___HasPropertyBlock__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -164,7 +164,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPropertyBlock__UnityEngineMaterialPropertyBlock_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -178,7 +178,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -207,7 +207,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isVisible__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isVisible__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_shadowCastingMode__UnityEngineRenderingShadowCastingMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_shadowCastingMode__UnityEngineRenderingShadowCastingMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -236,7 +236,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_shadowCastingMode__UnityEngineRenderingShadowCastingMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_shadowCastingMode__UnityEngineRenderingShadowCastingMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_receiveShadows__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_receiveShadows__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -266,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_receiveShadows__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_receiveShadows__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_motionVectorGenerationMode__UnityEngineMotionVectorGenerationMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -207,12 +207,12 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var returnVal = intPtr2;
+            var returnVal = result;
             // A zero pointer means a null delegate. Any other pointer is wrapped in a new proxy,
             // so two calls for the same signature return different proxy objects over the same
             // native delegate.

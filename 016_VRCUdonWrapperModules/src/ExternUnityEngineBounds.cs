@@ -71,13 +71,13 @@ namespace VRC.Udon.Wrapper.Modules
         // The method is resolved against the runtime type of the object, so an override in a
         // native subclass is the one that is called. The getter takes no arguments, so the
         // argument block is null.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
         // A managed exception raised in native code comes back only through the exc slot. It has
         // to be checked before the result is used, because the result is undefined when an
         // exception was raised.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Converts the native string into a new managed string. A zero pointer gives null.
-        return IL2CPP.Il2CppStringToManaged(num);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
 
@@ -99,7 +99,7 @@ namespace VRC.Udon.Wrapper.Modules
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) componentGetter);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
       // This call is not virtual, so exactly the method resolved for this class runs.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -113,12 +113,12 @@ namespace VRC.Udon.Wrapper.Modules
       // passed as a zero pointer.
       args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       // Dispatch goes through the virtual method table of the object, the same way as for Name.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineBounds.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The runtime returns the integer boxed in a native object. Unboxing gives a pointer to its
       // payload, and that payload is read as a 32-bit int. A null result here, such as from an
       // invoke that failed without raising, would dereference an invalid address.
-      return *(int*) ((IntPtr) IL2CPP.il2cpp_object_unbox(num));
+      return *(int*) ((IntPtr) IL2CPP.il2cpp_object_unbox(result));
     }
 
     [CallerCount(0)]
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
       // each address are checked only in native code.
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // Called directly, not through the virtual table, because these externs are not virtual.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       // A failure inside the native operation, such as a bad heap address, surfaces here as a
       // managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -181,7 +181,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Equality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Equality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -198,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Inequality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___op_Inequality__UnityEngineBounds_UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -230,7 +230,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -247,7 +247,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Equals__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -262,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -292,7 +292,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_size__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -306,7 +306,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_size__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -318,7 +318,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_extents__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_extents__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -336,7 +336,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_extents__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_extents__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -348,7 +348,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_min__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_min__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -362,7 +362,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_min__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_min__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -374,7 +374,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_max__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___get_max__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -388,7 +388,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_max__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___set_max__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -406,7 +406,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SetMinMax__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SetMinMax__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -423,7 +423,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -440,7 +440,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Encapsulate__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -458,7 +458,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -475,7 +475,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Expand__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -489,7 +489,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Intersects__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Intersects__UnityEngineBounds__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -503,7 +503,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -521,7 +521,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay_SystemSingleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___IntersectRay__UnityEngineRay_SystemSingleRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -533,7 +533,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -550,7 +550,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -564,7 +564,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -582,7 +582,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SqrDistance__UnityEngineVector3__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___SqrDistance__UnityEngineVector3__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -599,7 +599,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -614,7 +614,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* args = stackalloc IntPtr[2];
       args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineBounds.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -114,13 +114,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// The method is resolved through il2cpp_object_get_virtual_method, so the
 				// implementation chosen by the object's runtime class is the one that runs, not
 				// necessarily the handle as stored.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				// exc stays zero on success, and this line then does nothing. A non-zero exc is
 				// rethrown as a managed exception before the result is touched.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Each call converts the native string again, so repeated reads produce separate
 				// managed string instances.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -135,12 +135,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = null;
 				// Like Name, this getter is dispatched virtually through the object's runtime
 				// class.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
+				IntPtr intPtr2 = result;
 				// A zero result becomes null, not a Type proxy around address zero that would fail
 				// on first use.
-				return (intPtr == IntPtr.Zero) ? ((Il2CppSystem.Type)null) : new Il2CppSystem.Type(intPtr2);
+				return (result == IntPtr.Zero) ? ((Il2CppSystem.Type)null) : new Il2CppSystem.Type(intPtr2);
 			}
 		}
 
@@ -182,11 +182,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The method is dispatched virtually, so an override on the object's runtime class is
 			// the one that answers.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// runtime_invoke hands value-type results back boxed. il2cpp_object_unbox points at
 			// the payload, which is read as a 4-byte int. For example, a boxed 3 reads back as 3.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -198,11 +198,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// This call is also dispatched virtually through the object's runtime class.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = result;
 			// A zero result maps to null, so callers must check the delegate before invoking it.
-			return (intPtr == IntPtr.Zero) ? ((UdonExternDelegate)null) : new UdonExternDelegate(intPtr2);
+			return (result == IntPtr.Zero) ? ((UdonExternDelegate)null) : new UdonExternDelegate(intPtr2);
 		}
 
 		/// <summary>

@@ -19,12 +19,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // A getter takes no arguments, so a null argument block is passed; the runtime
                 // writes any thrown native exception into num instead of unwinding through managed
                 // frames.
-                nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
-                // Must run before the return value is used: when an exception was raised, num2 is
+                nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+                // Must run before the return value is used: when an exception was raised, result is
                 // not a valid string pointer.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
                 // A null native string comes back as null here, not as an empty string.
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(num2);
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -40,12 +40,12 @@ namespace VRC.Udon.Wrapper.Modules
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = default;
                 nint* param = null;
-                nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
+                nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref num);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
-                nint num3 = num2;
+                nint num3 = result;
                 // A zero pointer means the native side returned null; wrapping it would give a
                 // proxy with no object behind it, so null is returned instead.
-                return (num2 == 0) ? null : new Il2CppSystem.Type(num3);
+                return (result == 0) ? null : new Il2CppSystem.Type(num3);
             }
         }
 
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Constructors are not virtual, so the method pointer is used directly without a
             // lookup on the object's type.
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             // If the native constructor throws, the managed wrapper already exists but its native
             // object may be only partly set up.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -83,12 +83,12 @@ namespace VRC.Udon.Wrapper.Modules
             nint num = default;
             nint* ptr = stackalloc nint[1];
             *ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
             // The native int comes back boxed, so it is unboxed and read in place; this
-            // dereferences num2 without a zero check, which relies on the exception check above
+            // dereferences result without a zero check, which relies on the exception check above
             // having passed.
-            return *(int*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(num2);
+            return *(int*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -102,12 +102,12 @@ namespace VRC.Udon.Wrapper.Modules
             nint num = default;
             nint* ptr = stackalloc nint[1];
             *ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCamera.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
-            nint num3 = num2;
+            nint num3 = result;
             // An unknown signature that yields a null native delegate is returned as null rather
             // than a wrapped zero pointer.
-            return (num2 == 0) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(num3);
+            return (result == 0) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(num3);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These externs are private and non-virtual natively, so their method pointers are
             // invoked directly.
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -144,7 +144,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -159,7 +159,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___get_areVRStereoViewMatricesWithinSingleCullTolerance__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___get_areVRStereoViewMatricesWithinSingleCullTolerance__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -189,7 +189,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___get_stereoTargetEye__UnityEngineStereoTargetEyeMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___get_stereoTargetEye__UnityEngineStereoTargetEyeMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -205,7 +205,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___set_stereoTargetEye__UnityEngineStereoTargetEyeMask__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___set_stereoTargetEye__UnityEngineStereoTargetEyeMask__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -220,7 +220,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___get_stereoActiveEye__UnityEngineCameraMonoOrStereoscopicEye_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___get_stereoActiveEye__UnityEngineCameraMonoOrStereoscopicEye_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -236,7 +236,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___GetStereoNonJitteredProjectionMatrix__UnityEngineCameraStereoscopicEye__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___GetStereoNonJitteredProjectionMatrix__UnityEngineCameraStereoscopicEye__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___GetStereoViewMatrix__UnityEngineCameraStereoscopicEye__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___GetStereoViewMatrix__UnityEngineCameraStereoscopicEye__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -264,7 +264,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___CopyStereoDeviceProjectionMatrixToNonJittered__UnityEngineCameraStereoscopicEye__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___CopyStereoDeviceProjectionMatrixToNonJittered__UnityEngineCameraStereoscopicEye__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___GetStereoProjectionMatrix__UnityEngineCameraStereoscopicEye__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___GetStereoProjectionMatrix__UnityEngineCameraStereoscopicEye__UnityEngineMatrix4x4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -292,7 +292,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___SetStereoProjectionMatrix__UnityEngineCameraStereoscopicEye_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___SetStereoProjectionMatrix__UnityEngineCameraStereoscopicEye_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -307,7 +307,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___ResetStereoProjectionMatrices__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___ResetStereoProjectionMatrices__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
             nint* ptr = stackalloc nint[2];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            nint num2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___SetStereoViewMatrix__UnityEngineCameraStereoscopicEye_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCamera.NativeMethodInfoPtr___SetStereoViewMatrix__UnityEngineCameraStereoscopicEye_UnityEngineMatrix4x4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(num);
         }
     }

@@ -81,12 +81,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* args = null;
                 // Resolves the override for the actual native instance before invoking it, so a
                 // native subclass's implementation of the property is the one that runs.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj2);
                 // Any native exception left in obj2 is turned into a managed exception here,
                 // before the return value is touched, so a failed call never returns a garbage
                 // string.
                 Il2CppException.RaiseExceptionIfNecessary(obj2);
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -121,12 +121,12 @@ namespace VRC.Udon.Wrapper.Modules
             // signature is passed through as a zero pointer, and the native lookup decides how to
             // treat it.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj2);
             Il2CppException.RaiseExceptionIfNecessary(obj2);
             // The native invoke returns a boxed int, so it has to be unboxed before it is read.
             // This assumes the call succeeded; the exception check above must stay ahead of this
             // line.
-            return *((int*) IL2CPP.il2cpp_object_unbox(ptr));
+            return *((int*) IL2CPP.il2cpp_object_unbox(result));
         }
 
         [CallerCount(0)]
@@ -136,13 +136,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr obj2 = new IntPtr();
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj2);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj2);
             Il2CppException.RaiseExceptionIfNecessary(obj2);
-            IntPtr ptr2 = ptr;
+            IntPtr ptr2 = result;
             // A zero result means the native code returned no delegate, and the caller gets null.
             // Otherwise the native delegate is wrapped without being copied, so it stays tied to
             // the native object.
-            return ((ptr == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr2));
+            return ((result == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr2));
         }
 
         [CallerCount(0)]

@@ -81,12 +81,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exc = default(IntPtr);
 				// Resolved through the object's virtual table, so a native subclass override is
 				// the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				// Native exceptions come back through exc rather than unwinding; this rethrows
 				// them as managed exceptions, so the result below is read only after a successful
 				// call.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -198,9 +198,9 @@ namespace VRC.Udon.Wrapper.Modules
 			// The managed string is copied into a native string; a null signature passes a zero
 			// pointer, and how that is handled is left to the native side.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -214,10 +214,10 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr delegatePtr = intPtr;
-			return (intPtr == (IntPtr)0) ? null : new global::VRC.Udon.Common.Delegates.UdonExternDelegate(delegatePtr);
+			IntPtr delegatePtr = result;
+			return (result == (IntPtr)0) ? null : new global::VRC.Udon.Common.Delegates.UdonExternDelegate(delegatePtr);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___ctor__UnityEngineCameraGateFitMode_SystemSingle__UnityEngineCameraGateFitParameters_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___ctor__UnityEngineCameraGateFitMode_SystemSingle__UnityEngineCameraGateFitParameters_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___get_mode__UnityEngineCameraGateFitMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___get_mode__UnityEngineCameraGateFitMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -266,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___set_mode__UnityEngineCameraGateFitMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___set_mode__UnityEngineCameraGateFitMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -281,7 +281,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___get_aspect__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___get_aspect__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -296,7 +296,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___set_aspect__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___set_aspect__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -312,7 +312,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -327,7 +327,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -342,7 +342,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -357,7 +357,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCameraGateFitParameters.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -72,11 +72,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// Resolved through the virtual method table of the actual native object, so an
 				// override in a native subclass is the one that runs. The private extern methods
 				// further down skip this step and invoke their handle directly.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), intPtr, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), intPtr, null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is copied into a managed string; a zero result comes back as
 				// null.
-				return IL2CPP.Il2CppStringToManaged(intPtr3);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native object was already allocated by the chained constructor before this runs.
 			// Here the native constructor body gets the component getter and the blacklist as its
 			// two arguments, in that order; the order must match the native signature.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Turns a native exception captured by the invoke into a managed one. Without this
 			// check a failed native call would return as if it had succeeded.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -233,11 +233,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns a boxed integer; its payload is read in place. This relies
 			// on the native call returning a boxed value whenever no exception was raised.
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		/// <summary>
@@ -250,11 +250,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result, for instance an unknown signature, comes back as null instead of a
 			// wrapper around a zero pointer.
-			return (intPtr3 != IntPtr.Zero) ? new UdonExternDelegate(intPtr3) : null;
+			return (result != IntPtr.Zero) ? new UdonExternDelegate(result) : null;
 		}
 
 		/// <summary>
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Invoked directly through the stored handle, without virtual lookup. The return
 			// pointer is not used.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCanvasRendererArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCanvasRendererArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			// Raises native failures, such as a bad index or a wrong element type inside the
 			// native code, as managed exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -293,7 +293,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCanvasRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCanvasRenderer__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -308,7 +308,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCanvasRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCanvasRenderer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -323,7 +323,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -339,7 +339,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -351,7 +351,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -363,7 +363,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -375,7 +375,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -387,7 +387,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -399,7 +399,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -411,7 +411,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -426,7 +426,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -438,7 +438,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -450,7 +450,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -462,7 +462,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -474,7 +474,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -486,7 +486,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -498,7 +498,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -510,7 +510,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -525,7 +525,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -537,7 +537,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -549,7 +549,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -561,7 +561,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -573,7 +573,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -588,7 +588,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -603,7 +603,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -618,7 +618,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -630,7 +630,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -642,7 +642,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -657,7 +657,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -669,7 +669,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -681,7 +681,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -693,7 +693,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -709,7 +709,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -721,7 +721,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -736,7 +736,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -748,7 +748,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -760,7 +760,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -772,7 +772,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCanvasRendererArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -36,12 +36,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* args = null;
                 // exception is the exception out-slot for the invoke. It starts at zero, so a zero
                 // after the call means native code raised nothing.
-                var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
                 // This has to run before the return value is used. When native code throws, the
                 // returned pointer holds no string to convert.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Turns the returned native string into a managed string for the caller.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -102,7 +102,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             // The method is invoked directly, not through the virtual table, because a constructor
             // is bound to this exact class.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // A native failure here becomes a managed throw out of this constructor, so the caller
             // never gets the wrapper back.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -123,7 +123,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[1];
             *(IntPtr*) ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved through the virtual table, so an override on the runtime class answers.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -132,7 +132,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The invoke returns the int boxed as a native object. Unboxing gives the address of
             // the raw value inside the box, which is then read as a 32-bit int.
-            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -190,7 +190,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked by method handle directly, without virtual-table lookup. The native method
             // bound to that handle runs regardless of the object's runtime class.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // Any exception raised inside the native extern is rethrown here as a managed
             // exception. A failing operand or a bad heap address therefore surfaces to the caller
             // rather than being swallowed.
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Direct invoke by handle; no virtual-table lookup.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // A native failure in the comparison rethrows here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -245,7 +245,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_center__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -262,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_center__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -277,7 +277,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_radius__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -293,7 +293,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_radius__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -308,7 +308,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -324,7 +324,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -339,7 +339,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_direction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_direction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -356,7 +356,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_direction__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_direction__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -371,7 +371,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -387,7 +387,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -404,7 +404,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -419,7 +419,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isTrigger__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_isTrigger__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -435,7 +435,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_isTrigger__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_isTrigger__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -451,7 +451,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_contactOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_contactOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -467,7 +467,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_contactOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_contactOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -484,7 +484,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -499,7 +499,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -516,7 +516,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -532,7 +532,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -548,7 +548,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_material__UnityEnginePhysicMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -564,7 +564,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_material__UnityEnginePhysicMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -582,7 +582,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -599,7 +599,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPointOnBounds__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ClosestPointOnBounds__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -614,7 +614,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -630,7 +630,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -647,7 +647,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -663,7 +663,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -683,7 +683,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Virtual lookup first, then the invoke on the method it returns.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -704,7 +704,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -720,7 +720,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -736,7 +736,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -751,7 +751,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -769,7 +769,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Virtual lookup on the runtime object comes before the invoke.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -787,7 +787,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -803,7 +803,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -822,7 +822,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -839,7 +839,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -855,7 +855,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -871,7 +871,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -890,7 +890,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -906,7 +906,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -924,7 +924,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -940,7 +940,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -959,7 +959,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -975,7 +975,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -994,7 +994,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1009,7 +1009,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1025,7 +1025,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -1044,7 +1044,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1060,7 +1060,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1075,7 +1075,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1090,7 +1090,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1109,7 +1109,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
             // Invoked directly by handle, with no virtual lookup, as with the other
             // double-underscore forwards.
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1127,7 +1127,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -1145,7 +1145,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1161,7 +1161,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -1180,7 +1180,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1197,7 +1197,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1212,7 +1212,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1228,7 +1228,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -1246,7 +1246,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1262,7 +1262,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12),
                 Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
@@ -1280,7 +1280,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1295,7 +1295,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1310,7 +1310,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1326,7 +1326,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1341,7 +1341,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1356,7 +1356,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1371,7 +1371,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc IntPtr[2];
             *(IntPtr*) ptr = Il2CppObjectBaseToPtr(heap);
             *(ptr + 1) = Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

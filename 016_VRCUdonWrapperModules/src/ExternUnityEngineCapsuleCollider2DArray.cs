@@ -30,12 +30,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* ptr = null;
                 // The method is resolved as a virtual on the object's actual runtime class. An
                 // override in a native subclass is called, not the base body.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ExternUnityEngineCapsuleCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ExternUnityEngineCapsuleCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
                 // This converts a captured native exception into a managed throw. It must come
                 // before the result is used, because the result pointer means nothing when the
                 // call failed.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -76,12 +76,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // This is dispatched virtually, so the runtime class's implementation answers.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ExternUnityEngineCapsuleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ExternUnityEngineCapsuleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // il2cpp_runtime_invoke returns value types boxed, so the int is read through the
             // unboxed payload pointer. This line runs only after the exception check, so it never
             // unboxes the result of a failed call.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -95,13 +95,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ExternUnityEngineCapsuleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, ExternUnityEngineCapsuleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
+            IntPtr intPtr2 = result;
             // Each non-null result gets a new managed wrapper. Two lookups of the same signature
             // return distinct wrapper objects over the same native pointer, so compare Pointer
             // values rather than references.
-            return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
         }
 
         /// <summary>

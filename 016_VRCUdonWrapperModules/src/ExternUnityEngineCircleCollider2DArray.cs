@@ -246,12 +246,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr il2CppMethodInfoPtr = (IntPtr) 0;
             // The virtual method is resolved against this object first, so an override in a native
             // subclass is the one that runs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2CppMethodInfoPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) il2CppMethodInfoPtr, ref exception);
             // Turns a native exception into a managed throw before the return value is touched. On
             // failure the result pointer is never read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Converts the returned native string to a managed string.
-            return IL2CPP.Il2CppStringToManaged(num);
+            return IL2CPP.Il2CppStringToManaged(result);
         } }
         
         /// <summary>
@@ -274,7 +274,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
             // A constructor is not virtual, so the cached method pointer is invoked directly on
             // the new object.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // If the native constructor throws, the managed wrapper exists but the native object
             // is only partly set up.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -297,12 +297,12 @@ namespace VRC.Udon.Wrapper.Modules
             // read the managed one.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved as a virtual call, so a native override is honoured.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Rethrows before unboxing. On failure the returned pointer is not meant to be read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native invoke returns value types boxed. Unboxing gives the address of the int
             // payload, which is then read. For a count of 3, the box holds 3 and 3 is returned.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>
@@ -321,12 +321,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The signature is copied into a native string for the call.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as with the parameter count lookup.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native exception is rethrown here before any wrapper is built.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result, meaning no delegate came back, is returned as null instead of an
             // empty wrapper.
-            return ptr == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr);
+            return result == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
         }
         
         /// <summary>
@@ -349,7 +349,7 @@ namespace VRC.Udon.Wrapper.Modules
             // the native extern expects.
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Private native method, invoked directly with no virtual lookup.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCircleCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCircleCollider2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Native failures such as a bad length surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -369,7 +369,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Invokes the native setter directly. Any change happens inside the heap.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCircleCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCircleCollider2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Rethrows native errors, such as an index out of range.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -389,7 +389,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native getter.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCircleCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCircleCollider2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error propagates as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -409,7 +409,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke. The result is stored in the heap, not returned.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -428,7 +428,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -448,7 +448,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A rank mismatch or a bad index arrives here as a native error.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -467,7 +467,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -486,7 +486,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -505,7 +505,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -524,7 +524,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -543,7 +543,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -563,7 +563,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke. The write lands in the heap-held array.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A wrong element type or a bad index is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -582,7 +582,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -601,7 +601,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -620,7 +620,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -639,7 +639,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -658,7 +658,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -677,7 +677,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -696,7 +696,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -715,7 +715,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A dimension outside the rank is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -734,7 +734,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -753,7 +753,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -772,7 +772,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -791,7 +791,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -810,7 +810,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -829,7 +829,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // Too small a target or a bad offset is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -848,7 +848,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -867,7 +867,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -886,7 +886,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -905,7 +905,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -924,7 +924,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -943,7 +943,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A dimension outside the rank is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -962,7 +962,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -981,7 +981,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -1000,7 +1000,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -1020,7 +1020,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -1039,7 +1039,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -1058,7 +1058,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -1077,7 +1077,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Direct invoke of the native extern.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCircleCollider2DArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             // A native error is rethrown here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

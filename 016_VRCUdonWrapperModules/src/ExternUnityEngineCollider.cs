@@ -27,12 +27,12 @@ namespace VRC.Udon.Wrapper.Modules
 				// The native getter takes no arguments, so the argument array is left null rather
 				// than allocated.
 				IntPtr* args = null;
-				IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineCollider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)args, ref exc);
-				// This must run before intPtr is used. When the native side threw, intPtr holds no
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineCollider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)args, ref exc);
+				// This must run before result is used. When the native side threw, result holds no
 				// usable string, and the native exception is rethrown here as a managed one.
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the native string pointer into a managed string for the caller.
-				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr);
+				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// Invoked directly through the method pointer, with no virtual lookup, because a
 			// constructor is not dispatched by runtime type. The returned pointer carries nothing,
 			// since a constructor has no result.
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
 			// Any exception thrown by the native constructor surfaces here. The proxy was already
 			// bound to the allocated native object in the chained call.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -110,12 +110,12 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The signature string is passed as a native string object in slot 0. Nothing else
 			// goes into the array.
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineCollider.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)this), ExternUnityEngineCollider.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
 			// Checked before unboxing, so a failed call never reaches the read below.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// il2cpp_runtime_invoke hands back value-type results boxed. il2cpp_object_unbox gives
 			// a pointer to the payload, and that payload is read as a 4-byte int.
-			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -172,8 +172,8 @@ namespace VRC.Udon.Wrapper.Modules
 			// Slot index 1: on 64-bit, 1 * 8 / 8 = 1. parameterAddresses is passed as the native
 			// array object it wraps, not element by element.
 			ptr[checked(unchecked(1u) * (uint)sizeof(IntPtr) / (uint)sizeof(IntPtr))] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)parameterAddresses);
-			// The native method returns void, so intPtr carries no value and is never read.
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
+			// The native method returns void, so result carries no value and is never read.
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)ptr, ref exc);
 			// A native exception is rethrown here. Whatever the native side wrote through the heap
 			// before it threw is not rolled back by this check.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -35,7 +35,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The invoke result is kept but never read, because the native method returns nothing.
             // Raycast hit counts, component lookups and similar values reach the caller only
             // through the heap.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // This turns a native exception recorded in the slot into a managed throw. When the
             // slot is still zero, the method simply returns.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,7 +52,7 @@ namespace VRC.Udon.Wrapper.Modules
             // This variant differs from the previous one only in which native method is invoked.
             // The buffer layout stays the same, so only the method pointer decides which raycast
             // overload runs.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This is the raycast overload with the most parameters in this class. Its extra
             // inputs still arrive through the address list, not through the buffer.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineRaycastHit2DArray_SystemSingle_SystemInt32_SystemSingle_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -80,7 +80,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This overload takes a contact filter in place of separate distance and mask values.
             // Those inputs are also read from heap addresses on the native side.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -92,7 +92,7 @@ namespace VRC.Udon.Wrapper.Modules
             var array = stackalloc IntPtr[2];
             array[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___Raycast__UnityEngineVector2_UnityEngineContactFilter2D_UnityEngineRaycastHit2DArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The getter's enabled state is written into the heap at the address the script
             // supplied, not returned from this method.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -120,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The setter reads the new state from the heap. Whatever value sits at the given
             // address when this runs is the value that gets applied.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -134,7 +134,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The transform reference is stored into the heap for the script to read. This managed
             // method returns nothing.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -148,7 +148,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The owning object reference is likewise delivered through the heap and not returned
             // here.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The component type is read from the heap. A lookup that finds nothing is reported
             // through the heap, not as a return value from this method.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -176,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The type argument is not passed in the buffer. The native method works out what to
             // look up from the heap data alone.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -191,7 +191,7 @@ namespace VRC.Udon.Wrapper.Modules
             // This method is virtual, so the concrete implementation is resolved on the runtime
             // type of the native object before invoking. Calling the stored method pointer
             // directly would skip any override.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -205,7 +205,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The component is looked up by a name read from the heap. The string itself never
             // appears on this side of the call.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -218,7 +218,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The boolean argument in this variant is read from the heap together with the type.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -232,7 +232,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This overload has no boolean argument, so the native side uses its own default for
             // that choice.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -246,7 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This variant takes the boolean argument but is resolved by type parameter, not by a
             // type read from the heap.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -261,7 +261,7 @@ namespace VRC.Udon.Wrapper.Modules
             // As with the other virtual method, the implementation is looked up on the runtime
             // type first. This method differs from that one only in the method pointer it
             // resolves.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This is the last lookup variant: it has neither a boolean nor a type value in the
             // heap, only the generic form.
-            var intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            var result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCollider2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -22,13 +22,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// Dispatch goes through il2cpp_object_get_virtual_method, so a native subclass
 				// override of get_Name runs instead of the base implementation named by the static
 				// handle.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// The native exception slot must be checked before the return value is used; when
 				// an exception was raised, the returned pointer is not a valid string.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is converted into a new managed string, so the caller receives
 				// a managed copy, not the native object.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -40,12 +40,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				IntPtr num2 = intPtr;
+				IntPtr num2 = result;
 				// A zero pointer from the runtime means the native getter returned null, and
 				// wrapping it would produce a proxy with no object behind it.
-				if (intPtr == IntPtr.Zero)
+				if (result == IntPtr.Zero)
 				{
 					return null;
 				}
@@ -85,11 +85,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The signature string is copied into a native string before the call; the native side
 			// sees only that copy.
 			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the Int32 boxed as an object, so the value is read through
 			// the unboxed data pointer rather than from the returned handle itself.
-			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
 		[CallerCount(0)]
@@ -101,12 +101,12 @@ namespace VRC.Udon.Wrapper.Modules
 			// The signature is converted into a native string in the same way as in
 			// GetExternFunctionParameterCount, so both lookups receive the same key form.
 			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineCollider2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr num2 = intPtr;
+			IntPtr num2 = result;
 			// A signature with no registered delegate can come back as a zero pointer; it maps to
 			// null here instead of to an empty UdonExternDelegate proxy.
-			if (intPtr == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				return null;
 			}

@@ -29,14 +29,14 @@ public class ExternUnityEngineCollider2DArray : Il2CppSystem.Object
 			// The method is looked up on the object's runtime class rather than called directly.
 			// This lets a native override of the virtual getter run. The null argument block is
 			// correct only because the getter takes no parameters.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// The runtime stores a native exception in exc instead of throwing. It has to be
-			// rethrown here, before ptr is read, because ptr carries no usable value when the call
+			// rethrown here, before result is read, because result carries no usable value when the call
 			// failed.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native string pointer comes back as a null managed string, so callers must
 			// expect null as well as text.
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -84,16 +84,16 @@ namespace VRC.Udon.Wrapper.Modules
                 var exc = IntPtr.Zero;
                 // The virtual slot is looked up on the live object rather than the handle being
                 // invoked directly, so an override in a native subclass is the one that runs.
-                var ptr =
+                var result =
                     IL2CPP.il2cpp_runtime_invoke(
                         IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                             NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0),
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 // A native exception comes back through exc rather than as a thrown exception. It
-                // must be rethrown before ptr is used, because ptr is not a valid result when exc
+                // must be rethrown before result is used, because result is not a valid result when exc
                 // is set.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -116,7 +116,7 @@ namespace VRC.Udon.Wrapper.Modules
             };
             // The handle is invoked directly with no virtual lookup, because a constructor is
             // never dispatched virtually.
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -134,7 +134,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The signature is copied into a native string for the call. It must match the native
             // key exactly, or the native side decides the outcome.
             var ptrArray = stackalloc IntPtr[1] {IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
@@ -144,7 +144,7 @@ namespace VRC.Udon.Wrapper.Modules
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int, and the value is read straight out of the
             // box.
-            return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[1] {IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
@@ -164,7 +164,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The exception check must come before the null test, so that a native failure is not
             // mistaken for a missing delegate.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var intPtr = ptr;
+            var intPtr = result;
             // A zero pointer becomes null rather than a wrapper around nothing. Every call creates
             // a new wrapper, so two lookups of the same function do not give reference-equal
             // objects.
@@ -191,7 +191,7 @@ namespace VRC.Udon.Wrapper.Modules
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
             // The handle is invoked directly, not through a virtual lookup, because these native
             // methods are private.
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineCollision2DArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___Set__SystemInt32_UnityEngineCollision2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -230,7 +230,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___Get__SystemInt32__UnityEngineCollision2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -296,7 +296,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -330,7 +330,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -346,7 +346,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -361,7 +361,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -380,7 +380,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -396,7 +396,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -412,7 +412,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -427,7 +427,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -442,7 +442,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -458,7 +458,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -474,7 +474,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -489,7 +489,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -507,7 +507,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -522,7 +522,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -537,7 +537,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -552,7 +552,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -567,7 +567,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -586,7 +586,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -605,7 +605,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -620,7 +620,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -635,7 +635,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -650,7 +650,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -668,7 +668,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -683,7 +683,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -698,7 +698,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -713,7 +713,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -728,7 +728,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -743,7 +743,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -758,7 +758,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -773,7 +773,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -788,7 +788,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);
@@ -803,7 +803,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             var ptrArray = stackalloc IntPtr[2]
                 {IL2CPP.Il2CppObjectBaseToPtr(heap), IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses)};
-            var ptr =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrArray, ref exc);

@@ -176,11 +176,11 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr num1 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       args[0] = num1;
       IntPtr exc = IntPtr.Zero;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // A value-type result comes back boxed, so the int is read from the unboxed payload. The
       // result must not be null here; it is dereferenced without a check.
-      return *(int*) (nint) IL2CPP.il2cpp_object_unbox(num2);
+      return *(int*) (nint) IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>
@@ -195,11 +195,11 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr num1 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       args[0] = num1;
       IntPtr exc = IntPtr.Zero;
-      IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineColorArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      IntPtr num3 = num2;
+      IntPtr num3 = result;
       // A zero result maps to null instead of a delegate wrapper around address zero.
-      return !(num2 == IntPtr.Zero) ? new UdonExternDelegate(num3) : (UdonExternDelegate) null;
+      return !(result == IntPtr.Zero) ? new UdonExternDelegate(num3) : (UdonExternDelegate) null;
     }
 
     /// <summary>

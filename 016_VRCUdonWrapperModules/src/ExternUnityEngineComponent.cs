@@ -191,11 +191,11 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The native method returns its Int32 boxed, so the result is an object pointer, not
 			// the count itself.
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// il2cpp_object_unbox yields a pointer to the value inside the box. It is read in
 			// place as an int, so the box is never wrapped as a managed object.
-			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -206,15 +206,15 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			// This uses the same string conversion as the parameter-count lookup.
 			ptr[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineComponent.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero return means the native side produced no delegate for this signature, so null
 			// is returned instead of wrapping a zero pointer.
-			if (intPtr == System.IntPtr.Zero)
+			if (result == System.IntPtr.Zero)
 			{
 				return null;
 			}
-			return new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr);
+			return new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
 		}
 
 		/// <summary>

@@ -149,12 +149,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* ptr = null;
                 // The method is resolved through the object's virtual table first, so an override
                 // in a native subclass is the one invoked, not the base slot stored in the field.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
                 // A native exception comes back in exc rather than unwinding; this rethrows it as
                 // a managed exception, so nothing below runs when the call fails.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string to a managed one; a null native string yields null.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -166,11 +166,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 IntPtr* ptr = null;
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native result maps to a null managed Type, so callers must null-check
                 // before use.
-                var value = intPtr;
+                var value = result;
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Type(value);
             }
         }
@@ -189,7 +189,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((long) ptr + 1 * (long) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
             // Invoked directly rather than through the virtual table, since constructors are not
             // virtual.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -201,11 +201,11 @@ namespace VRC.Udon.Wrapper.Modules
             // passed on as a null pointer.
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native int comes back boxed and is unboxed here; the result is read directly and
             // is not null-checked.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
         [CallerCount(0)]
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
@@ -214,9 +214,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default;
             var ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            var value = intPtr;
+            var value = result;
             // A null result is returned as null rather than wrapped, so an unknown signature can
             // surface as null to the caller.
             return value == IntPtr.Zero ? null : new UdonExternDelegate(value);
@@ -233,7 +233,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((long) ptr + 1 * (long) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Private extern entries are invoked by their stored handle without a virtual lookup,
             // so they always run the native implementation of this class.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             // The native method returns void; its only output is what it writes into the heap, and
             // the returned pointer is not used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((long) ptr + 1 * (long) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Compares the two operands named by the first two addresses and stores the boolean at
             // the address that follows them.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -47,12 +47,12 @@ namespace VRC.Udon.Wrapper.Modules
                 System.IntPtr exception = default;
                 // Name is dispatched through the object's virtual method table, so an override on
                 // the native object is the one that runs. The call passes no argument array.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Any exception thrown on the native side comes back through intPtr1. It is raised
                 // here as a managed exception, so the string conversion below only runs after a
                 // successful call.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -88,11 +88,11 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr exception = default;
             // Dispatched virtually, so the method that runs is the one found on the native
             // object's own class.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed. It is unboxed and read in place, so the
             // value's size must stay 32 bits.
-            return *(int*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)(System.IntPtr)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -104,12 +104,12 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr exception = default;
             // Dispatched virtually, the same as the parameter-count lookup, and with the same
             // single string argument.
-            System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), VRC.Udon.Wrapper.Modules.ExternUnityEngineContactPoint2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr cppObject;
             // A zero pointer means the native method returned null. It maps to a managed null so
             // callers never get a wrapper around a null object.
-            return (cppObject = intPtr3) == (System.IntPtr)0 ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(cppObject);
+            return (cppObject = result) == (System.IntPtr)0 ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(cppObject);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method returns void, as its name ends in _Void. Values are read from and
 			// written to the heap at the indices in parameterAddresses, not passed through the
 			// return pointer.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_format__UnityEngineRenderTextureFormat__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_format__UnityEngineRenderTextureFormat__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// This turns a native exception into a managed one. It must run straight after the
 			// invoke, or a failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,7 +51,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_vrUsage__UnityEngineVRTextureUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_vrUsage__UnityEngineVRTextureUsage_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -67,7 +67,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_vrUsage__UnityEngineVRTextureUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_vrUsage__UnityEngineVRTextureUsage__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -82,7 +82,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_autoGenerateMips__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_autoGenerateMips__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -97,7 +97,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_autoGenerateMips__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_autoGenerateMips__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_volumeDepth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_volumeDepth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_volumeDepth__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_volumeDepth__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -143,7 +143,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_bindTextureMS__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_bindTextureMS__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_bindTextureMS__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_bindTextureMS__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -173,7 +173,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_enableRandomWrite__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_enableRandomWrite__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -188,7 +188,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_enableRandomWrite__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_enableRandomWrite__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -203,7 +203,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_useDynamicScale__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_useDynamicScale__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -218,7 +218,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_useDynamicScale__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_useDynamicScale__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -233,7 +233,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_isPowerOfTwo__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_isPowerOfTwo__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_isPowerOfTwo__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_isPowerOfTwo__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -263,7 +263,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_colorBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_colorBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -278,7 +278,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_depthBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_depthBuffer__UnityEngineRenderBuffer_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___DiscardContents__SystemBoolean_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___DiscardContents__SystemBoolean_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -310,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*array = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___MarkRestoreExpected__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___MarkRestoreExpected__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -137,13 +137,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// The handle is resolved through the object's virtual table here, so a native
 				// subclass override of the getter is the one invoked. The extern wrappers below
 				// call their handle directly instead.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 				// Turns a native exception into a managed throw. It must come before the returned
 				// pointer is used, because after a failure that pointer holds no valid result.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Copies the native string into a managed string. A zero pointer comes back as
 				// null.
-				return IL2CPP.Il2CppStringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -183,11 +183,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*args = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The runtime boxes value-type returns, so the result here is an object pointer, not
 			// the int itself.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxes the native int and reads it in place. This pointer is only valid when no
 			// exception was raised, which is why the check comes first.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

@@ -174,12 +174,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[1];
 			*parameters = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
 			// The exception is checked first: after a throw the result pointer is not a boxed int
 			// and must not be unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed, so it is unboxed and read as a 32-bit value.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -193,10 +193,10 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* parameters = stackalloc IntPtr[1];
 			*parameters = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineDebug.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr value = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(value);
+			IntPtr value = result;
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(value);
 		}
 
 		/// <summary>

@@ -26,10 +26,10 @@ namespace VRC.Udon.Wrapper.Modules
                 // Name is virtual on the native side, so the actual override for this object is
                 // resolved before the call; a null args pointer is passed because the getter takes
                 // no arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the returned native string into a managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         [CallerCount(0)]
@@ -58,11 +58,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // Resolves the override for this object, as with Name, so a subclass on the native
             // side answers for its own signatures.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native runtime returns the int boxed, so the value is read out of the box rather
             // than from the returned pointer itself.
-            return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
+            return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(result)).ToPointer();
         }
         [CallerCount(0)]
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
@@ -71,12 +71,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[(int)1u];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exception = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr value = intPtr2;
+            IntPtr value = result;
             // A zero pointer from the native side becomes null here rather than a wrapper around
             // nothing, so callers must check for null when a signature is not found.
-            return (intPtr2 != default(IntPtr)) ? new UdonExternDelegate(value) : null;
+            return (result != default(IntPtr)) ? new UdonExternDelegate(value) : null;
         }
         [CallerCount(0)]
         public unsafe void __ctor__SystemInt32__UnityEngineDistanceJoint2DArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)

@@ -21,11 +21,11 @@ namespace VRC.Udon.Wrapper.Modules
 				nint num = default;
 				// The method is resolved virtually against this instance's native class, so a
 				// native subclass override is invoked rather than this type's own slot.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineEdgeCollider2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineEdgeCollider2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 				// Must run before the result pointer is used: on a native exception the returned
 				// pointer is not a valid string, and this rethrows the exception as a managed one.
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return IL2CPP.Il2CppStringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -85,12 +85,12 @@ namespace VRC.Udon.Wrapper.Modules
 			nint num = default;
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineEdgeCollider2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineEdgeCollider2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native runtime returns the int boxed, so it is unboxed to read the raw value. If
 			// an exception was raised, the line above has already thrown, so a null box is never
 			// read here.
-			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

@@ -44,13 +44,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Virtual dispatch is resolved against the object's actual runtime class, so an
                 // override in a native subclass is what runs. The argument array is null because
                 // the getter takes no parameters.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // Turns a native exception into a managed one before the result is used. If this
                 // check were dropped, a failed call would return a garbage or zero pointer as
                 // though it had worked.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the native string into a managed string. A zero pointer here gives null.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -80,11 +80,11 @@ namespace VRC.Udon.Wrapper.Modules
             // A null signature is passed as a zero pointer instead of being converted. Any other
             // string is copied into a new native string for the call.
             args[0] = (externFunctionSignature == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed int. Unboxing gives a pointer to the value, and
             // dereferencing it reads the count.
-            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -96,12 +96,12 @@ namespace VRC.Udon.Wrapper.Modules
             // Uses the same null-to-zero conversion as the parameter count lookup, so both methods
             // see a missing signature the same way.
             args[0] = (externFunctionSignature == null) ? IntPtr.Zero : IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             // A zero result, which is how a signature with no entry comes back, becomes null
             // rather than a wrapper around a zero pointer.
-            return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr3);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr3);
         }
 
         /// <summary>

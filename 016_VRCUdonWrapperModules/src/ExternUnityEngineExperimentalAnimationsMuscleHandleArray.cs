@@ -82,12 +82,12 @@ namespace VRC.Udon.Wrapper.Modules
         IntPtr* param = (IntPtr*) null;
         // The getter is looked up as a virtual method on the actual native object, so an override
         // in a native subclass is the one that runs.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
         // A native exception is captured into exc rather than thrown across the boundary, and it
         // is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native string converts to a null managed string.
-        return IL2CPP.Il2CppStringToManaged(num);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
 
@@ -111,7 +111,7 @@ namespace VRC.Udon.Wrapper.Modules
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) blacklist);
       // This is a direct, non-virtual invoke, since constructors are not dispatched through the
       // virtual table.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -182,7 +182,7 @@ namespace VRC.Udon.Wrapper.Modules
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // Each extern is invoked directly through its stored handle, not through virtual dispatch.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineExperimentalAnimationsMuscleHandleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineExperimentalAnimationsMuscleHandleArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       // Any failure inside the native operation, such as a bad index or a wrong value type,
       // surfaces here as a managed exception.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -202,7 +202,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Get__SystemInt32__UnityEngineExperimentalAnimationsMuscleHandle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -219,7 +219,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineExperimentalAnimationsMuscleHandle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Set__SystemInt32_UnityEngineExperimentalAnimationsMuscleHandle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -255,7 +255,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -269,7 +269,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -283,7 +283,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -300,7 +300,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -314,7 +314,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -328,7 +328,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -342,7 +342,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -359,7 +359,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -373,7 +373,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -387,7 +387,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -401,7 +401,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -415,7 +415,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -429,7 +429,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -443,7 +443,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -457,7 +457,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -474,7 +474,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -488,7 +488,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -502,7 +502,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -516,7 +516,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -530,7 +530,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -547,7 +547,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -565,7 +565,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -579,7 +579,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -593,7 +593,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -607,7 +607,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -625,7 +625,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -642,7 +642,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -656,7 +656,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -670,7 +670,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -684,7 +684,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -698,7 +698,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -716,7 +716,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -730,7 +730,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -744,7 +744,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -758,7 +758,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* param = stackalloc IntPtr[2];
       *param = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       param[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineExperimentalAnimationsMuscleHandleArray.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) param, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -189,12 +189,12 @@ public class ExternUnityEngineFrictionJoint2D : Il2CppSystem.Object
 			nint* intPtr = null;
 			// This is dispatched virtually, like the other interface members, so it resolves
 			// against the runtime type of this object.
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
 			// This rethrows any exception the native getter reported before the returned string
 			// pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native string is copied into a managed string.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -132,10 +132,10 @@ namespace VRC.Udon.Wrapper.Modules
                 // The getter is resolved through the instance's virtual table, not invoked
                 // directly. A native override of Name is then honoured. The argument array stays
                 // null because the getter takes no parameters.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineGameObject.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineGameObject.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native string comes back as a null managed string.
-                return IL2CPP.Il2CppStringToManaged(num);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -153,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             // If the native constructor throws, the exception surfaces here after allocation. The
             // managed wrapper then already refers to a partly built native object.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -173,11 +173,11 @@ namespace VRC.Udon.Wrapper.Modules
             // signature the module does not know is handled on the native side, and any exception
             // it raises is rethrown below.
             array[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineGameObject.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineGameObject.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Reads the value straight out of the box. This relies on the native method returning
             // a boxed Int32 and never null. A null box would be dereferenced here.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Non-virtual invoke: these private native methods are called through their exact
             // method pointer. The returned pointer is unused because the native method returns
             // void.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             // Any native exception is rethrown as a managed exception here. The heap may already
             // be partly updated when that happens.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -247,7 +247,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -259,7 +259,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___Find__SystemString__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___Find__SystemString__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -303,7 +303,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -327,7 +327,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -343,7 +343,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -355,7 +355,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -367,7 +367,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -379,7 +379,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -391,7 +391,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -403,7 +403,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -415,7 +415,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -427,7 +427,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -443,7 +443,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -455,7 +455,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -467,7 +467,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -479,7 +479,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -491,7 +491,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -503,7 +503,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -515,7 +515,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -527,7 +527,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -539,7 +539,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -551,7 +551,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -563,7 +563,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -575,7 +575,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -587,7 +587,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -599,7 +599,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -614,7 +614,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_layer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_layer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -626,7 +626,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___set_layer__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___set_layer__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -642,7 +642,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___SetActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___SetActive__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -658,7 +658,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_activeSelf__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_activeSelf__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -670,7 +670,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_activeInHierarchy__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_activeInHierarchy__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -682,7 +682,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_isStatic__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_isStatic__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -694,7 +694,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___set_isStatic__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___set_isStatic__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -706,7 +706,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -718,7 +718,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -730,7 +730,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -742,7 +742,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -754,7 +754,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -766,7 +766,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -778,7 +778,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineGameObject.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

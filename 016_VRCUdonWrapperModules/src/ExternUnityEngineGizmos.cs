@@ -113,13 +113,13 @@ namespace VRC.Udon.Wrapper.Modules
                 void* ptr = null;
                 // The getter is resolved through the object's virtual table rather than called
                 // directly, so an override in the native runtime type is the one that runs.
-                IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 // Rethrows any exception the native call reported through exc as a managed
                 // exception. It must come after the invoke and before the return value is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string to a managed one. A null native string comes back as
                 // null.
-                return IL2CPP.Il2CppStringToManaged(ptr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -149,11 +149,11 @@ namespace VRC.Udon.Wrapper.Modules
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The call is dispatched virtually like Name, so the native runtime type's
             // implementation answers, not necessarily this class's own method.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the count as a boxed object, so the pointer is unboxed and
             // read as a 32-bit int. A null result pointer would fault here rather than yield zero.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -165,12 +165,12 @@ namespace VRC.Udon.Wrapper.Modules
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The call is dispatched virtually, matching GetExternFunctionParameterCount, so both
             // lookups go through the same native implementation for a given object.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr nativeDelegate = intPtr;
+            IntPtr nativeDelegate = result;
             // A zero pointer from the native side maps to null, so callers see null when no
             // delegate is returned for the signature, not an empty wrapper.
-            return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(nativeDelegate);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(nativeDelegate);
         }
 
         [CallerCount(0)]

@@ -27,7 +27,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The method info is invoked directly, so this exact native method runs whatever the
             // runtime type of the receiver is.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Turns a non-zero native exception pointer into a managed exception. Native failures
             // therefore surface to the script VM as thrown exceptions, never as silent returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The slot is first resolved against this object's native class, so an override in a
             // derived native type runs instead of the base method info.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Re-raises any native failure from the virtually dispatched call on the managed side.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -62,7 +62,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method reads a type argument through the heap addresses and writes the
             // found component back through them. No value returns through this wrapper.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -74,7 +74,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[(int)((nint)2 * (nint)4 / 4)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -88,7 +88,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Virtual dispatch as in the other numbered entry points. The receiver pointer is
             // converted twice: once to look up the method and once as the call target.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -102,7 +102,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method receives both the type and the boolean flag through the address
             // array. This wrapper passes only the heap and the array, whatever the argument count.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -114,7 +114,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[(int)((nint)2 * (nint)4 / 4)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -126,7 +126,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[(int)((nint)2 * (nint)4 / 4)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -140,7 +140,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method is looked up per call. Nothing in this wrapper caches the resolved
             // method pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // A list argument is passed as a heap address like any other. The native method fills
             // it in place, so results appear in the heap, not in a return value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[(int)((nint)2 * (nint)4 / 4)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The result array is created and stored by the native side. This method always
             // returns void to the managed caller.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Resolved per instance. If the receiver's native class has no override, the lookup
             // yields the method the info pointer already names.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -208,7 +208,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Passing a type address that does not hold a valid type is handled natively. Any
             // resulting error comes back through the exception slot.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The list and the type come from the script heap. Both addresses must already be set
             // before the VM calls this entry point.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[(int)((nint)2 * (nint)4 / 4)];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Same two-argument layout as every entry point here, so the buffer size and slot
             // order never vary between methods.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -262,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[(nint)1 * (nint)4 / 4] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The last generic-array lookup. Its failure path is identical: the native exception
             // is checked and rethrown before the method returns.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -32,7 +32,7 @@ namespace VRC.Udon.Wrapper.Modules
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method returns void, so the returned pointer carries nothing. Any value
             // read or written travels only through the heap at the given addresses.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_useLimits__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_useLimits__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // Must run right after the invoke. Without it a native exception would be silently
             // dropped, and the script would go on as if the call had worked.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,7 +51,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_useLimits__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_useLimits__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -67,7 +67,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_motor__UnityEngineJointMotor2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_motor__UnityEngineJointMotor2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -83,7 +83,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_motor__UnityEngineJointMotor2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_motor__UnityEngineJointMotor2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -95,7 +95,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limits__UnityEngineJointAngleLimits2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limits__UnityEngineJointAngleLimits2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -111,7 +111,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_limits__UnityEngineJointAngleLimits2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_limits__UnityEngineJointAngleLimits2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -126,7 +126,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limitState__UnityEngineJointLimitState2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_limitState__UnityEngineJointLimitState2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -141,7 +141,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_referenceAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_referenceAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -156,7 +156,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointAngle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -168,7 +168,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_jointSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -185,7 +185,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___GetMotorTorque__SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___GetMotorTorque__SystemSingle__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_anchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_anchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_anchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_anchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedAnchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedAnchor__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -241,7 +241,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_connectedAnchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_connectedAnchor__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_autoConfigureConnectedAnchor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_autoConfigureConnectedAnchor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -269,7 +269,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_autoConfigureConnectedAnchor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___set_autoConfigureConnectedAnchor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -285,7 +285,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* param = stackalloc IntPtr[2];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -305,7 +305,7 @@ namespace VRC.Udon.Wrapper.Modules
             param[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The same pointer conversion of this appears here as well. Each stub resolves it
             // twice rather than reusing the first result.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedBody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr___get_connectedBody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
             // Raises here, inside the extern call, so the script sees the native failure at this
             // point.
             Il2CppException.RaiseExceptionIfNecessary(exception);

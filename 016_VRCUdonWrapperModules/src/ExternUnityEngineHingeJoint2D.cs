@@ -184,14 +184,14 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method is resolved through the object's virtual table, so an override in
 			// a native subclass is the one that runs. The extern handlers below call their method
 			// pointer directly instead.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHingeJoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
 			// This check must come before the unbox. After a native exception the returned pointer
 			// is not a valid boxed int, and reading through it would touch bad memory.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the int boxed as an object. il2cpp_object_unbox gives a
 			// pointer to its payload, and that payload is read as a 32-bit int. For example, a
 			// boxed 2 yields 2.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

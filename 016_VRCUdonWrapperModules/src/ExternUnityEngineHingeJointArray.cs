@@ -29,14 +29,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved through the instance's virtual table rather than invoked
                 // directly, so an override on the native object's actual type is the one that
                 // runs.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // A native exception is returned through exc rather than thrown. This check has to
                 // come before the result is used, or a failed call would hand back an unset
                 // pointer as if it were a string.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero pointer from the native call is passed straight to the string conversion,
                 // so a missing name depends on how that conversion handles zero.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -77,12 +77,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             // Lookup is virtual here too, so the native type's implementation of the interface
             // member is the one that runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the count boxed. It is unboxed and read as a 32-bit int with
             // no zero check, so a null result would read through an invalid pointer rather than
             // yield 0.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -95,13 +95,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             // The delegate comes back as a raw native pointer, which may be zero when the native
             // side has nothing for the given signature.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             // A zero pointer maps to null so callers can test for a missing delegate. Any other
             // value gets a new wrapper each call, so two lookups of the same signature give
             // distinct managed objects.
-            return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr3);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr3);
         }
 
         [CallerCount(0)]

@@ -185,11 +185,11 @@ namespace VRC.Udon.Wrapper.Modules
                 void** ptr = null;
                 // The call goes through il2cpp_object_get_virtual_method, so an override in a
                 // native subclass runs instead of this class's own getter.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native string is passed to the converter as is; what comes back in that
                 // case is up to the converter.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             // Turns a native exception reported through exception into a managed throw; without it a
             // failed native call would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -266,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The returned pointer is not used because the native method returns void; only the
             // exception slot is checked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -278,7 +278,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_limit__UnityEngineHumanLimit_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -290,7 +290,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_boneName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_boneName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -302,7 +302,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_boneName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_boneName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -314,7 +314,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_humanName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_humanName__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -326,7 +326,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_humanName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_humanName__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -338,7 +338,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -350,7 +350,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -362,7 +362,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -374,7 +374,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             *(IntPtr*)((long)ptr + checked(0L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((long)ptr + checked(1L * (long)unchecked((ulong)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

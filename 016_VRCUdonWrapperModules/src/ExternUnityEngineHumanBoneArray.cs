@@ -30,14 +30,14 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = IntPtr.Zero;
 				// The method is resolved through the object's virtual table, so an override in the
 				// native type is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanBoneArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanBoneArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
 				// The runtime reports a thrown exception through the out slot rather than by
 				// unwinding. This check turns that slot into a managed exception before the result
 				// is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The result is a native string. It is converted into a managed string here, so
 				// the caller never holds the native pointer.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanBoneArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanBoneArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns value types boxed. The int is read straight out of the box, so
 			// this line depends on the native method returning Int32.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

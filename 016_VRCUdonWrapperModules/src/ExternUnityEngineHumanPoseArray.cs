@@ -235,12 +235,12 @@ public class ExternUnityEngineHumanPoseArray : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// Dispatches through the object's virtual table, so a native override of get_Name is
 			// the one that runs. No arguments are passed, hence the null argument array.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanPoseArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanPoseArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A native exception is only stored in exc. This line rethrows it as a managed
 			// exception before the return value is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string into a managed copy. A zero result becomes null.
-			return IL2CPP.Il2CppStringToManaged(ptr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

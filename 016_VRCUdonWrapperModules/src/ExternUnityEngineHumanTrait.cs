@@ -32,12 +32,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = default(IntPtr);
 				// Null argument array, because the getter takes no parameters.
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
 				// Rethrows any native exception before the returned string pointer is converted.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string to a managed one. A null native string comes back as
 				// null.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Non-virtual dispatch is used here because the initializer belongs to this exact
 			// class.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			// A native exception lands in exc rather than unwinding. It must be rethrown here, or
 			// a failed initialization would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -225,12 +225,12 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)(ptr + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual dispatch, because this method implements an interface or base member
 			// natively.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native return is a boxed int, so it is unboxed and read as 4 bytes. This is only
 			// valid after the exception check above, since a failed call leaves no boxed value to
 			// read.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -244,9 +244,9 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*(IntPtr*)(ptr + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineHumanTrait.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return (intPtr == IntPtr.Zero) ? null : new global::VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr);
+			return (result == IntPtr.Zero) ? null : new global::VRC.Udon.Common.Delegates.UdonExternDelegate(result);
 		}
 
 		/// <summary>
@@ -264,7 +264,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Private native methods are called directly, without virtual lookup.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___ctor____UnityEngineHumanTrait_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___ctor____UnityEngineHumanTrait_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			// A failure inside the engine call, such as a bad index or a missing heap slot,
 			// surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -281,7 +281,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_MuscleCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_MuscleCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -296,7 +296,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_MuscleName__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_MuscleName__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -311,7 +311,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_BoneCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_BoneCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -326,7 +326,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_BoneName__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_BoneName__SystemStringArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -342,7 +342,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___MuscleFromBone__SystemInt32_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___MuscleFromBone__SystemInt32_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -357,7 +357,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___BoneFromMuscle__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___BoneFromMuscle__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -372,7 +372,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___RequiredBone__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___RequiredBone__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -387,7 +387,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_RequiredBoneCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___get_RequiredBoneCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -402,7 +402,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetMuscleDefaultMin__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetMuscleDefaultMin__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -417,7 +417,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetMuscleDefaultMax__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetMuscleDefaultMax__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -432,7 +432,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetBoneDefaultHierarchyMass__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetBoneDefaultHierarchyMass__SystemInt32__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -447,7 +447,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetParentBone__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetParentBone__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -462,7 +462,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -477,7 +477,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -492,7 +492,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -507,7 +507,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = stackalloc void*[2];
 			*(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineHumanTrait.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

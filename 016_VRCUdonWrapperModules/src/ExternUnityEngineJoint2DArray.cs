@@ -58,13 +58,13 @@ namespace VRC.Udon.Wrapper.Modules
             // signature reaches the native side as a zero pointer.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var exc = IntPtr.Zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns an int boxed as an object, so the result must be unboxed
             // and read as a 4-byte int. Reading it as any other width gives a wrong count. The
             // exception check above runs first, so a failed call never reaches this dereference.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -74,10 +74,10 @@ namespace VRC.Udon.Wrapper.Modules
             var args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var exc = IntPtr.Zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
+            IntPtr intPtr2 = result;
             // A zero pointer means no delegate was found for the signature, and it is surfaced as
             // null rather than as a wrapper around a zero pointer. Callers must null-check before
             // invoking the delegate.

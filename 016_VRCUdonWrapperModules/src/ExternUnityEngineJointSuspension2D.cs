@@ -188,11 +188,11 @@ public class ExternUnityEngineJointSuspension2D : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
         IntPtr exc = IntPtr.Zero;
-        IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJointSuspension2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJointSuspension2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result means no delegate was returned and maps to null. Otherwise the native
         // delegate is wrapped, not copied.
-        return (ptr == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr);
+        return (result == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
     }
     
     /// <summary>

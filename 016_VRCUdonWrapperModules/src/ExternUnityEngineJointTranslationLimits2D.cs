@@ -25,11 +25,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // Passing null for the argument array is correct because the getter takes no
                 // parameters; the last argument receives a native exception object if one is
                 // thrown.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // This must run before the result is used: when the native code throws, the
                 // returned pointer is not a valid string and the error would otherwise be lost.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         /// <summary>
@@ -58,12 +58,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJointTranslationLimits2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed, so the int is read from the unboxed payload;
             // a null result here would be dereferenced, so the native method is expected to always
             // return a value.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
         [CallerCount(0)]
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
@@ -73,12 +73,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJointTranslationLimits2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr4 = intPtr3;
+            IntPtr intPtr4 = result;
             // A null native delegate maps to a null managed reference rather than to a wrapper
             // around a zero pointer, so callers must check for null when a signature is unknown.
-            return (intPtr3 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr4);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr4);
         }
         /// <summary>
         /// Each extern below takes the script heap and an array of heap slot addresses; the native

@@ -114,12 +114,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* parameters = null;
                 // The virtual method is resolved against this object's own native class before
                 // invoking, so an override in a native subclass is the one that runs.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
                 // A native exception is reported through the out pointer instead of unwinding into
                 // managed code; this call rethrows it before the result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero string pointer from the runtime comes back as a null managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
@@ -138,7 +138,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // Constructors are not virtual, so the method handle is invoked directly, with no
             // lookup on the object's class.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -156,11 +156,11 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) (parameters + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The signature string is copied into a native string before the call; a null string
             // is passed on to the native method unchanged.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns the int boxed, so the result is unboxed and read as a 32-bit
             // value; a zero pointer here would make this read fault.
-            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0;
@@ -174,9 +174,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) (parameters + 0) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Like the count lookup, this call is dispatched virtually, so a native override is
             // honoured.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr valueToConvert6 = intPtr;
+            IntPtr valueToConvert6 = result;
             // A zero return means the native side has no delegate for this signature, and the
             // caller gets null instead of a wrapper.
             return valueToConvert6 == IntPtr.Zero ? null : new global::VRC.Udon.Common.Delegates.UdonExternDelegate(valueToConvert6);
@@ -192,9 +192,9 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // These scripted-call wrappers are private in the native class and not virtual, so the
-            // handle is invoked directly; the native method returns void and intPtr carries no
+            // handle is invoked directly; the native method returns void and result carries no
             // result.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineLayerMask__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineLayerMask__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             // Any failure inside the scripted call, such as a bad heap slot, reaches the caller as
             // a raised managed exception after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -209,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt32__UnityEngineLayerMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__SystemInt32__UnityEngineLayerMask_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_value__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_value__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -235,7 +235,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_value__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_value__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -248,7 +248,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___LayerToName__SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___LayerToName__SystemInt32__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -261,7 +261,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___NameToLayer__SystemString__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___NameToLayer__SystemString__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -274,7 +274,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMask__SystemStringArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetMask__SystemStringArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -300,7 +300,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -313,7 +313,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -326,7 +326,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* parameters = stackalloc IntPtr[2];
             *(IntPtr*) (parameters + 0) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) (parameters + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -28,10 +28,10 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			// The native method returns void, so ptr carries nothing useful. Any value the getter
+			// The native method returns void, so result carries nothing useful. Any value the getter
 			// produces reaches the script through the heap slots named in parameterAddresses, not
 			// through a return value.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_cookieSize__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_cookieSize__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			// A native exception is turned into a managed one here. This has to run right after
 			// the invoke, or a failure inside the runtime would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,7 +48,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_cookieSize__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_cookieSize__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -62,7 +62,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_cookie__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_cookie__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -77,7 +77,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_cookie__UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_cookie__UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_renderMode__UnityEngineLightRenderMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_renderMode__UnityEngineLightRenderMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -105,7 +105,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_renderMode__UnityEngineLightRenderMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_renderMode__UnityEngineLightRenderMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -121,7 +121,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetLights__UnityEngineLightType_SystemInt32__UnityEngineLightArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetLights__UnityEngineLightType_SystemInt32__UnityEngineLightArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -163,7 +163,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -207,7 +207,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The target is resolved against the runtime class of this object before the call, so
 			// an override in a derived native class is the one that runs. Passing the stored
 			// method pointer straight to il2cpp_runtime_invoke would always run the base body.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineLight.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineLight.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -254,7 +254,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -268,7 +268,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -282,7 +282,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* array = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)0u)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineLight.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 		/// <summary>
@@ -299,7 +299,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)array + (ulong)(checked(unchecked((ulong)IntPtr.Size) * unchecked((ulong)1u)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Like the other virtual slot, the method is looked up on the object's actual class
 			// before invoking, so the override runs rather than the declared body.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineLight.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineLight.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

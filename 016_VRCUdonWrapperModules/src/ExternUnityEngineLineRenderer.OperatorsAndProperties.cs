@@ -28,14 +28,14 @@ namespace VRC.Udon.Wrapper.Modules
 			// The method is looked up through the object's virtual table before the call, so a
 			// subclass override on the native side is the one that runs, not the base slot named
 			// by the stored method pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// Any exception thrown on the native side is only recorded in exc; this line rethrows
 			// it as a managed exception. Without it a failure would pass silently and the return
 			// value would be read from a call that did not complete.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer means the native method returned null; wrapping it would produce an
 			// object that faults on first use.
-			return (intPtr != IntPtr.Zero) ? new UdonExternDelegate(intPtr) : null;
+			return (result != IntPtr.Zero) ? new UdonExternDelegate(result) : null;
 		}
 
 		/// <summary>

@@ -127,14 +127,14 @@ namespace VRC.Udon.Wrapper.Modules
 				void** ptr = null;
 				// The method is resolved through il2cpp_object_get_virtual_method on this
 				// instance, so an override in a native subclass is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMatchTargetWeightMaskArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMatchTargetWeightMaskArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// The native call reports failure through result rather than by throwing. This
 				// check has to run before the returned pointer is converted, or a failed call
 				// would be read as a string.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is copied into a managed string, so later changes on the
 				// native side do not show up in the value already returned.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -172,12 +172,12 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The native side looks the signature up in its own tables. A signature it does not
 			// know surfaces as a native exception, which is rethrown just below.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMatchTargetWeightMaskArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMatchTargetWeightMaskArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns its int boxed, so the result is unboxed and read through
 			// an int pointer. An exception raised on the native side is rethrown just above,
 			// before this read.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -189,13 +189,13 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// The delegate is looked up by signature on the native side. The managed wrapper only
 			// holds the returned pointer and does not copy the delegate.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMatchTargetWeightMaskArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineMatchTargetWeightMaskArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr value = intPtr;
+			IntPtr value = result;
 			// A zero pointer from the native call becomes a managed null rather than a wrapper
 			// around a zero handle. Callers must handle null for a signature the module does not
 			// know.
-			return (intPtr == IntPtr.Zero) ? ((UdonExternDelegate)null) : new UdonExternDelegate(value);
+			return (result == IntPtr.Zero) ? ((UdonExternDelegate)null) : new UdonExternDelegate(value);
 		}
 
 		/// <summary>

@@ -24,15 +24,15 @@ namespace VRC.Udon.Wrapper.Modules
                 // on the runtime class of this instance is the one that runs. The constructor and
                 // the __op_ methods instead invoke their stored method pointer directly, without
                 // virtual lookup.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
                 // Native exceptions do not unwind into managed code. The runtime writes the
                 // exception object into num, and this call turns a non-zero value into a managed
-                // throw. It must come before intPtr is read, because intPtr is meaningless once an
+                // throw. It must come before result is read, because result is meaningless once an
                 // exception has been recorded.
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // The native string is copied into a managed string here, so the caller never
                 // holds the native pointer.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         /// <summary>
@@ -49,11 +49,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 IntPtr num = (IntPtr)0;
                 // No arguments are passed, so the argument block is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 // A zero pointer from the native side becomes null rather than a wrapper around a
                 // zero handle. Callers must therefore handle null.
-                return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Type(intPtr);
+                return result == IntPtr.Zero ? null : new Il2CppSystem.Type(result);
             }
         }
         
@@ -73,7 +73,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The chained this(...) call has already allocated the native object with
             // il2cpp_object_new. This call runs the native constructor body on that allocation, so
             // the object is not initialised until it returns.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
             // If the native constructor throws, the managed wrapper already exists but its native
             // state may be only partly set up.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -93,12 +93,12 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The result comes back as a boxed native object, even though the method returns an
             // int.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The box is unwrapped and its first four bytes are read as the count. This is only
             // valid because the native method's return type is Int32. A different return type
             // would read the wrong bytes.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
         /// <summary>
         /// This is the lookup counterpart to GetExternFunctionParameterCount and takes the same
@@ -114,12 +114,12 @@ namespace VRC.Udon.Wrapper.Modules
             // GetExternFunctionParameterCount.
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), ExternUnityEngineMeshRenderer.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             // A zero result is returned as null, so callers must check before invoking the
             // delegate. Otherwise the delegate wraps the native pointer without copying it.
-            return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr3);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr3);
         }
         /// <summary>
         /// This is a heap-based operation: the arguments and the result travel through the heap at
@@ -141,7 +141,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
             // The stored method pointer is invoked directly, without virtual lookup, so a subclass
             // override would not be reached through this wrapper.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMeshRenderer.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMeshRenderer.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
             // This uses its own method pointer. Reusing the implicit-conversion pointer would run
             // the wrong native operation with the same argument shape.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMeshRenderer.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineMeshRenderer.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         // Fields

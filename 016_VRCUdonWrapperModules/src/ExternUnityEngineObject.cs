@@ -73,9 +73,9 @@ namespace VRC.Udon.Wrapper.Modules
 				// Native exceptions come back through the last argument rather than being thrown,
 				// so the check on the next line is required; without it a failed call would return
 				// a garbage or null string.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -106,11 +106,11 @@ namespace VRC.Udon.Wrapper.Modules
 			void** args = stackalloc void*[1];
 			// The signature is copied into a new native string for each call.
 			args[0] = (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns its int boxed, so it is unboxed and read in place; a null
 			// result would fault here, so the native method must always return a value.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -120,13 +120,13 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			void** args = stackalloc void*[1];
 			args[0] = (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr value = intPtr2;
+			IntPtr value = result;
 			// A zero pointer means no delegate was found for the signature and maps to null; any
 			// other pointer gets a fresh managed wrapper on every call, so wrappers should not be
 			// compared by reference.
-			return (intPtr2 != IntPtr.Zero) ? new UdonExternDelegate(value) : null;
+			return (result != IntPtr.Zero) ? new UdonExternDelegate(value) : null;
 		}
 
 		[CallerCount(0)]

@@ -32,10 +32,10 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method writes its result into the heap at the address named in
-            // parameterAddresses; nothing comes back through num, which is why it is never read.
+            // parameterAddresses; nothing comes back through result, which is why it is never read.
             // The exception slot is passed by ref so the native side can report a managed
             // exception without unwinding through this frame.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_textureSheetAnimation__UnityEngineParticleSystemTextureSheetAnimationModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_textureSheetAnimation__UnityEngineParticleSystemTextureSheetAnimationModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             // Must follow the invoke directly: a non-zero exception is an IL2CPP exception object,
             // and it is rethrown here as a managed exception; skipping this call would silently
             // drop engine errors such as a missing target or a bad heap address.
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_lights__UnityEngineParticleSystemLightsModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_lights__UnityEngineParticleSystemLightsModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_trails__UnityEngineParticleSystemTrailModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_trails__UnityEngineParticleSystemTrailModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -78,7 +78,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_customData__UnityEngineParticleSystemCustomDataModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_customData__UnityEngineParticleSystemCustomDataModule_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,7 +94,7 @@ namespace VRC.Udon.Wrapper.Modules
             // arguments are not passed directly but read by the native side from the heap
             // addresses in parameterAddresses, so their count and order are fixed by the native
             // signature, not by this wrapper.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___SetParticles__UnityEngineParticleSystemParticleArray_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___SetParticles__UnityEngineParticleSystemParticleArray_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -108,7 +108,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The overload taking one integer expects one address fewer in parameterAddresses than
             // the two-integer form; the wrapper does not check the array length.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___SetParticles__UnityEngineParticleSystemParticleArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___SetParticles__UnityEngineParticleSystemParticleArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -122,7 +122,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Array-only overload: parameterAddresses needs only the addresses for the array
             // argument and for whatever the native side reads from the heap.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___SetParticles__UnityEngineParticleSystemParticleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___SetParticles__UnityEngineParticleSystemParticleArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -137,7 +137,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -153,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -168,7 +168,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The requested type is read from the heap through parameterAddresses, and the found
             // component is written back there; a null heap or array is passed on as a zero
             // pointer, not rejected here.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -182,7 +182,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Generic form: the type argument is fixed inside the native method, so the arguments
             // are the same two slots as the non-generic form.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -198,7 +198,7 @@ namespace VRC.Udon.Wrapper.Modules
             // il2cpp_object_get_virtual_method on this instance before invoking, so a subclass
             // override in the native runtime is the one that runs; replacing it with the static
             // method info would call the base body instead.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystem.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystem.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -211,7 +211,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Looks the component up by a string read from the heap rather than by a type object.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The boolean argument is read from the heap like the type, so parameterAddresses
             // carries one address more than the overload without it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Generic form with a boolean; the same two-slot argument block, the rest coming from
             // the heap.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -266,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Resolves the virtual override on this instance before invoking, the same as the _0
             // variant; the two differ only in which native method info they start from, so keep
             // each paired with its own suffix.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystem.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystem.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -278,7 +278,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[(int) 2];
             *(IntPtr*) ((ulong) (IntPtr) ptr + (ulong) 0u * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) (IntPtr) ptr + 1uL * (ulong) unchecked ((uint) sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystem.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

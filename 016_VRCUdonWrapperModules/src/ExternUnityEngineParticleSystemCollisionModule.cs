@@ -271,12 +271,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = default(IntPtr);
 				// The method is looked up on the object's actual runtime class, so an override
 				// there is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemCollisionModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemCollisionModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// A native exception must be turned into a managed one before the return pointer
 				// is used, because that pointer is meaningless when the call threw.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Copies the native string into a managed string. A zero pointer becomes null.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -403,12 +403,12 @@ namespace VRC.Udon.Wrapper.Modules
 			// The managed string is copied into a native string for the call.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Virtual lookup, so the runtime class's implementation is the one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemCollisionModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemCollisionModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Checked before unboxing, because the return pointer is not a valid box when the call
 			// threw.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The boxed native int is unboxed by reading four bytes at the value's address.
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		/// <summary>
@@ -422,12 +422,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[1];
 			// The signature string is copied into a native string for the call.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemCollisionModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemCollisionModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// The exception check runs before the returned pointer is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = intPtr;
+			IntPtr intPtr3 = result;
 			// A zero return becomes null, so callers must handle a missing delegate.
-			return (!(intPtr == IntPtr.Zero)) ? new UdonExternDelegate(intPtr3) : null;
+			return (!(result == IntPtr.Zero)) ? new UdonExternDelegate(intPtr3) : null;
 		}
 
 		/// <summary>

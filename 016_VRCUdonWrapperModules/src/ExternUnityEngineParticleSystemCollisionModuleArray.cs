@@ -339,12 +339,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			*ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer = intPtr;
+			IntPtr pointer = result;
 			// A zero result is mapped to null rather than wrapped, so callers must check for null
 			// before invoking the delegate.
-			if (!(intPtr == IntPtr.Zero))
+			if (!(result == IntPtr.Zero))
 			{
 				return new UdonExternDelegate(pointer);
 			}

@@ -145,11 +145,11 @@ namespace VRC.Udon.Wrapper.Modules
             // caller's string is not shared with native code.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exc = IntPtr.Zero;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemEmissionModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemEmissionModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns value types boxed. The box is unwrapped and its payload read as
             // a 32-bit int. Reading it with any other width would misread the result.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -161,9 +161,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exc = IntPtr.Zero;
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemEmissionModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemEmissionModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr = ptr2;
+            IntPtr intPtr = result;
             // A zero return, meaning no delegate is registered for that signature on the native
             // side, becomes null. Callers must check for null before invoking.
             return (intPtr != IntPtr.Zero) ? new UdonExternDelegate(intPtr) : null;

@@ -32,12 +32,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // The native runtime writes a thrown exception's object pointer here. It must
                 // start at zero so that a call that succeeds leaves it at zero.
                 IntPtr exc = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 // Must run before the result is used, because when the native method throws, the
                 // returned pointer carries no value.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero native pointer becomes a null string, not an empty one.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -59,7 +59,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor is invoked through its stored method pointer with no virtual lookup,
             // since constructors are not dispatched by runtime class.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // Throwing here fails the managed constructor, so the caller never receives a proxy
             // whose native constructor did not complete.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -78,12 +78,12 @@ namespace VRC.Udon.Wrapper.Modules
             ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, as with Name, so the runtime class of the native object decides
             // which implementation answers.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns the int boxed. Unboxing yields a pointer to its four bytes,
             // which are read directly. This depends on the exception check above, because a failed
             // call returns no box to read.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         [CallerCount(0)]
@@ -95,12 +95,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = IntPtr.Zero;
             IntPtr* ptr2 = stackalloc IntPtr[1];
             ptr2[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr intPtr2 = intPtr;
+            IntPtr intPtr2 = result;
             // A zero pointer maps to null rather than to a delegate proxy around address zero, so
             // a failed lookup can be detected with a null check.
-            return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The returned pointer is ignored because the native method returns nothing. Only the
             // exception slot is checked.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_position__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_position__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -136,7 +136,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_position__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_position__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -153,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_applyShapeToPosition__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_applyShapeToPosition__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -165,7 +165,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_applyShapeToPosition__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_applyShapeToPosition__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_velocity__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -189,7 +189,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_velocity__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_velocity__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startLifetime__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startLifetime__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startLifetime__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startLifetime__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startSize__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startSize__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startSize__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startSize__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startSize3D__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startSize3D__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -261,7 +261,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startSize3D__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startSize3D__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -273,7 +273,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_axisOfRotation__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_axisOfRotation__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -285,7 +285,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_axisOfRotation__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_axisOfRotation__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -297,7 +297,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_rotation__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_rotation__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -309,7 +309,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_rotation__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_rotation__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -321,7 +321,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_rotation3D__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_rotation3D__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_rotation3D__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_rotation3D__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -345,7 +345,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_angularVelocity__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_angularVelocity__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -357,7 +357,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_angularVelocity__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_angularVelocity__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -369,7 +369,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_angularVelocity3D__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_angularVelocity3D__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -381,7 +381,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_angularVelocity3D__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_angularVelocity3D__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -393,7 +393,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startColor__UnityEngineColor32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_startColor__UnityEngineColor32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -405,7 +405,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startColor__UnityEngineColor32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_startColor__UnityEngineColor32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -417,7 +417,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_randomSeed__SystemUInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___get_randomSeed__SystemUInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -429,7 +429,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_randomSeed__SystemUInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___set_randomSeed__SystemUInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -445,7 +445,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetPosition__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetPosition__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -457,7 +457,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetVelocity__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetVelocity__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -469,7 +469,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetAxisOfRotation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetAxisOfRotation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -481,7 +481,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetRotation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetRotation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -493,7 +493,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetAngularVelocity__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetAngularVelocity__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -505,7 +505,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetStartSize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetStartSize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -517,7 +517,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetStartColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetStartColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -529,7 +529,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetRandomSeed__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetRandomSeed__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -541,7 +541,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetStartLifetime__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ResetStartLifetime__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -557,7 +557,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -569,7 +569,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -581,7 +581,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -593,7 +593,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr2 = stackalloc IntPtr[2];
             ptr2[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemEmitParams.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -172,13 +172,13 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exception = IntPtr.Zero;
                 // Resolved through the runtime class like the two lookup methods below, so an
                 // override is honoured. No arguments are passed, hence the null argument pointer.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemForceOverLifetimeModuleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemForceOverLifetimeModuleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Raises the native exception reported through the out pointer as a managed one.
                 // The returned string pointer is converted only after this has returned normally.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string on every read. Repeated reads
                 // give separate managed string instances with equal content.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -219,13 +219,13 @@ namespace VRC.Udon.Wrapper.Modules
             // The method is resolved against the object's runtime class before it is invoked, so
             // an override on a native subclass is the one that runs. The extern handler proxies
             // further down skip this step and call their method pointers directly.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemForceOverLifetimeModuleArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemForceOverLifetimeModuleArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method hands back its int boxed as an object. The box is unwrapped and
             // its first four bytes are read as the result. This read has to stay after the
             // exception check, so that a failed call surfaces as a managed exception rather than
             // as an unbox of whatever pointer came back.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         /// <summary>

@@ -23,10 +23,10 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exception = IntPtr.Zero;
                 // Looks the method up on the object's actual class, so a native override is
                 // honoured; a null argument list is enough because the getter takes no parameters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemInheritVelocityModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), base.Pointer, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemInheritVelocityModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), base.Pointer, (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The result is a native string and must be converted before it is returned.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -58,11 +58,11 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemInheritVelocityModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemInheritVelocityModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int comes back boxed, so the value is read from the unboxed payload; this
             // assumes the call never returns null without raising an exception.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         [CallerCount(0)]
@@ -72,11 +72,11 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemInheritVelocityModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ExternUnityEngineParticleSystemInheritVelocityModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means no delegate, for example when the signature is not known, and it
             // maps to null.
-            return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(result);
         }
 
         /// <summary>

@@ -106,11 +106,11 @@ namespace VRC.Udon.Wrapper.Modules
             // A single slot holds the native copy of the signature string.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call returns a boxed integer, so it is unboxed and read as a 32-bit
             // value; this assumes the call returned a non-zero object.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -124,9 +124,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr obj = intPtr;
+            IntPtr obj = result;
             // A zero pointer becomes null rather than a wrapper around nothing, so callers can
             // test the result with a plain null check.
             return (obj == (IntPtr)0) ? null : new UdonExternDelegate(obj);

@@ -201,12 +201,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = IntPtr.Zero;
 				// The virtual method is resolved on the actual native instance before invoking.
 				// Calling the base pointer directly would skip overrides.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				// The exception is raised before the returned string handle is converted, because
 				// the handle is not meaningful when the native getter failed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero string handle converts to null, not to an empty string.
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -243,13 +243,13 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// The exception must be checked before unboxing. On failure the result handle is not a
 			// boxed integer, and reading through it would dereference an invalid pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int return comes back boxed, and unbox gives the address of its value.
 			// For example, a boxed 3 is read back as 3.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -265,11 +265,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// This uses a virtual lookup like Name, so the runtime type's implementation is the
 			// one that runs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemLimitVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result, for example for a signature with no delegate, is returned as null
 			// instead of a wrapper around a null handle.
-			return (intPtr2 == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr2);
+			return (result == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
 		}
 
 		/// <summary>

@@ -30,9 +30,9 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      // The native method returns void, so num carries no result. Any value a getter produces is
+      // The native method returns void, so result carries no result. Any value a getter produces is
       // written into the script heap at the slots named by parameterAddresses, not returned here.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_startColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_startColor__UnityEngineParticleSystemMinMaxGradient_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       // A native exception arrives only through the exception out-pointer, which stays zero on
       // success. This rethrows it as a managed exception, so a failing native call never returns
       // silently.
@@ -57,7 +57,7 @@ namespace VRC.Udon.Wrapper.Modules
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // The native setter reads its input through the heap, so both heap and addresses are passed
       // even though nothing comes back.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_gravityModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_gravityModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -75,7 +75,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_gravityModifier__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_gravityModifier__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -93,7 +93,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_gravityModifierMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_gravityModifierMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -111,7 +111,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_gravityModifierMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_gravityModifierMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_simulationSpace__UnityEngineParticleSystemSimulationSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_simulationSpace__UnityEngineParticleSystemSimulationSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -146,7 +146,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_simulationSpace__UnityEngineParticleSystemSimulationSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_simulationSpace__UnityEngineParticleSystemSimulationSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -164,7 +164,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_customSimulationSpace__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_customSimulationSpace__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -183,7 +183,7 @@ namespace VRC.Udon.Wrapper.Modules
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // A heap value that is missing or the wrong type is handled on the native side and reaches
       // the caller through the rethrow that follows.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_customSimulationSpace__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_customSimulationSpace__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -200,7 +200,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_simulationSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_simulationSpeed__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -217,7 +217,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_simulationSpeed__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_simulationSpeed__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_useUnscaledTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_useUnscaledTime__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_useUnscaledTime__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_useUnscaledTime__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -268,7 +268,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_scalingMode__UnityEngineParticleSystemScalingMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_scalingMode__UnityEngineParticleSystemScalingMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -285,7 +285,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_scalingMode__UnityEngineParticleSystemScalingMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_scalingMode__UnityEngineParticleSystemScalingMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -302,7 +302,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_playOnAwake__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_playOnAwake__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -320,7 +320,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_playOnAwake__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_playOnAwake__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -337,7 +337,7 @@ namespace VRC.Udon.Wrapper.Modules
       IntPtr* void_ptr_ptr = stackalloc IntPtr[2];
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 0U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_maxParticles__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___get_maxParticles__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -357,7 +357,7 @@ namespace VRC.Udon.Wrapper.Modules
       *(IntPtr*) ((IntPtr) void_ptr_ptr + 1U * (uint) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
       // As in every entry point here, the method info pointer selects the native overload that
       // takes a heap and a uint address array.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_maxParticles__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemMainModule.NativeMethodInfoPtr___set_maxParticles__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) void_ptr_ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }

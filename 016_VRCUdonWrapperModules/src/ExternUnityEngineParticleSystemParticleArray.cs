@@ -128,14 +128,14 @@ public class ExternUnityEngineParticleSystemParticleArray : Il2CppSystem.Object
 			// The getter is looked up through the object's virtual table, so an override in a
 			// native subclass is honoured. A null argument array is passed because the getter
 			// takes no parameters.
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemParticleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemParticleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			// The runtime reports a thrown exception through the out pointer instead of unwinding
 			// into managed code. This check must come before the result is used, because after a
 			// fault the return pointer is meaningless.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// The native string is copied into a managed string. A null native result becomes a
 			// null managed string.
-			return IL2CPP.Il2CppStringToManaged(num);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -89,14 +89,14 @@ namespace VRC.Udon.Wrapper.Modules {
 				var array = (void**)null;
 				// The getter is resolved through the virtual table of this instance, so a native
 				// override of Name is the one that runs, not only the base slot.
-				var intPtr = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
+				var result = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exc);
 				// A native exception is reported through exc, not thrown. This call turns it into
 				// a managed exception; left out, a failed call would go on with an undefined
 				// result pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A null native string comes back as a managed null, so callers must handle a
 				// missing name.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
@@ -127,11 +127,11 @@ namespace VRC.Udon.Wrapper.Modules {
 			};
 			// The count is fetched through the virtual table so that an override in the native
 			// type is honored.
-			var intPtr = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			var result = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// An Int32 comes back as a boxed native object and is unboxed here. If the native call
 			// ever returned null instead of a boxed value, this read would fault.
-			return *(Int32*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Int32*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 		private static readonly IntPtr NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0;
 		// Metadata Definition VRC.Udon.Common.Delegates.UdonExternDelegate VRC.Udon.Wrapper.Modules.ExternUnityEngineParticleSystemRotationBySpeedModule::GetExternFunctionDelegate(System.String externFunctionSignature)
@@ -142,9 +142,9 @@ namespace VRC.Udon.Wrapper.Modules {
 			var array = stackalloc IntPtr[1] {
 				IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature),
 			};
-			var intPtr = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			var result = IL2CPP.il2cpp_runtime_invoke((IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0)), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			var value = intPtr;
+			var value = result;
 			VRC.Udon.Common.Delegates.UdonExternDelegate val;
 			// An unknown signature can yield zero. That is returned as null, not as a delegate
 			// wrapping nothing.

@@ -86,14 +86,14 @@ public class ExternUnityEngineParticleSystemRotationOverLifetimeModule : Il2CppS
 			// The call is dispatched through il2cpp_object_get_virtual_method, so a native
 			// subclass that overrides Name is honoured; passing the base method pointer straight
 			// to il2cpp_runtime_invoke would skip that override.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
 			// Any exception thrown on the native side is only written into zero, so this check
 			// must follow every invoke; without it a native failure would pass silently and the
 			// return value would be read from a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string comes back as null rather than an empty string, so callers must
 			// handle both.
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -297,12 +297,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			// This uses virtual dispatch, the same as the Name getter, so the count comes from the
 			// most derived native implementation.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed. The int is read out of the box, so if the
 			// native return type ever changes from Int32, this read will be wrong without any
 			// error.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -320,12 +320,12 @@ namespace VRC.Udon.Wrapper.Modules
 			// No trimming or case folding happens here.
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr intPtr3 = result;
 			// A zero pointer means the native side gave no delegate for this signature. Callers
 			// then get null instead of a wrapper around an empty handle.
-			if (!(intPtr2 == IntPtr.Zero))
+			if (!(result == IntPtr.Zero))
 			{
 				// The wrapper only holds the native delegate pointer, so the delegate is not
 				// copied into managed memory.

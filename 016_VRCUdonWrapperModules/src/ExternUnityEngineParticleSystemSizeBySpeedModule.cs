@@ -256,12 +256,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			// The native method returns an int boxed as an object, so the result is a pointer to a
 			// box, not the value itself.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemSizeBySpeedModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 			// Checked before unboxing, because after a native exception the returned pointer is
 			// not a valid box.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads the int payload out of the box. For example, a box holding 2 yields 2 here.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

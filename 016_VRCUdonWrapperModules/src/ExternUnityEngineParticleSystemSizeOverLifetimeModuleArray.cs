@@ -247,13 +247,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // Resolves the getter through the object's virtual table, so a native override of
                 // Name is the one that runs. A null argument array means the method takes no
                 // parameters.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
                 // Turns a native exception into a managed one. Without this step a native failure
                 // would go unnoticed and a zero pointer would be converted as if it were a result.
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 // Copies the native string into a managed string. The returned value does not
                 // track later changes on the native side.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         
@@ -295,12 +295,12 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched virtually, so a native subclass override is the one used.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref il2cppException);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // The native int result comes back boxed. Unboxing and reading four bytes gives the
             // value. The result pointer must not be zero here, and it only can be if an exception
             // was raised, which the line before already handles.
-            return *(int*) IL2CPP.il2cpp_object_unbox(intPtr).ToPointer();
+            return *(int*) IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
         
         /// <summary>
@@ -315,14 +315,14 @@ namespace VRC.Udon.Wrapper.Modules
             var intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatched virtually, in the same way as GetExternFunctionParameterCount.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref il2cppException);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref il2cppException);
             // Raises any native exception before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
-            var intPtr3 = intPtr;
+            var intPtr3 = result;
             VRC.Udon.Common.Delegates.UdonExternDelegate udonExternDelegate;
             // A zero result is returned as null and never wrapped. Callers have to check for null
             // before invoking the delegate.
-            if (intPtr == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 udonExternDelegate = null;
             }

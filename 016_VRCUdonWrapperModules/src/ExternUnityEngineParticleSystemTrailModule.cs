@@ -164,13 +164,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved through the object's virtual table. A native subclass
                 // that overrides the getter is honoured. Passing null arguments is correct because
                 // the getter takes none.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTrailModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 // Any native exception is rethrown here, before the result pointer is used. On
                 // failure the string conversion below never runs.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is copied into a new managed string. A zero result pointer
                 // converts to null.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 

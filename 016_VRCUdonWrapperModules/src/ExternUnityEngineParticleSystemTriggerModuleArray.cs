@@ -41,13 +41,13 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exc = IntPtr.Zero;
 				// The getter takes no arguments, so a null argument list is passed. The exception
 				// slot starts at zero and is filled in only if the native call throws.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTriggerModuleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), base.Pointer, (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTriggerModuleArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), base.Pointer, (void**)null, ref exc);
 				// A native exception is rethrown here, before the returned pointer is converted,
 				// so no string is built from a failed call.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is copied into a managed string. Later changes on the native
 				// side do not show in the returned value.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -183,11 +183,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*parameters = ptr;
 			IntPtr exc = IntPtr.Zero;
 			// A single argument slot holds the native string.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTriggerModuleArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)parameters, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTriggerModuleArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)parameters, ref exc);
 			// Checked before unboxing, so a thrown call never reads the result pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The int result comes back boxed and is unboxed by reading the value in the box.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -202,12 +202,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* parameters = stackalloc IntPtr[1];
 			*parameters = ptr;
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTriggerModuleArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)parameters, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineParticleSystemTriggerModuleArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)parameters, ref exc);
 			// Any native exception is rethrown before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = result;
 			// A zero result gives null, so callers must check before invoking the delegate.
-			return (intPtr != IntPtr.Zero) ? new UdonExternDelegate(intPtr2) : null;
+			return (result != IntPtr.Zero) ? new UdonExternDelegate(intPtr2) : null;
 		}
 
 		/// <summary>

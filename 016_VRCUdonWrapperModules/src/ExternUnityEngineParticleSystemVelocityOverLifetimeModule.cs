@@ -178,14 +178,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // object, so an override in a native subclass is the one that runs. The extern
                 // wrappers further down pass their MethodInfo directly and never dispatch
                 // virtually.
-                System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
-                // This must run before ptr3 is touched. When the native getter throws, exception holds
-                // the exception object and ptr3 carries no usable string.
+                System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+                // This must run before result is touched. When the native getter throws, exception holds
+                // the exception object and result carries no usable string.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer from the native getter comes back as null, not as an empty
                 // string. The conversion copies the native characters into a new managed string on
                 // each call.
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(ptr3);
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
             }
         }
         
@@ -208,9 +208,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(componentGetter)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(blacklist)));
-            // This is invoked directly through its MethodInfo with no virtual lookup. ptr3 is not
+            // This is invoked directly through its MethodInfo with no virtual lookup. result is not
             // used because the native method returns void.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             // Turns a native exception written into exception into a managed one. Without this line a
             // failed native call would let the constructor complete normally.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -231,14 +231,14 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[1];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual lookup, as with Name, so a native override of the count method is honoured.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
-            // Must come before the unbox. When the native method throws, ptr3 is not a box and
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            // Must come before the unbox. When the native method throws, result is not a box and
             // reading it would use an invalid pointer.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns value-type results boxed, so the int is read out of
             // the box's data. For a native result of 3, this dereference yields 3 on the managed
             // side.
-            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr3);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>
@@ -256,14 +256,14 @@ namespace VRC.Udon.Wrapper.Modules
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved through the object's virtual table, so a native subclass's lookup is the
             // one that runs.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(this))), ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             // Raised before the result is wrapped, so a native failure never produces a delegate
             // proxy.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            System.IntPtr value = ptr3;
+            System.IntPtr value = result;
             // A zero result means the native side returned no delegate. It maps to null instead of
             // a proxy around a zero pointer. Any other result gets a new wrapper on each call.
-            return (ptr3 == System.IntPtr.Zero) ? (null) : (new VRC.Udon.Common.Delegates.UdonExternDelegate(value));
+            return (result == System.IntPtr.Zero) ? (null) : (new VRC.Udon.Common.Delegates.UdonExternDelegate(value));
         }
         
         /// <summary>
@@ -286,9 +286,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            // Invoked straight through its MethodInfo. ptr3 is never read because the native
+            // Invoked straight through its MethodInfo. result is never read because the native
             // method is void.
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             // Converts a native exception into a managed one. Without it, a failed native call
             // would return as if it had succeeded.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -306,7 +306,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_x__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -338,7 +338,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_x__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_x__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -353,7 +353,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_y__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -369,7 +369,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_y__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_y__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -384,7 +384,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_z__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -399,7 +399,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_z__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_z__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -415,7 +415,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_xMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_xMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -431,7 +431,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_xMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_xMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -446,7 +446,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_yMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_yMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -462,7 +462,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_yMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_yMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -477,7 +477,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_zMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_zMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -492,7 +492,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_zMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_zMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -508,7 +508,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -523,7 +523,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -538,7 +538,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -553,7 +553,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -568,7 +568,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -583,7 +583,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -598,7 +598,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -613,7 +613,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -628,7 +628,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -643,7 +643,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -658,7 +658,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -673,7 +673,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -689,7 +689,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -704,7 +704,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetX__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -719,7 +719,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -734,7 +734,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetY__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -749,7 +749,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -764,7 +764,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZ__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -780,7 +780,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetXMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -795,7 +795,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetXMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -810,7 +810,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetYMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -825,7 +825,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetYMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -840,7 +840,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_orbitalOffsetZMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -855,7 +855,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_orbitalOffsetZMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -870,7 +870,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radial__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radial__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -885,7 +885,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radial__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radial__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -900,7 +900,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radialMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_radialMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -915,7 +915,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radialMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_radialMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -931,7 +931,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifier__UnityEngineParticleSystemMinMaxCurve__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -946,7 +946,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifier__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifier__UnityEngineParticleSystemMinMaxCurve_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -961,7 +961,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifierMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_speedModifierMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -976,7 +976,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifierMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_speedModifierMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -992,7 +992,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_space__UnityEngineParticleSystemSimulationSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___get_space__UnityEngineParticleSystemSimulationSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -1008,7 +1008,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_space__UnityEngineParticleSystemSimulationSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___set_space__UnityEngineParticleSystemSimulationSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -1024,7 +1024,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -1039,7 +1039,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -1055,7 +1055,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -1071,7 +1071,7 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
             *(System.IntPtr*)((nuint)ptr2 + (nuint)0U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(heap)));
             *(System.IntPtr*)((nuint)ptr2 + (nuint)1U * (nuint)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(((UnhollowerBaseLib.Il2CppObjectBase)(parameterAddresses)));
-            System.IntPtr ptr3 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineParticleSystemVelocityOverLifetimeModule.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(((UnhollowerBaseLib.Il2CppObjectBase)(this))), (void**)ptr2, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

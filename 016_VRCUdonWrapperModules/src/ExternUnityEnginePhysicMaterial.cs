@@ -28,14 +28,14 @@ namespace VRC.Udon.Wrapper.Modules
 				void** args = null;
 				// The method is resolved through the object's virtual table, not called by its
 				// stored pointer. A native subclass override is therefore the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 				// Any exception raised inside the native call comes back through exception rather than
 				// being thrown. This line rethrows it as a managed exception before the returned
 				// pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Turns the native string pointer into a managed string. The managed string is a
 				// separate object, so later changes on the native side do not show up in it.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			// If the native constructor throws, the exception surfaces here. The object allocated
 			// above may already exist by then, in a partly initialized state.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -183,11 +183,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The managed signature is copied into a new native string before the call, because
 			// the native method cannot read a managed string.
 			ptr2[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A value-type result comes back boxed, so the int is read from the box. For example,
 			// a boxed 3 unboxes to 3.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -200,15 +200,15 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			void** ptr2 = stackalloc void*[1];
 			ptr2[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from the native side becomes a managed null instead of a wrapper
 			// around nothing. Callers must check for null before invoking the result.
-			if (intPtr == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				return null;
 			}
-			return new UdonExternDelegate(intPtr);
+			return new UdonExternDelegate(result);
 		}
 
 		/// <summary>
@@ -227,7 +227,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The return value of the invoke is a void result and is not used. The effect of this
 			// call lives entirely in the heap slots named by parameterAddresses.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -243,7 +243,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -258,7 +258,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -291,7 +291,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_bounciness__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_bounciness__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -307,7 +307,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_dynamicFriction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_dynamicFriction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -322,7 +322,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_dynamicFriction__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_dynamicFriction__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -337,7 +337,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_staticFriction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_staticFriction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -352,7 +352,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_staticFriction__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_staticFriction__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -367,7 +367,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_frictionCombine__UnityEnginePhysicMaterialCombine_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_frictionCombine__UnityEnginePhysicMaterialCombine_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -382,7 +382,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_frictionCombine__UnityEnginePhysicMaterialCombine__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_frictionCombine__UnityEnginePhysicMaterialCombine__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -397,7 +397,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_bounceCombine__UnityEnginePhysicMaterialCombine_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_bounceCombine__UnityEnginePhysicMaterialCombine_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -412,7 +412,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_bounceCombine__UnityEnginePhysicMaterialCombine__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_bounceCombine__UnityEnginePhysicMaterialCombine__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -427,7 +427,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -442,7 +442,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -457,7 +457,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -472,7 +472,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -487,7 +487,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -502,7 +502,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -517,7 +517,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr2 = stackalloc void*[2];
 			ptr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicMaterial.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -19,13 +19,13 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = default(IntPtr);
 				// The getter is resolved through the object's virtual method table first, so an
 				// override in a native subclass is the one that runs.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// This must run before the returned pointer is read, since the pointer is not
 				// meaningful when the native call threw.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is copied into a managed string here; a null native pointer is
 				// passed straight to the conversion.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// The constructor is invoked directly by its method pointer rather than through a
 			// virtual lookup, because a constructor has no vtable slot to resolve.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// A native exception is reported only through exception; without this check a failed
 			// constructor would leave a half-built object and return normally.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,11 +54,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysics.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed, so it is unboxed and read through a pointer;
-			// reading intPtr itself would yield an address rather than the count.
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
+			// reading result itself would yield an address rather than the count.
+			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		[CallerCount(0)]
@@ -104,7 +104,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These externs are private on the native side, so they are called by their method
 			// pointer with no virtual lookup.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_IgnoreRaycastLayer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_IgnoreRaycastLayer__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Errors from the native side, such as a bad heap address, surface here as a managed
 			// exception; the result slot on the heap may not have been written.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -118,7 +118,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_DefaultRaycastLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_DefaultRaycastLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -130,7 +130,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_AllLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___get_AllLayers__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -146,7 +146,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CheckSphere__UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -178,7 +178,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The hit array is filled in place on the native side, and the int written to the
 			// result slot is the number of entries filled, so slots past that count should not be
 			// read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -190,7 +190,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -202,7 +202,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -218,7 +218,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___CapsuleCastNonAlloc__UnityEngineVector3_UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -246,7 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -258,7 +258,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -274,7 +274,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineVector3_SystemSingle_UnityEngineVector3_UnityEngineRaycastHitArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -292,7 +292,7 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((ulong)ptr + (ulong)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// As with the other sweeps, the hit buffer is preallocated by the caller; hits beyond
 			// its length are not stored, and the count written back says how many were.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysics.NativeMethodInfoPtr___SphereCastNonAlloc__UnityEngineRay_SystemSingle_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -33,7 +33,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method returns void, so the returned pointer carries no result.
             // Script-visible outputs, including any hit details, arrive only through the heap
             // slots named in the address array.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // This must run right after the invoke. Otherwise a native failure would be lost, and
             // the script would go on reading heap slots that were never written.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -90,7 +90,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // If this throws, the hit-details slot may be left unwritten.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -108,7 +108,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -125,7 +125,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -142,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -160,7 +160,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -177,7 +177,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -211,7 +211,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -246,7 +246,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -263,7 +263,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef_SystemSingle__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Raycast__UnityEngineRay_UnityEngineRaycastHitRef__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Linecast__UnityEngineVector3_UnityEngineVector3_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Linecast__UnityEngineVector3_UnityEngineVector3_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Linecast__UnityEngineVector3_UnityEngineVector3_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Linecast__UnityEngineVector3_UnityEngineVector3_SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -332,7 +332,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** key = stackalloc void*[(int)(2u * (uint)sizeof(IntPtr))];
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)key + (ulong)(checked(checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Linecast__UnityEngineVector3_UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Linecast__UnityEngineVector3_UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)key, ref exc);
             // Rethrows any native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

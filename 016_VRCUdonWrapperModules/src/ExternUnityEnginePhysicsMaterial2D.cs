@@ -23,11 +23,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// in a native subclass is the one that runs. The exception slot is filled by the
 				// runtime when the native code throws, and the next line turns it into a managed
 				// exception before the result is touched.
-				IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)parameters, ref exception);
+				IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)parameters, ref exception);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The returned pointer is a native string and is converted to a managed string
 				// here; nothing else holds the native pointer afterwards.
-				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr2);
+				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -232,11 +232,11 @@ namespace VRC.Udon.Wrapper.Modules
 {
 				UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
 			};
-			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns the int boxed as an object, so it is unboxed and the value
 			// read from the box; a zero return pointer here would fault on the read.
-			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -251,13 +251,13 @@ namespace VRC.Udon.Wrapper.Modules
 {
 				UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)
 			};
-			IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+			IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)(object)this), ExternUnityEnginePhysicsMaterial2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr intPtr3 = result;
 			UdonExternDelegate udonExternDelegate;
 			// A zero return pointer yields null rather than a delegate wrapper, so callers must
 			// check for null before invoking.
-			if (intPtr2 == (IntPtr)0) udonExternDelegate = null; else udonExternDelegate = new UdonExternDelegate(intPtr3);
+			if (result == (IntPtr)0) udonExternDelegate = null; else udonExternDelegate = new UdonExternDelegate(intPtr3);
 			return udonExternDelegate;
 		}
 

@@ -21,14 +21,14 @@ namespace VRC.Udon.Wrapper.Modules
 				// The getter is resolved through the object's virtual table, so an override in a
 				// native subclass is the one that runs. Passing the base method handle straight to
 				// invoke would skip that override.
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
 				// A native exception is reported through exception, not thrown. It must be checked
 				// before the result is read, because the result handle has no meaning when the
 				// call failed.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero string handle converts to null, so callers should expect that Name can be
 				// null.
-				return IL2CPP.Il2CppStringToManaged(intPtr3);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// accepted is decided on the native side.
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -107,11 +107,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// The managed string is copied into a new native string for each call. Signatures that
 			// differ in any character are treated as separate keys.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed, so it is unboxed and read as 32 bits. If an
 			// exception is raised on the line above, this line is never reached.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]
@@ -122,14 +122,14 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// A virtual dispatch, as in Name, so that a native override is honoured.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsScene.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr intPtr3 = intPtr2;
+			IntPtr intPtr3 = result;
 			VRC.Udon.Common.Delegates.UdonExternDelegate udonExternDelegate;
 			// A zero handle means the native lookup returned no delegate, for example for an
 			// unknown signature. It is mapped to null rather than wrapped, so callers must check
 			// for null before invoking.
-			if (intPtr2 == IntPtr.Zero)
+			if (result == IntPtr.Zero)
 			{
 				udonExternDelegate = null;
 			}
@@ -156,7 +156,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The result handle is not read. The script-facing operation returns nothing here: it
 			// reads its operands from the heap at the addresses given and writes its result back
 			// to the heap.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___op_Equality__UnityEnginePhysicsScene_UnityEnginePhysicsScene__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___op_Equality__UnityEnginePhysicsScene_UnityEnginePhysicsScene__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -168,7 +168,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___op_Inequality__UnityEnginePhysicsScene_UnityEnginePhysicsScene__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___op_Inequality__UnityEnginePhysicsScene_UnityEnginePhysicsScene__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -216,7 +216,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Equals__UnityEnginePhysicsScene__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Equals__UnityEnginePhysicsScene__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -228,7 +228,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___IsValid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___IsValid__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -240,7 +240,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___IsEmpty__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___IsEmpty__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Simulate__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Simulate__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -274,7 +274,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -286,7 +286,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitRef_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___Raycast__UnityEngineVector3_UnityEngineVector3_UnityEngineRaycastHitArray_SystemSingle_SystemInt32_UnityEngineQueryTriggerInteraction__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -310,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePhysicsScene.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -132,12 +132,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((ulong)ptr + (ulong)((long)0) * (ulong)sizeof(IntPtr))= IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsSceneArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePhysicsSceneArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = result;
 			// A new managed wrapper is made around the native delegate on every call, so two calls
 			// for the same signature give distinct wrapper objects.
-			return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
 		}
 		[CallerCount(0)]
 		public unsafe void __ctor__SystemInt32__UnityEnginePhysicsSceneArray(IUdonHeap heap, Il2CppStructArray<uint> parameterAddresses)

@@ -220,7 +220,7 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* noArgs = (IntPtr*)(void*)null;
                 // The virtual lookup runs against this object's actual class, so the getter that
                 // runs is the most derived one, not necessarily the one the handle names.
-                IntPtr intPtr2 =
+                IntPtr result =
                     IL2CPP.il2cpp_runtime_invoke(
                         IL2CPP.il2cpp_object_get_virtual_method(
                             IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this),
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The native string is converted into a new managed string on each read, so
                 // repeated reads give equal strings rather than one shared instance.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked directly. There is no virtual lookup for
             // constructors, and the target is the object that was just allocated.
-            global::System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) ptr, ref intPtr);
+            global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **) ptr, ref intPtr);
             // A native constructor exception surfaces here as a managed exception. By then the
             // native object exists but may be only partly set up.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -317,11 +317,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[1];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual lookup, so an override of this method in the runtime class is honoured.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native Int32 comes back boxed. Unboxing yields a pointer to the raw value, and
             // this line reads four bytes from it; a box holding 3 gives 3.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -377,7 +377,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The handle is passed straight to the runtime with this object as the instance, so no
             // override lookup takes place.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             // The only failure signal. A native exception is rethrown here, and because the return
             // value is void nothing else reports an error.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -397,7 +397,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -413,7 +413,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -429,7 +429,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useOneWay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useOneWay__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -445,7 +445,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useOneWay__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useOneWay__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -461,7 +461,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useOneWayGrouping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useOneWayGrouping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -477,7 +477,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useOneWayGrouping__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useOneWayGrouping__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -493,7 +493,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useSideFriction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useSideFriction__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -509,7 +509,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useSideFriction__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useSideFriction__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -525,7 +525,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useSideBounce__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useSideBounce__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -540,7 +540,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useSideBounce__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useSideBounce__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -556,7 +556,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_surfaceArc__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_surfaceArc__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -572,7 +572,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_surfaceArc__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_surfaceArc__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -587,7 +587,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_sideArc__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_sideArc__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -602,7 +602,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_sideArc__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_sideArc__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -617,7 +617,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_rotationalOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_rotationalOffset__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -633,7 +633,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_rotationalOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_rotationalOffset__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -648,7 +648,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useColliderMask__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_useColliderMask__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -664,7 +664,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useColliderMask__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_useColliderMask__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -679,7 +679,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_colliderMask__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_colliderMask__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -695,7 +695,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_colliderMask__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_colliderMask__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -711,7 +711,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -726,7 +726,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -742,7 +742,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -757,7 +757,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -774,7 +774,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -790,7 +790,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -809,7 +809,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The virtual lookup and the invoke both use this object's pointer. The lookup picks
             // the method and the invoke supplies the instance.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -825,7 +825,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -840,7 +840,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -856,7 +856,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -871,7 +871,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -886,7 +886,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -901,7 +901,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -917,7 +917,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -933,7 +933,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -949,7 +949,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -964,7 +964,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -980,7 +980,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -996,7 +996,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1011,7 +1011,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1026,7 +1026,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1042,7 +1042,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1057,7 +1057,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1072,7 +1072,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1087,7 +1087,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1102,7 +1102,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentInParent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1118,7 +1118,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_7), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1133,7 +1133,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1149,7 +1149,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1164,7 +1164,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1179,7 +1179,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_8), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1195,7 +1195,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1210,7 +1210,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1225,7 +1225,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1241,7 +1241,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1257,7 +1257,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1273,7 +1273,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1288,7 +1288,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1303,7 +1303,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1318,7 +1318,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1334,7 +1334,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) (object) this), ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -1350,7 +1350,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1366,7 +1366,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1382,7 +1382,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1398,7 +1398,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1414,7 +1414,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1430,7 +1430,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -1446,7 +1446,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)0u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((byte*)ptr + checked(unchecked((ulong)1u) * (ulong)unchecked((long)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePlatformEffector2D.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) (object) this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

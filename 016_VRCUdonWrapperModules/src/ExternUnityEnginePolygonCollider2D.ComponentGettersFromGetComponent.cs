@@ -32,7 +32,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The native call reads its arguments from the heap and writes its result back into
             // it; the returned pointer is for a void method and carries nothing.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             // Converts a native exception into a managed one so script errors surface to the
             // caller; when the out slot is zero nothing is thrown.
@@ -53,7 +53,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The generic form is bound to one fixed native method info, so the type argument has
             // to come from the heap data rather than from this wrapper.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -69,7 +69,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Resolves the slot on this object's runtime class before invoking, so an override in
             // a derived native class is the one that runs; the non-virtual wrappers call the
             // stored method pointer directly.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -88,7 +88,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The lookup name is passed through the heap like any other argument; this wrapper
             // never reads or checks it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -103,7 +103,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The type and the boolean flag both come through the address array, so that array
             // must list both slots in the native order.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -116,7 +116,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -131,7 +131,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Only the boolean flag is passed through the heap here; the component type is fixed
             // by the native method.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -146,7 +146,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Virtual dispatch as in the first virtual wrapper: the method info is looked up on
             // the instance's class, so the native override is invoked rather than the base entry.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -159,7 +159,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Resolved per instance through the runtime class, unlike the GetComponentInChildren
             // wrappers around it, which invoke their stored method info as is.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -193,7 +193,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The resulting component array is written back to a heap slot named by the address
             // array, not returned through this call.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -206,7 +206,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -219,7 +219,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The stored method info is only the lookup key here; the pointer actually invoked
             // comes from the object's own class.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // This form has no result slot: the native method fills a list that is already on the
             // heap and is named by the address array.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -264,7 +264,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Uses the instance's class to pick the method, so replacing this with the stored
             // pointer would bypass any native override.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Same calling pattern as the other array lookups; only the stored method info
             // differs.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Virtual lookup against this object's class before the call; the invoke itself still
             // receives the instance as its target.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
 
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -33,7 +33,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The result pointer is discarded because the method returns void; any value the
             // script sees is expected to come back through the heap at the given addresses.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___set_offset__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___set_offset__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             // Must follow the invoke directly so a native failure surfaces as a managed exception
             // before the method returns; dropping it would make failures silent.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The body is read on the native side and written back through the heap, not returned
             // here; with no body attached the outcome is up to native code.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_attachedRigidbody__UnityEngineRigidbody2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -67,9 +67,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            // The count comes back through the heap, not through num, which is ignored for this
+            // The count comes back through the heap, not through result, which is ignored for this
             // void-returning entry.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_shapeCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_shapeCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -86,7 +86,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Bounds is a struct, so it is written back into the heap slot by value rather than as
             // a reference.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_bounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -103,7 +103,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Whatever the native getter yields, including no material, is stored through the
             // heap; this wrapper never inspects it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicsMaterial2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_sharedMaterial__UnityEnginePhysicsMaterial2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -120,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The new material is read from the heap by address; any check on the value happens
             // natively, and a failure returns through exc.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___set_sharedMaterial__UnityEnginePhysicsMaterial2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -137,7 +137,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // A single-precision result is written back into the heap; this entry takes no input
             // beyond the target address.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_friction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_friction__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -152,9 +152,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            // Same pattern as friction: the result goes to the heap, and num carries nothing
+            // Same pattern as friction: the result goes to the heap, and result carries nothing
             // useful for a void-returning method.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___get_bounciness__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -171,7 +171,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The other collider is read from the heap by address; if that slot holds no object,
             // the native call decides what happens and any exception comes back through exc.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -188,7 +188,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // Two inputs, a collider and a filter struct, plus the result slot are all found by
             // address in the array; their order there must match the native signature.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -205,7 +205,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The filter is read by value from the heap, so later changes to the script's copy do
             // not affect this call.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The parameterless overload still receives the address array, since the result slot
             // is located through it.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The layer mask is an Int32 read from the heap, so all 32 bits are passed on as they
             // stand.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___IsTouchingLayers__SystemInt32__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -256,7 +256,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The point is a Vector2 read from the heap; the boolean result is written back to its
             // own address.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___OverlapPoint__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -273,7 +273,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // ColliderDistance2D is a struct, so the result is copied into the heap slot rather
             // than shared.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___Distance__UnityEngineCollider2D__UnityEngineColliderDistance2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___Distance__UnityEngineCollider2D__UnityEngineColliderDistance2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -291,7 +291,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The results array is supplied by the script and filled in place; the returned count
             // goes to a separate heap slot, and how many entries can be written depends on the
             // array's length.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___OverlapCollider__UnityEngineContactFilter2D_UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -308,7 +308,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The contacts array is filled in place and the count of entries written goes to the
             // result slot; an empty array can take no contacts.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -325,7 +325,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The filter and the contacts array come from consecutive addresses in the array, so
             // their order there must match the native overload.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineContactFilter2D_UnityEngineContactPoint2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -342,7 +342,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // This overload writes colliders, not contact points, into the caller's array; picking
             // the wrong method pointer would read the heap slots as the wrong element type.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEnginePolygonCollider2D.NativeMethodInfoPtr___GetContacts__UnityEngineCollider2DArray__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -144,11 +144,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exception = IntPtr.Zero;
                 // The last argument receives any native exception; it must start at zero so a
                 // leftover value is not taken for a failure.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePolygonCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePolygonCollider2DArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Converts a native exception into a managed throw. It must run before the result
                 // pointer is read, since that pointer is not meaningful after a failure.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(ptr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -181,11 +181,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePolygonCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEnginePolygonCollider2DArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed, so the int is read out of the box. An unknown
             // signature surfaces as a raised native exception, not as a sentinel value here.
-            return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>

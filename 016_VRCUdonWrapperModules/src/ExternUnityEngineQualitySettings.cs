@@ -17,11 +17,11 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe string Name { [CallerCount(0)] get { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             // The getter is dispatched through the virtual method table of this instance, so an
             // override on the runtime type is the one that runs.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
             // A native exception is turned into a managed one before the returned string is read,
             // so a failed call never converts a stale pointer.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(ptr2); } }
+            return IL2CPP.Il2CppStringToManaged(result); } }
 
         [CallerCount(0)]
         public unsafe ExternUnityEngineQualitySettings(IUdonComponentGetter componentGetter, IUdonSecurityBlacklist blacklist) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExternUnityEngineQualitySettings>.NativeClassPtr))
@@ -41,21 +41,21 @@ namespace VRC.Udon.Wrapper.Modules
         public unsafe Int32 GetExternFunctionParameterCount(string externFunctionSignature) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns a boxed Int32, so the result has to be unboxed before it
             // is read; the pointer is read without a null check, so a null box is not handled
             // here.
-            return *(Int32*)(void*) IL2CPP.il2cpp_object_unbox(ptr2); }
+            return *(Int32*)(void*) IL2CPP.il2cpp_object_unbox(result); }
 
         [CallerCount(0)]
         public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature) { IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IntPtr exception = default;
             IntPtr* ptrPtr = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)ptrPtr + 0ul * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             // A null native delegate comes back as null, so callers must check before invoking;
             // this is how an unavailable or refused signature shows up on the managed side.
-            Il2CppException.RaiseExceptionIfNecessary(exception); IntPtr intPtr = ptr2; UdonExternDelegate udonExternDelegate; if (ptr2 == IntPtr.Zero) udonExternDelegate = null; else udonExternDelegate = new UdonExternDelegate(intPtr); return udonExternDelegate; }
+            Il2CppException.RaiseExceptionIfNecessary(exception); IntPtr intPtr = result; UdonExternDelegate udonExternDelegate; if (result == IntPtr.Zero) udonExternDelegate = null; else udonExternDelegate = new UdonExternDelegate(intPtr); return udonExternDelegate; }
 
         private static readonly IntPtr NativeFieldInfoPtr__parameterCounts;
 

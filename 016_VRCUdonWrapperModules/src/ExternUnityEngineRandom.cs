@@ -201,11 +201,11 @@ public class ExternUnityEngineRandom : Il2CppSystem.Object
             var il2CppObject = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var virtualMethod = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), intPtr);
             // The getter takes no arguments, so a null argument array is passed.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(virtualMethod, il2CppObject, null, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(virtualMethod, il2CppObject, null, ref exception);
             // Any native exception is checked before the returned string pointer is converted.
             // That way a failure is not hidden behind a null or empty name.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return IL2CPP.Il2CppStringToManaged(ptr);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 

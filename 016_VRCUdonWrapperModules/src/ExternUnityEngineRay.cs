@@ -125,7 +125,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native method is invoked with the new object as the instance, which runs the
 			// native constructor body on the object allocated by the chained this(...) call.
 			// Arguments are passed as an array of native pointers in parameter order.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -141,12 +141,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native method returns its int boxed, so the result is unboxed and read as a
 			// 32-bit value. This relies on the call having succeeded, which the exception check
 			// above ensures.
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(num2));
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 
 		/// <summary>
@@ -161,11 +161,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRay.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is wrapped only when it is non-zero.
-			IntPtr intPtr = num2;
-			IntPtr arg = num2;
+			IntPtr intPtr = result;
+			IntPtr arg = result;
 			return (intPtr != IntPtr.Zero) ? new UdonExternDelegate(arg) : null;
 		}
 
@@ -187,7 +187,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// These methods are private on the native side and are called through their resolved
 			// method pointers directly, not through virtual dispatch.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineRay_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ctor__UnityEngineVector3_UnityEngineVector3__UnityEngineRay_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_origin__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_origin__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_origin__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_origin__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_direction__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___get_direction__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -247,7 +247,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_direction__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___set_direction__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -264,7 +264,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetPoint__SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetPoint__SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -277,7 +277,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -294,7 +294,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -311,7 +311,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -324,7 +324,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -337,7 +337,7 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRay.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

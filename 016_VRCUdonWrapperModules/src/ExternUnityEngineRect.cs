@@ -205,13 +205,13 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 			// Dispatch goes through the object's virtual method table, so an override on the
 			// native runtime type is honoured rather than the method resolved in the static
 			// constructor.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			// Native exceptions come back through the out pointer rather than unwinding, so this
 			// check must follow every invoke; skipping it would return a meaningless result and
 			// lose the error.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A null native string comes back as a null managed string.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 
@@ -243,12 +243,12 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[1];
 		// The managed signature string is converted to a new native string for each call.
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineRect.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native result arrives boxed, so it is unboxed and read as a 32-bit integer; a null
 		// result here would be dereferenced, since there is no zero check as there is for
 		// reference results.
-		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -294,7 +294,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 		// The returned pointer is kept but never used: all results of these operations travel
 		// through the heap, not through the return value.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		// Any failure inside the native operation, including a bad heap address, surfaces here as
 		// a managed exception after the invoke returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -311,7 +311,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineVector2_UnityEngineVector2__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineVector2_UnityEngineVector2__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -326,7 +326,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineRect__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ctor__UnityEngineRect__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -342,7 +342,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Inequality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Inequality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -354,7 +354,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Equality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___op_Equality__UnityEngineRect_UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -370,7 +370,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_zero__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_zero__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -386,7 +386,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___MinMaxRect__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___MinMaxRect__SystemSingle_SystemSingle_SystemSingle_SystemSingle__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -402,7 +402,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Set__SystemSingle_SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Set__SystemSingle_SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -419,7 +419,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_x__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -431,7 +431,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_x__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_x__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -443,7 +443,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_y__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -455,7 +455,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_y__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_y__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -467,7 +467,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_position__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_position__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -479,7 +479,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_position__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_position__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -495,7 +495,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_center__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_center__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -507,7 +507,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_center__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_center__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -519,7 +519,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_min__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_min__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -535,7 +535,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_min__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_min__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -547,7 +547,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_max__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_max__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -559,7 +559,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_max__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_max__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -574,7 +574,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_width__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_width__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -586,7 +586,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_width__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_width__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -598,7 +598,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_height__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -610,7 +610,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_height__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -622,7 +622,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_size__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_size__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -634,7 +634,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_size__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_size__UnityEngineVector2__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -646,7 +646,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -662,7 +662,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -674,7 +674,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMin__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -686,7 +686,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMin__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -698,7 +698,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_xMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -710,7 +710,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_xMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -722,7 +722,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___get_yMax__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -734,7 +734,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___set_yMax__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -746,7 +746,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector2__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -762,7 +762,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -778,7 +778,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Contains__UnityEngineVector3_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -790,7 +790,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -806,7 +806,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Overlaps__UnityEngineRect_SystemBoolean__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -822,7 +822,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___NormalizedToPoint__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___NormalizedToPoint__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -838,7 +838,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___PointToNormalized__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___PointToNormalized__UnityEngineRect_UnityEngineVector2__UnityEngineVector2_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -854,7 +854,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -870,7 +870,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -882,7 +882,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___Equals__UnityEngineRect__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -894,7 +894,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -909,7 +909,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___ToString__SystemString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -924,7 +924,7 @@ public class ExternUnityEngineRect : Il2CppSystem.Object
 		IntPtr* arguments = stackalloc IntPtr[2];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 		arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRect.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

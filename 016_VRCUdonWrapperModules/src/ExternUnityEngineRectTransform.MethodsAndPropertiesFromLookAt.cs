@@ -31,7 +31,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method reads its arguments from the heap at the addresses in
             // parameterAddresses and writes any result back there; the return pointer is not used
             // because every method here returns void.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             // The native call never throws by itself: a managed exception raised inside it only
             // lands in exception, so this check must follow the invoke directly or failures pass
             // silently.
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -65,7 +65,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -81,7 +81,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -97,7 +97,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -144,7 +144,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -160,7 +160,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -176,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -191,7 +191,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformVector__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -206,7 +206,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___TransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -236,7 +236,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -251,7 +251,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___InverseTransformPoint__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_root__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_root__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -283,7 +283,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_childCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_childCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___DetachChildren__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___DetachChildren__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -314,7 +314,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsFirstSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetAsFirstSibling__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -34,7 +34,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Arguments must sit in the same order the native signature declares, heap first and
             // addresses second; swapping them would hand the native method the wrong object types.
             // The return value is unused because the native method returns void.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_eulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_eulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // Without this check a failure inside the native method would pass silently and the
             // script would go on reading an unset heap slot.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native setter reads its input from the heap at the given addresses, so the value
             // must be stored there before this call.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_eulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_eulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // An error raised while applying the angles is rethrown here rather than lost.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -70,7 +70,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_localEulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_localEulerAngles__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -86,7 +86,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_localEulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_localEulerAngles__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -101,7 +101,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_right__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_right__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -117,7 +117,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_right__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_right__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -132,7 +132,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_up__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_up__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -148,7 +148,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_up__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_up__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -163,7 +163,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_forward__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_forward__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -178,7 +178,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_forward__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_forward__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_rotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_rotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -209,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_rotation__UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_rotation__UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -224,7 +224,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_localRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_localRotation__UnityEngineQuaternion_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_localRotation__UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_localRotation__UnityEngineQuaternion__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -254,7 +254,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_localScale__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_localScale__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -270,7 +270,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_localScale__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_localScale__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -286,7 +286,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_parent__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___get_parent__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -302,7 +302,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[(int)checked((unchecked((nint)2) * (nint)sizeof(IntPtr)) / sizeof(void*))];
             *(IntPtr*)array = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_parent__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___set_parent__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -320,7 +320,7 @@ namespace VRC.Udon.Wrapper.Modules
             ((IntPtr*)array)[unchecked((nint)1)] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This invoke uses its own method info pointer, so renaming or merging it with the
             // property setter would break the binding.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetParent__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineRectTransform.NativeMethodInfoPtr___SetParent__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -342,12 +342,12 @@ namespace VRC.Udon.Wrapper.Modules
 				// The getter takes no parameters, so a null argument array is passed to the
 				// runtime.
 				void** args = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
-				// This must run before the result pointer is used, because ptr carries no valid
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				// This must run before the result pointer is used, because result carries no valid
 				// string when exc has been set.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native string is copied into a managed string before it is returned.
-				return IL2CPP.Il2CppStringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -369,11 +369,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// The getter takes no parameters, so a null argument array is passed to the
 				// runtime.
 				void** args = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer is returned as null instead of a Type wrapper that points at
 				// nothing.
-				return (ptr == IntPtr.Zero) ? null : new Il2CppSystem.Type(ptr);
+				return (result == IntPtr.Zero) ? null : new Il2CppSystem.Type(result);
 			}
 		}
 
@@ -398,7 +398,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The native constructor is called on the object that the chained this(...) call has
 			// just allocated. The returned pointer is not used because the native method returns
 			// void. Only exc reports failure.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
 			// A native exception thrown during construction is rethrown here, so a failed
 			// constructor never returns a half-built wrapper to the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exc);

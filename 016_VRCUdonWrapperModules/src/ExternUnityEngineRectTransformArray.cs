@@ -30,12 +30,12 @@ namespace VRC.Udon.Wrapper.Modules
 				// The getter is looked up through the object's own virtual table, so a native
 				// override of Name is honoured. It takes no arguments, so the argument block is
 				// null.
-				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				// Native exceptions do not propagate by themselves. They come back in exc and must
 				// be raised here, before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A null native string comes back as a null managed string.
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -81,11 +81,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*(nint*)num = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			System.IntPtr exc = default(System.IntPtr);
 			// Resolved virtually, like Name, so a native override is the one that runs.
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed. The int is read out of the box, and this line is
 			// only reached if no native exception was raised.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;
@@ -97,15 +97,15 @@ namespace VRC.Udon.Wrapper.Modules
 			nint* num = stackalloc nint[1];
 			*(nint*)num = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			System.IntPtr exc = default(System.IntPtr);
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null native delegate becomes a managed null instead of a wrapper around a zero
 			// pointer. Callers must check for null before invoking.
-			if (intPtr == 0)
+			if (result == 0)
 			{
 				return null;
 			}
-			return new UdonExternDelegate(intPtr);
+			return new UdonExternDelegate(result);
 		}
 
 		private static readonly System.IntPtr NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0;

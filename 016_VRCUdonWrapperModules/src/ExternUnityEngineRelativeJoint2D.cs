@@ -201,13 +201,13 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exception = IntPtr.Zero;
 				// The method pointer is resolved against the runtime type of this object before
 				// invoking, so an override in a derived native class is the one that runs.
-				nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-				// Must run before the result is read: when the native call throws, num holds no
+				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				// Must run before the result is read: when the native call throws, result holds no
 				// valid string and converting it would read garbage.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string to a managed one; a zero result becomes a managed
 				// null.
-				return IL2CPP.Il2CppStringToManaged(num);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -268,12 +268,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			nint num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke returns the int boxed, so the value is read from the unboxed
 			// payload. This assumes a non-null boxed result, which holds when no exception was
 			// raised above.
-			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(num);
+			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

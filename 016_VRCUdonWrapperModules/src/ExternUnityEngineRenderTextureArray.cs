@@ -221,13 +221,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // string is passed through as a zero pointer.
                 IntPtr* args = stackalloc IntPtr[1 * sizeof(IntPtr) / sizeof(IntPtr)];
                 *(IntPtr*)((ulong)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // The exception check runs before the unbox. On failure the returned pointer does
                 // not reference a boxed int, and reading through it would not be valid.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native method returns its int boxed, so the value is read out of the box.
                 // For example, a box holding 3 yields 3.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

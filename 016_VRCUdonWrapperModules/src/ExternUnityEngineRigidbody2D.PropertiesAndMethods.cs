@@ -34,7 +34,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method receives this object's pointer and the two-slot argument block.
             // Any managed exception thrown on the native side is not raised here. It is stored in
             // exception for the next line to check.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_constraints__UnityEngineRigidbodyConstraints2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_constraints__UnityEngineRigidbodyConstraints2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             // This must run straight after the invoke. Without it, a native failure such as a bad
             // heap address or a destroyed body would pass silently, and the script would carry on
             // as if the call had worked.
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_constraints__UnityEngineRigidbodyConstraints2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_constraints__UnityEngineRigidbodyConstraints2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -70,7 +70,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsSleeping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsSleeping__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -86,7 +86,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsAwake__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsAwake__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -101,7 +101,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Sleep__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Sleep__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -116,7 +116,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WakeUp__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___WakeUp__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -131,7 +131,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_simulated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_simulated__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -146,7 +146,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_simulated__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_simulated__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -161,7 +161,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_interpolation__UnityEngineRigidbodyInterpolation2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_interpolation__UnityEngineRigidbodyInterpolation2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -176,7 +176,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_interpolation__UnityEngineRigidbodyInterpolation2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_interpolation__UnityEngineRigidbodyInterpolation2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -191,7 +191,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sleepMode__UnityEngineRigidbodySleepMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_sleepMode__UnityEngineRigidbodySleepMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -206,7 +206,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sleepMode__UnityEngineRigidbodySleepMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_sleepMode__UnityEngineRigidbodySleepMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_collisionDetectionMode__UnityEngineCollisionDetectionMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_collisionDetectionMode__UnityEngineCollisionDetectionMode2D_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -236,7 +236,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_collisionDetectionMode__UnityEngineCollisionDetectionMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_collisionDetectionMode__UnityEngineCollisionDetectionMode2D__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -252,7 +252,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_attachedColliderCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -283,7 +283,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineCollider2D_UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -299,7 +299,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouching__UnityEngineContactFilter2D__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[2];
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsTouchingLayers__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -181,11 +181,11 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr exc = IntPtr.Zero;
 				// The method is resolved through the object's virtual table, so an override on the
 				// native type is the one called.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSkeletonBone.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSkeletonBone.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 				// A native exception is turned into a managed one here; without this check a
 				// failed call would return a meaningless pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return IL2CPP.Il2CppStringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -215,11 +215,11 @@ namespace VRC.Udon.Wrapper.Modules
 			// a zero pointer.
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSkeletonBone.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSkeletonBone.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the int boxed, so the value is read by unboxing; a boxed
 			// null here would be dereferenced, so the native side must always return a value.
-			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

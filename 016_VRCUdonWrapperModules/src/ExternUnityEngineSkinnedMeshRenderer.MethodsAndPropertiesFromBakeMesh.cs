@@ -38,7 +38,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native method returns void, so the returned pointer is unused. Any value read or
             // written travels through the heap at the given parameter addresses, not through this
             // return value.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___BakeMesh__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___BakeMesh__UnityEngineMesh__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             // Without this line a native failure would go unnoticed, and the script would carry on
             // as if the call had worked.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_localBounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_localBounds__UnityEngineBounds_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -72,7 +72,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_localBounds__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_localBounds__UnityEngineBounds__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -87,7 +87,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -103,7 +103,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -119,7 +119,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapIndex__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -134,7 +134,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapIndex__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_lightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -164,7 +164,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_lightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -179,7 +179,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_realtimeLightmapScaleOffset__UnityEngineVector4_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_realtimeLightmapScaleOffset__UnityEngineVector4__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -210,7 +210,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_materials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_materials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -226,7 +226,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_materials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_materials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -241,7 +241,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -256,7 +256,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -272,7 +272,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -288,7 +288,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -303,7 +303,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___get_sharedMaterials__UnityEngineMaterialArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -319,7 +319,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** array = stackalloc void*[2];
             *(IntPtr*)(array + 0uL) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
             *(IntPtr*)(array + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSkinnedMeshRenderer.NativeMethodInfoPtr___set_sharedMaterials__UnityEngineMaterialArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -132,11 +132,11 @@ public class ExternUnityEngineSliderJoint2DArray : Il2CppSystem.Object
 			// The call goes through il2cpp_object_get_virtual_method, so a native override of Name
 			// on the object's runtime class is the one that runs. The argument array is null
 			// because the getter takes no parameters.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			// A native exception only lands in exc; this line turns it into a managed throw.
 			// Without it, a failed call would return an undefined string pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(ptr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

@@ -61,11 +61,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr methodInfoPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0);
                 // An empty argument list is passed because the getter takes no parameters. Any
                 // native exception comes back through exc rather than unwinding into managed code.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 // This check must run before the result is used. If the native call failed, the
                 // returned pointer is not a valid string.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -99,11 +99,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[1];
             *(nint*)((ulong)args + checked((nuint)0uL * (nuint)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr methodInfoPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native method returns a boxed Int32, so the value is read from the unboxed
             // payload. If the call returned a null pointer, this dereference would fault.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -116,12 +116,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr methodInfoPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0);
             // The native delegate lookup may return no object, and that case is handled on the
             // line below.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            IntPtr obj = intPtr;
+            IntPtr obj = result;
             // A zero pointer maps to a managed null, so callers must be ready for an unknown
             // signature to produce null rather than throw here.
-            return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(obj);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(obj);
         }
 
         /// <summary>

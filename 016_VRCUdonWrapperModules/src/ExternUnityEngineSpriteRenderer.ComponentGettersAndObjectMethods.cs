@@ -32,7 +32,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method returns void, so the returned pointer carries no result. Any
             // output the native method produces lands in the heap.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             // A native exception is only recorded in exc during the call. It must be checked right
             // after the invoke, or the failure would pass silently.
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The method is looked up on the runtime object rather than called directly, so an
             // override in the object's actual class is the one that runs. The non-virtual wrappers
             // pass their method pointer straight to the invoke.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -73,7 +73,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This uses the method pointer for the array-returning overload, so it stays distinct
             // from the list-filling one below.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -91,7 +91,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // This uses the list overload's pointer. Swapping it with the array version would
             // write a result the script does not expect.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -107,7 +107,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -123,7 +123,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -139,7 +139,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -155,7 +155,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -171,7 +171,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -188,7 +188,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -205,7 +205,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -221,7 +221,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -253,7 +253,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -269,7 +269,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineSpriteRenderer.
             NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) array, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -90,12 +90,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The signature string is copied into a runtime string on every call. Lookups that run
             // often pay that conversion each time.
             param[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed. The Int32 is read by unboxing the returned
             // object and dereferencing it, so the result must be a boxed int for this read to be
             // meaningful.
-            return *(int*) IL2CPP.il2cpp_object_unbox(num);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

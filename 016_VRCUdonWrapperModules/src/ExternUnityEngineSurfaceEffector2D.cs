@@ -33,13 +33,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = null;
             // The receiver is passed with the NotNull conversion, so the call never reaches the
             // runtime with a zero instance pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
             // Turns a native exception into a managed throw. Without this check a failed call
-            // would go unnoticed and intPtr would be read as if it held a result.
+            // would go unnoticed and result would be read as if it held a result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native string is converted to a managed string on each access, so two reads give
             // two managed strings.
-            return IL2CPP.Il2CppStringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(result);
         } }
         
         /// <summary>
@@ -50,13 +50,13 @@ namespace VRC.Udon.Wrapper.Modules
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             IntPtr* args = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
             // Checked before the pointer is wrapped, for the same reason as in Name.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr obj = intPtr;
+            IntPtr obj = result;
             // A zero pointer yields null rather than a wrapper around address zero, which would
             // fail on first use.
-            return (intPtr == new IntPtr(0)) ? null : new Type(obj);
+            return (result == new IntPtr(0)) ? null : new Type(obj);
         } }
         
         /// <summary>
@@ -95,13 +95,13 @@ namespace VRC.Udon.Wrapper.Modules
             *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The receiver again goes through the NotNull conversion, so a dead wrapper throws
             // instead of passing a zero instance.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
             // Must run before the unbox below. A call that threw has no valid boxed result to
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value types boxed. The box is unboxed and its int is read in
             // place. For example, a box holding 3 yields 3.
-            return *(int *)(void *)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int *)(void *)IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>
@@ -115,13 +115,13 @@ namespace VRC.Udon.Wrapper.Modules
             // Single argument slot, filled just like the one in GetExternFunctionParameterCount.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void **)args, ref exception);
             // Checked before the returned pointer is examined, so a native throw is never mistaken
             // for a null result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr obj = intPtr2;
+            IntPtr obj = result;
             // A zero pointer yields null, so callers must check the result before invoking it.
-            return (intPtr2 == new IntPtr(0)) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(obj);
+            return (result == new IntPtr(0)) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(obj);
         }
         /// <summary>
         /// Heap entries from here on share one shape. The native method works through heap and

@@ -250,12 +250,12 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + (nint)0u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The method is resolved as a virtual on the live object, for the same reason as Name:
             // an override in the native type must win.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // runtime_invoke returns value-type results boxed, so the int is read out of the
             // unboxed payload. This dereference assumes a non-null box, which holds only when the
             // invoke above did not raise.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -269,18 +269,18 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exceptionPtr = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *(args + (nint)0u) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             VRC.Udon.Common.Delegates.UdonExternDelegate udonExternDelegate;
             // A zero native pointer maps to null instead of a wrapper around zero, so callers can
             // test the delegate with an ordinary null check.
-            if (intPtr2 == IntPtr.Zero)
+            if (result == IntPtr.Zero)
             {
                 udonExternDelegate = null;
             }
             else
             {
-                IntPtr obj2 = intPtr2;
+                IntPtr obj2 = result;
                 // The wrapper is built over the same native delegate, not over a copy of it.
                 udonExternDelegate = new VRC.Udon.Common.Delegates.UdonExternDelegate(obj2);
             }

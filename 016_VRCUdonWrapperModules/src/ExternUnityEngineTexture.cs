@@ -125,12 +125,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr exception = default(IntPtr);
                 // The virtual slot is resolved on the live native object, so an override in a
                 // native subclass is the one invoked.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineTexture.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineTexture.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // The native exception pointer is checked before the returned string is used, so a
                 // failed call never yields a partial value.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A native null string comes back as a managed null.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -169,11 +169,11 @@ namespace VRC.Udon.Wrapper.Modules
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatch goes through the virtual slot so a native override of the lookup is
             // honoured.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineTexture.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineTexture.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result comes back boxed, so it is unboxed and read as a 32-bit integer;
             // this is only valid while the native return type stays Int32.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         /// <summary>

@@ -30,12 +30,12 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = null;
 				// The method is resolved against the object's runtime class, so a native override
 				// of Name is the one that runs.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				// Native exceptions do not unwind through il2cpp_runtime_invoke; they come back in
 				// exc and are rethrown here as managed exceptions.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Converts the returned native string into a managed string.
-				return IL2CPP.Il2CppStringToManaged(num);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -270,11 +270,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*(IntPtr*)((long)ptr + (long)0 * (long)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Resolved virtually, so the native implementation of the interface method is the one
 			// called.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// il2cpp_runtime_invoke boxes value-type results, so the int is read out of the boxed
 			// object.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -287,12 +287,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)((long)ptr + (long)0 * (long)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
+			IntPtr intPtr2 = result;
 			// A zero result becomes null, so a caller can tell that no delegate was returned and
 			// no wrapper is built around a zero pointer.
-			return (intPtr == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
 		}
 
 		/// <summary>

@@ -117,10 +117,10 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved through the object's own virtual table, so a native
                 // subclass override is the one that runs. A null argument pointer is passed
                 // because the getter takes no arguments.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+                var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted to a managed copy for the caller.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(long*) ptr = (long) IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
             *(long*) (checked(unchecked((nuint) (uint) sizeof(IntPtr)) + unchecked((nuint) ptr))) = (long) IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The constructor handle is invoked directly rather than through a virtual lookup.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             // Any exception thrown on the native side comes back in exception and is rethrown here as a
             // managed exception. Skipping this check would let a failed construction pass
             // silently.
@@ -149,10 +149,10 @@ namespace VRC.Udon.Wrapper.Modules
             var exception = default(IntPtr);
             var ptr = stackalloc IntPtr[(int)(uint)checked(unchecked(1 * sizeof(IntPtr)) / sizeof(IntPtr))];
             *(long*) ptr = (long) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native side returns the count boxed, so it is unboxed and read as a 4-byte int.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

@@ -21,7 +21,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
@@ -29,7 +29,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The native result comes back boxed; unboxing reads the Int32 straight from the box.
             // If the call returns a null pointer this dereference faults, so the call must always
             // yield a boxed value.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -44,14 +44,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(
+            var result = IL2CPP.il2cpp_runtime_invoke(
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
             // Wrapping the returned pointer ties the managed delegate to the native one; no copy
             // of the delegate is made here.
-            var __result = ptr == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(ptr);
+            var __result = result == IntPtr.Zero ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
             return __result;
         }
 
@@ -73,7 +73,7 @@ namespace VRC.Udon.Wrapper.Modules
             var exc = IntPtr.Zero;
             // Called directly rather than through the virtual table, since these entries are
             // private and not overridable.
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             // Native exceptions come back as a pointer in exc instead of unwinding through native
             // frames; this turns them into managed exceptions so a failing script call surfaces in
             // the caller.
@@ -92,7 +92,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -107,7 +107,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -123,7 +123,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_time__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_time__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -139,7 +139,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_time__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_time__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startWidth__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startWidth__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_startWidth__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_startWidth__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -181,7 +181,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_endWidth__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_endWidth__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -193,7 +193,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_endWidth__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_endWidth__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -209,7 +209,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_widthMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_widthMultiplier__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_widthMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_widthMultiplier__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -241,7 +241,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_autodestruct__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_autodestruct__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -256,7 +256,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_autodestruct__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_autodestruct__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -271,7 +271,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_emitting__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_emitting__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -287,7 +287,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_emitting__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_emitting__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -303,7 +303,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_numCornerVertices__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_numCornerVertices__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -319,7 +319,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             var exc = IntPtr.Zero;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_numCornerVertices__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_numCornerVertices__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
             if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -32,7 +32,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The returned pointer carries no result because the native method returns void. Only
             // the exception slot matters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_numCapVertices__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_numCapVertices__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             // This turns a native exception into a managed one. Without it, a failed read or write
             // would pass silently and leave the heap slot unchanged.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,7 +51,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_numCapVertices__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_numCapVertices__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_minVertexDistance__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_minVertexDistance__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -82,7 +82,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_minVertexDistance__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_minVertexDistance__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -97,7 +97,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_startColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_startColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_endColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_endColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -142,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_endColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_endColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -158,7 +158,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_positionCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_positionCount__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -175,7 +175,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPosition__SystemInt32_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetPosition__SystemInt32_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -192,7 +192,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPosition__SystemInt32__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetPosition__SystemInt32__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -207,7 +207,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_shadowBias__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_shadowBias__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_shadowBias__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_shadowBias__SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_generateLightingData__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_generateLightingData__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -252,7 +252,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_generateLightingData__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_generateLightingData__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -267,7 +267,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureMode__UnityEngineLineTextureMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_textureMode__UnityEngineLineTextureMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -282,7 +282,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_textureMode__UnityEngineLineTextureMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_textureMode__UnityEngineLineTextureMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -297,7 +297,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_alignment__UnityEngineLineAlignment_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_alignment__UnityEngineLineAlignment_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -314,7 +314,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptrPtr = stackalloc IntPtr[2];
             ptrPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptrPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_alignment__UnityEngineLineAlignment__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_alignment__UnityEngineLineAlignment__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptrPtr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

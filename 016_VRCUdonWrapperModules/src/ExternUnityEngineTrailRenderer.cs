@@ -194,14 +194,14 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is resolved against the runtime class of this object, not taken
                 // straight from the stored handle, so an override in a native subclass is the one
                 // that runs. The argument array is null because the getter takes no parameters.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
                 // This check must come before the result is touched. When the native call throws,
                 // the runtime writes the exception into zero and the returned pointer carries no
                 // usable value. This line turns that exception into a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The string is converted from the native pointer only after the exception check
                 // has passed.
-                return IL2CPP.Il2CppStringToManaged(num);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -263,7 +263,7 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
             // The stored handle is invoked directly, without a virtual lookup, because a
             // constructor is bound to this exact class.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // A native failure in the constructor surfaces here as a managed exception thrown from
             // the new expression. In that case the allocated native object is never handed back to
             // the caller.

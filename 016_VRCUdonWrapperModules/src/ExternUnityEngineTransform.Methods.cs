@@ -29,7 +29,7 @@ namespace VRC.Udon.Wrapper.Modules
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The native method returns void, so the returned pointer carries no value. Any result
             // goes back through the heap.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             // This turns a non-zero exception pointer into a managed exception. It has to run
             // before the method returns, or a native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,7 +54,7 @@ namespace VRC.Udon.Wrapper.Modules
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
             // The method-info pointer picks the overload. Pairing a wrapper with the wrong pointer
             // would make the native side read the heap slots with the wrong layout.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -66,7 +66,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -84,7 +84,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__UnityEngineVector3_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -99,7 +99,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Translate__SystemSingle_SystemSingle_SystemSingle_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -115,7 +115,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -142,7 +142,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__SystemSingle_SystemSingle_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -169,7 +169,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle_UnityEngineSpace__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -181,7 +181,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___Rotate__UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -197,7 +197,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___RotateAround__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___RotateAround__UnityEngineVector3_UnityEngineVector3_SystemSingle__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -213,7 +213,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -240,7 +240,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3_UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -252,7 +252,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___LookAt__UnityEngineVector3__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -270,7 +270,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__UnityEngineVector3__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             // If the native call raises, the output heap slot may be left untouched, so callers
             // should not read it after an exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -288,7 +288,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* intPtrArray1 = stackalloc IntPtr[checked((int) unchecked((int) ((nuint) 2U * (nuint) sizeof (IntPtr))))];
             ((IntPtr*) intPtrArray1)[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) heap);
             ((IntPtr*) intPtrArray1)[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) parameterAddresses);
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineTransform.NativeMethodInfoPtr___TransformDirection__SystemSingle_SystemSingle_SystemSingle__UnityEngineVector3_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrArray1, ref exception);
             // Errors are rethrown here, with the same handling as every other entry point in this
             // class.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -25,11 +25,11 @@ namespace VRC.Udon.Wrapper.Modules
                 // The runtime writes a thrown native exception into this slot. It must start at
                 // zero so that the check after the call only raises when the invoke really failed.
                 IntPtr exception = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Turns a native exception into a managed one before the return value is used.
                 // When an exception was thrown, the returned pointer is not read.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -96,12 +96,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed, so it is unboxed and read from the box's
             // data. If the native side ever returned null, this would dereference a null pointer
             // instead of throwing a managed exception.
-            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
+            return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
         }
 
         /// <summary>

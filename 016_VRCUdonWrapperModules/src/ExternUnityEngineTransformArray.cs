@@ -125,11 +125,11 @@ namespace VRC.Udon.Wrapper.Modules
 				// Resolved through the object's virtual table, so the override of the object's
 				// actual native class is the one invoked. The argument array is null because the
 				// getter takes no arguments.
-				System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// Must run before the string conversion. After a native throw, the return pointer
 				// is not a usable string.
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr);
+				return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(blacklist);
 			// Invoked directly, not through the virtual table, so only this class's own native
 			// initializer runs.
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -191,9 +191,9 @@ namespace VRC.Udon.Wrapper.Modules
 			// Same string marshalling as the parameter-count lookup. The two calls can be made
 			// with the same signature string and are resolved independently.
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-			System.IntPtr ptr3 = intPtr;
+			System.IntPtr ptr3 = result;
 			// A zero result becomes null. Otherwise each call builds a fresh wrapper, so two
 			// lookups of one signature give distinct managed objects over the same native
 			// delegate.
@@ -219,7 +219,7 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// Invoked directly rather than virtually. The returned pointer is ignored because the
 			// native method returns nothing.
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTransformArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor__SystemInt32__UnityEngineTransformArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			// A native throw is rethrown here as a managed exception. This wrapper does not undo
 			// any heap writes the native side made before throwing.
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Set__SystemInt32_UnityEngineTransform__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -253,7 +253,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Get__SystemInt32__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -270,7 +270,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -285,7 +285,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -300,7 +300,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -315,7 +315,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -331,7 +331,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -346,7 +346,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -361,7 +361,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -376,7 +376,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetValue__SystemInt64Array__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -392,7 +392,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -407,7 +407,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -422,7 +422,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -437,7 +437,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt32Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -453,7 +453,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -468,7 +468,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -483,7 +483,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -498,7 +498,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetValue__SystemObject_SystemInt64Array__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -514,7 +514,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLongLength__SystemInt32__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -530,7 +530,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_SyncRoot__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -545,7 +545,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsReadOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -560,7 +560,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsFixedSize__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -575,7 +575,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_IsSynchronized__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -591,7 +591,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Clone__SystemObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -606,7 +606,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -621,7 +621,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___CopyTo__SystemArray_SystemInt64__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -636,7 +636,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetEnumerator__SystemCollectionsIEnumerator_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -651,7 +651,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_LongLength__SystemInt64_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -667,7 +667,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Initialize__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -682,7 +682,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Length__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -698,7 +698,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLength__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -713,7 +713,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_Rank__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -728,7 +728,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetUpperBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -743,7 +743,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetLowerBound__SystemInt32__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -758,7 +758,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -773,7 +773,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -788,7 +788,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -803,7 +803,7 @@ namespace VRC.Udon.Wrapper.Modules
 			System.IntPtr* ptr2 = stackalloc System.IntPtr[2];
 			ptr2[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr2[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
+			System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref exception);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

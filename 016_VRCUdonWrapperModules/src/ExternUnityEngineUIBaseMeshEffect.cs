@@ -147,13 +147,13 @@ namespace VRC.Udon.Wrapper.Modules
                 void** ptr = null;
                 // Resolves the method through the object's virtual table at call time. A native
                 // subclass instance therefore runs its own override, not the base body.
-                System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 // Turns a native exception into a managed throw. It has to come before the result
                 // is used, since the result is meaningless when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned native string into a managed string. A new managed string
                 // is produced on each call.
-                return IL2CPP.Il2CppStringToManaged(ptr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
         
@@ -169,10 +169,10 @@ namespace VRC.Udon.Wrapper.Modules
                 System.IntPtr exc = default(System.IntPtr);
                 void** ptr = null;
                 // Virtual dispatch, like Name, so a native override of the Type getter is used.
-                System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 // Raises any native exception before the returned pointer is inspected.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr intPtr = ptr2;
+                System.IntPtr intPtr = result;
                 // A zero result becomes null rather than a Type wrapper around address zero.
                 return (intPtr != (System.IntPtr)0) ? new Il2CppSystem.Type(intPtr) : null;
             }
@@ -217,13 +217,13 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch, so a native override of the parameter-count lookup is the one that
             // runs.
-            System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // Must precede the unbox, because on a native exception the returned pointer does not
             // hold a boxed int.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The int result comes back boxed. il2cpp_object_unbox yields the address of its
             // 4-byte payload, which is read as an int.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         // VRC.Udon.Common.Delegates.UdonExternDelegate VRC.Udon.Wrapper.Modules.ExternUnityEngineUIBaseMeshEffect::GetExternFunctionDelegate(System.String externFunctionSignature)
@@ -238,10 +238,10 @@ namespace VRC.Udon.Wrapper.Modules
             // the parameter-count lookup.
             ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Virtual dispatch on the delegate lookup handle.
-            System.IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIBaseMeshEffect.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // Any native exception is rethrown here, before the result is wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            System.IntPtr intPtr = ptr2;
+            System.IntPtr intPtr = result;
             // A zero result becomes null rather than a delegate wrapper around address zero. A
             // non-zero result gets a new managed wrapper on each call.
             return (intPtr != (System.IntPtr)0) ? new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr) : null;

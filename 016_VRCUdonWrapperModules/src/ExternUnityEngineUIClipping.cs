@@ -93,9 +93,9 @@ namespace VRC.Udon.Wrapper.Modules
                 // Name is dispatched through il2cpp_object_get_virtual_method, so a native
                 // subclass override is called rather than this class's own implementation.
                 IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -116,7 +116,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0;
             // The constructor is invoked directly and not through virtual lookup, because
             // constructors are not virtual.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A native exception comes back through exception and is rethrown here as a managed
             // exception; otherwise the failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -130,9 +130,9 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), il2CppMethodInfoPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___FindCullAndClipWorldRect__SystemCollectionsGenericListUnityEngineUIRectMask2D_SystemBooleanRef__UnityEngineRect_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
             // Private extern methods are invoked directly by method pointer, with no virtual
             // dispatch, unlike the public interface members above.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -175,7 +175,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -188,7 +188,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -214,7 +214,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             IntPtr il2CppMethodInfoPtr = NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

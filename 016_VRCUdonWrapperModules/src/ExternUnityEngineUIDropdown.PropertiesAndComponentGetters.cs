@@ -36,7 +36,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Argument slot 1 sits one pointer width past slot 0: 8 bytes on a 64-bit process, 4
             // on a 32-bit one. A null heap or array becomes a zero pointer here, and the native
             // side receives it unchecked.
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             // The runtime stores any native exception in exception instead of throwing across the native
@@ -58,8 +58,8 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            // num is the boxed return of a void native method and is never read.
-            var num =
+            // result is the boxed return of a void native method and is never read.
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,7 +78,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -97,7 +97,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -116,7 +116,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +159,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The virtual lookup uses the unchecked pointer conversion. That is only sound because
             // the non-null check at the top of the method has already thrown for a collected or
             // detached wrapper.
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -200,7 +200,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -220,7 +220,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -239,7 +239,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -259,7 +259,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -299,7 +299,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
@@ -321,7 +321,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -340,7 +340,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -359,7 +359,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)numPtr1, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -379,7 +379,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(0 * sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)((ulong)(IntPtr)numPtr1 + (uint)(1 * sizeof(IntPtr))) =
                 IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var num =
+            var result =
                 IL2CPP.il2cpp_runtime_invoke(
                     IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                         NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3), IL2CPP.Il2CppObjectBaseToPtrNotNull(this),

@@ -64,7 +64,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = intPtr2;
             // Invoked directly, without a vtable lookup, since a constructor is not virtual; the
             // result pointer is unused.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -113,7 +113,7 @@ namespace VRC.Udon.Wrapper.Modules
             args[1] = intPtr2;
             // These private externs are invoked by their fixed method pointer without a virtual
             // lookup, unlike the public interface members above.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             // Thrown here if the native call failed, for example on a bad heap address; nothing
             // written to the heap before the failure is undone.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -128,7 +128,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             args[0] = intPtr;
             args[1] = intPtr2;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -141,7 +141,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             args[0] = intPtr;
             args[1] = intPtr2;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             args[0] = intPtr;
             args[1] = intPtr2;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startCorner__UnityEngineUIGridLayoutGroupCorner_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startCorner__UnityEngineUIGridLayoutGroupCorner_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -167,7 +167,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             args[0] = intPtr;
             args[1] = intPtr2;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_startCorner__UnityEngineUIGridLayoutGroupCorner__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_startCorner__UnityEngineUIGridLayoutGroupCorner__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             args[0] = intPtr;
             args[1] = intPtr2;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startAxis__UnityEngineUIGridLayoutGroupAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_startAxis__UnityEngineUIGridLayoutGroupAxis_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>

@@ -115,11 +115,11 @@ namespace VRC.Udon.Wrapper.Modules {
 				// The method is resolved virtually against the actual native object, so an
 				// override in a native subclass would be the one that runs. The last argument
 				// receives any native exception raised by the call.
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppObjectBaseToPtrNotNull(this), null, ref num);
 				// The native exception is turned into a managed one before the result is read, so
 				// a failed call never hands back a garbage string pointer.
 				Il2CppException.RaiseExceptionIfNecessary(num);
-				return IL2CPP.Il2CppStringToManaged(num2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -154,11 +154,11 @@ namespace VRC.Udon.Wrapper.Modules {
 			nint num = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns the int boxed, so the value is read by unboxing the returned
 			// object. This assumes the call succeeded, which the check just above ensures.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>
@@ -172,9 +172,9 @@ namespace VRC.Udon.Wrapper.Modules {
 			nint num = default(nint);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			nint value = num2;
+			nint value = result;
 			if (value == 0)
 			{
 				return null;

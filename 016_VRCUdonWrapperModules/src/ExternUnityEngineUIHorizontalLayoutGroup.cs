@@ -17,12 +17,12 @@ namespace VRC.Udon.Wrapper.Modules {
         // Resolving through the instance's virtual table means the native override for this
         // object's class runs, not a fixed method body. There are no arguments, so the argument
         // block is null.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), this.Pointer, (void**) null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), this.Pointer, (void**) null, ref exc);
         // This turns a native exception reported through exc into a managed throw. It has to come
         // before the result is used, because the result is not meaningful when exc is set.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native string is copied into a managed string before it is returned.
-        return IL2CPP.Il2CppStringToManaged(num);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
 
@@ -36,15 +36,15 @@ namespace VRC.Udon.Wrapper.Modules {
         // The exc local starts at zero, so any value still left in it after the call can only come
         // from the native side.
         IntPtr exc = IntPtr.Zero;
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), this.Pointer, (void**) null, ref exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), this.Pointer, (void**) null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Type type;
         // A zero pointer from the native side becomes null here, so callers never get a wrapper
         // around a null native object.
-        if (num == IntPtr.Zero)
+        if (result == IntPtr.Zero)
           type = (Il2CppSystem.Type) null;
         else
-          type = new Il2CppSystem.Type(num);
+          type = new Il2CppSystem.Type(result);
         return type;
       }
     }
@@ -77,12 +77,12 @@ namespace VRC.Udon.Wrapper.Modules {
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), this.Pointer, (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native call returns its int result boxed, so the value is read from the unboxed
       // payload rather than from the returned pointer itself. Read it only after the exception
       // check above, because a failed call leaves that pointer unusable.
-      return *(int*) IL2CPP.il2cpp_object_unbox(num);
+      return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -90,15 +90,15 @@ namespace VRC.Udon.Wrapper.Modules {
       IntPtr exc = IntPtr.Zero;
       IntPtr* args = stackalloc IntPtr[1];
       *args = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), this.Pointer, (void**) args, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, ExternUnityEngineUIHorizontalLayoutGroup.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), this.Pointer, (void**) args, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       UdonExternDelegate udonExternDelegate;
       // A zero result means the native side has no delegate for this signature. Null is returned
       // in that case, so callers must check for null before invoking.
-      if (num == IntPtr.Zero)
+      if (result == IntPtr.Zero)
         udonExternDelegate = (UdonExternDelegate) null;
       else
-        udonExternDelegate = new UdonExternDelegate(num);
+        udonExternDelegate = new UdonExternDelegate(result);
       return udonExternDelegate;
     }
 

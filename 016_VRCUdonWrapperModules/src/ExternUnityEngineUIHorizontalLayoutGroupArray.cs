@@ -171,11 +171,11 @@ namespace VRC.Udon.Wrapper.Modules
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Resolved through the object's virtual table, so an override in a derived native
 			// class gets called instead of the base method.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native method returns the int boxed, so the result is unboxed and read in place;
 			// a null return here would fault rather than yield zero.
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(ptr2));
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
 		}
 		[CallerCount(0)]
 		public unsafe UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
@@ -184,12 +184,12 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr objectPointer = ptr2;
+			IntPtr objectPointer = result;
 			// A zero pointer maps to null, so a signature the module does not know gives null
 			// rather than a wrapper around nothing.
-			return (ptr2 == IntPtr.Zero) ? null : new UdonExternDelegate(objectPointer);
+			return (result == IntPtr.Zero) ? null : new UdonExternDelegate(objectPointer);
 		}
 		/// <summary>
 		/// Every extern entry below has the same shape: the native method reads its inputs from,

@@ -346,12 +346,12 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIHorizontalOrVerticalLayoutGroupArray.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             // A wrapper is built only around a non-zero pointer, so callers see null rather than a
             // wrapper around address zero.
-            return (intPtr2 != IntPtr.Zero) ? new UdonExternDelegate(intPtr3) : null;
+            return (result != IntPtr.Zero) ? new UdonExternDelegate(intPtr3) : null;
         }
 
         /// <summary>

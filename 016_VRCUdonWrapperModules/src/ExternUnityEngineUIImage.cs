@@ -170,13 +170,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method is looked up on the object's actual native class, so an override
                 // there is what runs. The instance pointer is converted again with the non-null
                 // check because it is the call target.
-                System.IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
+                System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
                 // This must run before the return value is used, because after a native exception
                 // the returned pointer holds no result.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Copies the native string into a managed one, so the caller keeps no reference
                 // into native memory.
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(num);
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -192,13 +192,13 @@ namespace VRC.Udon.Wrapper.Modules
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this);
                 System.IntPtr exc = System.IntPtr.Zero;
                 System.IntPtr* args = null;
-                System.IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
+                System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                System.IntPtr num2 = num;
+                System.IntPtr num2 = result;
                 Il2CppSystem.Type type;
                 // A zero pointer becomes null rather than a wrapper around address zero, so
                 // callers can test the result with a plain null check.
-                if (num != System.IntPtr.Zero)
+                if (result != System.IntPtr.Zero)
                 {
                     type = new Il2CppSystem.Type(num2);
                 }
@@ -244,12 +244,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The signature is copied into a new native string, because the native method cannot
             // read a managed string.
             args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native call hands back the int32 boxed as an object, so the value is read
             // through the unboxed payload pointer. This runs only after the exception check, so a
             // failed call never reaches the unbox.
-            return *(int*) (void*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(num);
+            return *(int*) (void*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
         
         /// <summary>
@@ -263,13 +263,13 @@ namespace VRC.Udon.Wrapper.Modules
             System.IntPtr exc = System.IntPtr.Zero;
             System.IntPtr* args = stackalloc System.IntPtr[1];
             args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase) this), ExternUnityEngineUIImage.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase) this), (void**) args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            System.IntPtr num2 = num;
+            System.IntPtr num2 = result;
             VRC.Udon.Common.Delegates.UdonExternDelegate udonExternDelegate;
             // Same zero-to-null rule: when the native side returns no delegate for the signature,
             // the caller gets null, not a wrapper over zero.
-            if (num != System.IntPtr.Zero)
+            if (result != System.IntPtr.Zero)
             {
                 udonExternDelegate = new VRC.Udon.Common.Delegates.UdonExternDelegate(num2);
             }

@@ -35,7 +35,7 @@ namespace VRC.Udon.Wrapper.Modules
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
           // The native method returns void, so this value carries nothing. Results come back only
           // through the heap slots.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           // This must run after every call. Without it, a native error would be silently dropped
           // and the script would continue with whatever the heap held before the call.
           Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,7 +51,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -65,7 +65,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerUp__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -76,7 +76,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerEnter__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -87,7 +87,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___OnPointerExit__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -98,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___Select__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -126,7 +126,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -140,7 +140,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -154,7 +154,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -169,7 +169,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -180,7 +180,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -195,7 +195,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -210,7 +210,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -228,7 +228,7 @@ namespace VRC.Udon.Wrapper.Modules
           // call, so an override in a derived native class runs. Every other entry point here
           // calls one fixed method pointer. Passing that fixed pointer directly here would skip
           // any override.
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -242,7 +242,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -257,7 +257,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -268,7 +268,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -283,7 +283,7 @@ namespace VRC.Udon.Wrapper.Modules
           IntPtr* args = stackalloc IntPtr[2];
           args[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
           args[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-          IntPtr num = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
+          IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppSystem.Object) this), (void**) args, ref exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

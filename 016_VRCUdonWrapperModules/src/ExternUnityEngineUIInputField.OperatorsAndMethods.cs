@@ -23,13 +23,13 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // The method is looked up through the native object's own vtable, so a subclass
             // override runs instead of the base body stored in the method info field.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
             // This must run before the return value is touched. When the native side threw, the
             // returned pointer does not hold a usable boxed result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A value-type result comes back boxed. il2cpp_object_unbox gives the address of the
             // payload just past the object header, and four bytes are read from it as an int.
-            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+            return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         [CallerCount(0)]
@@ -43,14 +43,14 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             // The method is resolved virtually here as well, so an override of the delegate lookup
             // is honored.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIInputField.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref exception);
             // A native exception raised here stops the method before the result pointer is
             // wrapped.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             // A zero pointer becomes null instead of a wrapper around a zero handle. Callers can
             // then test the result with a plain null check.
-            return (intPtr2 == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr3);
+            return (result == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr3);
         }
 
         /// <summary>

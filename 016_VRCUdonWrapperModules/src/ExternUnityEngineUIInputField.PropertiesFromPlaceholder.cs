@@ -33,7 +33,7 @@ namespace VRC.Udon.Wrapper.Modules
 				// The native method returns void, so this result carries no value. Every getter
 				// and setter in this class writes or reads its value through the heap slots named
 				// in the address array instead.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_placeholder__UnityEngineUIGraphic__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_placeholder__UnityEngineUIGraphic__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// Turns a native failure into a managed exception here, so a failed get or set
 				// never returns as if it had worked.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,7 +51,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_caretColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_caretColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -67,7 +67,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_caretColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_caretColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -83,7 +83,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_customCaretColor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_customCaretColor__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -98,7 +98,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_customCaretColor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_customCaretColor__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -114,7 +114,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_selectionColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_selectionColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -129,7 +129,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_selectionColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_selectionColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -144,7 +144,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterLimit__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterLimit__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -160,7 +160,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterLimit__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterLimit__SystemInt32__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -175,7 +175,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_contentType__UnityEngineUIInputFieldContentType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_contentType__UnityEngineUIInputFieldContentType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -190,7 +190,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_contentType__UnityEngineUIInputFieldContentType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_contentType__UnityEngineUIInputFieldContentType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -205,7 +205,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_lineType__UnityEngineUIInputFieldLineType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_lineType__UnityEngineUIInputFieldLineType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -220,7 +220,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_lineType__UnityEngineUIInputFieldLineType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_lineType__UnityEngineUIInputFieldLineType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -235,7 +235,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_inputType__UnityEngineUIInputFieldInputType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_inputType__UnityEngineUIInputFieldInputType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_inputType__UnityEngineUIInputFieldInputType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_inputType__UnityEngineUIInputFieldInputType__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterValidation__UnityEngineUIInputFieldCharacterValidation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_characterValidation__UnityEngineUIInputFieldCharacterValidation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -280,7 +280,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterValidation__UnityEngineUIInputFieldCharacterValidation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_characterValidation__UnityEngineUIInputFieldCharacterValidation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -295,7 +295,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_readOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___get_readOnly__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -310,7 +310,7 @@ namespace VRC.Udon.Wrapper.Modules
 				IntPtr* ptr = stackalloc IntPtr[2];
 				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_readOnly__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIInputField.NativeMethodInfoPtr___set_readOnly__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 	}

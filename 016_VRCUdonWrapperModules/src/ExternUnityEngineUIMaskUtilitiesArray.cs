@@ -123,14 +123,14 @@ namespace VRC.Udon.Wrapper.Modules
 				// Resolves the method through the object's virtual table, so a native override is
 				// the one that runs. The constructor call further down skips this step and invokes
 				// its method handle directly.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIMaskUtilitiesArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIMaskUtilitiesArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// The native call reports failure through this out pointer instead of throwing. A
 				// non-zero value is turned into a managed exception here, before the return value
 				// is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// Converts the native string into a new managed string. A zero pointer from the
 				// native getter passes straight into this conversion.
-				return IL2CPP.Il2CppStringToManaged(ptr);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -162,11 +162,11 @@ namespace VRC.Udon.Wrapper.Modules
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIMaskUtilitiesArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIMaskUtilitiesArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime returns the int boxed, so the value is read out of the box. This assumes
 			// the call returned a non-zero object pointer once no exception was raised.
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		[CallerCount(0)]

@@ -36,7 +36,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The instance pointer is resolved again at invoke time rather than reused from the
             // first check. The block is cast to void** because the runtime expects an array of
             // argument pointers.
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_onCullStateChanged__UnityEngineUIMaskableGraphicCullStateChangedEvent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_onCullStateChanged__UnityEngineUIMaskableGraphicCullStateChangedEvent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // This must follow the invoke immediately. Any native failure becomes a managed throw
             // here, and the method returns normally only when no exception was written.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -59,7 +59,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__get_maskable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___get_maskable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_maskable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_maskable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A native error is rethrown here after the invoke. Whether anything was written to
             // the heap before the failure depends on the native side.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -78,7 +78,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__set_maskable__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___set_maskable__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_maskable__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_maskable__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // A failed set is rethrown here and is not swallowed, so the VM sees the error.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -96,7 +96,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__GetModifiedMaterial__UnityEngineMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___GetModifiedMaterial__UnityEngineMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__GetModifiedMaterial__UnityEngineMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__GetModifiedMaterial__UnityEngineMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -113,7 +113,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__Cull__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___Cull__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__Cull__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__Cull__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Culling can fail on the native side, for example on a bad heap address. That failure
             // surfaces here rather than as a silent no-op.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -132,7 +132,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__SetClipRect__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___SetClipRect__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetClipRect__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetClipRect__UnityEngineRect_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -149,7 +149,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__RecalculateClipping__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___RecalculateClipping__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__RecalculateClipping__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__RecalculateClipping__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -166,7 +166,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__RecalculateMasking__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___RecalculateMasking__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__RecalculateMasking__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__RecalculateMasking__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -183,7 +183,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__get_color__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___get_color__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_color__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_color__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -200,7 +200,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__set_color__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___set_color__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_color__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_color__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -216,7 +216,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__get_raycastTarget__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___get_raycastTarget__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_raycastTarget__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_raycastTarget__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -232,7 +232,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__set_raycastTarget__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___set_raycastTarget__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_raycastTarget__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__set_raycastTarget__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__SetAllDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___SetAllDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetAllDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetAllDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__SetLayoutDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___SetLayoutDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetLayoutDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetLayoutDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -281,7 +281,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__SetVerticesDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___SetVerticesDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetVerticesDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetVerticesDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -297,7 +297,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__SetMaterialDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___SetMaterialDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetMaterialDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__SetMaterialDirty__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -313,7 +313,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__get_depth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___get_depth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_depth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_depth__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -330,7 +330,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__get_rectTransform__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___get_rectTransform__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_rectTransform__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_rectTransform__UnityEngineRectTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -347,7 +347,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(args + 0) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(args + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             System.IntPtr nativeMethodInfoPtr__get_canvas__UnityEngineCanvas_Private_Void_IUdonHeap_ArrayOf_UInt32_0 = ExternUnityEngineUIMaskableGraphic.NativeMethodInfoPtr___get_canvas__UnityEngineCanvas_Private_Void_IUdonHeap_ArrayOf_UInt32_0;
-            System.IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_canvas__UnityEngineCanvas_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__get_canvas__UnityEngineCanvas_Private_Void_IUdonHeap_ArrayOf_UInt32_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Any native error is rethrown before the method returns, so a heap slot that was
             // never written is never reported as a success.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -174,12 +174,12 @@ namespace VRC.Udon.Wrapper.Modules
                 // The virtual method is resolved against this object's runtime class, so a native
                 // override is the one that runs. No arguments are passed, hence the null argument
                 // array.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
                 // Must run before the return value is used; if the call threw, the result pointer
                 // has no meaning.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string to a managed one; a zero pointer gives null.
-                return IL2CPP.Il2CppStringToManaged(intPtr2);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -222,12 +222,12 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[1];
             *ptr = ((externFunctionSignature != null) ? ((void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)) : null);
             // Virtual dispatch, so the native override's count is used.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
             // Checked before unboxing, because on failure the result pointer may be zero.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int comes back boxed and is read straight from the unboxed memory; no type check
             // is made on the box.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -243,14 +243,14 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr = stackalloc void*[1];
             *ptr = ((externFunctionSignature != null) ? ((void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature)) : null);
             // Dispatched through the object's virtual table.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
             // Throws a managed exception if the native lookup raised one, before any wrapper is
             // built.
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr3 = intPtr2;
+            IntPtr intPtr3 = result;
             // A zero result maps to null, so an unknown signature may give null rather than
             // throwing here.
-            return (intPtr2 == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr3);
+            return (result == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr3);
         }
 
         /// <summary>

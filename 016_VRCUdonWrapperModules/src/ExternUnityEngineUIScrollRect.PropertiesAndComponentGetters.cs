@@ -31,7 +31,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The native method writes its result into the heap slot named by the address array,
             // so the returned pointer carries nothing and goes unused.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_layoutPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_layoutPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             // Runs after every invoke: the native side reports failure only through the out
             // pointer, so dropping this line would silently swallow native errors and leave the
             // heap half-updated with no managed exception.
@@ -50,7 +50,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutHorizontal__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -62,7 +62,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___SetLayoutVertical__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -78,7 +78,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -90,7 +90,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -118,7 +118,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -130,7 +130,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -146,7 +146,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -162,7 +162,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -178,7 +178,7 @@ namespace VRC.Udon.Wrapper.Modules
             // il2cpp_object_get_virtual_method before invoking, unlike the direct calls above,
             // because this slot is virtual on the native side and the stored method info alone
             // would skip an override.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -194,7 +194,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -210,7 +210,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -222,7 +222,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             // Same virtual dispatch as the other Method_Private_Virtual_Final_New wrappers: the
             // runtime type of this object picks the implementation, so the stored method info is
             // only the lookup key.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -261,7 +261,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -275,7 +275,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Dispatch goes through the native vtable here as well; keep this lookup if the method
             // info field is ever swapped, or overrides on derived types stop running.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRect.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -291,7 +291,7 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr* ptr = stackalloc IntPtr[2];
             *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIScrollRect.NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

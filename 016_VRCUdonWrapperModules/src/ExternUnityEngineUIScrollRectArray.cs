@@ -27,13 +27,13 @@ namespace VRC.Udon.Wrapper.Modules
 				// Virtual dispatch is resolved against the object's actual native class, so a
 				// native override of the getter is the one that runs. Any native exception is
 				// returned in exception rather than thrown.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRectArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				// This check must come before the result is used. When a native exception
-				// occurred, intPtr2 does not hold a valid string.
+				// occurred, result does not hold a valid string.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native string is converted into a new managed string. A null native string
 				// becomes null.
-				return IL2CPP.Il2CppStringToManaged(intPtr2);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 		}
 
@@ -76,12 +76,12 @@ namespace VRC.Udon.Wrapper.Modules
 			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
 			// Invoked through a virtual lookup, so the implementation used is the one on the
 			// object's runtime class.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRectArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIScrollRectArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native int comes back boxed. Unboxing yields a pointer to the raw 4-byte value,
 			// which is read directly. This read is only valid after the exception check above,
-			// because on failure intPtr2 is not a boxed int.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			// because on failure result is not a boxed int.
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
 		/// <summary>

@@ -33,7 +33,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// heap or address array is handed to native code as a null pointer.
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
 			// The method is void, so the returned pointer carries no value and is ignored.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FindSelectableOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FindSelectableOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// Rethrows any native exception as a managed one, so a failure inside the native call
 			// surfaces to the caller here rather than being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -52,7 +52,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FindSelectableOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FindSelectableOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -69,7 +69,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -86,7 +86,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnInitializePotentialDrag__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___OnInitializePotentialDrag__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -104,7 +104,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetDirection__UnityEngineUIScrollbarDirection_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___SetDirection__UnityEngineUIScrollbarDirection_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -121,7 +121,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_navigation__UnityEngineUINavigation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_navigation__UnityEngineUINavigation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -137,7 +137,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_navigation__UnityEngineUINavigation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_navigation__UnityEngineUINavigation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -153,7 +153,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transition__UnityEngineUISelectableTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transition__UnityEngineUISelectableTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -169,7 +169,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_transition__UnityEngineUISelectableTransition__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_transition__UnityEngineUISelectableTransition__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -185,7 +185,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_colors__UnityEngineUIColorBlock_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_colors__UnityEngineUIColorBlock_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -201,7 +201,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_colors__UnityEngineUIColorBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_colors__UnityEngineUIColorBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -217,7 +217,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_spriteState__UnityEngineUISpriteState_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_spriteState__UnityEngineUISpriteState_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -233,7 +233,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_spriteState__UnityEngineUISpriteState__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_spriteState__UnityEngineUISpriteState__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_animationTriggers__UnityEngineUIAnimationTriggers_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_animationTriggers__UnityEngineUIAnimationTriggers_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_animationTriggers__UnityEngineUIAnimationTriggers__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_animationTriggers__UnityEngineUIAnimationTriggers__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -281,7 +281,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_targetGraphic__UnityEngineUIGraphic_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_targetGraphic__UnityEngineUIGraphic_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -297,7 +297,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_targetGraphic__UnityEngineUIGraphic__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_targetGraphic__UnityEngineUIGraphic__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -313,7 +313,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_interactable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_interactable__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -329,7 +329,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** ptr = array;
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(heap);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_interactable__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_interactable__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -29,7 +29,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The returned object pointer is unused because the native method returns void; its
             // results are written back into the script heap.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISelectable.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISelectable.NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             // Turns a nonzero exception pointer into a managed exception. It must run right after
             // the invoke, or a failure inside the native lookup would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
@@ -48,7 +48,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -68,7 +68,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -87,7 +87,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
             // The method info is resolved against the runtime class of this object before the
             // call, so an override in a derived class runs rather than the base body. The other
             // entries pass their method info as is and always run that exact method.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -121,7 +121,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISelectable.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISelectable.NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The method info is resolved through this object's virtual table, as in the other
             // numbered entries, so a derived class's override is the one invoked.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_2),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -151,7 +151,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -169,7 +169,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentsInChildren__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -187,7 +187,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Dispatch is virtual here: the method pointer is looked up on this object's class
             // before invoking, not taken directly.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_3),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -220,7 +220,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentsInChildren__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -237,7 +237,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Virtual lookup first, then invoke; the argument block and exception slot follow the
             // same rules as the direct entries.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_4),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -252,7 +252,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISelectable.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISelectable.NativeMethodInfoPtr___GetComponentsInChildren__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0,IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -266,7 +266,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // The numbered entries differ from the named ones only in this virtual lookup; the
             // argument layout and exception handling are the same.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_5),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -281,7 +281,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentsInChildren__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
@@ -298,7 +298,7 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             // Resolved through the object's class like the other numbered entries, so behaviour
             // depends on the runtime type of this instance.
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object) this), ExternUnityEngineUISelectable.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_6),IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);
             Il2CppException.RaiseExceptionIfNecessary(intPtr4);
         }
 
@@ -313,7 +313,7 @@ namespace VRC.Udon.Wrapper.Modules
             void** ptr5 = stackalloc void*[2];
             *(IntPtr*) ((ulong) ptr5 + (ulong) 0 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(heap);
             *(IntPtr*) ((ulong) ptr5 + (ulong) 1 * (ulong) sizeof (IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(
                 ExternUnityEngineUISelectable
                     .NativeMethodInfoPtr___GetComponentInParent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr5, ref intPtr4);

@@ -39,7 +39,7 @@ namespace VRC.Udon.Wrapper.Modules
 			// The method info pointer selects which native method runs, and it must belong to a
 			// method taking the heap and a uint array and returning void. For a void method the
 			// returned pointer carries nothing useful, so it is left unread.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnPointerDown__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnPointerDown__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			// This turns a native exception recorded in the out value into a managed throw, so
 			// script errors surface to the caller instead of being lost.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,7 +57,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnDrag__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnDrag__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -73,7 +73,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnMove__UnityEngineEventSystemsAxisEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -90,7 +90,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnLeft__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnLeft__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -105,7 +105,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnRight__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -120,7 +120,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnUp__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -135,7 +135,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___FindSelectableOnDown__UnityEngineUISelectable_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -151,7 +151,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnInitializePotentialDrag__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___OnInitializePotentialDrag__UnityEngineEventSystemsPointerEventData__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -167,7 +167,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___SetDirection__UnityEngineUISliderDirection_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___SetDirection__UnityEngineUISliderDirection_SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -183,7 +183,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_navigation__UnityEngineUINavigation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_navigation__UnityEngineUINavigation_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -199,7 +199,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_navigation__UnityEngineUINavigation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_navigation__UnityEngineUINavigation__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -214,7 +214,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_transition__UnityEngineUISelectableTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_transition__UnityEngineUISelectableTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -229,7 +229,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_transition__UnityEngineUISelectableTransition__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_transition__UnityEngineUISelectableTransition__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -244,7 +244,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_colors__UnityEngineUIColorBlock_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_colors__UnityEngineUIColorBlock_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -259,7 +259,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_colors__UnityEngineUIColorBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_colors__UnityEngineUIColorBlock__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -274,7 +274,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_spriteState__UnityEngineUISpriteState_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_spriteState__UnityEngineUISpriteState_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -289,7 +289,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_spriteState__UnityEngineUISpriteState__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_spriteState__UnityEngineUISpriteState__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -304,7 +304,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_animationTriggers__UnityEngineUIAnimationTriggers_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___get_animationTriggers__UnityEngineUIAnimationTriggers_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -319,7 +319,7 @@ namespace VRC.Udon.Wrapper.Modules
 			void** array = stackalloc void*[2];
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)0 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
 			*(IntPtr*)((ulong)(nint)array + (ulong)((nuint)1 * (uint)Unsafe.SizeOf<IntPtr>())) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_animationTriggers__UnityEngineUIAnimationTriggers__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUISlider.NativeMethodInfoPtr___set_animationTriggers__UnityEngineUIAnimationTriggers__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -15,13 +15,13 @@ namespace VRC.Udon.Wrapper.Modules
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default(IntPtr);
                 IntPtr* args = null;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUISlider.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // The native exception slot is checked before the returned pointer is used,
                 // because on failure the returned pointer is not a valid string.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the native string into a new managed string; a zero return from the
                 // native side is handed straight to this conversion.
-                return IL2CPP.Il2CppStringToManaged(num);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 

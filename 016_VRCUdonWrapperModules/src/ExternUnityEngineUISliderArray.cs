@@ -113,13 +113,13 @@ public class ExternUnityEngineUISliderArray : Il2CppSystem.Object
 			IntPtr* ptr = null;
 			// The getter is resolved through the object's virtual table rather than invoked
 			// directly, so an override on the native runtime type is the one that runs.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			// A native exception is reported only through exc; this rethrows it as a managed
 			// exception before the result pointer is trusted.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native string is converted into a new managed string; a null native pointer
 			// gives a null result.
-			return IL2CPP.Il2CppStringToManaged(intPtr);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

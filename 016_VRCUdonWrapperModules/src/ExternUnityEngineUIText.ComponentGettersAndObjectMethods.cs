@@ -44,7 +44,7 @@ namespace VRC.Udon.Wrapper.Modules
                 // The invoke result is never read, because the native method returns void. Any
                 // outcome of the call reaches the script only through the heap slots named in
                 // parameterAddresses.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 // A native exception is reported only through exceptionPtr, which is set by ref.
                 // It must be checked here, or a failed call would look like a success to the
                 // managed caller.
@@ -69,7 +69,7 @@ namespace VRC.Udon.Wrapper.Modules
             {
                 // The static method-info is invoked as it stands, so no virtual lookup takes place
                 // and the exact native method is always the one called.
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponentsInParent__SystemBoolean_ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -91,7 +91,7 @@ namespace VRC.Udon.Wrapper.Modules
             var vftnValidPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIText.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_9);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -106,7 +106,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponentsInParent__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -125,7 +125,7 @@ namespace VRC.Udon.Wrapper.Modules
             var vftnValidPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIText.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_10);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -144,7 +144,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__SystemType__UnityEngineComponentArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -163,7 +163,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -178,7 +178,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__ListT__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -197,7 +197,7 @@ namespace VRC.Udon.Wrapper.Modules
             var vftnValidPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIText.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_11);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -212,7 +212,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetComponents__TArray_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -231,7 +231,7 @@ namespace VRC.Udon.Wrapper.Modules
             var vftnValidPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIText.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_12);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(vftnValidPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -250,7 +250,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetInstanceID__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -265,7 +265,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetHashCode__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -284,7 +284,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___Equals__SystemObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -299,7 +299,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___get_name__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -318,7 +318,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___set_name__SystemString__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -333,7 +333,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___ToString__SystemString_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }
@@ -348,7 +348,7 @@ namespace VRC.Udon.Wrapper.Modules
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
             fixed (IntPtr* intPtrPtr = array)
             {
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
+                var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIText.NativeMethodInfoPtr___GetType__SystemType_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtrPtr, ref exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
         }

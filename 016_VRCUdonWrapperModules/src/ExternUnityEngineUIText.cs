@@ -322,13 +322,13 @@ namespace VRC.Udon.Wrapper.Modules
                     // The target is resolved through il2cpp_object_get_virtual_method on this
                     // instance's native object. An override in a derived native class therefore
                     // runs instead of the base method.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                     // Any exception thrown inside the native call is reported through exc. It is
                     // rethrown here on the managed side before the return value is used.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // This copies the native string into a managed string. The result does not
                     // refer back to the native object.
-                    return IL2CPP.Il2CppStringToManaged(intPtr);
+                    return IL2CPP.Il2CppStringToManaged(result);
                 }
             }
         }
@@ -404,14 +404,14 @@ namespace VRC.Udon.Wrapper.Modules
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // The native method looks up how many heap slots the named function uses. It is
             // resolved virtually, like the other public entry points.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // This rethrows a native failure, for example on a signature the native lookup
             // rejects. It runs before the return value is unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native return value is a boxed Int32. il2cpp_object_unbox yields a pointer to
             // its payload, which is read as an int. Reading it after a failed call would touch an
             // invalid box, which is why the exception check comes first.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

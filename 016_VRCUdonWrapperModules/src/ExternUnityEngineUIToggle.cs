@@ -139,11 +139,11 @@ namespace VRC.Udon.Wrapper.Modules {
         IntPtr* args = null;
         // A null argument array is passed because the getter takes no parameters. The error slot
         // exception is filled by the runtime if the call throws.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-        // This check must come before the result is used: when an exception is pending, intPtr3
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        // This check must come before the result is used: when an exception is pending, result
         // does not hold a valid string.
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return IL2CPP.Il2CppStringToManaged(intPtr3);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
 
@@ -185,7 +185,7 @@ namespace VRC.Udon.Wrapper.Modules {
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(componentGetter);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(blacklist);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr_Method_Public_Void_IUdonComponentGetter_IUdonSecurityBlacklist_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       // Any exception thrown by the native constructor is raised here as a managed exception, so a
       // failed construction never returns quietly.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -200,11 +200,11 @@ namespace VRC.Udon.Wrapper.Modules {
       // Goes through il2cpp_object_get_virtual_method so that an override in a derived runtime
       // class answers. The handler methods below call their method pointer directly and skip this
       // lookup.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineUIToggle.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native method returns an int as a boxed object, so the result is unboxed and read as a
       // 32-bit integer. A null return would make the unbox read from no object.
-      return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+      return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
     }
 
     [CallerCount(0)]
@@ -245,7 +245,7 @@ namespace VRC.Udon.Wrapper.Modules {
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
       // Invoked without a virtual lookup, because the handler is private and final on the native
       // class.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Implicit__UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       // Errors raised inside the native handler, such as a bad address or a wrong value type in a
       // heap slot, come out here as managed exceptions.
       Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -262,7 +262,7 @@ namespace VRC.Udon.Wrapper.Modules {
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -276,7 +276,7 @@ namespace VRC.Udon.Wrapper.Modules {
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -291,9 +291,9 @@ namespace VRC.Udon.Wrapper.Modules {
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = IL2CPP.Il2CppObjectBaseToPtr(heap);
       ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-      // Like the other handlers, this returns nothing useful in intPtr2. The only output is what
+      // Like the other handlers, this returns nothing useful in result. The only output is what
       // the native code writes into the heap.
-      IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___get_toggleTransition__UnityEngineUIToggleToggleTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineUIToggle.NativeMethodInfoPtr___get_toggleTransition__UnityEngineUIToggleToggleTransition_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
       Il2CppException.RaiseExceptionIfNecessary(exception);
     }
   }

@@ -107,14 +107,14 @@ namespace VRC.Udon.Wrapper.Modules
         // The method is resolved virtually against the object's actual native class. An override
         // in a derived native type is therefore the one that runs, unlike the plain non-virtual
         // invoke used by the constructor.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
         // Native exceptions come back through the out pointer instead of unwinding. This converts
         // a non-zero pointer into a managed exception, so the string conversion below is never
         // reached after a native failure.
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Copies the native string into a managed `string`. Later changes on the native side are
         // not reflected in the returned value.
-        return IL2CPP.Il2CppStringToManaged(ptr);
+        return IL2CPP.Il2CppStringToManaged(result);
       }
     }
 
@@ -322,12 +322,12 @@ namespace VRC.Udon.Wrapper.Modules
       void** args = stackalloc void*[1];
       *args = (void*) IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
       // Resolved virtually, as for `Name`, so an override on the native class takes effect.
-      IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ExternUnityEngineUIToggleGroupArray.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) args, ref exception);
       // Raised before the result is unboxed, so a failed call never dereferences a missing return
       // value.
       Il2CppException.RaiseExceptionIfNecessary(exception);
       // The native call returns a boxed `int`. The value is read from the unboxed data pointer.
-      return *(int*) IL2CPP.il2cpp_object_unbox(ptr);
+      return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

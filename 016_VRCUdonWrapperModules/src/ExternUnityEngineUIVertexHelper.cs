@@ -124,12 +124,12 @@ namespace VRC.Udon.Wrapper.Modules
             *(IntPtr*)((ulong)(nint)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Dispatches virtually, so an override on the native object's runtime class is the one
             // that gets called.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), base.Pointer, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the int boxed, so it has to be unboxed before reading. A
             // zero pointer here, for instance an unknown signature that did not throw, would make
             // this read fail.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         /// <summary>
@@ -143,11 +143,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *(IntPtr*)((ulong)(nint)args + (ulong)0u * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), base.Pointer, (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer becomes null instead of a wrapper. An unknown signature can therefore
             // yield null, and callers must check before invoking.
-            return (intPtr2 == IntPtr.Zero) ? null : new UdonExternDelegate(intPtr2);
+            return (result == IntPtr.Zero) ? null : new UdonExternDelegate(result);
         }
 
         /// <summary>

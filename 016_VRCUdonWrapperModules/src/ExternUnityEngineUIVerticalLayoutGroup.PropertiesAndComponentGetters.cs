@@ -28,7 +28,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         // Results are not returned here. The native method writes any result into the heap at an
         // address taken from the parameter array, and the invoke's own return value is left
         // unread.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_preferredHeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_preferredHeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         // Any exception thrown on the native side is rethrown here as a managed exception. This
         // must follow the invoke directly, or a native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,7 +46,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_flexibleHeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_flexibleHeight__SystemSingle_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -62,7 +62,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_layoutPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_layoutPriority__SystemInt32_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -78,7 +78,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsActive__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -93,7 +93,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___IsDestroyed__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -108,7 +108,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_enabled__SystemBoolean_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -124,7 +124,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___set_enabled__SystemBoolean__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -143,7 +143,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_transform__UnityEngineTransform_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -158,7 +158,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___get_gameObject__UnityEngineGameObject_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -176,7 +176,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         // The same exception rule applies here as in every entry. Code after the invoke runs only
         // when the native call did not throw.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -194,7 +194,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         // The generic forms pass the same two arguments as the non-generic ones. Type information
         // is not added on this side.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -214,7 +214,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         // It first asks the runtime for the override that matches the actual type of this object,
         // then invokes that override. If you replace this lookup with a direct call to the stored
         // pointer, a subclass override will be skipped.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -229,7 +229,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponent__SystemString__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -245,7 +245,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -261,7 +261,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
         // Each overload has its own method pointer, so calls are never confused by the name alone.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemType__UnityEngineComponent_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -276,7 +276,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__SystemBoolean__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -295,7 +295,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         // The runtime resolves this pointer against the object's actual class before the call, as
         // in the other virtual entry above. Keep that lookup so that an override in a derived type
         // still runs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_IUdonHeap_ArrayOf_UInt32_1), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -310,7 +310,7 @@ public partial class ExternUnityEngineUIVerticalLayoutGroup : Il2CppSystem.Objec
         IntPtr* ptr = stackalloc IntPtr[2];
         *(IntPtr*)((ulong)ptr + unchecked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)heap);
         *(IntPtr*)((ulong)ptr + unchecked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___GetComponentInChildren__T_Private_Void_IUdonHeap_ArrayOf_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -247,12 +247,12 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* args = null;
                 // The getter is resolved through the object's virtual method table rather than
                 // called directly, so an override in the native runtime is the one that runs.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
                 // Any exception thrown on the native side comes back in exception and is rethrown
                 // here as a managed exception; without this check a failure would pass silently
                 // and the return pointer would be read anyway.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return IL2CPP.Il2CppStringToManaged(intPtr3);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -306,11 +306,11 @@ namespace VRC.Udon.Wrapper.Modules
             args[0] = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Looked up through the virtual table so the native object's own implementation of the
             // interface method is used.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed Int32; unboxing yields a pointer to the raw value,
             // which is read directly.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [CallerCount(0)]

@@ -27,10 +27,10 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero native string pointer converts to a null managed string.
-            return IL2CPP.Il2CppStringToManaged(intPtr);
+            return IL2CPP.Il2CppStringToManaged(result);
         }
     }
 
@@ -68,11 +68,11 @@ public class ExternUnityEngineWheelFrictionCurve : Il2CppSystem.Object
         IntPtr exception = default;
         IntPtr* ptr = stackalloc IntPtr[1];
         *(IntPtr*)((ulong)ptr + (ulong)0 * (ulong)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns a value type boxed, so the int is read back through unbox. A void or
         // null return here would dereference an invalid pointer.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     /// <summary>

@@ -20,13 +20,13 @@ namespace VRC.Udon.Wrapper.Modules
                 // The method pointer is resolved against the object's runtime class with
                 // il2cpp_object_get_virtual_method, so an override in the native class is the one
                 // invoked. A null argument array is passed because the getter takes no parameters.
-                IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
                 // This must run before the returned pointer is used. When the native call throws,
-                // exception holds the exception object and intPtr2 is not a valid result.
+                // exception holds the exception object and result is not a valid result.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero string pointer from the runtime is converted by the interop layer, not
                 // checked here.
-                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(intPtr2);
+                return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -40,11 +40,11 @@ namespace VRC.Udon.Wrapper.Modules
                 IntPtr* ptr = (IntPtr*)(void*)null;
                 // The native method is private and virtual, so it is reached only through this
                 // virtual lookup on the object's own class.
-                IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Type_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null rather than to a wrapper around address zero, which
                 // would fail on first use.
-                return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
+                return (result == IntPtr.Zero) ? null : new Il2CppSystem.Type(result);
             }
         }
 
@@ -81,12 +81,12 @@ namespace VRC.Udon.Wrapper.Modules
             // without changing the native method breaks the argument layout.
             IntPtr* ptr = stackalloc IntPtr[(int)unchecked((UIntPtr)1) * (int)sizeof(IntPtr) / (int)sizeof(IntPtr)];
             *ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns an Int32 boxed as an object pointer. It is unboxed and
             // read as 4 bytes. If that pointer were zero this read would fault, so the exception
             // check above must stay in front of it.
-            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -96,11 +96,11 @@ namespace VRC.Udon.Wrapper.Modules
             IntPtr exception = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[(int)unchecked((UIntPtr)1) * (int)sizeof(IntPtr) / (int)sizeof(IntPtr)];
             *ptr = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineWheelJoint2D.NativeMethodInfoPtr_GetExternFunctionDelegate_Public_Virtual_Final_New_UdonExternDelegate_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer, meaning no delegate for this signature, comes back as null. Callers
             // must handle null instead of invoking the result.
-            return (intPtr2 == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(intPtr2);
+            return (result == IntPtr.Zero) ? null : new VRC.Udon.Common.Delegates.UdonExternDelegate(result);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]

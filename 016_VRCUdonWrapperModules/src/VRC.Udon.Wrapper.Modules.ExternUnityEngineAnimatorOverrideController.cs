@@ -31,12 +31,12 @@ public class ExternUnityEngineAnimatorOverrideController : Il2CppSystem.Object
 			// The method is resolved against the object's own class, so an override in a native
 			// subclass is the one that runs. The invoke takes no arguments, so a null argument
 			// array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
-			// The exception must be checked before the result is read. If the call threw, intPtr2
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			// The exception must be checked before the result is read. If the call threw, result
 			// holds no valid string.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Copies the native string into a managed string.
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

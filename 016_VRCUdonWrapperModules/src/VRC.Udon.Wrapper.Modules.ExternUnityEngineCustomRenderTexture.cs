@@ -35,7 +35,7 @@ namespace VRC.Udon.Wrapper.Modules
             // rethrow any native exception. The result is discarded because the native method
             // returns void. The managed wrapper therefore hands nothing back, and anything a
             // getter reads has to travel through the heap passed in.
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___ClearUpdateZones__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___ClearUpdateZones__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             // Turns a non-zero exception pointer into a managed exception. It must come right
             // after the invoke, or a native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,7 +52,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_material__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -67,7 +67,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_material__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -82,7 +82,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMaterial__UnityEngineMaterial_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -97,7 +97,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMaterial__UnityEngineMaterial__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -112,7 +112,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationTexture__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationTexture__UnityEngineTexture_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -127,7 +127,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationTexture__UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationTexture__UnityEngineTexture__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -143,7 +143,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___GetUpdateZones__SystemCollectionsGenericListUnityEngineCustomRenderTextureUpdateZone__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___GetUpdateZones__SystemCollectionsGenericListUnityEngineCustomRenderTextureUpdateZone__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -159,7 +159,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___SetUpdateZones__UnityEngineCustomRenderTextureUpdateZoneArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___SetUpdateZones__UnityEngineCustomRenderTextureUpdateZoneArray__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -174,7 +174,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationSource__UnityEngineCustomRenderTextureInitializationSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationSource__UnityEngineCustomRenderTextureInitializationSource_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -189,7 +189,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationSource__UnityEngineCustomRenderTextureInitializationSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationSource__UnityEngineCustomRenderTextureInitializationSource__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -204,7 +204,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationColor__UnityEngineColor_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -219,7 +219,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationColor__UnityEngineColor__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -234,7 +234,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -249,7 +249,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_updateMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_updateMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -264,7 +264,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_initializationMode__UnityEngineCustomRenderTextureUpdateMode_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -279,7 +279,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___set_initializationMode__UnityEngineCustomRenderTextureUpdateMode__SystemVoid_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -295,7 +295,7 @@ namespace VRC.Udon.Wrapper.Modules
             var ptr = stackalloc System.IntPtr[2];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(heap);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(parameterAddresses);
-            var intPtr3 = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateZoneSpace__UnityEngineCustomRenderTextureUpdateZoneSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
+            var result = IL2CPP.il2cpp_runtime_invoke(ExternUnityEngineCustomRenderTexture.NativeMethodInfoPtr___get_updateZoneSpace__UnityEngineCustomRenderTextureUpdateZoneSpace_Private_Void_IUdonHeap_ArrayOf_UInt32_0, intPtr, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

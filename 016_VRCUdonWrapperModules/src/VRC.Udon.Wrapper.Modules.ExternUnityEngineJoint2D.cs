@@ -340,13 +340,13 @@ namespace VRC.Udon.Wrapper.Modules
                 void* value = null;
                 // Looks up the implementation for this object's runtime class before invoking. If
                 // a subtype overrides the getter, its version runs instead of this class's.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJoint2D.NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exception);
                 // Must run before the result is used. When the native getter throws, the returned
                 // pointer is not a valid string.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the native string into a managed string. Later changes on the native side
                 // are not reflected in the returned value.
-                return IL2CPP.Il2CppStringToManaged(intPtr);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
         }
 
@@ -409,13 +409,13 @@ namespace VRC.Udon.Wrapper.Modules
             // never sees the managed instance.
             args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
             // Resolved through virtual lookup, so an override on the runtime class answers.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ExternUnityEngineJoint2D.NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             // Runs before unboxing. When the native call threw, the returned pointer is not a
             // valid boxed int.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The count comes back boxed. Unboxing yields a pointer to its payload, which is read
             // as a 4-byte int.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]

@@ -28,11 +28,11 @@ public class ExternUnityEngineLayerMaskArray : Il2CppSystem.Object
 			// The call resolves the virtual slot on the actual native object first, so an override
 			// in a native subclass is the one that runs. exception receives any native exception
 			// instead of letting it unwind through managed frames.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-			// This must run before the result is used. If the native call threw, intPtr2 is not a
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			// This must run before the result is used. If the native call threw, result is not a
 			// valid string and converting it would read garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			return IL2CPP.Il2CppStringToManaged(intPtr2);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 	}
 

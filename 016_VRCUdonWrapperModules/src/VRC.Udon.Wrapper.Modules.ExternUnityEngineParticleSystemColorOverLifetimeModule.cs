@@ -150,12 +150,12 @@ namespace VRC.Udon.Wrapper.Modules
             // The managed string is copied into a new native string before the call; a null
             // signature is passed through to the native side as it stands.
             param[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(externFunctionSignature);
-            System.IntPtr ptr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetExternFunctionParameterCount_Public_Virtual_Final_New_Int32_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // Native calls return value types boxed, so the int has to be unboxed; this
             // dereferences the result without checking it, so it relies on the native method
             // always returning a boxed int when no exception was raised.
-            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ptr);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
