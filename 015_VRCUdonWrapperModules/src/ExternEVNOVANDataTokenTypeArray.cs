@@ -172,10 +172,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // A null array in slot 0 throws NullReferenceException here before anything is written
             // to the output slot.
-            var returnValue = obj0.Clone();
+            var returnValue = instance.Clone();
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -188,12 +188,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
             
             
-            obj0.CopyTo(obj1, arg2);
+            instance.CopyTo(array, index);
         }
         /// <summary>
         /// Same as the Int32 overload but with a 64-bit start index. An index beyond the
@@ -201,12 +201,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
             
             
-            obj0.CopyTo(obj1, arg2);
+            instance.CopyTo(array, index);
         }
         /// <summary>
         /// Both operands pass through the filter before comparison, so a script cannot compare
@@ -215,16 +215,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             
-                _filter.ApplyFilter(ref obj0);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+                _filter.ApplyFilter(ref instance);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
+                _filter.ApplyFilter(ref obj);
             
             // Plain Object.Equals on an array is reference equality, so two arrays with the same
             // contents compare false.
-            var returnValue = obj0.Equals(obj1);
+            var returnValue = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         /// <summary>
@@ -232,10 +232,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.GetEnumerator();
+            var returnValue = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -243,11 +243,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             
-                _filter.ApplyFilter(ref obj0);
+                _filter.ApplyFilter(ref instance);
             
-            var returnValue = obj0.GetHashCode();
+            var returnValue = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -256,20 +256,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetLength(arg1);
+            var returnValue = instance.GetLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetLongLength(arg1);
+            var returnValue = instance.GetLongLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         /// <summary>
@@ -278,11 +278,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetLowerBound(arg1);
+            var returnValue = instance.GetLowerBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         /// <summary>
@@ -291,11 +291,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             
-                _filter.ApplyFilter(ref obj0);
+                _filter.ApplyFilter(ref instance);
             
-            var returnValue = obj0.GetType();
+            var returnValue = instance.GetType();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -304,11 +304,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetUpperBound(arg1);
+            var returnValue = instance.GetUpperBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         /// <summary>
@@ -317,13 +317,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
             
             
             // The element comes back boxed as object, so it goes through the filter before
             // reaching script memory.
-            var returnValue = obj0.GetValue(arg1);
+            var returnValue = instance.GetValue(indices);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -335,13 +335,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var arg3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             
             
-            var returnValue = obj0.GetValue(arg1, arg2, arg3);
+            var returnValue = instance.GetValue(index1, index2, index3);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -352,12 +352,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             
             
-            var returnValue = obj0.GetValue(arg1, arg2);
+            var returnValue = instance.GetValue(index1, index2);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -369,11 +369,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetValue(arg1);
+            var returnValue = instance.GetValue(index);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -385,11 +385,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetValue(arg1);
+            var returnValue = instance.GetValue(indices);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -400,13 +400,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var arg3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
             
             
-            var returnValue = obj0.GetValue(arg1, arg2, arg3);
+            var returnValue = instance.GetValue(index1, index2, index3);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -414,12 +414,12 @@ namespace VRC.Udon.Wrapper.Modules
         }
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
             
             
-            var returnValue = obj0.GetValue(arg1, arg2);
+            var returnValue = instance.GetValue(index1, index2);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -430,11 +430,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
             
             
-            var returnValue = obj0.GetValue(arg1);
+            var returnValue = instance.GetValue(index);
             
                 _filter.ApplyFilter(ref returnValue);
             
@@ -447,10 +447,10 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Get__SystemInt32__EVNOVANDataTokenType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<VRC.SDK3.Data.TokenType[]>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             
             
-            var returnValue = instance[arg1];
+            var returnValue = instance[index];
             heap.SetHeapVariable(parameterAddresses[2], returnValue);
         }
         /// <summary>
@@ -472,14 +472,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
             
             
-            obj0.SetValue(obj1, arg2);
+            instance.SetValue(value, indices);
         }
         /// <summary>
         /// Filtering happens before the indices are read, but the rank rule still applies: three
@@ -487,28 +487,28 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var arg3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var arg4 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+                _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
             
             
-            obj0.SetValue(obj1, arg2, arg3, arg4);
+            instance.SetValue(value, index1, index2, index3);
         }
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var arg3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+                _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             
             
-            obj0.SetValue(obj1, arg2, arg3);
+            instance.SetValue(value, index1, index2);
         }
         /// <summary>
         /// Slot 1 is the value and slot 2 is the index. This order is the reverse of the typed Set
@@ -516,50 +516,50 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
             
             
-            obj0.SetValue(obj1, arg2);
+            instance.SetValue(value, index);
         }
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
             
             
-            obj0.SetValue(obj1, arg2);
+            instance.SetValue(value, indices);
         }
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var arg3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var arg4 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+                _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
             
             
-            obj0.SetValue(obj1, arg2, arg3, arg4);
+            instance.SetValue(value, index1, index2, index3);
         }
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var arg3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+                _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
             
             
-            obj0.SetValue(obj1, arg2, arg3);
+            instance.SetValue(value, index1, index2);
         }
         /// <summary>
         /// The value must box to the element type. A TokenType or a compatible integral value is
@@ -567,14 +567,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
             
-                _filter.ApplyFilter(ref obj1);
-            var arg2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
             
             
-            obj0.SetValue(obj1, arg2);
+            instance.SetValue(value, index);
         }
         /// <summary>
         /// Slot 1 is the index and slot 2 the value. The value is read already typed as TokenType,
@@ -583,11 +583,11 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Set__SystemInt32_EVNOVANDataTokenType__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             var instance = heap.GetHeapVariable<VRC.SDK3.Data.TokenType[]>(parameterAddresses[0]);
-            var arg1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var arg2 = heap.GetHeapVariable<VRC.SDK3.Data.TokenType>(parameterAddresses[2]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<VRC.SDK3.Data.TokenType>(parameterAddresses[2]);
             
             
-            instance[arg1] = arg2;
+            instance[index] = value;
         }
         /// <summary>
         /// ToString is called on the filtered value; a null in slot 0 throws
@@ -595,11 +595,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             
-                _filter.ApplyFilter(ref obj0);
+                _filter.ApplyFilter(ref instance);
             
-            var returnValue = obj0.ToString();
+            var returnValue = instance.ToString();
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -608,11 +608,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__EVNOVANDataTokenTypeArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var arg0 = heap.GetHeapVariable<int>(parameterAddresses[0]);
+            var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
             
             
             // Elements start at the default TokenType, which is whichever member has the value 0.
-            var returnValue = new VRC.SDK3.Data.TokenType[arg0];
+            var returnValue = new VRC.SDK3.Data.TokenType[length];
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -621,10 +621,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.IsFixedSize;
+            var returnValue = instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -633,26 +633,26 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.IsReadOnly;
+            var returnValue = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.IsSynchronized;
+            var returnValue = instance.IsSynchronized;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.Length;
+            var returnValue = instance.Length;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -660,10 +660,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.LongLength;
+            var returnValue = instance.LongLength;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -671,10 +671,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.Rank;
+            var returnValue = instance.Rank;
             heap.SetHeapVariable(parameterAddresses[1], returnValue);
         }
         /// <summary>
@@ -683,10 +683,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var obj0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
             
-            var returnValue = obj0.SyncRoot;
+            var returnValue = instance.SyncRoot;
             
                 _filter.ApplyFilter(ref returnValue);
             
