@@ -172,10 +172,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // The array is read as Array, not IxvoDorduct[], so any array in that slot can be
             // cloned. The clone is stored as object.
-            object _lObject = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
-            _filter.ApplyFilter(ref _lObject);
+            object result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[1], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -186,11 +186,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array _lArray = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            _l.CopyTo(_lArray, _lInt);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -199,11 +199,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array _lArray = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            _l.CopyTo(_lArray, _lLong);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -212,14 +212,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref _lObject);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             
-            object _lObject0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject0);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
             
-            bool _lBoolean = _lObject.Equals(_lObject0);
-            heap.SetHeapVariable<bool>(parameterAddresses[2], _lBoolean);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable<bool>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -228,9 +228,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            IEnumerator _lEnumerator = heap.GetHeapVariable<Array>(parameterAddresses[0]).GetEnumerator();
+            IEnumerator result = heap.GetHeapVariable<Array>(parameterAddresses[0]).GetEnumerator();
             
-            heap.SetHeapVariable<IEnumerator>(parameterAddresses[1], _lEnumerator);
+            heap.SetHeapVariable<IEnumerator>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -238,11 +238,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref _lObject);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             
-            int _lInt = _lObject.GetHashCode();
-            heap.SetHeapVariable<int>(parameterAddresses[1], _lInt);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -251,11 +251,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _lInt0 = _l.GetLength(_lInt);
-            heap.SetHeapVariable<int>(parameterAddresses[2], _lInt0);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -263,11 +263,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long _lLong = _l.GetLongLength(_lInt);
-            heap.SetHeapVariable<long>(parameterAddresses[2], _lLong);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable<long>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -275,11 +275,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _lInt0 = _l.GetLowerBound(_lInt);
-            heap.SetHeapVariable<int>(parameterAddresses[2], _lInt0);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -287,11 +287,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref _lObject);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             
-            Type _lType = _lObject.GetType();
-            heap.SetHeapVariable<Type>(parameterAddresses[1], _lType);
+            Type result = instance.GetType();
+            heap.SetHeapVariable<Type>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -299,11 +299,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _lInt0 = _l.GetUpperBound(_lInt);
-            heap.SetHeapVariable<int>(parameterAddresses[2], _lInt0);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -312,13 +312,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int[] _lIntArray = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
             
-            object _lObject = _l.GetValue(_lIntArray);
-            _filter.ApplyFilter(ref _lObject);
+            object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[2], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -327,15 +327,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _lInt0 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int _lInt1 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object _lObject = _l.GetValue(_lInt, _lInt0, _lInt1);
-            _filter.ApplyFilter(ref _lObject);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[4], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -343,14 +343,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _lInt0 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object _lObject = _l.GetValue(_lInt, _lInt0);
-            _filter.ApplyFilter(ref _lObject);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[3], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -359,13 +359,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object _lObject = _l.GetValue(_lInt);
-            _filter.ApplyFilter(ref _lObject);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[2], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -373,13 +373,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long[] _lLongArray = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
             
-            object _lObject = _l.GetValue(_lLongArray);
-            _filter.ApplyFilter(ref _lObject);
+            object result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[2], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -387,15 +387,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long _lLong0 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long _lLong1 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object _lObject = _l.GetValue(_lLong, _lLong0, _lLong1);
-            _filter.ApplyFilter(ref _lObject);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[4], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -403,14 +403,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long _lLong0 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object _lObject = _l.GetValue(_lLong, _lLong0);
-            _filter.ApplyFilter(ref _lObject);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[3], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -419,13 +419,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object _lObject = _l.GetValue(_lLong);
-            _filter.ApplyFilter(ref _lObject);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[2], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -435,14 +435,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__ElviRenIxvoDorduct(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            IxvoDorduct[] _lIxvoDorductArray = heap.GetHeapVariable<IxvoDorduct[]>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref _lIxvoDorductArray);
+            IxvoDorduct[] instance = heap.GetHeapVariable<IxvoDorduct[]>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            IxvoDorduct _lIxvoDorduct = _lIxvoDorductArray[_lInt];
-            _filter.ApplyFilter(ref _lIxvoDorduct);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            IxvoDorduct result = instance[index];
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<IxvoDorduct>(parameterAddresses[2], _lIxvoDorduct);
+            heap.SetHeapVariable<IxvoDorduct>(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -461,12 +461,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            int[] _lIntArray = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            _l.SetValue(_lObject, _lIntArray);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -474,14 +474,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int _lInt0 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int _lInt1 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            _l.SetValue(_lObject, _lInt, _lInt0, _lInt1);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         /// <summary>
@@ -489,13 +489,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int _lInt0 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            _l.SetValue(_lObject, _lInt, _lInt0);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -504,12 +504,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            _l.SetValue(_lObject, _lInt);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -517,12 +517,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            long[] _lLongArray = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            _l.SetValue(_lObject, _lLongArray);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -530,14 +530,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long _lLong0 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long _lLong1 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            _l.SetValue(_lObject, _lLong, _lLong0, _lLong1);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         /// <summary>
@@ -545,13 +545,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long _lLong0 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            _l.SetValue(_lObject, _lLong, _lLong0);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         /// <summary>
@@ -559,12 +559,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _l = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref _lObject);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
             
-            long _lLong = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            _l.SetValue(_lObject, _lLong);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -573,14 +573,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_ElviRenIxvoDorduct__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            IxvoDorduct[] _lIxvoDorductArray = heap.GetHeapVariable<IxvoDorduct[]>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref _lIxvoDorductArray);
+            IxvoDorduct[] instance = heap.GetHeapVariable<IxvoDorduct[]>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            IxvoDorduct _lIxvoDorduct = heap.GetHeapVariable<IxvoDorduct>(parameterAddresses[2]);
-            _filter.ApplyFilter(ref _lIxvoDorduct);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            IxvoDorduct value = heap.GetHeapVariable<IxvoDorduct>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref value);
             
-            _lIxvoDorductArray[_lInt] = _lIxvoDorduct;
+            instance[index] = value;
         }
 
         /// <summary>
@@ -588,11 +588,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _lObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref _lObject);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
             
-            string _lString = _lObject.ToString();
-            heap.SetHeapVariable<string>(parameterAddresses[1], _lString);
+            string result = instance.ToString();
+            heap.SetHeapVariable<string>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -602,11 +602,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__ElviRenIxvoDorductArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int _lInt = heap.GetHeapVariable<int>(parameterAddresses[0]);
-            IxvoDorduct[] _lIxvoDorductArray = new IxvoDorduct[_lInt];
-            _filter.ApplyFilter(ref _lIxvoDorductArray);
+            int length = heap.GetHeapVariable<int>(parameterAddresses[0]);
+            IxvoDorduct[] result = new IxvoDorduct[length];
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<IxvoDorduct[]>(parameterAddresses[1], _lIxvoDorductArray);
+            heap.SetHeapVariable<IxvoDorduct[]>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -614,9 +614,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool _lBoolean = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsFixedSize;
+            bool result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsFixedSize;
             
-            heap.SetHeapVariable<bool>(parameterAddresses[1], _lBoolean);
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -624,9 +624,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool _lBoolean = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsReadOnly;
+            bool result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsReadOnly;
             
-            heap.SetHeapVariable<bool>(parameterAddresses[1], _lBoolean);
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -634,9 +634,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool _lBoolean = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsSynchronized;
+            bool result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsSynchronized;
             
-            heap.SetHeapVariable<bool>(parameterAddresses[1], _lBoolean);
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -644,9 +644,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int _lInt = heap.GetHeapVariable<Array>(parameterAddresses[0]).Length;
+            int result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Length;
             
-            heap.SetHeapVariable<int>(parameterAddresses[1], _lInt);
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -654,9 +654,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            long _lLong = heap.GetHeapVariable<Array>(parameterAddresses[0]).LongLength;
+            long result = heap.GetHeapVariable<Array>(parameterAddresses[0]).LongLength;
             
-            heap.SetHeapVariable<long>(parameterAddresses[1], _lLong);
+            heap.SetHeapVariable<long>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -664,9 +664,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int _lInt = heap.GetHeapVariable<Array>(parameterAddresses[0]).Rank;
+            int result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Rank;
             
-            heap.SetHeapVariable<int>(parameterAddresses[1], _lInt);
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -675,10 +675,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _lObject = heap.GetHeapVariable<Array>(parameterAddresses[0]).SyncRoot;
-            _filter.ApplyFilter(ref _lObject);
+            object result = heap.GetHeapVariable<Array>(parameterAddresses[0]).SyncRoot;
+            _filter.ApplyFilter(ref result);
             
-            heap.SetHeapVariable<object>(parameterAddresses[1], _lObject);
+            heap.SetHeapVariable<object>(parameterAddresses[1], result);
         }
 
     }
