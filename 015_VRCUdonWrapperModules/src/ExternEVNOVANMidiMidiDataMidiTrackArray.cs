@@ -50,8 +50,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var res))
-                return res;
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameterCount))
+                return parameterCount;
             // An unknown signature throws instead of returning a default count, so a mistyped or
             // unsupported name fails at lookup rather than reading the wrong number of slots.
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
@@ -63,8 +63,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var res))
-                return res;
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var functionDelegate))
+                return functionDelegate;
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
 
@@ -74,8 +74,8 @@ namespace VRC.Udon.Wrapper.Modules
             // the heap is accepted here. Clone produces a shallow copy, which means the tracks
             // themselves are shared with the source array.
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.Clone();
+            var target = __0_instance;
+            System.Object __0_instance_out = target.Clone();
             // The clone is filtered before it is stored, so the script only gets back what the
             // filter lets through.
             _filter.ApplyFilter(ref __0_instance_out);
@@ -111,18 +111,18 @@ namespace VRC.Udon.Wrapper.Modules
             _filter.ApplyFilter(ref __0_instance);
             System.Object __1_obj = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __1_obj);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // A null instance throws NullReferenceException here, even though a null argument is
             // allowed.
-            System.Boolean __0_instance_out = __gen_instance_for_action.Equals(__1_obj);
+            System.Boolean __0_instance_out = target.Equals(__1_obj);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
-            System.Collections.IEnumerator __0_instance_out = __gen_instance_for_action.GetEnumerator();
+            var target = __0_instance;
+            System.Collections.IEnumerator __0_instance_out = target.GetEnumerator();
             // The enumerator is stored unfiltered. It yields the array's own elements, not copies
             // of them.
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
@@ -134,8 +134,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The instance is read as Object, not Array, so this also handles any heap value that
             // is routed to this signature.
             _filter.ApplyFilter(ref __0_instance);
-            var __gen_instance_for_action = __0_instance;
-            System.Int32 __0_instance_out = __gen_instance_for_action.GetHashCode();
+            var target = __0_instance;
+            System.Int32 __0_instance_out = target.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
@@ -143,11 +143,11 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 __1_dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // Only dimension 0 is valid, because the track array is one-dimensional. Any other
             // dimension throws IndexOutOfRangeException. For example, length 5 gives GetLength(0)
             // = 5.
-            System.Int32 __0_instance_out = __gen_instance_for_action.GetLength(__1_dimension);
+            System.Int32 __0_instance_out = target.GetLength(__1_dimension);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
 
@@ -155,8 +155,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 __1_dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
-            System.Int64 __0_instance_out = __gen_instance_for_action.GetLongLength(__1_dimension);
+            var target = __0_instance;
+            System.Int64 __0_instance_out = target.GetLongLength(__1_dimension);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
 
@@ -164,10 +164,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 __1_dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // For a single-dimension array this is always 0, since the array is created zero-based
             // by the constructor below.
-            System.Int32 __0_instance_out = __gen_instance_for_action.GetLowerBound(__1_dimension);
+            System.Int32 __0_instance_out = target.GetLowerBound(__1_dimension);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
 
@@ -177,8 +177,8 @@ namespace VRC.Udon.Wrapper.Modules
             // Filtering happens before GetType, so the stored type is the type of whatever the
             // filter returned.
             _filter.ApplyFilter(ref __0_instance);
-            var __gen_instance_for_action = __0_instance;
-            System.Type __0_instance_out = __gen_instance_for_action.GetType();
+            var target = __0_instance;
+            System.Type __0_instance_out = target.GetType();
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
@@ -186,10 +186,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 __1_dimension = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // The upper bound is Length minus 1. For an empty array this gives -1, and for 5
             // tracks it gives 4.
-            System.Int32 __0_instance_out = __gen_instance_for_action.GetUpperBound(__1_dimension);
+            System.Int32 __0_instance_out = target.GetUpperBound(__1_dimension);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
 
@@ -199,8 +199,8 @@ namespace VRC.Udon.Wrapper.Modules
             // The indices array must hold exactly Rank entries, which is one for these arrays. Any
             // other count makes GetValue throw ArgumentException.
             System.Int32[] __1_indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_indices);
+            var target = __0_instance;
+            System.Object __0_instance_out = target.GetValue(__1_indices);
             // The element is filtered before it reaches the heap. This is unlike __Get, which
             // stores the element it reads directly.
             _filter.ApplyFilter(ref __0_instance_out);
@@ -213,10 +213,10 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 __1_index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             System.Int32 __2_index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 __3_index3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // The three-index and two-index overloads need an array of that rank. On the
             // one-dimensional track array they throw ArgumentException.
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_index1, __2_index2, __3_index3);
+            System.Object __0_instance_out = target.GetValue(__1_index1, __2_index2, __3_index3);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[4], __0_instance_out);
         }
@@ -226,8 +226,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 __1_index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
             System.Int32 __2_index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_index1, __2_index2);
+            var target = __0_instance;
+            System.Object __0_instance_out = target.GetValue(__1_index1, __2_index2);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[3], __0_instance_out);
         }
@@ -236,9 +236,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int32 __1_index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // A negative index, or one that is Length or higher, throws IndexOutOfRangeException.
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_index);
+            System.Object __0_instance_out = target.GetValue(__1_index);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
@@ -247,8 +247,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int64[] __1_indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_indices);
+            var target = __0_instance;
+            System.Object __0_instance_out = target.GetValue(__1_indices);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
@@ -259,8 +259,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int64 __1_index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
             System.Int64 __2_index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             System.Int64 __3_index3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_index1, __2_index2, __3_index3);
+            var target = __0_instance;
+            System.Object __0_instance_out = target.GetValue(__1_index1, __2_index2, __3_index3);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[4], __0_instance_out);
         }
@@ -270,8 +270,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int64 __1_index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
             System.Int64 __2_index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_index1, __2_index2);
+            var target = __0_instance;
+            System.Object __0_instance_out = target.GetValue(__1_index1, __2_index2);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[3], __0_instance_out);
         }
@@ -280,10 +280,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
             System.Int64 __1_index = heap.GetHeapVariable<System.Int64>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // The Int64 index must still fall inside the array bounds. For example, with 5 tracks
             // only 0 to 4 are valid.
-            System.Object __0_instance_out = __gen_instance_for_action.GetValue(__1_index);
+            System.Object __0_instance_out = target.GetValue(__1_index);
             _filter.ApplyFilter(ref __0_instance_out);
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
@@ -294,20 +294,20 @@ namespace VRC.Udon.Wrapper.Modules
             // different array type. The System.Array calls above accept any array type.
             VRC.SDK3.Midi.MidiData.MidiTrack[] __0_instance = heap.GetHeapVariable<VRC.SDK3.Midi.MidiData.MidiTrack[]>(parameterAddresses[0]);
             System.Int32 __1_index = heap.GetHeapVariable<System.Int32>(parameterAddresses[1]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // The track is stored without going through the filter, which is unlike the GetValue
             // paths.
-            VRC.SDK3.Midi.MidiData.MidiTrack __0_instance_out = __gen_instance_for_action[__1_index];
+            VRC.SDK3.Midi.MidiData.MidiTrack __0_instance_out = target[__1_index];
             heap.SetHeapVariable(parameterAddresses[2], __0_instance_out);
         }
 
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // Array.Initialize only runs constructors for value-type elements, and MidiTrack is
             // read as a class element here.
-            __gen_instance_for_action.Initialize();
+            target.Initialize();
         }
 
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -318,10 +318,10 @@ namespace VRC.Udon.Wrapper.Modules
             // if the filtered value isn't assignable to the element type.
             _filter.ApplyFilter(ref __1_value);
             System.Int32[] __2_indices = heap.GetHeapVariable<System.Int32[]>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // The indices must hold exactly Rank entries, so a single entry is needed for a track
             // array.
-            __gen_instance_for_action.SetValue(__1_value, __2_indices);
+            target.SetValue(__1_value, __2_indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -332,9 +332,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int32 __2_index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 __3_index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
             System.Int32 __4_index3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // Rank-3 and rank-2 SetValue throw ArgumentException on a one-dimensional array.
-            __gen_instance_for_action.SetValue(__1_value, __2_index1, __3_index2, __4_index3);
+            target.SetValue(__1_value, __2_index1, __3_index2, __4_index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -344,8 +344,8 @@ namespace VRC.Udon.Wrapper.Modules
             _filter.ApplyFilter(ref __1_value);
             System.Int32 __2_index1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             System.Int32 __3_index2 = heap.GetHeapVariable<System.Int32>(parameterAddresses[3]);
-            var __gen_instance_for_action = __0_instance;
-            __gen_instance_for_action.SetValue(__1_value, __2_index1, __3_index2);
+            var target = __0_instance;
+            target.SetValue(__1_value, __2_index1, __3_index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -354,9 +354,9 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object __1_value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __1_value);
             System.Int32 __2_index = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // Storing null clears the slot.
-            __gen_instance_for_action.SetValue(__1_value, __2_index);
+            target.SetValue(__1_value, __2_index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -365,8 +365,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object __1_value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __1_value);
             System.Int64[] __2_indices = heap.GetHeapVariable<System.Int64[]>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
-            __gen_instance_for_action.SetValue(__1_value, __2_indices);
+            var target = __0_instance;
+            target.SetValue(__1_value, __2_indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -377,8 +377,8 @@ namespace VRC.Udon.Wrapper.Modules
             System.Int64 __2_index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             System.Int64 __3_index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
             System.Int64 __4_index3 = heap.GetHeapVariable<System.Int64>(parameterAddresses[4]);
-            var __gen_instance_for_action = __0_instance;
-            __gen_instance_for_action.SetValue(__1_value, __2_index1, __3_index2, __4_index3);
+            var target = __0_instance;
+            target.SetValue(__1_value, __2_index1, __3_index2, __4_index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -388,8 +388,8 @@ namespace VRC.Udon.Wrapper.Modules
             _filter.ApplyFilter(ref __1_value);
             System.Int64 __2_index1 = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
             System.Int64 __3_index2 = heap.GetHeapVariable<System.Int64>(parameterAddresses[3]);
-            var __gen_instance_for_action = __0_instance;
-            __gen_instance_for_action.SetValue(__1_value, __2_index1, __3_index2);
+            var target = __0_instance;
+            target.SetValue(__1_value, __2_index1, __3_index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -398,10 +398,10 @@ namespace VRC.Udon.Wrapper.Modules
             System.Object __1_value = heap.GetHeapVariable<System.Object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref __1_value);
             System.Int64 __2_index = heap.GetHeapVariable<System.Int64>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // The Int64 index is checked against the bounds the same way as the Int32 index, so 5
             // tracks accept indices 0 to 4 only.
-            __gen_instance_for_action.SetValue(__1_value, __2_index);
+            target.SetValue(__1_value, __2_index);
         }
 
         private void __Set__SystemInt32_EVNOVANMidiMidiDataMidiTrack__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -411,9 +411,9 @@ namespace VRC.Udon.Wrapper.Modules
             // The value is written with no filter and no type conversion, because the heap read is
             // already typed as MidiTrack.
             VRC.SDK3.Midi.MidiData.MidiTrack __2_value = heap.GetHeapVariable<VRC.SDK3.Midi.MidiData.MidiTrack>(parameterAddresses[2]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // This throws IndexOutOfRangeException when the index is outside 0 to Length minus 1.
-            __gen_instance_for_action[__1_index] = __2_value;
+            target[__1_index] = __2_value;
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -422,8 +422,8 @@ namespace VRC.Udon.Wrapper.Modules
             // ToString runs on the filtered instance, and a null instance throws
             // NullReferenceException.
             _filter.ApplyFilter(ref __0_instance);
-            var __gen_instance_for_action = __0_instance;
-            System.String __0_instance_out = __gen_instance_for_action.ToString();
+            var target = __0_instance;
+            System.String __0_instance_out = target.ToString();
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
@@ -438,46 +438,46 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // This always returns true for an array, and neither it nor IsReadOnly needs filtering
             // because only a bool is stored.
-            System.Boolean __0_instance_out = __gen_instance_for_action.IsFixedSize;
+            System.Boolean __0_instance_out = target.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
-            System.Boolean __0_instance_out = __gen_instance_for_action.IsReadOnly;
+            var target = __0_instance;
+            System.Boolean __0_instance_out = target.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // This returns false for plain arrays, so synchronising access is left to the caller
             // through SyncRoot.
-            System.Boolean __0_instance_out = __gen_instance_for_action.IsSynchronized;
+            System.Boolean __0_instance_out = target.IsSynchronized;
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
-            System.Int32 __0_instance_out = __gen_instance_for_action.Length;
+            var target = __0_instance;
+            System.Int32 __0_instance_out = target.Length;
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
+            var target = __0_instance;
             // LongLength equals Length for these arrays. The Int64 slot type still has to match
             // this signature.
-            System.Int64 __0_instance_out = __gen_instance_for_action.LongLength;
+            System.Int64 __0_instance_out = target.LongLength;
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
@@ -488,16 +488,16 @@ namespace VRC.Udon.Wrapper.Modules
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
-            System.Int32 __0_instance_out = __gen_instance_for_action.Rank;
+            var target = __0_instance;
+            System.Int32 __0_instance_out = target.Rank;
             heap.SetHeapVariable(parameterAddresses[1], __0_instance_out);
         }
 
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             System.Array __0_instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var __gen_instance_for_action = __0_instance;
-            System.Object __0_instance_out = __gen_instance_for_action.SyncRoot;
+            var target = __0_instance;
+            System.Object __0_instance_out = target.SyncRoot;
             // SyncRoot is the array itself, so it is filtered the same way as any other object
             // that goes back to the script.
             _filter.ApplyFilter(ref __0_instance_out);
