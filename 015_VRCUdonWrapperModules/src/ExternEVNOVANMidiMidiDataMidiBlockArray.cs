@@ -174,21 +174,21 @@ namespace VRC.Udon.Wrapper.Modules
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            int index = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             // Copies the whole source into the destination starting at this index. The destination
             // needs at least source length plus index slots; with 4 elements at index 2, it must
             // hold 6.
-            array.CopyTo(array1, int321);
+            array.CopyTo(array1, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             Array array1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            long index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
             // The long start index must still fit in Int32, or Array.CopyTo throws
             // ArgumentOutOfRangeException.
-            array.CopyTo(array1, int641);
+            array.CopyTo(array1, index);
         }
 
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -223,28 +223,28 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             // The dimension must lie in 0 to Rank - 1. For a one-dimensional array, only 0 is
             // valid; any other value throws IndexOutOfRangeException.
-            int returnValue = array.GetLength(int321);
+            int returnValue = array.GetLength(dimension);
             heap.SetHeapVariable<Int32>(parameterAddresses[2], returnValue);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            long returnValue = array.GetLongLength(int321);
+            int dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            long returnValue = array.GetLongLength(dimension);
             heap.SetHeapVariable<Int64>(parameterAddresses[2], returnValue);
         }
 
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             // Arrays built by this module's constructor are zero-based, so this returns 0 for
             // dimension 0.
-            int returnValue = array.GetLowerBound(int321);
+            int returnValue = array.GetLowerBound(dimension);
             heap.SetHeapVariable<Int32>(parameterAddresses[2], returnValue);
         }
 
@@ -260,19 +260,19 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int dimension = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             // Equals length - 1 for a zero-based array: 4 for five blocks, -1 for an empty array.
-            int returnValue = array.GetUpperBound(int321);
+            int returnValue = array.GetUpperBound(dimension);
             heap.SetHeapVariable<Int32>(parameterAddresses[2], returnValue);
         }
 
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int[] int32s = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
             // The number of indices must equal the array's rank, or ArgumentException is thrown.
             // Each index must lie within its dimension's bounds.
-            object returnValue = array.GetValue(int32s);
+            object returnValue = array.GetValue(indices);
             // The element comes out as object, so it is filtered before being written back to the
             // heap.
             _filter.ApplyFilter(ref returnValue);
@@ -282,12 +282,12 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            int int322 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            int int323 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            int index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
             // Arrays made by the constructor here have rank 1, so on them this three-index form
             // throws ArgumentException.
-            object returnValue = array.GetValue(int321, int322, int323);
+            object returnValue = array.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[4], returnValue);
         }
@@ -295,10 +295,10 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            int int322 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            int index1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
             // On a rank-1 array, this two-index form throws ArgumentException as well.
-            object returnValue = array.GetValue(int321, int322);
+            object returnValue = array.GetValue(index1, index2);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[3], returnValue);
         }
@@ -306,10 +306,10 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             // Returns the element boxed as object. The typed Get below returns the same element
             // without going through the filter.
-            object returnValue = array.GetValue(int321);
+            object returnValue = array.GetValue(index);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[2], returnValue);
         }
@@ -317,9 +317,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long[] int64s = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
             // Each long index must fit in Int32, or ArgumentOutOfRangeException is thrown.
-            object returnValue = array.GetValue(int64s);
+            object returnValue = array.GetValue(indices);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[2], returnValue);
         }
@@ -327,10 +327,10 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
-            long int642 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            long int643 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            object returnValue = array.GetValue(int641, int642, int643);
+            long index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
+            object returnValue = array.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[4], returnValue);
         }
@@ -338,9 +338,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
-            long int642 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            object returnValue = array.GetValue(int641, int642);
+            long index1 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            object returnValue = array.GetValue(index1, index2);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[3], returnValue);
         }
@@ -348,10 +348,10 @@ namespace VRC.Udon.Wrapper.Modules
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<Int64>(parameterAddresses[1]);
             // Throws ArgumentOutOfRangeException for an index outside the Int32 range, as well as
             // for one past the array's end.
-            object returnValue = array.GetValue(int641);
+            object returnValue = array.GetValue(index);
             _filter.ApplyFilter(ref returnValue);
             heap.SetHeapVariable<object>(parameterAddresses[2], returnValue);
         }
@@ -360,10 +360,10 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // This handler needs a MidiBlock[] at address 0, not just any Array.
             VRC.SDK3.Midi.MidiData.MidiBlock[] midiBlocks = heap.GetHeapVariable<VRC.SDK3.Midi.MidiData.MidiBlock[]>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             // Out-of-range indices, including negative ones, throw IndexOutOfRangeException. An
             // empty array rejects every index.
-            VRC.SDK3.Midi.MidiData.MidiBlock returnValue = midiBlocks[int321];
+            VRC.SDK3.Midi.MidiData.MidiBlock returnValue = midiBlocks[index];
             // The value is written as a MidiBlock, not as object, so the filter does not apply
             // here.
             heap.SetHeapVariable<VRC.SDK3.Midi.MidiData.MidiBlock>(parameterAddresses[2], returnValue);
@@ -384,21 +384,21 @@ namespace VRC.Udon.Wrapper.Modules
             // The incoming value is filtered before it is stored, so the array only ever receives
             // filtered objects through the SetValue forms.
             _filter.ApplyFilter(ref obj1);
-            int[] int32s = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
             // The value must be assignable to the element type, or InvalidCastException is thrown.
-            array.SetValue(obj1, int32s);
+            array.SetValue(obj1, indices);
         }
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            int int322 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            int int323 = heap.GetHeapVariable<Int32>(parameterAddresses[4]);
+            int index1 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<Int32>(parameterAddresses[4]);
             // Like GetValue, this needs a rank-3 array, so on a constructor-made array it throws
             // ArgumentException.
-            array.SetValue(obj1, int321, int322, int323);
+            array.SetValue(obj1, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -406,9 +406,9 @@ namespace VRC.Udon.Wrapper.Modules
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            int int322 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            array.SetValue(obj1, int321, int322);
+            int index1 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            array.SetValue(obj1, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -416,8 +416,8 @@ namespace VRC.Udon.Wrapper.Modules
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            array.SetValue(obj1, int321);
+            int index = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            array.SetValue(obj1, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -425,9 +425,9 @@ namespace VRC.Udon.Wrapper.Modules
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            long[] int64s = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
             // Long indices outside the Int32 range throw ArgumentOutOfRangeException.
-            array.SetValue(obj1, int64s);
+            array.SetValue(obj1, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -435,10 +435,10 @@ namespace VRC.Udon.Wrapper.Modules
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            long int642 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            long int643 = heap.GetHeapVariable<Int64>(parameterAddresses[4]);
-            array.SetValue(obj1, int641, int642, int643);
+            long index1 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<Int64>(parameterAddresses[4]);
+            array.SetValue(obj1, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -446,9 +446,9 @@ namespace VRC.Udon.Wrapper.Modules
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
-            long int642 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
-            array.SetValue(obj1, int641, int642);
+            long index1 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<Int64>(parameterAddresses[3]);
+            array.SetValue(obj1, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -456,20 +456,20 @@ namespace VRC.Udon.Wrapper.Modules
             Array array = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             object obj1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
             _filter.ApplyFilter(ref obj1);
-            long int641 = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
+            long index = heap.GetHeapVariable<Int64>(parameterAddresses[2]);
             // The filter runs before the index is read, so a bad index still throws after the
             // value has been filtered.
-            array.SetValue(obj1, int641);
+            array.SetValue(obj1, index);
         }
 
         private void __Set__SystemInt32_EVNOVANMidiMidiDataMidiBlock__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             VRC.SDK3.Midi.MidiData.MidiBlock[] midiBlocks = heap.GetHeapVariable<VRC.SDK3.Midi.MidiData.MidiBlock[]>(parameterAddresses[0]);
-            int int321 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             VRC.SDK3.Midi.MidiData.MidiBlock midiBlock1 = heap.GetHeapVariable<VRC.SDK3.Midi.MidiData.MidiBlock>(parameterAddresses[2]);
             // The block is stored as typed, with no filter step, unlike the SetValue forms. Index
             // rules are the same as in Get.
-            midiBlocks[int321] = midiBlock1;
+            midiBlocks[index] = midiBlock1;
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
