@@ -148,9 +148,9 @@ namespace VRC.Udon.Wrapper.Modules
 
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out UdonExternDelegate result))
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out UdonExternDelegate functionDelegate))
             {
-                return result;
+                return functionDelegate;
             }
 
             throw new NotSupportedException($@"Function '{externFunctionSignature}' is not implemented yet");
@@ -166,36 +166,36 @@ namespace VRC.Udon.Wrapper.Modules
             // The clone is a shallow copy: the new array holds the same controller references as
             // the source. The copy is filtered before it reaches the heap, like every object
             // result that can carry references back to the script.
-            object var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
-            _filter.ApplyFilter<object>(ref var_this);
-            heap.SetHeapVariable(parameterAddresses[1], var_this);
+            object result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
+            _filter.ApplyFilter<object>(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array var_array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            // CopyTo writes this array into the target array starting at var_index. It throws when
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            // CopyTo writes this array into the target array starting at index. It throws when
             // the target is too short, for example copying 3 elements into a length-4 target at
             // index 2, or when the element types do not match.
-            int var_index = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            (var_this).CopyTo(var_array, var_index);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            (instance).CopyTo(array, index);
         }
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array var_array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            long var_index = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            (var_this).CopyTo(var_array, var_index);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            (instance).CopyTo(array, index);
         }
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object var_this = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // Both operands are filtered before the comparison, so Equals and the values written
             // afterward only ever see what the filter lets through.
-            _filter.ApplyFilter<object>(ref var_this);
-            object var_obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref var_obj);
-            bool result = (var_this).Equals(var_obj);
+            _filter.ApplyFilter<object>(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref obj);
+            bool result = (instance).Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -207,125 +207,125 @@ namespace VRC.Udon.Wrapper.Modules
         }
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object var_this = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref var_this);
-            int result = (var_this).GetHashCode();
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
+            int result = (instance).GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // For a rank-1 array only dimension 0 is valid; any other value throws
             // IndexOutOfRangeException.
-            int result = (var_this).GetLength(var_dimension);
+            int result = (instance).GetLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long result = (var_this).GetLongLength(var_dimension);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = (instance).GetLongLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // For zero-based arrays made here the lower bound is 0 and the upper bound is Length -
             // 1, so an empty array reports -1 from GetUpperBound(0).
-            int result = (var_this).GetLowerBound(var_dimension);
+            int result = (instance).GetLowerBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object var_this = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref var_this);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
             // The object is filtered before GetType, so the reported Type is that of the filtered
             // value.
-            Type result = (var_this).GetType();
+            Type result = (instance).GetType();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int result = (var_this).GetUpperBound(var_dimension);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = (instance).GetUpperBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int[] var_indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
             // The index array must hold one entry per dimension. For a rank-1 array, {2} reads
             // element 2 and {2, 0} throws ArgumentException.
-            object result = (var_this).GetValue(var_indices);
+            object result = (instance).GetValue(indices);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var_index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int var_index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             // The three-index overloads only work on a rank-3 array. A CharacterController[]
             // created by this module has rank 1, so they throw ArgumentException for it.
-            object result = (var_this).GetValue(var_index1, var_index2, var_index3);
+            object result = (instance).GetValue(index1, index2, index3);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int var_index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object result = (var_this).GetValue(var_index1, var_index2);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = (instance).GetValue(index1, index2);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int var_index = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object result = (var_this).GetValue(var_index);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = (instance).GetValue(index);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long[] var_indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object result = (var_this).GetValue(var_indices);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object result = (instance).GetValue(indices);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long var_index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long var_index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long var_index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object result = (var_this).GetValue(var_index1, var_index2, var_index3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = (instance).GetValue(index1, index2, index3);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long var_index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long var_index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object result = (var_this).GetValue(var_index1, var_index2);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = (instance).GetValue(index1, index2);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long var_index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
             // Long indices are accepted but must still fall within the array bounds; a value such
             // as 5000000000 throws ArgumentOutOfRangeException.
-            object result = (var_this).GetValue(var_index);
+            object result = (instance).GetValue(index);
             _filter.ApplyFilter<object>(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -333,12 +333,12 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // The typed indexer path filters the array itself as well as the element read from it;
             // the untyped Array handlers filter only the element or value.
-            CharacterController[] var_this = heap.GetHeapVariable<CharacterController[]>(parameterAddresses[0]);
-            _filter.ApplyFilter<CharacterController[]>(ref var_this);
-            int var_index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            CharacterController[] instance = heap.GetHeapVariable<CharacterController[]>(parameterAddresses[0]);
+            _filter.ApplyFilter<CharacterController[]>(ref instance);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // A negative index or one at or past Length throws IndexOutOfRangeException, and a
             // null array throws NullReferenceException; no result is written in either case.
-            CharacterController result = (var_this)[var_index];
+            CharacterController result = (instance)[index];
             // The element is filtered after it is read, so what the script receives is the
             // filtered value, not the raw array slot.
             _filter.ApplyFilter<CharacterController>(ref result);
@@ -348,100 +348,100 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Initialize only runs constructors for value-type elements; on an array of reference
             // types such as controllers it leaves the elements as they are.
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            (var_this).Initialize();
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            (instance).Initialize();
         }
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The value is filtered before SetValue, so the array stores the filtered object.
             // SetValue also throws InvalidCastException when the object is not a
             // CharacterController or null, because the runtime array type is fixed.
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            int[] var_indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            (var_this).SetValue(p0, var_indices);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            (instance).SetValue(value, indices);
         }
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            int var_index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int var_index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int var_index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            (var_this).SetValue(p0, var_index1, var_index2, var_index3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            (instance).SetValue(value, index1, index2, index3);
         }
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            int var_index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int var_index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            (var_this).SetValue(p0, var_index1, var_index2);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            (instance).SetValue(value, index1, index2);
         }
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            int var_index = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            (var_this).SetValue(p0, var_index);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            (instance).SetValue(value, index);
         }
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            long[] var_indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            (var_this).SetValue(p0, var_indices);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            (instance).SetValue(value, indices);
         }
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            long var_index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long var_index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long var_index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            (var_this).SetValue(p0, var_index1, var_index2, var_index3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            (instance).SetValue(value, index1, index2, index3);
         }
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            long var_index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long var_index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            (var_this).SetValue(p0, var_index1, var_index2);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            (instance).SetValue(value, index1, index2);
         }
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array var_this = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object p0 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter<object>(ref p0);
-            long var_index = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            (var_this).SetValue(p0, var_index);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter<object>(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            (instance).SetValue(value, index);
         }
         private void __Set__SystemInt32_UnityEngineCharacterController__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            CharacterController[] var_this = heap.GetHeapVariable<CharacterController[]>(parameterAddresses[0]);
-            _filter.ApplyFilter<CharacterController[]>(ref var_this);
-            int var_index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            CharacterController[] instance = heap.GetHeapVariable<CharacterController[]>(parameterAddresses[0]);
+            _filter.ApplyFilter<CharacterController[]>(ref instance);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // The value and the array are both filtered before the store, so the slot receives the
             // filtered controller.
-            CharacterController var_value = heap.GetHeapVariable<CharacterController>(parameterAddresses[2]);
-            _filter.ApplyFilter<CharacterController>(ref var_value);
-            (var_this)[var_index] = var_value;
+            CharacterController value = heap.GetHeapVariable<CharacterController>(parameterAddresses[2]);
+            _filter.ApplyFilter<CharacterController>(ref value);
+            (instance)[index] = value;
         }
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object var_this = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter<object>(ref var_this);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter<object>(ref instance);
             // ToString runs on the filtered object, so the text is taken from what the filter
             // returns.
-            string result = (var_this).ToString();
+            string result = (instance).ToString();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
         private void __ctor__SystemInt32__UnityEngineCharacterControllerArray(IUdonHeap heap, Span<uint> parameterAddresses)
