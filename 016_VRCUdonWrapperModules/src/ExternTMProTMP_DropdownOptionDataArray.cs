@@ -65,10 +65,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            var object2 = systemArray.Clone();
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[1], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            var result = instance.Clone();
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -78,10 +78,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array systemArray2 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            systemArray.CopyTo(systemArray2, int__);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
         
         /// <summary>
@@ -90,10 +90,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array systemArray2 = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            long int__ = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            systemArray.CopyTo(systemArray2, int__);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
         
         /// <summary>
@@ -103,12 +103,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref object__);
-            object object2 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object2);
-            bool value = object__.Equals(object2);
-            heap.SetHeapVariable<bool>(parameterAddresses[2], value);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable<bool>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -116,16 +116,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Collections.IEnumerator value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable<System.Collections.IEnumerator>(parameterAddresses[1], value);
+            System.Collections.IEnumerator result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable<System.Collections.IEnumerator>(parameterAddresses[1], result);
         }
         
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref object__);
-            int value = object__.GetHashCode();
-            heap.SetHeapVariable<int>(parameterAddresses[1], value);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -134,18 +134,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int value = systemArray.GetLength(int__);
-            heap.SetHeapVariable<int>(parameterAddresses[2], value);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
         
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long value = systemArray.GetLongLength(int__);
-            heap.SetHeapVariable<long>(parameterAddresses[2], value);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable<long>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -153,10 +153,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int value = systemArray.GetLowerBound(int__);
-            heap.SetHeapVariable<int>(parameterAddresses[2], value);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -164,10 +164,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref object__);
-            System.Type value = object__.GetType();
-            heap.SetHeapVariable<System.Type>(parameterAddresses[1], value);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type result = instance.GetType();
+            heap.SetHeapVariable<System.Type>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -177,10 +177,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int value = systemArray.GetUpperBound(int__);
-            heap.SetHeapVariable<int>(parameterAddresses[2], value);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable<int>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -189,11 +189,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int[] int32Array = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            var object2 = systemArray.GetValue(int32Array);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[2], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -202,13 +202,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int int2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int int3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var object2 = systemArray.GetValue(int__, int2, int3);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[4], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[4], result);
         }
         
         /// <summary>
@@ -216,12 +216,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int int2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var object2 = systemArray.GetValue(int__, int2);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[3], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[3], result);
         }
         
         /// <summary>
@@ -230,11 +230,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var object2 = systemArray.GetValue(int__);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[2], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -243,11 +243,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long[] int64Array = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            var object2 = systemArray.GetValue(int64Array);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[2], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -255,23 +255,23 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long int_ = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long int2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long int3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var object2 = systemArray.GetValue(int_, int2, int3);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[4], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[4], result);
         }
         
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long int_ = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long int2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var object2 = systemArray.GetValue(int_, int2);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[3], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[3], result);
         }
         
         /// <summary>
@@ -280,11 +280,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long int__ = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var object2 = systemArray.GetValue(int__);
-            _filter.ApplyFilter(ref object2);
-            heap.SetHeapVariable<object>(parameterAddresses[2], object2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -293,10 +293,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Get__SystemInt32__TMProTMP_DropdownOptionData(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            TMPro.TMP_Dropdown.OptionData[] tMProTMP_DropdownOptionDataArray = heap.GetHeapVariable<TMPro.TMP_Dropdown.OptionData[]>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            TMPro.TMP_Dropdown.OptionData value = tMProTMP_DropdownOptionDataArray[int__];
-            heap.SetHeapVariable<TMPro.TMP_Dropdown.OptionData>(parameterAddresses[2], value);
+            TMPro.TMP_Dropdown.OptionData[] instance = heap.GetHeapVariable<TMPro.TMP_Dropdown.OptionData[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            TMPro.TMP_Dropdown.OptionData result = instance[index];
+            heap.SetHeapVariable<TMPro.TMP_Dropdown.OptionData>(parameterAddresses[2], result);
         }
         
         /// <summary>
@@ -315,80 +315,80 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            int[] int32Array = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            systemArray.SetValue(object__, int32Array);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
         
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int int2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int int3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            systemArray.SetValue(object__, int__, int2, int3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
         
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int int2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            systemArray.SetValue(object__, int__, int2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
         
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            systemArray.SetValue(object__, int__);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
         
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            long[] int64Array = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            systemArray.SetValue(object__, int64Array);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
         
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            long int_ = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long int2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long int3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            systemArray.SetValue(object__, int_, int2, int3);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
         
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            long int_ = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long int2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            systemArray.SetValue(object__, int_, int2);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
         
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array systemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref object__);
-            long int__ = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            systemArray.SetValue(object__, int__);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
         
         /// <summary>
@@ -398,18 +398,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Set__SystemInt32_TMProTMP_DropdownOptionData__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            TMPro.TMP_Dropdown.OptionData[] tMProTMP_DropdownOptionDataArray = heap.GetHeapVariable<TMPro.TMP_Dropdown.OptionData[]>(parameterAddresses[0]);
-            int int__ = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            TMPro.TMP_Dropdown.OptionData tMProTMP_DropdownOptionDataRef = heap.GetHeapVariable<TMPro.TMP_Dropdown.OptionData>(parameterAddresses[2]);
-            tMProTMP_DropdownOptionDataArray[int__] = tMProTMP_DropdownOptionDataRef;
+            TMPro.TMP_Dropdown.OptionData[] instance = heap.GetHeapVariable<TMPro.TMP_Dropdown.OptionData[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            TMPro.TMP_Dropdown.OptionData value = heap.GetHeapVariable<TMPro.TMP_Dropdown.OptionData>(parameterAddresses[2]);
+            instance[index] = value;
         }
         
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object object__ = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref object__);
-            string value = object__.ToString();
-            heap.SetHeapVariable<string>(parameterAddresses[1], value);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string result = instance.ToString();
+            heap.SetHeapVariable<string>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -419,8 +419,8 @@ namespace VRC.Udon.Wrapper.Modules
         private void __ctor__SystemInt32__TMProTMP_DropdownOptionDataArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             int length = heap.GetHeapVariable<int>(parameterAddresses[0]);
-            TMPro.TMP_Dropdown.OptionData[] value = new TMPro.TMP_Dropdown.OptionData[length];
-            heap.SetHeapVariable<TMPro.TMP_Dropdown.OptionData[]>(parameterAddresses[1], value);
+            TMPro.TMP_Dropdown.OptionData[] result = new TMPro.TMP_Dropdown.OptionData[length];
+            heap.SetHeapVariable<TMPro.TMP_Dropdown.OptionData[]>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -428,8 +428,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], value);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -437,8 +437,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], value);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -446,14 +446,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            bool value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], value);
+            bool result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
         
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable<int>(parameterAddresses[1], value);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -461,8 +461,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            long value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable<long>(parameterAddresses[1], value);
+            long result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable<long>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -470,8 +470,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            int value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable<int>(parameterAddresses[1], value);
+            int result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
         
         /// <summary>
@@ -480,9 +480,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object value = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
-            _filter.ApplyFilter(ref value);
-            heap.SetHeapVariable<object>(parameterAddresses[1], value);
+            object result = heap.GetHeapVariable<System.Array>(parameterAddresses[0]).SyncRoot;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable<object>(parameterAddresses[1], result);
         }
     }
 }
