@@ -166,9 +166,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // A null array in slot 0 throws before the filter runs.
-            Object result = systemArray.Clone();
+            Object result = instance.Clone();
             // The filter can replace the value through the ref, so the result slot gets what the
             // filter leaves, not always the clone itself.
             _filter.ApplyFilter(ref result);
@@ -184,12 +184,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemArray1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
             // A null source or destination throws ArgumentNullException, and the destination is
             // left unchanged.
-            systemArray0.CopyTo(systemArray1, systemInt32);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -198,10 +198,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray0 = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemArray1 = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            var systemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            systemArray0.CopyTo(systemArray1, systemInt64);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -211,13 +211,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemObject0 = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
             // The filter runs on each operand in turn. The second operand is read only after the
             // first has been filtered.
-            _filter.ApplyFilter(ref systemObject0);
-            var systemObject1 = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject1);
-            Boolean result = systemObject0.Equals(systemObject1);
+            _filter.ApplyFilter(ref instance);
+            var obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            Boolean result = instance.Equals(obj);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -227,8 +227,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            IEnumerator result = systemArray.GetEnumerator();
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            IEnumerator result = instance.GetEnumerator();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -238,9 +238,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref systemObject);
-            Int32 result = systemObject.GetHashCode();
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Int32 result = instance.GetHashCode();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -250,10 +250,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // Dimension is the zero-based rank index, not an element index.
-            Int32 result = systemArray.GetLength(systemInt32);
+            Int32 result = instance.GetLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -262,10 +262,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // Same dimension rule as GetLength, with the result widened to Int64.
-            Int64 result = systemArray.GetLongLength(systemInt32);
+            Int64 result = instance.GetLongLength(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -275,9 +275,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Int32 result = systemArray.GetLowerBound(systemInt32);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Int32 result = instance.GetLowerBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -286,10 +286,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref systemObject);
-            var type = systemObject.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], type);
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -297,9 +297,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            Int32 result = systemArray.GetUpperBound(systemInt32);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Int32 result = instance.GetUpperBound(dimension);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -310,9 +310,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var int32s = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
-            var result = systemArray.GetValue(int32s);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
             // Filtered after the read because GetValue returns a boxed object that could be stored
             // in any script slot.
             _filter.ApplyFilter(ref result);
@@ -325,11 +325,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt320 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var systemInt321 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var systemInt322 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var result = systemArray.GetValue(systemInt320, systemInt321, systemInt322);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
@@ -340,10 +340,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt320 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var systemInt321 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var result = systemArray.GetValue(systemInt320, systemInt321);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
@@ -354,9 +354,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var result = systemArray.GetValue(systemInt32);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.GetValue(index);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -367,9 +367,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var int64s = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
-            var result = systemArray.GetValue(int64s);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[1]);
+            var result = instance.GetValue(indices);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -379,11 +379,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt640 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var systemInt641 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var systemInt642 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var result = systemArray.GetValue(systemInt640, systemInt641, systemInt642);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var result = instance.GetValue(index1, index2, index3);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[4], result);
         }
@@ -393,20 +393,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt640 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            var systemInt641 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var result = systemArray.GetValue(systemInt640, systemInt641);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var result = instance.GetValue(index1, index2);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[1]);
             // A long index beyond the array's bounds throws IndexOutOfRangeException.
-            var result = systemArray.GetValue(systemInt64);
+            var result = instance.GetValue(index);
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
@@ -419,9 +419,9 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Get__SystemInt32__UnityEngineGradientAlphaKey(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // A null array in slot 0 throws NullReferenceException before the index is used.
-            var getArray = heap.GetHeapVariable<UnityEngine.GradientAlphaKey[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.GradientAlphaKey[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
-            var result = getArray[index];
+            var result = instance[index];
             heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
@@ -431,8 +431,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            systemArray.Initialize();
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -443,11 +443,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var int32s = heap.GetHeapVariable<Int32[]>(parameterAddresses[2]);
-            systemArray.SetValue(systemObject, int32s);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<Int32[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -456,13 +456,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var systemInt320 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var systemInt321 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var systemInt322 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            systemArray.SetValue(systemObject, systemInt320, systemInt321, systemInt322);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         /// <summary>
@@ -471,46 +471,46 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var systemInt320 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var systemInt321 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            systemArray.SetValue(systemObject, systemInt320, systemInt321);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // The value is filtered before the index is read. A failed store therefore leaves only
             // the filtered object, and the array is unchanged.
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            systemArray.SetValue(systemObject, systemInt32);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The Int64 index array must have Rank entries, which is 1 here; any other length
             // throws ArgumentException.
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var int64s = heap.GetHeapVariable<Int64[]>(parameterAddresses[2]);
-            systemArray.SetValue(systemObject, int64s);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var indices = heap.GetHeapVariable<Int64[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Needs a three-dimensional array, like the Int32 form.
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var systemInt640 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var systemInt641 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            var systemInt642 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            systemArray.SetValue(systemObject, systemInt640, systemInt641, systemInt642);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            var index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         /// <summary>
@@ -518,22 +518,22 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var systemInt640 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            var systemInt641 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            systemArray.SetValue(systemObject, systemInt640, systemInt641);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref systemObject);
-            var systemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref value);
+            var index = heap.GetHeapVariable<long>(parameterAddresses[2]);
             // The long index has the same range as the Int32 form. Values above int range throw.
-            systemArray.SetValue(systemObject, systemInt64);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -543,10 +543,10 @@ namespace VRC.Udon.Wrapper.Modules
         private void __Set__SystemInt32_UnityEngineGradientAlphaKey__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // A null array throws before the store, and the value slot is still read.
-            var setArray = heap.GetHeapVariable<UnityEngine.GradientAlphaKey[]>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<UnityEngine.GradientAlphaKey[]>(parameterAddresses[0]);
             var index = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             var value = heap.GetHeapVariable<UnityEngine.GradientAlphaKey>(parameterAddresses[2]);
-            setArray[index] = value;
+            instance[index] = value;
         }
 
         /// <summary>
@@ -554,9 +554,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemObject = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref systemObject);
-            String result = systemObject.ToString();
+            var instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            String result = instance.ToString();
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -566,25 +566,25 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__UnityEngineGradientAlphaKeyArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemInt32 = heap.GetHeapVariable<int>(parameterAddresses[0]);
+            var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
             // The new array is the only object result here that skips the filter. Its type is
             // fixed by this constructor.
-            UnityEngine.GradientAlphaKey[] result = new UnityEngine.GradientAlphaKey[systemInt32];
+            UnityEngine.GradientAlphaKey[] result = new UnityEngine.GradientAlphaKey[length];
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Boolean result = systemArray.IsFixedSize;
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Boolean result = instance.IsFixedSize;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
             // False for ordinary arrays; their elements can be written through Set and SetValue.
-            Boolean result = systemArray.IsReadOnly;
+            Boolean result = instance.IsReadOnly;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -592,8 +592,8 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // False for ordinary arrays. Callers that share one across threads must lock on
             // SyncRoot.
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Boolean result = systemArray.IsSynchronized;
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Boolean result = instance.IsSynchronized;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -602,8 +602,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Int32 result = systemArray.Length;
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Int32 result = instance.Length;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -613,8 +613,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Int64 result = systemArray.LongLength;
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Int64 result = instance.LongLength;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -623,8 +623,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Int32 result = systemArray.Rank;
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Int32 result = instance.Rank;
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
@@ -634,8 +634,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var systemArray = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            var result = systemArray.SyncRoot;
+            var instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            var result = instance.SyncRoot;
             _filter.ApplyFilter(ref result);
             heap.SetHeapVariable(parameterAddresses[1], result);
         }
