@@ -140,9 +140,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int result))
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int parameterCount))
             {
-                return result;
+                return parameterCount;
             }
 
             // An unknown signature throws rather than returning a default count, so a name that is
@@ -157,9 +157,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out UdonExternDelegate result))
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out UdonExternDelegate functionDelegate))
             {
-                return result;
+                return functionDelegate;
             }
 
             throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
@@ -170,204 +170,204 @@ namespace VRC.Udon.Wrapper.Modules
             // Array.Clone is shallow. The new array holds the same TMP_TextInfo references as the
             // source, so changes made through an element show up in both arrays. The copy is
             // filtered before the script receives it.
-            object _systemObject = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
-            (_filter).ApplyFilter(ref _systemObject);
-            heap.SetHeapVariable(parameterAddresses[1], _systemObject);
+            object result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Clone();
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array _systemArray = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            int _systemInt_1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
             // The destination must have room from the start index onward. A 3-element source fits
             // a 5-element destination at index 2 (2 + 3 = 5), but at index 3 Array.CopyTo throws
             // ArgumentException. A negative index throws ArgumentOutOfRangeException.
-            _instance.CopyTo(_systemArray, _systemInt_1);
+            instance.CopyTo(array, index);
         }
 
         private void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            Array _systemArray = heap.GetHeapVariable<Array>(parameterAddresses[1]);
-            long _systemLong_1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            Array array = heap.GetHeapVariable<Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
             // Same as the int overload. Array rejects a long index that does not fit in an int.
-            _instance.CopyTo(_systemArray, _systemLong_1);
+            instance.CopyTo(array, index);
         }
 
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Both operands are filtered before Equals runs. A null instance throws
             // NullReferenceException here instead of returning false.
-            object _instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            (_filter).ApplyFilter(ref _instance);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            bool _returnValue = _instance.Equals(_systemObject);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            (_filter).ApplyFilter(ref instance);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref obj);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The enumerator reads the live array, so writes made after this call are seen by the
             // enumeration.
-            IEnumerator _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            IEnumerator result = heap.GetHeapVariable<Array>(parameterAddresses[0]).GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            (_filter).ApplyFilter(ref _instance);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            (_filter).ApplyFilter(ref instance);
             // A null instance throws NullReferenceException.
-            int _returnValue = _instance.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // A one-dimensional array has only dimension 0. Any other dimension throws
             // IndexOutOfRangeException.
-            int _returnValue = _instance.GetLength(_systemInt);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long _returnValue = _instance.GetLongLength(_systemInt);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // For arrays created by the constructor below this is always 0, because they are
             // zero-based.
-            int _returnValue = _instance.GetLowerBound(_systemInt);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            (_filter).ApplyFilter(ref _instance);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            (_filter).ApplyFilter(ref instance);
             // Runs on the filtered instance, so the type reported is the type of whatever the
             // filter returned.
-            Type _returnValue = _instance.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // Equals Length - 1. For example, 4 elements gives 3, and an empty array gives -1.
-            int _returnValue = _instance.GetUpperBound(_systemInt);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int[] _systemInt32Array = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
             // The int[] must have one entry per dimension, so a single-dimension array needs
             // exactly one index. Otherwise Array.GetValue throws ArgumentException. The element
             // read is filtered before it reaches the script.
-            object _returnValue = _instance.GetValue(_systemInt32Array);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            object result = instance.GetValue(indices);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt32_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _systemInt32_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int _systemInt32_3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
             // The three-index form needs a rank-3 array. Arrays created here are rank 1, so on
             // them this throws ArgumentException.
-            object _returnValue = _instance.GetValue(_systemInt32_1, _systemInt32_2, _systemInt32_3);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[4], _returnValue);
+            object result = instance.GetValue(index1, index2, index3);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt32_1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int _systemInt32_2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
             // The two-index form needs a rank-2 array. On a rank-1 array it throws
             // ArgumentException.
-            object _returnValue = _instance.GetValue(_systemInt32_1, _systemInt32_2);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[3], _returnValue);
+            object result = instance.GetValue(index1, index2);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // An index outside 0 to Length - 1 throws IndexOutOfRangeException. An empty slot
             // yields null, and null still passes through the filter.
-            object _returnValue = _instance.GetValue(_systemInt);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            object result = instance.GetValue(index);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long[] _systemInt64Array = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object _returnValue = _instance.GetValue(_systemInt64Array);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long _systemInt64_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long _systemInt64_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long _systemInt64_3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object _returnValue = _instance.GetValue(_systemInt64_1, _systemInt64_2, _systemInt64_3);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[4], _returnValue);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long _systemInt64_1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long _systemInt64_2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object _returnValue = _instance.GetValue(_systemInt64_1, _systemInt64_2);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[3], _returnValue);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            long _systemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
             // Array rejects an index outside the int range with ArgumentOutOfRangeException before
             // any bounds check.
-            object _returnValue = _instance.GetValue(_systemInt64);
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            object result = instance.GetValue(index);
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Get__SystemInt32__TMProTMP_TextInfo(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            TMP_TextInfo[] _instance = heap.GetHeapVariable<TMP_TextInfo[]>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            TMP_TextInfo[] instance = heap.GetHeapVariable<TMP_TextInfo[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
             // Plain indexer access. An out-of-range index throws IndexOutOfRangeException, and an
             // unassigned element comes back as null.
-            TMP_TextInfo _returnValue = _instance[_systemInt];
-            heap.SetHeapVariable(parameterAddresses[2], _returnValue);
+            TMP_TextInfo result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -380,106 +380,106 @@ namespace VRC.Udon.Wrapper.Modules
 
         private void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            int[] _systemInt32Array = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
             // The stored object must be assignable to TMP_TextInfo, or Array.SetValue throws
             // InvalidCastException. Null is accepted and clears the slot.
-            _instance.SetValue(_systemObject, _systemInt32Array);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            int _systemInt32_1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int _systemInt32_2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int _systemInt32_3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
             // Needs a rank-3 array. On arrays from the constructor below this throws
             // ArgumentException.
-            _instance.SetValue(_systemObject, _systemInt32_1, _systemInt32_2, _systemInt32_3);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            int _systemInt32_1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int _systemInt32_2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            _instance.SetValue(_systemObject, _systemInt32_1, _systemInt32_2);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
             // An index outside 0 to Length - 1 throws IndexOutOfRangeException. A value of the
             // wrong type throws InvalidCastException.
-            _instance.SetValue(_systemObject, _systemInt);
+            instance.SetValue(value, index);
         }
 
         private void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            long[] _systemInt64Array = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            _instance.SetValue(_systemObject, _systemInt64Array);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            long _systemInt64_1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long _systemInt64_2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long _systemInt64_3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            _instance.SetValue(_systemObject, _systemInt64_1, _systemInt64_2, _systemInt64_3);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            long _systemInt64_1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long _systemInt64_2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            _instance.SetValue(_systemObject, _systemInt64_1, _systemInt64_2);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            Array _instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
-            object _systemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            (_filter).ApplyFilter(ref _systemObject);
-            long _systemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            _instance.SetValue(_systemObject, _systemInt64);
+            Array instance = heap.GetHeapVariable<Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            (_filter).ApplyFilter(ref value);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private void __Set__SystemInt32_TMProTMP_TextInfo__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            TMP_TextInfo[] _instance = heap.GetHeapVariable<TMP_TextInfo[]>(parameterAddresses[0]);
-            int _systemInt = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            TMP_TextInfo _value = heap.GetHeapVariable<TMP_TextInfo>(parameterAddresses[2]);
+            TMP_TextInfo[] instance = heap.GetHeapVariable<TMP_TextInfo[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            TMP_TextInfo value = heap.GetHeapVariable<TMP_TextInfo>(parameterAddresses[2]);
             // Typed write through the array indexer. The out-of-range rule is the same as for Get,
             // and null clears the slot.
-            _instance[_systemInt] = _value;
+            instance[index] = value;
         }
 
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object _instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            (_filter).ApplyFilter(ref _instance);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            (_filter).ApplyFilter(ref instance);
             // A null instance throws NullReferenceException. For an array the result is the type
             // name, not the contents.
-            string _returnValue = _instance.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            string result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __ctor__SystemInt32__TMProTMP_TextInfoArray(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -487,59 +487,59 @@ namespace VRC.Udon.Wrapper.Modules
             // Slot 0 is the length, since there is no instance. All elements start null. A
             // negative length throws OverflowException. Zero gives an empty array, whose
             // GetUpperBound is -1.
-            TMP_TextInfo[] _returnValue = new TMP_TextInfo[heap.GetHeapVariable<int>(parameterAddresses[0])];
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            TMP_TextInfo[] result = new TMP_TextInfo[heap.GetHeapVariable<int>(parameterAddresses[0])];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Always true for arrays, because their length cannot change after creation.
-            bool _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            bool result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Always false for arrays, so SetValue and Set are not blocked by this flag.
-            bool _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            bool result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Always false for arrays. Callers that share an array must lock SyncRoot themselves.
-            bool _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            bool result = heap.GetHeapVariable<Array>(parameterAddresses[0]).IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Equals the length given to the constructor, for example 4 for new TMP_TextInfo[4].
-            int _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).Length;
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            int result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Same count as Length, widened to long.
-            long _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            long result = heap.GetHeapVariable<Array>(parameterAddresses[0]).LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Always 1 for arrays created by the constructor here.
-            int _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).Rank;
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            int result = heap.GetHeapVariable<Array>(parameterAddresses[0]).Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // For arrays, SyncRoot is the array itself, so the script receives the same reference
             // it passed in, after filtering.
-            object _returnValue = heap.GetHeapVariable<Array>(parameterAddresses[0]).SyncRoot;
-            (_filter).ApplyFilter(ref _returnValue);
-            heap.SetHeapVariable(parameterAddresses[1], _returnValue);
+            object result = heap.GetHeapVariable<Array>(parameterAddresses[0]).SyncRoot;
+            (_filter).ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }
