@@ -71,8 +71,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__SYRINORBaseInputManagerArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            InputManager[] __interested_arrayOfTypeFromSystemArray = new InputManager[heap.GetHeapVariable<int>(parameterAddresses[0])];
-            heap.SetHeapVariable(parameterAddresses[1], __interested_arrayOfTypeFromSystemArray);
+            InputManager[] result = new InputManager[heap.GetHeapVariable<int>(parameterAddresses[0])];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -82,10 +82,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Set__SystemInt32_SYRINORBaseInputManager__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.InputManager[] __0___instance = heap.GetHeapVariable<VRC.SDKBase.InputManager[]>(parameterAddresses[0]);
-            int __1_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            VRC.SDKBase.InputManager __2_value__SYRINORBaseInputManager = heap.GetHeapVariable<VRC.SDKBase.InputManager>(parameterAddresses[2]);
-            __0___instance[__1_index__SystemInt32] = __2_value__SYRINORBaseInputManager;
+            VRC.SDKBase.InputManager[] instance = heap.GetHeapVariable<VRC.SDKBase.InputManager[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            VRC.SDKBase.InputManager value = heap.GetHeapVariable<VRC.SDKBase.InputManager>(parameterAddresses[2]);
+            instance[index] = value;
         }
 
         /// <summary>
@@ -94,10 +94,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Get__SystemInt32__SYRINORBaseInputManager(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            VRC.SDKBase.InputManager[] __0___instance = heap.GetHeapVariable<VRC.SDKBase.InputManager[]>(parameterAddresses[0]);
-            int __1_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            VRC.SDKBase.InputManager __0_returnValue = __0___instance[__1_index__SystemInt32];
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            VRC.SDKBase.InputManager[] instance = heap.GetHeapVariable<VRC.SDKBase.InputManager[]>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            VRC.SDKBase.InputManager result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -108,18 +108,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt32Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int[] __1_indices__SystemInt32Array = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
-            object __0_returnValue = __0___instance.GetValue(__1_indices__SystemInt32Array);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private static void __GetValue__SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            object __0_returnValue = __0___instance.GetValue(__1_index__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -128,21 +128,21 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_index1__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __2_index2__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            object __0_returnValue = __0___instance.GetValue(__1_index1__SystemInt32, __2_index2__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[3], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private static void __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_index1__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __2_index2__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int __3_index3__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            object __0_returnValue = __0___instance.GetValue(__1_index1__SystemInt32, __2_index2__SystemInt32, __3_index3__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[4], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -152,37 +152,37 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetValue__SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long __1_index__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            object __0_returnValue = __0___instance.GetValue(__1_index__SystemInt64);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            object result = instance.GetValue(index);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private static void __GetValue__SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long __1_index1__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long __2_index2__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            object __0_returnValue = __0___instance.GetValue(__1_index1__SystemInt64, __2_index2__SystemInt64);
-            heap.SetHeapVariable(parameterAddresses[3], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            object result = instance.GetValue(index1, index2);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         private static void __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long __1_index1__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[1]);
-            long __2_index2__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long __3_index3__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            object __0_returnValue = __0___instance.GetValue(__1_index1__SystemInt64, __2_index2__SystemInt64, __3_index3__SystemInt64);
-            heap.SetHeapVariable(parameterAddresses[4], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[1]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            object result = instance.GetValue(index1, index2, index3);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         private static void __GetValue__SystemInt64Array__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long[] __1_indices__SystemInt64Array = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
-            object __0_returnValue = __0___instance.GetValue(__1_indices__SystemInt64Array);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[1]);
+            object result = instance.GetValue(indices);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -193,10 +193,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __SetValue__SystemObject_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            int __2_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_index__SystemInt32);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         /// <summary>
@@ -205,64 +205,64 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            int __2_index1__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int __3_index2__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt32, __3_index2__SystemInt32);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private static void __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            int __2_index1__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            int __3_index2__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            int __4_index3__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[4]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt32, __3_index2__SystemInt32, __4_index3__SystemInt32);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            int index1 = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            int index2 = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            int index3 = heap.GetHeapVariable<int>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private static void __SetValue__SystemObject_SystemInt32Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            int[] __2_indices__SystemInt32Array = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_indices__SystemInt32Array);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            int[] indices = heap.GetHeapVariable<int[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         private static void __SetValue__SystemObject_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            long __2_index__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_index__SystemInt64);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.SetValue(value, index);
         }
 
         private static void __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            long __2_index1__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long __3_index2__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt64, __3_index2__SystemInt64);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            instance.SetValue(value, index1, index2);
         }
 
         private static void __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            long __2_index1__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            long __3_index2__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[3]);
-            long __4_index3__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[4]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_index1__SystemInt64, __3_index2__SystemInt64, __4_index3__SystemInt64);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            long index1 = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            long index2 = heap.GetHeapVariable<long>(parameterAddresses[3]);
+            long index3 = heap.GetHeapVariable<long>(parameterAddresses[4]);
+            instance.SetValue(value, index1, index2, index3);
         }
 
         private static void __SetValue__SystemObject_SystemInt64Array__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __1_value__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            long[] __2_indices__SystemInt64Array = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
-            __0___instance.SetValue(__1_value__SystemObject, __2_indices__SystemInt64Array);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object value = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            long[] indices = heap.GetHeapVariable<long[]>(parameterAddresses[2]);
+            instance.SetValue(value, indices);
         }
 
         /// <summary>
@@ -271,38 +271,38 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetLongLength__SystemInt32__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            long __0_returnValue = __0___instance.GetLongLength(__1_dimension__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            long result = instance.GetLongLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private static void __get_SyncRoot__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __0_returnValue = __0___instance.SyncRoot;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object result = instance.SyncRoot;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private static void __get_IsReadOnly__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            bool __0_returnValue = __0___instance.IsReadOnly;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            bool result = instance.IsReadOnly;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private static void __get_IsFixedSize__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            bool __0_returnValue = __0___instance.IsFixedSize;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            bool result = instance.IsFixedSize;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private static void __get_IsSynchronized__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            bool __0_returnValue = __0___instance.IsSynchronized;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            bool result = instance.IsSynchronized;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -312,9 +312,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Clone__SystemObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            object __0_returnValue = __0___instance.Clone();
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            object result = instance.Clone();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -324,18 +324,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __CopyTo__SystemArray_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array __1_array__SystemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            int __2_index__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __0___instance.CopyTo(__1_array__SystemArray, __2_index__SystemInt32);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            int index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         private static void __CopyTo__SystemArray_SystemInt64__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Array __1_array__SystemArray = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
-            long __2_index__SystemInt64 = heap.GetHeapVariable<long>(parameterAddresses[2]);
-            __0___instance.CopyTo(__1_array__SystemArray, __2_index__SystemInt64);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Array array = heap.GetHeapVariable<System.Array>(parameterAddresses[1]);
+            long index = heap.GetHeapVariable<long>(parameterAddresses[2]);
+            instance.CopyTo(array, index);
         }
 
         /// <summary>
@@ -344,16 +344,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetEnumerator__SystemCollectionsIEnumerator(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            System.Collections.IEnumerator __0_returnValue = __0___instance.GetEnumerator();
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            System.Collections.IEnumerator result = instance.GetEnumerator();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private static void __get_LongLength__SystemInt64(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            long __0_returnValue = __0___instance.LongLength;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            long result = instance.LongLength;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -363,8 +363,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Initialize__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            __0___instance.Initialize();
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            instance.Initialize();
         }
 
         /// <summary>
@@ -373,24 +373,24 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __get_Length__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __0_returnValue = __0___instance.Length;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int result = instance.Length;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private static void __GetLength__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __0_returnValue = __0___instance.GetLength(__1_dimension__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLength(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private static void __get_Rank__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __0_returnValue = __0___instance.Rank;
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int result = instance.Rank;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -398,18 +398,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetUpperBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __0_returnValue = __0___instance.GetUpperBound(__1_dimension__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetUpperBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private static void __GetLowerBound__SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            System.Array __0___instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
-            int __1_dimension__SystemInt32 = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            int __0_returnValue = __0___instance.GetLowerBound(__1_dimension__SystemInt32);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            System.Array instance = heap.GetHeapVariable<System.Array>(parameterAddresses[0]);
+            int dimension = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            int result = instance.GetLowerBound(dimension);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -420,17 +420,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            object __1_obj__SystemObject = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            bool __0_returnValue = __0___instance.Equals(__1_obj__SystemObject);
-            heap.SetHeapVariable(parameterAddresses[2], __0_returnValue);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            object obj = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            bool result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         private static void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            int __0_returnValue = __0___instance.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -439,16 +439,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private static void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            System.Type __0_returnValue = __0___instance.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            System.Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private static void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object __0___instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            string __0_returnValue = __0___instance.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], __0_returnValue);
+            object instance = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            string result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
     }
 }
