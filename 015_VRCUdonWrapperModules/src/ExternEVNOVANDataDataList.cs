@@ -140,7 +140,7 @@ namespace VRC.Udon.Wrapper.Modules
         /// A caller never receives a count for a function that has no handler.
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
-            => _parameterCounts.Value.TryGetValue(externFunctionSignature, out var result) ? result :
+            => _parameterCounts.Value.TryGetValue(externFunctionSignature, out var parameterCount) ? parameterCount :
                 throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
 
         /// <summary>
@@ -148,19 +148,18 @@ namespace VRC.Udon.Wrapper.Modules
         /// both lookups fail the same way on the same input.
         /// </summary>
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
-            => _functionDelegates.Value.TryGetValue(externFunctionSignature, out var result) ? result : 
+            => _functionDelegates.Value.TryGetValue(externFunctionSignature, out var functionDelegate) ? functionDelegate : 
                 throw new NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
 
         /// <summary>
         /// This has two slots and no result slot. Slot 0 is the list that grows and slot 1 is the
-        /// list whose items are appended. The local names start at __0__ here even though slot 0 is
-        /// the instance.
+        /// list whose items are appended.
         /// </summary>
         private void __AddRange__EVNOVANDataDataList__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __0__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __1__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[1]);
-            __0__intnlparam.AddRange(__1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var list = heap.GetHeapVariable<DataList>(parameterAddresses[1]);
+            instance.AddRange(list);
         }
 
         /// <summary>
@@ -169,9 +168,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Add__EVNOVANDataDataToken__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __0__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __1__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            __0__intnlparam.Add(__1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            instance.Add(value);
         }
 
         /// <summary>
@@ -181,12 +180,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __BinarySearch__SystemInt32_SystemInt32_EVNOVANDataDataToken__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __2__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[3]);
-            var __returnValue = __instance__intnlparam.BinarySearch(__0__intnlparam, __1__intnlparam, __2__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[4], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var token = heap.GetHeapVariable<DataToken>(parameterAddresses[3]);
+            var result = instance.BinarySearch(index, count, token);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -195,10 +194,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __BinarySearch__EVNOVANDataDataToken__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.BinarySearch(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var token = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var result = instance.BinarySearch(token);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -206,8 +205,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Clear__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            __instance__intnlparam.Clear();
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            instance.Clear();
         }
 
         /// <summary>
@@ -215,10 +214,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Contains__EVNOVANDataDataToken__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.Contains(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var result = instance.Contains(value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -227,9 +226,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __DeepClone__EVNOVANDataDataList(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __returnValue = __instance__intnlparam.DeepClone();
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var result = instance.DeepClone();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -240,15 +239,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparamIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __instance__intnlparamIn);
-            var __instance__intnlparam = __instance__intnlparamIn;
-            var __0__intnlparamIn = heap.GetHeapVariable<object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref __0__intnlparamIn);
-            var __0__intnlparam = __0__intnlparamIn;
+            var instanceIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instanceIn);
+            var instance = instanceIn;
+            var objIn = heap.GetHeapVariable<object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref objIn);
+            var obj = objIn;
             // This runs on the filtered values, not on the raw heap values read above.
-            var __returnValue = __instance__intnlparam.Equals(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -257,11 +256,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparamIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __instance__intnlparamIn);
-            var __instance__intnlparam = __instance__intnlparamIn;
-            var __returnValue = __instance__intnlparam.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instanceIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instanceIn);
+            var instance = instanceIn;
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -270,11 +269,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetRange__SystemInt32_SystemInt32__EVNOVANDataDataList(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __returnValue = __instance__intnlparam.GetRange(__0__intnlparam, __1__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.GetRange(index, count);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -283,11 +282,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparamIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __instance__intnlparamIn);
-            var __instance__intnlparam = __instance__intnlparamIn;
-            var __returnValue = __instance__intnlparam.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instanceIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instanceIn);
+            var instance = instanceIn;
+            var result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -296,12 +295,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __IndexOf__EVNOVANDataDataToken_SystemInt32_SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __2__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var __returnValue = __instance__intnlparam.IndexOf(__0__intnlparam, __1__intnlparam, __2__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[4], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var item = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var result = instance.IndexOf(item, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -310,11 +309,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __IndexOf__EVNOVANDataDataToken_SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __returnValue = __instance__intnlparam.IndexOf(__0__intnlparam, __1__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var item = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.IndexOf(item, index);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -322,10 +321,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __IndexOf__EVNOVANDataDataToken__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.IndexOf(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var result = instance.IndexOf(value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -334,10 +333,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __InsertRange__SystemInt32_EVNOVANDataDataList__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[2]);
-            __instance__intnlparam.InsertRange(__0__intnlparam, __1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var input = heap.GetHeapVariable<DataList>(parameterAddresses[2]);
+            instance.InsertRange(index, input);
         }
 
         /// <summary>
@@ -345,10 +344,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Insert__SystemInt32_EVNOVANDataDataToken__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[2]);
-            __instance__intnlparam.Insert(__0__intnlparam, __1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[2]);
+            instance.Insert(index, value);
         }
 
         /// <summary>
@@ -357,12 +356,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __LastIndexOf__EVNOVANDataDataToken_SystemInt32_SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __2__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[3]);
-            var __returnValue = __instance__intnlparam.LastIndexOf(__0__intnlparam, __1__intnlparam, __2__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[4], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var item = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[3]);
+            var result = instance.LastIndexOf(item, index, count);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -370,11 +369,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __LastIndexOf__EVNOVANDataDataToken_SystemInt32__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            var __returnValue = __instance__intnlparam.LastIndexOf(__0__intnlparam, __1__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var item = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            var result = instance.LastIndexOf(item, index);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -382,10 +381,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __LastIndexOf__EVNOVANDataDataToken__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.LastIndexOf(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var item = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var result = instance.LastIndexOf(item);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -394,10 +393,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __RemoveAll__EVNOVANDataDataToken__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.RemoveAll(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var result = instance.RemoveAll(value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -405,9 +404,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __RemoveAt__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            __instance__intnlparam.RemoveAt(__0__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            instance.RemoveAt(index);
         }
 
         /// <summary>
@@ -415,10 +414,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __RemoveRange__SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __instance__intnlparam.RemoveRange(__0__intnlparam, __1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.RemoveRange(index, count);
         }
 
         /// <summary>
@@ -426,10 +425,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Remove__EVNOVANDataDataToken__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.Remove(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[1]);
+            var result = instance.Remove(value);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -437,10 +436,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Reverse__SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __instance__intnlparam.Reverse(__0__intnlparam, __1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.Reverse(index, count);
         }
 
         /// <summary>
@@ -448,8 +447,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Reverse__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            __instance__intnlparam.Reverse();
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            instance.Reverse();
         }
 
         /// <summary>
@@ -458,11 +457,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __SetValue__SystemInt32_EVNOVANDataDataToken__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[2]);
-            var __returnValue = __instance__intnlparam.SetValue(__0__intnlparam, __1__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[2]);
+            var result = instance.SetValue(index, value);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -470,9 +469,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ShallowClone__EVNOVANDataDataList(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __returnValue = __instance__intnlparam.ShallowClone();
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var result = instance.ShallowClone();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -480,10 +479,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Sort__SystemInt32_SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[2]);
-            __instance__intnlparam.Sort(__0__intnlparam, __1__intnlparam);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<int>(parameterAddresses[2]);
+            instance.Sort(index, count);
         }
 
         /// <summary>
@@ -491,8 +490,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Sort__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            __instance__intnlparam.Sort();
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            instance.Sort();
         }
 
         /// <summary>
@@ -500,9 +499,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToArray__EVNOVANDataDataTokenArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __returnValue = __instance__intnlparam.ToArray();
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var result = instance.ToArray();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -511,17 +510,17 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparamIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref __instance__intnlparamIn);
-            var __instance__intnlparam = __instance__intnlparamIn;
-            var __returnValue = __instance__intnlparam.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instanceIn = heap.GetHeapVariable<object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instanceIn);
+            var instance = instanceIn;
+            var result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __TrimExcess__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            __instance__intnlparam.TrimExcess();
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            instance.TrimExcess();
         }
 
         /// <summary>
@@ -530,11 +529,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __TryGetValue__SystemInt32_EVNOVANDataDataTokenRef__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam.TryGetValue(__0__intnlparam, out DataToken  __1__param);
-            heap.SetHeapVariable(parameterAddresses[2], __1__param);
-            heap.SetHeapVariable(parameterAddresses[3], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance.TryGetValue(index, out DataToken  value);
+            heap.SetHeapVariable(parameterAddresses[2], value);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -543,12 +542,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __TryGetValue__SystemInt32_EVNOVANDataTokenType_EVNOVANDataDataTokenRef__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<TokenType>(parameterAddresses[2]);
-            var __returnValue = __instance__intnlparam.TryGetValue(__0__intnlparam, __1__intnlparam, out DataToken  __2__param);
-            heap.SetHeapVariable(parameterAddresses[3], __2__param);
-            heap.SetHeapVariable(parameterAddresses[4], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var type = heap.GetHeapVariable<TokenType>(parameterAddresses[2]);
+            var result = instance.TryGetValue(index, type, out DataToken  value);
+            heap.SetHeapVariable(parameterAddresses[3], value);
+            heap.SetHeapVariable(parameterAddresses[4], result);
         }
 
         /// <summary>
@@ -557,9 +556,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__EVNOVANDataDataTokenArray__EVNOVANDataDataList(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __0__intnlparam = heap.GetHeapVariable<DataToken[]>(parameterAddresses[0]);
-            var __returnValue = new DataList(__0__intnlparam);
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var array = heap.GetHeapVariable<DataToken[]>(parameterAddresses[0]);
+            var result = new DataList(array);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -567,8 +566,8 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor____EVNOVANDataDataList(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __returnValue = new DataList();
-            heap.SetHeapVariable(parameterAddresses[0], __returnValue);
+            var result = new DataList();
+            heap.SetHeapVariable(parameterAddresses[0], result);
         }
 
         /// <summary>
@@ -576,9 +575,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Capacity__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __returnValue = __instance__intnlparam.Capacity;
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var result = instance.Capacity;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -586,9 +585,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Count__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __returnValue = __instance__intnlparam.Count;
-            heap.SetHeapVariable(parameterAddresses[1], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var result = instance.Count;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -597,10 +596,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Item__SystemInt32__EVNOVANDataDataToken(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __returnValue = __instance__intnlparam[__0__intnlparam];
-            heap.SetHeapVariable(parameterAddresses[2], __returnValue);
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var result = instance[index];
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -608,9 +607,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_Capacity__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            __instance__intnlparam.Capacity = __0__intnlparam;
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            instance.Capacity = value;
         }
 
         /// <summary>
@@ -619,10 +618,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_Item__SystemInt32_EVNOVANDataDataToken__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __instance__intnlparam = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
-            var __0__intnlparam = heap.GetHeapVariable<int>(parameterAddresses[1]);
-            var __1__intnlparam = heap.GetHeapVariable<DataToken>(parameterAddresses[2]);
-            __instance__intnlparam[__0__intnlparam] = __1__intnlparam;
+            var instance = heap.GetHeapVariable<DataList>(parameterAddresses[0]);
+            var index = heap.GetHeapVariable<int>(parameterAddresses[1]);
+            var value = heap.GetHeapVariable<DataToken>(parameterAddresses[2]);
+            instance[index] = value;
         }
     }
 }
