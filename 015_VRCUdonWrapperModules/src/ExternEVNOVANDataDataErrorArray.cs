@@ -46,94 +46,94 @@ namespace VRC.Udon.Wrapper.Modules
             // Dictionary.Add throw inside the factory on that first lookup, not here.
             _parameterCounts = new Lazy<Dictionary<string, int>>(() =>
             {
-                var ___result = new Dictionary<string, int>();
-                ___result.Add("__Clone__SystemObject", 2);
-                ___result.Add("__CopyTo__SystemArray_SystemInt32__SystemVoid", 3);
-                ___result.Add("__CopyTo__SystemArray_SystemInt64__SystemVoid", 3);
-                ___result.Add("__Equals__SystemObject__SystemBoolean", 3);
-                ___result.Add("__GetEnumerator__SystemCollectionsIEnumerator", 2);
-                ___result.Add("__GetHashCode__SystemInt32", 2);
-                ___result.Add("__GetLength__SystemInt32__SystemInt32", 3);
-                ___result.Add("__GetLongLength__SystemInt32__SystemInt64", 3);
-                ___result.Add("__GetLowerBound__SystemInt32__SystemInt32", 3);
-                ___result.Add("__GetType__SystemType", 2);
-                ___result.Add("__GetUpperBound__SystemInt32__SystemInt32", 3);
-                ___result.Add("__GetValue__SystemInt32Array__SystemObject", 3);
-                ___result.Add("__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", 5);
-                ___result.Add("__GetValue__SystemInt32_SystemInt32__SystemObject", 4);
-                ___result.Add("__GetValue__SystemInt32__SystemObject", 3);
-                ___result.Add("__GetValue__SystemInt64Array__SystemObject", 3);
-                ___result.Add("__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", 5);
-                ___result.Add("__GetValue__SystemInt64_SystemInt64__SystemObject", 4);
-                ___result.Add("__GetValue__SystemInt64__SystemObject", 3);
-                ___result.Add("__Get__SystemInt32__EVNOVANDataDataError", 3);
+                var parameterCounts = new Dictionary<string, int>();
+                parameterCounts.Add("__Clone__SystemObject", 2);
+                parameterCounts.Add("__CopyTo__SystemArray_SystemInt32__SystemVoid", 3);
+                parameterCounts.Add("__CopyTo__SystemArray_SystemInt64__SystemVoid", 3);
+                parameterCounts.Add("__Equals__SystemObject__SystemBoolean", 3);
+                parameterCounts.Add("__GetEnumerator__SystemCollectionsIEnumerator", 2);
+                parameterCounts.Add("__GetHashCode__SystemInt32", 2);
+                parameterCounts.Add("__GetLength__SystemInt32__SystemInt32", 3);
+                parameterCounts.Add("__GetLongLength__SystemInt32__SystemInt64", 3);
+                parameterCounts.Add("__GetLowerBound__SystemInt32__SystemInt32", 3);
+                parameterCounts.Add("__GetType__SystemType", 2);
+                parameterCounts.Add("__GetUpperBound__SystemInt32__SystemInt32", 3);
+                parameterCounts.Add("__GetValue__SystemInt32Array__SystemObject", 3);
+                parameterCounts.Add("__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", 5);
+                parameterCounts.Add("__GetValue__SystemInt32_SystemInt32__SystemObject", 4);
+                parameterCounts.Add("__GetValue__SystemInt32__SystemObject", 3);
+                parameterCounts.Add("__GetValue__SystemInt64Array__SystemObject", 3);
+                parameterCounts.Add("__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", 5);
+                parameterCounts.Add("__GetValue__SystemInt64_SystemInt64__SystemObject", 4);
+                parameterCounts.Add("__GetValue__SystemInt64__SystemObject", 3);
+                parameterCounts.Add("__Get__SystemInt32__EVNOVANDataDataError", 3);
                 // Initialize reads only its instance and writes nothing, hence a count of 1.
-                ___result.Add("__Initialize__SystemVoid", 1);
-                ___result.Add("__SetValue__SystemObject_SystemInt32Array__SystemVoid", 3);
-                ___result.Add("__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", 5);
-                ___result.Add("__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", 4);
-                ___result.Add("__SetValue__SystemObject_SystemInt32__SystemVoid", 3);
-                ___result.Add("__SetValue__SystemObject_SystemInt64Array__SystemVoid", 3);
-                ___result.Add("__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", 5);
-                ___result.Add("__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", 4);
-                ___result.Add("__SetValue__SystemObject_SystemInt64__SystemVoid", 3);
-                ___result.Add("__Set__SystemInt32_EVNOVANDataDataError__SystemVoid", 3);
-                ___result.Add("__ToString__SystemString", 2);
+                parameterCounts.Add("__Initialize__SystemVoid", 1);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt32Array__SystemVoid", 3);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", 5);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", 4);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt32__SystemVoid", 3);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt64Array__SystemVoid", 3);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", 5);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", 4);
+                parameterCounts.Add("__SetValue__SystemObject_SystemInt64__SystemVoid", 3);
+                parameterCounts.Add("__Set__SystemInt32_EVNOVANDataDataError__SystemVoid", 3);
+                parameterCounts.Add("__ToString__SystemString", 2);
                 // The constructor has no instance: slot 0 is the length and slot 1 receives the
                 // new array.
-                ___result.Add("__ctor__SystemInt32__EVNOVANDataDataErrorArray", 2);
-                ___result.Add("__get_IsFixedSize__SystemBoolean", 2);
-                ___result.Add("__get_IsReadOnly__SystemBoolean", 2);
-                ___result.Add("__get_IsSynchronized__SystemBoolean", 2);
-                ___result.Add("__get_Length__SystemInt32", 2);
-                ___result.Add("__get_LongLength__SystemInt64", 2);
-                ___result.Add("__get_Rank__SystemInt32", 2);
-                ___result.Add("__get_SyncRoot__SystemObject", 2);
-                return ___result;
+                parameterCounts.Add("__ctor__SystemInt32__EVNOVANDataDataErrorArray", 2);
+                parameterCounts.Add("__get_IsFixedSize__SystemBoolean", 2);
+                parameterCounts.Add("__get_IsReadOnly__SystemBoolean", 2);
+                parameterCounts.Add("__get_IsSynchronized__SystemBoolean", 2);
+                parameterCounts.Add("__get_Length__SystemInt32", 2);
+                parameterCounts.Add("__get_LongLength__SystemInt64", 2);
+                parameterCounts.Add("__get_Rank__SystemInt32", 2);
+                parameterCounts.Add("__get_SyncRoot__SystemObject", 2);
+                return parameterCounts;
             });
             _functionDelegates = new Lazy<Dictionary<string, UdonExternDelegate>>(() =>
             {
-                var ___result = new Dictionary<string, UdonExternDelegate>();
-                ___result.Add("__Clone__SystemObject", __Clone__SystemObject);
-                ___result.Add("__CopyTo__SystemArray_SystemInt32__SystemVoid", __CopyTo__SystemArray_SystemInt32__SystemVoid);
-                ___result.Add("__CopyTo__SystemArray_SystemInt64__SystemVoid", __CopyTo__SystemArray_SystemInt64__SystemVoid);
-                ___result.Add("__Equals__SystemObject__SystemBoolean", __Equals__SystemObject__SystemBoolean);
-                ___result.Add("__GetEnumerator__SystemCollectionsIEnumerator", __GetEnumerator__SystemCollectionsIEnumerator);
-                ___result.Add("__GetHashCode__SystemInt32", __GetHashCode__SystemInt32);
-                ___result.Add("__GetLength__SystemInt32__SystemInt32", __GetLength__SystemInt32__SystemInt32);
-                ___result.Add("__GetLongLength__SystemInt32__SystemInt64", __GetLongLength__SystemInt32__SystemInt64);
-                ___result.Add("__GetLowerBound__SystemInt32__SystemInt32", __GetLowerBound__SystemInt32__SystemInt32);
-                ___result.Add("__GetType__SystemType", __GetType__SystemType);
-                ___result.Add("__GetUpperBound__SystemInt32__SystemInt32", __GetUpperBound__SystemInt32__SystemInt32);
-                ___result.Add("__GetValue__SystemInt32Array__SystemObject", __GetValue__SystemInt32Array__SystemObject);
-                ___result.Add("__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject);
-                ___result.Add("__GetValue__SystemInt32_SystemInt32__SystemObject", __GetValue__SystemInt32_SystemInt32__SystemObject);
-                ___result.Add("__GetValue__SystemInt32__SystemObject", __GetValue__SystemInt32__SystemObject);
-                ___result.Add("__GetValue__SystemInt64Array__SystemObject", __GetValue__SystemInt64Array__SystemObject);
-                ___result.Add("__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject);
-                ___result.Add("__GetValue__SystemInt64_SystemInt64__SystemObject", __GetValue__SystemInt64_SystemInt64__SystemObject);
-                ___result.Add("__GetValue__SystemInt64__SystemObject", __GetValue__SystemInt64__SystemObject);
-                ___result.Add("__Get__SystemInt32__EVNOVANDataDataError", __Get__SystemInt32__EVNOVANDataDataError);
-                ___result.Add("__Initialize__SystemVoid", __Initialize__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt32Array__SystemVoid", __SetValue__SystemObject_SystemInt32Array__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt32__SystemVoid", __SetValue__SystemObject_SystemInt32__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt64Array__SystemVoid", __SetValue__SystemObject_SystemInt64Array__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid);
-                ___result.Add("__SetValue__SystemObject_SystemInt64__SystemVoid", __SetValue__SystemObject_SystemInt64__SystemVoid);
-                ___result.Add("__Set__SystemInt32_EVNOVANDataDataError__SystemVoid", __Set__SystemInt32_EVNOVANDataDataError__SystemVoid);
-                ___result.Add("__ToString__SystemString", __ToString__SystemString);
-                ___result.Add("__ctor__SystemInt32__EVNOVANDataDataErrorArray", __ctor__SystemInt32__EVNOVANDataDataErrorArray);
-                ___result.Add("__get_IsFixedSize__SystemBoolean", __get_IsFixedSize__SystemBoolean);
-                ___result.Add("__get_IsReadOnly__SystemBoolean", __get_IsReadOnly__SystemBoolean);
-                ___result.Add("__get_IsSynchronized__SystemBoolean", __get_IsSynchronized__SystemBoolean);
-                ___result.Add("__get_Length__SystemInt32", __get_Length__SystemInt32);
-                ___result.Add("__get_LongLength__SystemInt64", __get_LongLength__SystemInt64);
-                ___result.Add("__get_Rank__SystemInt32", __get_Rank__SystemInt32);
-                ___result.Add("__get_SyncRoot__SystemObject", __get_SyncRoot__SystemObject);
-                return ___result;
+                var functionDelegates = new Dictionary<string, UdonExternDelegate>();
+                functionDelegates.Add("__Clone__SystemObject", __Clone__SystemObject);
+                functionDelegates.Add("__CopyTo__SystemArray_SystemInt32__SystemVoid", __CopyTo__SystemArray_SystemInt32__SystemVoid);
+                functionDelegates.Add("__CopyTo__SystemArray_SystemInt64__SystemVoid", __CopyTo__SystemArray_SystemInt64__SystemVoid);
+                functionDelegates.Add("__Equals__SystemObject__SystemBoolean", __Equals__SystemObject__SystemBoolean);
+                functionDelegates.Add("__GetEnumerator__SystemCollectionsIEnumerator", __GetEnumerator__SystemCollectionsIEnumerator);
+                functionDelegates.Add("__GetHashCode__SystemInt32", __GetHashCode__SystemInt32);
+                functionDelegates.Add("__GetLength__SystemInt32__SystemInt32", __GetLength__SystemInt32__SystemInt32);
+                functionDelegates.Add("__GetLongLength__SystemInt32__SystemInt64", __GetLongLength__SystemInt32__SystemInt64);
+                functionDelegates.Add("__GetLowerBound__SystemInt32__SystemInt32", __GetLowerBound__SystemInt32__SystemInt32);
+                functionDelegates.Add("__GetType__SystemType", __GetType__SystemType);
+                functionDelegates.Add("__GetUpperBound__SystemInt32__SystemInt32", __GetUpperBound__SystemInt32__SystemInt32);
+                functionDelegates.Add("__GetValue__SystemInt32Array__SystemObject", __GetValue__SystemInt32Array__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject", __GetValue__SystemInt32_SystemInt32_SystemInt32__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt32_SystemInt32__SystemObject", __GetValue__SystemInt32_SystemInt32__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt32__SystemObject", __GetValue__SystemInt32__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt64Array__SystemObject", __GetValue__SystemInt64Array__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject", __GetValue__SystemInt64_SystemInt64_SystemInt64__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt64_SystemInt64__SystemObject", __GetValue__SystemInt64_SystemInt64__SystemObject);
+                functionDelegates.Add("__GetValue__SystemInt64__SystemObject", __GetValue__SystemInt64__SystemObject);
+                functionDelegates.Add("__Get__SystemInt32__EVNOVANDataDataError", __Get__SystemInt32__EVNOVANDataDataError);
+                functionDelegates.Add("__Initialize__SystemVoid", __Initialize__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt32Array__SystemVoid", __SetValue__SystemObject_SystemInt32Array__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid", __SetValue__SystemObject_SystemInt32_SystemInt32_SystemInt32__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid", __SetValue__SystemObject_SystemInt32_SystemInt32__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt32__SystemVoid", __SetValue__SystemObject_SystemInt32__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt64Array__SystemVoid", __SetValue__SystemObject_SystemInt64Array__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid", __SetValue__SystemObject_SystemInt64_SystemInt64_SystemInt64__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid", __SetValue__SystemObject_SystemInt64_SystemInt64__SystemVoid);
+                functionDelegates.Add("__SetValue__SystemObject_SystemInt64__SystemVoid", __SetValue__SystemObject_SystemInt64__SystemVoid);
+                functionDelegates.Add("__Set__SystemInt32_EVNOVANDataDataError__SystemVoid", __Set__SystemInt32_EVNOVANDataDataError__SystemVoid);
+                functionDelegates.Add("__ToString__SystemString", __ToString__SystemString);
+                functionDelegates.Add("__ctor__SystemInt32__EVNOVANDataDataErrorArray", __ctor__SystemInt32__EVNOVANDataDataErrorArray);
+                functionDelegates.Add("__get_IsFixedSize__SystemBoolean", __get_IsFixedSize__SystemBoolean);
+                functionDelegates.Add("__get_IsReadOnly__SystemBoolean", __get_IsReadOnly__SystemBoolean);
+                functionDelegates.Add("__get_IsSynchronized__SystemBoolean", __get_IsSynchronized__SystemBoolean);
+                functionDelegates.Add("__get_Length__SystemInt32", __get_Length__SystemInt32);
+                functionDelegates.Add("__get_LongLength__SystemInt64", __get_LongLength__SystemInt64);
+                functionDelegates.Add("__get_Rank__SystemInt32", __get_Rank__SystemInt32);
+                functionDelegates.Add("__get_SyncRoot__SystemObject", __get_SyncRoot__SystemObject);
+                return functionDelegates;
             });
         }
 
@@ -558,10 +558,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __ctor__SystemInt32__EVNOVANDataDataErrorArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var __length = heap.GetHeapVariable<int>(parameterAddresses[0]);
+            var length = heap.GetHeapVariable<int>(parameterAddresses[0]);
             // Elements start at the default value for DataError.
-            var instance = new DataError[__length];
-            heap.SetHeapVariable(parameterAddresses[1], instance);
+            var result = new DataError[length];
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
