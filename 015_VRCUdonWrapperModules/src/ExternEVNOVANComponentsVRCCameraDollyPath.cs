@@ -147,9 +147,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if(_parameterCounts.Value.TryGetValue(externFunctionSignature, out int resultValue))
+            if(_parameterCounts.Value.TryGetValue(externFunctionSignature, out int parameterCount))
             {
-                return resultValue;
+                return parameterCount;
             }
             throw new System.NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
@@ -160,9 +160,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public Common.Delegates.UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if(_functionDelegates.Value.TryGetValue(externFunctionSignature, out Common.Delegates.UdonExternDelegate resultValue))
+            if(_functionDelegates.Value.TryGetValue(externFunctionSignature, out Common.Delegates.UdonExternDelegate functionDelegate))
             {
-                return resultValue;
+                return functionDelegate;
             }
             throw new System.NotSupportedException($"Function '{externFunctionSignature}' is not implemented yet");
         }
@@ -188,23 +188,23 @@ namespace VRC.Udon.Wrapper.Modules
             // the second branch.
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
                 // The result is a VRCCameraDollyPath, which this module exposes, and it is stored
                 // without a filter pass. The Type-based overloads below filter their results
                 // because they can return any component type.
-                VRC.SDK3.Components.VRCCameraDollyPath tmp__3 = tmp__0.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1);
-                heap.SetHeapVariable(parameterAddresses[3], tmp__3);
+                VRC.SDK3.Components.VRCCameraDollyPath result = instance.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
                 // Returning early keeps the GameObject branch from reading slot 0 again with the
                 // wrong type.
                 return;
             }
-            UnityEngine.GameObject tmp__2 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__2);
-            System.Boolean tmp__4 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__5 = tmp__2.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__4);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__5);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Boolean includeInactiveForGameObject = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            VRC.SDK3.Components.VRCCameraDollyPath resultForGameObject = gameObject.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactiveForGameObject);
+            heap.SetHeapVariable(parameterAddresses[3], resultForGameObject);
         }
         /// <summary>
         /// Non-generic overload: slot 0 is always read as a Component, and the caller chooses the
@@ -212,15 +212,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            System.Boolean tmp__2 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
             // The returned Component is the caller's requested type, not necessarily a
             // VRCCameraDollyPath.
-            UnityEngine.Component tmp__4 = tmp__0.GetComponentInChildren(tmp__1, tmp__2);
-            _filter.ApplyFilter(ref tmp__4);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__4);
+            UnityEngine.Component result = instance.GetComponentInChildren(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         /// <summary>
         /// Same as the overload above without includeInactive. The result goes to slot 2 because
@@ -228,12 +228,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentInChildren__SystemType__UnityEngineComponent(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            UnityEngine.Component tmp__2 = tmp__0.GetComponentInChildren(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            UnityEngine.Component result = instance.GetComponentInChildren(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetComponentInChildren__T(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -249,16 +249,16 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                VRC.SDK3.Components.VRCCameraDollyPath tmp__2 = tmp__0.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
-                heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                VRC.SDK3.Components.VRCCameraDollyPath result = instance.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
                 return;
             }
-            UnityEngine.GameObject tmp__1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__1);
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__3 = tmp__1.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
-            heap.SetHeapVariable(parameterAddresses[2], tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            VRC.SDK3.Components.VRCCameraDollyPath resultForGameObject = gameObject.GetComponentInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
+            heap.SetHeapVariable(parameterAddresses[2], resultForGameObject);
         }
         private void __GetComponentInParent__SystemBoolean__T(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -274,43 +274,43 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-                VRC.SDK3.Components.VRCCameraDollyPath tmp__3 = tmp__0.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1);
-                heap.SetHeapVariable(parameterAddresses[3], tmp__3);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+                VRC.SDK3.Components.VRCCameraDollyPath result = instance.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
                 return;
             }
-            UnityEngine.GameObject tmp__2 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__2);
-            System.Boolean tmp__4 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__5 = tmp__2.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__4);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__5);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Boolean includeInactiveForGameObject = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            VRC.SDK3.Components.VRCCameraDollyPath resultForGameObject = gameObject.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactiveForGameObject);
+            heap.SetHeapVariable(parameterAddresses[3], resultForGameObject);
         }
         /// <summary>
         /// Type-based parent search. The result is filtered because its type comes from the script.
         /// </summary>
         private void __GetComponentInParent__SystemType_SystemBoolean__UnityEngineComponent(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            System.Boolean tmp__2 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
-            UnityEngine.Component tmp__4 = tmp__0.GetComponentInParent(tmp__1, tmp__2);
-            _filter.ApplyFilter(ref tmp__4);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__4);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
+            UnityEngine.Component result = instance.GetComponentInParent(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         /// <summary>
         /// Type-based parent search without includeInactive. The result goes to slot 2.
         /// </summary>
         private void __GetComponentInParent__SystemType__UnityEngineComponent(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            UnityEngine.Component tmp__2 = tmp__0.GetComponentInParent(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            UnityEngine.Component result = instance.GetComponentInParent(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetComponentInParent__T(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -325,16 +325,16 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                VRC.SDK3.Components.VRCCameraDollyPath tmp__2 = tmp__0.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
-                heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                VRC.SDK3.Components.VRCCameraDollyPath result = instance.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
                 return;
             }
-            UnityEngine.GameObject tmp__1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__1);
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__3 = tmp__1.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
-            heap.SetHeapVariable(parameterAddresses[2], tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            VRC.SDK3.Components.VRCCameraDollyPath resultForGameObject = gameObject.GetComponentInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
+            heap.SetHeapVariable(parameterAddresses[2], resultForGameObject);
         }
         /// <summary>
         /// Looks a component up by type name string. A name that resolves to nothing gives Unity's
@@ -342,24 +342,24 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponent__SystemString__UnityEngineComponent(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.String tmp__1 = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            UnityEngine.Component tmp__2 = tmp__0.GetComponent(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.String type = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
+            UnityEngine.Component result = instance.GetComponent(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// Type-based lookup on the same object. Slot 2 receives the filtered result.
         /// </summary>
         private void __GetComponent__SystemType__UnityEngineComponent(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            UnityEngine.Component tmp__2 = tmp__0.GetComponent(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            UnityEngine.Component result = instance.GetComponent(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetComponent__T(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -375,16 +375,16 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                VRC.SDK3.Components.VRCCameraDollyPath tmp__2 = tmp__0.GetComponent<VRC.SDK3.Components.VRCCameraDollyPath>();
-                heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                VRC.SDK3.Components.VRCCameraDollyPath result = instance.GetComponent<VRC.SDK3.Components.VRCCameraDollyPath>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
                 return;
             }
-            UnityEngine.GameObject tmp__1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__1);
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__3 = tmp__1.GetComponent<VRC.SDK3.Components.VRCCameraDollyPath>();
-            heap.SetHeapVariable(parameterAddresses[2], tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            VRC.SDK3.Components.VRCCameraDollyPath resultForGameObject = gameObject.GetComponent<VRC.SDK3.Components.VRCCameraDollyPath>();
+            heap.SetHeapVariable(parameterAddresses[2], resultForGameObject);
         }
         private void __GetComponentsInChildren__ListT__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -401,23 +401,23 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__1 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> results = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
                 // The list is filtered before the call, because Unity will write into it.
-                _filter.ApplyFilter(ref tmp__1);
-                tmp__0.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1);
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(results);
                 // The list is filtered again after the call, because it now holds the components
                 // Unity just added.
-                _filter.ApplyFilter(ref tmp__1);
+                _filter.ApplyFilter(ref results);
                 return;
             }
-            UnityEngine.GameObject tmp__2 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__2);
-            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__3 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref tmp__3);
-            tmp__2.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__3);
-            _filter.ApplyFilter(ref tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> resultsForGameObject = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref resultsForGameObject);
+            gameObject.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(resultsForGameObject);
+            _filter.ApplyFilter(ref resultsForGameObject);
         }
         private void __GetComponentsInChildren__SystemBoolean_ListT__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -433,24 +433,24 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__2 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> result = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
                 // Filtered before the fill, since the list object comes from script memory.
-                _filter.ApplyFilter(ref tmp__2);
-                tmp__0.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1, tmp__2);
+                _filter.ApplyFilter(ref result);
+                instance.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactive, result);
                 // Filtered after the fill, since the contents were just replaced by Unity.
-                _filter.ApplyFilter(ref tmp__2);
+                _filter.ApplyFilter(ref result);
                 return;
             }
-            UnityEngine.GameObject tmp__3 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__3);
-            System.Boolean tmp__4 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__5 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
-            _filter.ApplyFilter(ref tmp__5);
-            tmp__3.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__4, tmp__5);
-            _filter.ApplyFilter(ref tmp__5);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Boolean includeInactiveForGameObject = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> resultForGameObject = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref resultForGameObject);
+            gameObject.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactiveForGameObject, resultForGameObject);
+            _filter.ApplyFilter(ref resultForGameObject);
         }
         private void __GetComponentsInChildren__SystemBoolean__TArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -466,22 +466,22 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-                VRC.SDK3.Components.VRCCameraDollyPath[] tmp__3 = tmp__0.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+                VRC.SDK3.Components.VRCCameraDollyPath[] result = instance.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactive);
                 // Arrays are filtered as a whole before they reach the heap, unlike the single
                 // VRCCameraDollyPath results above.
-                _filter.ApplyFilter(ref tmp__3);
-                heap.SetHeapVariable(parameterAddresses[3], tmp__3);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
                 return;
             }
-            UnityEngine.GameObject tmp__2 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__2);
-            System.Boolean tmp__4 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            VRC.SDK3.Components.VRCCameraDollyPath[] tmp__5 = tmp__2.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__4);
-            _filter.ApplyFilter(ref tmp__5);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__5);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Boolean includeInactiveForGameObject = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            VRC.SDK3.Components.VRCCameraDollyPath[] resultForGameObject = gameObject.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactiveForGameObject);
+            _filter.ApplyFilter(ref resultForGameObject);
+            heap.SetHeapVariable(parameterAddresses[3], resultForGameObject);
         }
         /// <summary>
         /// Type-based children search with includeInactive. The returned Component array can hold
@@ -489,25 +489,25 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            System.Boolean tmp__2 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
-            UnityEngine.Component[] tmp__4 = tmp__0.GetComponentsInChildren(tmp__1, tmp__2);
-            _filter.ApplyFilter(ref tmp__4);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__4);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
+            UnityEngine.Component[] result = instance.GetComponentsInChildren(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         /// <summary>
         /// Type-based children search without the flag. The result goes to slot 2.
         /// </summary>
         private void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            UnityEngine.Component[] tmp__2 = tmp__0.GetComponentsInChildren(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            UnityEngine.Component[] result = instance.GetComponentsInChildren(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetComponentsInChildren__TArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -522,18 +522,18 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                VRC.SDK3.Components.VRCCameraDollyPath[] tmp__2 = tmp__0.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
-                _filter.ApplyFilter(ref tmp__2);
-                heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                VRC.SDK3.Components.VRCCameraDollyPath[] result = instance.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
                 return;
             }
-            UnityEngine.GameObject tmp__1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__1);
-            VRC.SDK3.Components.VRCCameraDollyPath[] tmp__3 = tmp__1.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
-            _filter.ApplyFilter(ref tmp__3);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            VRC.SDK3.Components.VRCCameraDollyPath[] resultForGameObject = gameObject.GetComponentsInChildren<VRC.SDK3.Components.VRCCameraDollyPath>();
+            _filter.ApplyFilter(ref resultForGameObject);
+            heap.SetHeapVariable(parameterAddresses[2], resultForGameObject);
         }
         private void __GetComponentsInParent__SystemBoolean_ListT__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -549,22 +549,22 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__2 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
-                _filter.ApplyFilter(ref tmp__2);
-                tmp__0.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1, tmp__2);
-                _filter.ApplyFilter(ref tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> results = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactive, results);
+                _filter.ApplyFilter(ref results);
                 return;
             }
-            UnityEngine.GameObject tmp__3 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__3);
-            System.Boolean tmp__4 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__5 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
-            _filter.ApplyFilter(ref tmp__5);
-            tmp__3.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__4, tmp__5);
-            _filter.ApplyFilter(ref tmp__5);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Boolean includeInactiveForGameObject = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> resultsForGameObject = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref resultsForGameObject);
+            gameObject.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactiveForGameObject, resultsForGameObject);
+            _filter.ApplyFilter(ref resultsForGameObject);
         }
         private void __GetComponentsInParent__SystemBoolean__TArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -580,20 +580,20 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-                VRC.SDK3.Components.VRCCameraDollyPath[] tmp__3 = tmp__0.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1);
-                _filter.ApplyFilter(ref tmp__3);
-                heap.SetHeapVariable(parameterAddresses[3], tmp__3);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+                VRC.SDK3.Components.VRCCameraDollyPath[] result = instance.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
                 return;
             }
-            UnityEngine.GameObject tmp__2 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__2);
-            System.Boolean tmp__4 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            VRC.SDK3.Components.VRCCameraDollyPath[] tmp__5 = tmp__2.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__4);
-            _filter.ApplyFilter(ref tmp__5);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__5);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Boolean includeInactiveForGameObject = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            VRC.SDK3.Components.VRCCameraDollyPath[] resultForGameObject = gameObject.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>(includeInactiveForGameObject);
+            _filter.ApplyFilter(ref resultForGameObject);
+            heap.SetHeapVariable(parameterAddresses[3], resultForGameObject);
         }
         /// <summary>
         /// Type-based parent array search with includeInactive. The result is filtered and goes to
@@ -601,25 +601,25 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            System.Boolean tmp__2 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
-            UnityEngine.Component[] tmp__4 = tmp__0.GetComponentsInParent(tmp__1, tmp__2);
-            _filter.ApplyFilter(ref tmp__4);
-            heap.SetHeapVariable(parameterAddresses[3], tmp__4);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            System.Boolean includeInactive = heap.GetHeapVariable<System.Boolean>(parameterAddresses[2]);
+            UnityEngine.Component[] result = instance.GetComponentsInParent(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
         /// <summary>
         /// Type-based parent array search. The result goes to slot 2.
         /// </summary>
         private void __GetComponentsInParent__SystemType__UnityEngineComponentArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            UnityEngine.Component[] tmp__2 = tmp__0.GetComponentsInParent(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type t = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            UnityEngine.Component[] result = instance.GetComponentsInParent(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetComponentsInParent__TArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -634,18 +634,18 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                VRC.SDK3.Components.VRCCameraDollyPath[] tmp__2 = tmp__0.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
-                _filter.ApplyFilter(ref tmp__2);
-                heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                VRC.SDK3.Components.VRCCameraDollyPath[] result = instance.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
                 return;
             }
-            UnityEngine.GameObject tmp__1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__1);
-            VRC.SDK3.Components.VRCCameraDollyPath[] tmp__3 = tmp__1.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
-            _filter.ApplyFilter(ref tmp__3);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            VRC.SDK3.Components.VRCCameraDollyPath[] resultForGameObject = gameObject.GetComponentsInParent<VRC.SDK3.Components.VRCCameraDollyPath>();
+            _filter.ApplyFilter(ref resultForGameObject);
+            heap.SetHeapVariable(parameterAddresses[2], resultForGameObject);
         }
         private void __GetComponents__ListT__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -661,20 +661,20 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__1 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
-                _filter.ApplyFilter(ref tmp__1);
-                tmp__0.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__1);
-                _filter.ApplyFilter(ref tmp__1);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> results = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
+                _filter.ApplyFilter(ref results);
+                instance.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>(results);
+                _filter.ApplyFilter(ref results);
                 return;
             }
-            UnityEngine.GameObject tmp__2 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__2);
-            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> tmp__3 = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref tmp__3);
-            tmp__2.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>(tmp__3);
-            _filter.ApplyFilter(ref tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath> resultsForGameObject = heap.GetHeapVariable<System.Collections.Generic.List<VRC.SDK3.Components.VRCCameraDollyPath>>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref resultsForGameObject);
+            gameObject.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>(resultsForGameObject);
+            _filter.ApplyFilter(ref resultsForGameObject);
         }
         /// <summary>
         /// Non-generic list fill. The list holds UnityEngine.Component, so whatever type is
@@ -682,13 +682,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            System.Collections.Generic.List<UnityEngine.Component> tmp__2 = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Component>>(parameterAddresses[2]);
-            _filter.ApplyFilter(ref tmp__2);
-            tmp__0.GetComponents(tmp__1, tmp__2);
-            _filter.ApplyFilter(ref tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            System.Collections.Generic.List<UnityEngine.Component> results = heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Component>>(parameterAddresses[2]);
+            _filter.ApplyFilter(ref results);
+            instance.GetComponents(type, results);
+            _filter.ApplyFilter(ref results);
         }
         /// <summary>
         /// Type-based array lookup on the same object. The new array is filtered before it is
@@ -696,12 +696,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponents__SystemType__UnityEngineComponentArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Type tmp__1 = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
-            UnityEngine.Component[] tmp__2 = tmp__0.GetComponents(tmp__1);
-            _filter.ApplyFilter(ref tmp__2);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Type type = heap.GetHeapVariable<System.Type>(parameterAddresses[1]);
+            UnityEngine.Component[] result = instance.GetComponents(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         private void __GetComponents__TArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
@@ -716,28 +716,28 @@ namespace VRC.Udon.Wrapper.Modules
             Type parameterType = heap.GetHeapVariableType(parameterAddresses[0]);
             if(typeof(UnityEngine.Component).IsAssignableFrom(parameterType))
             {
-                UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref tmp__0);
-                VRC.SDK3.Components.VRCCameraDollyPath[] tmp__2 = tmp__0.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>();
-                _filter.ApplyFilter(ref tmp__2);
-                heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+                UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                VRC.SDK3.Components.VRCCameraDollyPath[] result = instance.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
                 return;
             }
-            UnityEngine.GameObject tmp__1 = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__1);
-            VRC.SDK3.Components.VRCCameraDollyPath[] tmp__3 = tmp__1.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>();
-            _filter.ApplyFilter(ref tmp__3);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__3);
+            UnityEngine.GameObject gameObject = heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref gameObject);
+            VRC.SDK3.Components.VRCCameraDollyPath[] resultForGameObject = gameObject.GetComponents<VRC.SDK3.Components.VRCCameraDollyPath>();
+            _filter.ApplyFilter(ref resultForGameObject);
+            heap.SetHeapVariable(parameterAddresses[2], resultForGameObject);
         }
         /// <summary>
         /// Accepts any UnityEngine.Object, not only dolly paths. The int result needs no filter.
         /// </summary>
         private void __GetInstanceID__SystemInt32(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Object tmp__0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Int32 tmp__1 = tmp__0.GetInstanceID();
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.Object instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Int32 result = instance.GetInstanceID();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Points returns an array of path points. It is filtered as one object before the script
@@ -745,73 +745,73 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Points__EVNOVANComponentsVRCCameraDollyPathPointArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__0 = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyPath>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            VRC.SDK3.Components.VRCCameraDollyPathPoint[] tmp__1 = tmp__0.Points;
-            _filter.ApplyFilter(ref tmp__1);
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            VRC.SDK3.Components.VRCCameraDollyPath instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyPath>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = instance.Points;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The incoming point array is assigned to the component as read from slot 1.
         /// </summary>
         private void __set_Points__EVNOVANComponentsVRCCameraDollyPathPointArray(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            VRC.SDK3.Components.VRCCameraDollyPath tmp__0 = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyPath>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            VRC.SDK3.Components.VRCCameraDollyPathPoint[] tmp__1 = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyPathPoint[]>(parameterAddresses[1]);
-            tmp__0.Points = tmp__1;
+            VRC.SDK3.Components.VRCCameraDollyPath instance = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyPath>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            VRC.SDK3.Components.VRCCameraDollyPathPoint[] value = heap.GetHeapVariable<VRC.SDK3.Components.VRCCameraDollyPathPoint[]>(parameterAddresses[1]);
+            instance.Points = value;
         }
         /// <summary>
         /// CancellationToken is a struct, and it is stored as-is without a filter pass.
         /// </summary>
         private void __get_destroyCancellationToken__SystemThreadingCancellationToken(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.MonoBehaviour tmp__0 = heap.GetHeapVariable<UnityEngine.MonoBehaviour>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Threading.CancellationToken tmp__1 = tmp__0.destroyCancellationToken;
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.MonoBehaviour instance = heap.GetHeapVariable<UnityEngine.MonoBehaviour>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Threading.CancellationToken result = instance.destroyCancellationToken;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Reads enabled from any Behaviour held in slot 0.
         /// </summary>
         private void __get_enabled__SystemBoolean(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Behaviour tmp__0 = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Boolean tmp__1 = tmp__0.enabled;
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.Behaviour instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Boolean result = instance.enabled;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The owning GameObject is filtered on the way out, just like lookup results.
         /// </summary>
         private void __get_gameObject__UnityEngineGameObject(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            UnityEngine.GameObject tmp__1 = tmp__0.gameObject;
-            _filter.ApplyFilter(ref tmp__1);
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            UnityEngine.GameObject result = instance.gameObject;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// A string result is stored directly with no filter pass.
         /// </summary>
         private void __get_name__SystemString(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Object tmp__0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.String tmp__1 = tmp__0.name;
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.Object instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.String result = instance.name;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// The Transform is filtered before it is stored, like every other object result.
         /// </summary>
         private void __get_transform__UnityEngineTransform(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Component tmp__0 = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            UnityEngine.Transform tmp__1 = tmp__0.transform;
-            _filter.ApplyFilter(ref tmp__1);
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.Component instance = heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            UnityEngine.Transform result = instance.transform;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Uses UnityEngine.Object's overloaded ==, so a destroyed object compares equal to null.
@@ -820,12 +820,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Object tmp__0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            UnityEngine.Object tmp__1 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref tmp__1);
-            System.Boolean tmp__2 = (tmp__0 == tmp__1);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Object x = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref x);
+            UnityEngine.Object y = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref y);
+            System.Boolean result = (x == y);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// Unity's bool conversion gives false for null and for destroyed objects, which is how
@@ -833,22 +833,22 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Implicit__UnityEngineObject__SystemBoolean(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Object tmp__0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Boolean tmp__1 = (System.Boolean)tmp__0;
-            heap.SetHeapVariable(parameterAddresses[1], tmp__1);
+            UnityEngine.Object exists = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref exists);
+            System.Boolean result = (System.Boolean)exists;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
         /// <summary>
         /// Uses the overloaded != with the same filtering and destroyed-object rules as equality.
         /// </summary>
         private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Object tmp__0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            UnityEngine.Object tmp__1 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref tmp__1);
-            System.Boolean tmp__2 = (tmp__0 != tmp__1);
-            heap.SetHeapVariable(parameterAddresses[2], tmp__2);
+            UnityEngine.Object x = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref x);
+            UnityEngine.Object y = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref y);
+            System.Boolean result = (x != y);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
         /// <summary>
         /// Toggles enabled on any Behaviour. Only the target object is filtered, since the value is
@@ -856,20 +856,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_enabled__SystemBoolean__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Behaviour tmp__0 = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.Boolean tmp__1 = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
-            tmp__0.enabled = tmp__1;
+            UnityEngine.Behaviour instance = heap.GetHeapVariable<UnityEngine.Behaviour>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Boolean value = heap.GetHeapVariable<System.Boolean>(parameterAddresses[1]);
+            instance.enabled = value;
         }
         /// <summary>
         /// Renames any UnityEngine.Object. The string from slot 1 is assigned as read.
         /// </summary>
         private void __set_name__SystemString__SystemVoid(Common.Interfaces.IUdonHeap heap, System.Span<uint> parameterAddresses)
         {
-            UnityEngine.Object tmp__0 = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref tmp__0);
-            System.String tmp__1 = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
-            tmp__0.name = tmp__1;
+            UnityEngine.Object instance = heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.String value = heap.GetHeapVariable<System.String>(parameterAddresses[1]);
+            instance.name = value;
         }
     }
 }
