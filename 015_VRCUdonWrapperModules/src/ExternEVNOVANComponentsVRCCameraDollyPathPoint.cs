@@ -222,22 +222,22 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
                 // The source object passes the filter before any search starts from it.
-                _filter.ApplyFilter(ref value);
-                bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value3 = value.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value2);
-                heap.SetHeapVariable(parameterAddresses[3], value3);
+                _filter.ApplyFilter(ref instance);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = instance.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
                 // Any type that is not a Component is read as a GameObject. A slot holding
                 // something else will fail in the heap read.
-                global::UnityEngine.GameObject value4 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value4);
-                bool value5 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value6 = value4.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value5);
-                heap.SetHeapVariable(parameterAddresses[3], value6);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = gameObject.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
 
@@ -246,15 +246,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentInChildren__SystemType_SystemBoolean__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            bool value3 = heap.GetHeapVariable<bool>(parameterAddresses[2]);
-            global::UnityEngine.Component value4 = value.GetComponentInChildren(value2, value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[2]);
+            global::UnityEngine.Component result = instance.GetComponentInChildren(t, includeInactive);
             // The result can be any component type the script named, so it is filtered before it
             // reaches the heap.
-            _filter.ApplyFilter(ref value4);
-            heap.SetHeapVariable(parameterAddresses[3], value4);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -262,13 +262,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentInChildren__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::UnityEngine.Component value3 = value.GetComponentInChildren(value2);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::UnityEngine.Component result = instance.GetComponentInChildren(t);
             // A component of any requested type is filtered before the script can see it.
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -288,17 +288,17 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value2 = value.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                heap.SetHeapVariable(parameterAddresses[2], value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = instance.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value4 = value3.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                heap.SetHeapVariable(parameterAddresses[2], value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = gameObject.GetComponentInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
 
@@ -319,19 +319,19 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value3 = value.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value2);
-                heap.SetHeapVariable(parameterAddresses[3], value3);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = instance.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
-                global::UnityEngine.GameObject value4 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value4);
-                bool value5 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value6 = value4.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value5);
-                heap.SetHeapVariable(parameterAddresses[3], value6);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = gameObject.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
 
@@ -341,15 +341,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentInParent__SystemType_SystemBoolean__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            bool value3 = heap.GetHeapVariable<bool>(parameterAddresses[2]);
-            global::UnityEngine.Component value4 = value.GetComponentInParent(value2, value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[2]);
+            global::UnityEngine.Component result = instance.GetComponentInParent(t, includeInactive);
             // The filter runs after the search, so whatever object was found is screened before it
             // is stored.
-            _filter.ApplyFilter(ref value4);
-            heap.SetHeapVariable(parameterAddresses[3], value4);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -357,12 +357,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentInParent__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::UnityEngine.Component value3 = value.GetComponentInParent(value2);
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::UnityEngine.Component result = instance.GetComponentInParent(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -381,17 +381,17 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value2 = value.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                heap.SetHeapVariable(parameterAddresses[2], value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = instance.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value4 = value3.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                heap.SetHeapVariable(parameterAddresses[2], value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = gameObject.GetComponentInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
 
@@ -401,13 +401,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponent__SystemString__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            string value2 = heap.GetHeapVariable<string>(parameterAddresses[1]);
-            global::UnityEngine.Component value3 = value.GetComponent(value2);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string type = heap.GetHeapVariable<string>(parameterAddresses[1]);
+            global::UnityEngine.Component result = instance.GetComponent(type);
             // Screens the component found by name before it is returned.
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -415,12 +415,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponent__SystemType__UnityEngineComponent(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::UnityEngine.Component value3 = value.GetComponent(value2);
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::UnityEngine.Component result = instance.GetComponent(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -439,17 +439,17 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value2 = value.GetComponent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                heap.SetHeapVariable(parameterAddresses[2], value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = instance.GetComponent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint value4 = value3.GetComponent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                heap.SetHeapVariable(parameterAddresses[2], value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint result = gameObject.GetComponent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
 
@@ -470,28 +470,28 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value2 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
                 // The list comes from the script, so it is filtered before Unity writes into it.
-                _filter.ApplyFilter(ref value2);
+                _filter.ApplyFilter(ref results);
                 // Unity clears the list and refills it with the matches, replacing whatever the
                 // script put there.
-                value.GetComponentsInChildren(value2);
+                instance.GetComponentsInChildren(results);
                 // Filtered again after filling, so every component Unity added is screened while
                 // still in the script's list.
-                _filter.ApplyFilter(ref value2);
+                _filter.ApplyFilter(ref results);
             }
             else
             {
                 // The GameObject branch follows the same rule: filter the list before and after
                 // Unity fills it.
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value4 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
-                _filter.ApplyFilter(ref value4);
-                value3.GetComponentsInChildren(value4);
-                _filter.ApplyFilter(ref value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
+                _filter.ApplyFilter(ref results);
+                gameObject.GetComponentsInChildren(results);
+                _filter.ApplyFilter(ref results);
             }
         }
 
@@ -512,25 +512,25 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value3 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> result = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
                 // Screens the script-supplied list before it is written to.
-                _filter.ApplyFilter(ref value3);
-                value.GetComponentsInChildren(value2, value3);
+                _filter.ApplyFilter(ref result);
+                instance.GetComponentsInChildren(includeInactive, result);
                 // Screens the list again after Unity has added the found components.
-                _filter.ApplyFilter(ref value3);
+                _filter.ApplyFilter(ref result);
             }
             else
             {
-                global::UnityEngine.GameObject value4 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value4);
-                bool value5 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value6 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
-                _filter.ApplyFilter(ref value6);
-                value4.GetComponentsInChildren(value5, value6);
-                _filter.ApplyFilter(ref value6);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> result = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref result);
+                gameObject.GetComponentsInChildren(includeInactive, result);
+                _filter.ApplyFilter(ref result);
             }
         }
 
@@ -551,23 +551,23 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value3 = value.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = instance.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
                 // The whole array is filtered before being stored. When nothing is found, Unity
                 // returns an empty array, not null.
-                _filter.ApplyFilter(ref value3);
-                heap.SetHeapVariable(parameterAddresses[3], value3);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
-                global::UnityEngine.GameObject value4 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value4);
-                bool value5 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value6 = value4.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value5);
-                _filter.ApplyFilter(ref value6);
-                heap.SetHeapVariable(parameterAddresses[3], value6);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = gameObject.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
 
@@ -576,15 +576,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentsInChildren__SystemType_SystemBoolean__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            bool value3 = heap.GetHeapVariable<bool>(parameterAddresses[2]);
-            global::UnityEngine.Component[] value4 = value.GetComponentsInChildren(value2, value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[2]);
+            global::UnityEngine.Component[] result = instance.GetComponentsInChildren(t, includeInactive);
             // The array holds components of a type the script picked, so it is filtered as a
             // whole.
-            _filter.ApplyFilter(ref value4);
-            heap.SetHeapVariable(parameterAddresses[3], value4);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -592,12 +592,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::UnityEngine.Component[] value3 = value.GetComponentsInChildren(value2);
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::UnityEngine.Component[] result = instance.GetComponentsInChildren(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -616,19 +616,19 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value2 = value.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                _filter.ApplyFilter(ref value2);
-                heap.SetHeapVariable(parameterAddresses[2], value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = instance.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value4 = value3.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                _filter.ApplyFilter(ref value4);
-                heap.SetHeapVariable(parameterAddresses[2], value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = gameObject.GetComponentsInChildren<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
 
@@ -649,25 +649,25 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value3 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
                 // Screens the script's list before Unity writes into it.
-                _filter.ApplyFilter(ref value3);
-                value.GetComponentsInParent(value2, value3);
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInParent(includeInactive, results);
                 // Screens the list again after it holds the parent components found.
-                _filter.ApplyFilter(ref value3);
+                _filter.ApplyFilter(ref results);
             }
             else
             {
-                global::UnityEngine.GameObject value4 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value4);
-                bool value5 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value6 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
-                _filter.ApplyFilter(ref value6);
-                value4.GetComponentsInParent(value5, value6);
-                _filter.ApplyFilter(ref value6);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[2]);
+                _filter.ApplyFilter(ref results);
+                gameObject.GetComponentsInParent(includeInactive, results);
+                _filter.ApplyFilter(ref results);
             }
         }
 
@@ -688,21 +688,21 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value3 = value.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value2);
-                _filter.ApplyFilter(ref value3);
-                heap.SetHeapVariable(parameterAddresses[3], value3);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = instance.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
-                global::UnityEngine.GameObject value4 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value4);
-                bool value5 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value6 = value4.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(value5);
-                _filter.ApplyFilter(ref value6);
-                heap.SetHeapVariable(parameterAddresses[3], value6);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = gameObject.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
 
@@ -711,13 +711,13 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentsInParent__SystemType_SystemBoolean__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            bool value3 = heap.GetHeapVariable<bool>(parameterAddresses[2]);
-            global::UnityEngine.Component[] value4 = value.GetComponentsInParent(value2, value3);
-            _filter.ApplyFilter(ref value4);
-            heap.SetHeapVariable(parameterAddresses[3], value4);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            bool includeInactive = heap.GetHeapVariable<bool>(parameterAddresses[2]);
+            global::UnityEngine.Component[] result = instance.GetComponentsInParent(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
         }
 
         /// <summary>
@@ -725,12 +725,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponentsInParent__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::UnityEngine.Component[] value3 = value.GetComponentsInParent(value2);
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type t = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::UnityEngine.Component[] result = instance.GetComponentsInParent(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -749,19 +749,19 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value2 = value.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                _filter.ApplyFilter(ref value2);
-                heap.SetHeapVariable(parameterAddresses[2], value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = instance.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value4 = value3.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                _filter.ApplyFilter(ref value4);
-                heap.SetHeapVariable(parameterAddresses[2], value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = gameObject.GetComponentsInParent<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
 
@@ -782,21 +782,21 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value2 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
-                _filter.ApplyFilter(ref value2);
-                value.GetComponents(value2);
-                _filter.ApplyFilter(ref value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
+                _filter.ApplyFilter(ref results);
+                instance.GetComponents(results);
+                _filter.ApplyFilter(ref results);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> value4 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
-                _filter.ApplyFilter(ref value4);
-                value3.GetComponents(value4);
-                _filter.ApplyFilter(ref value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>>(parameterAddresses[1]);
+                _filter.ApplyFilter(ref results);
+                gameObject.GetComponents(results);
+                _filter.ApplyFilter(ref results);
             }
         }
 
@@ -806,15 +806,15 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponents__SystemType_SystemCollectionsGenericListUnityEngineComponent__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::System.Collections.Generic.List<global::UnityEngine.Component> value3 = heap.GetHeapVariable<global::System.Collections.Generic.List<global::UnityEngine.Component>>(parameterAddresses[2]);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::System.Collections.Generic.List<global::UnityEngine.Component> results = heap.GetHeapVariable<global::System.Collections.Generic.List<global::UnityEngine.Component>>(parameterAddresses[2]);
             // The list is filtered before the fill and again after, because it can end up holding
             // any component type.
-            _filter.ApplyFilter(ref value3);
-            value.GetComponents(value2, value3);
-            _filter.ApplyFilter(ref value3);
+            _filter.ApplyFilter(ref results);
+            instance.GetComponents(type, results);
+            _filter.ApplyFilter(ref results);
         }
 
         /// <summary>
@@ -822,12 +822,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetComponents__SystemType__UnityEngineComponentArray(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            Type value2 = heap.GetHeapVariable<Type>(parameterAddresses[1]);
-            global::UnityEngine.Component[] value3 = value.GetComponents(value2);
-            _filter.ApplyFilter(ref value3);
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            Type type = heap.GetHeapVariable<Type>(parameterAddresses[1]);
+            global::UnityEngine.Component[] result = instance.GetComponents(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -846,19 +846,19 @@ namespace VRC.Udon.Wrapper.Modules
             Type type = heap.GetHeapVariableType(parameterAddresses[0]);
             if (typeof(global::UnityEngine.Component).IsAssignableFrom(type))
             {
-                global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value2 = value.GetComponents<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                _filter.ApplyFilter(ref value2);
-                heap.SetHeapVariable(parameterAddresses[2], value2);
+                global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref instance);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = instance.GetComponents<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
-                global::UnityEngine.GameObject value3 = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
-                _filter.ApplyFilter(ref value3);
-                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] value4 = value3.GetComponents<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
-                _filter.ApplyFilter(ref value4);
-                heap.SetHeapVariable(parameterAddresses[2], value4);
+                global::UnityEngine.GameObject gameObject = heap.GetHeapVariable<global::UnityEngine.GameObject>(parameterAddresses[0]);
+                _filter.ApplyFilter(ref gameObject);
+                global::VRC.SDK3.Components.VRCCameraDollyPathPoint[] result = gameObject.GetComponents<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
 
@@ -868,10 +868,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetInstanceID__SystemInt32(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Object value = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            int value2 = value.GetInstanceID();
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::UnityEngine.Object instance = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetInstanceID();
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -880,10 +880,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_Aperture__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Aperture;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Aperture;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -892,171 +892,171 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_Aperture__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
             // Any float, including NaN or infinity, reaches the component as given.
-            value.Aperture = value2;
+            instance.Aperture = value;
         }
 
         private void __get_Duration__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Duration;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Duration;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Duration__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Duration = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Duration = value;
         }
 
         private void __get_Exposure__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Exposure;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Exposure;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Exposure__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Exposure = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Exposure = value;
         }
 
         private void __get_FocalDistance__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.FocalDistance;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.FocalDistance;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_FocalDistance__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.FocalDistance = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.FocalDistance = value;
         }
 
         private void __get_Hue__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Hue;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Hue;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Hue__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Hue = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Hue = value;
         }
 
         private void __get_Lightness__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Lightness;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Lightness;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Lightness__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Lightness = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Lightness = value;
         }
 
         private void __get_LookAtMeXOffset__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.LookAtMeXOffset;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.LookAtMeXOffset;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_LookAtMeXOffset__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.LookAtMeXOffset = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.LookAtMeXOffset = value;
         }
 
         private void __get_LookAtMeYOffset__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.LookAtMeYOffset;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.LookAtMeYOffset;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_LookAtMeYOffset__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.LookAtMeYOffset = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.LookAtMeYOffset = value;
         }
 
         private void __get_Saturation__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Saturation;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Saturation;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Saturation__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Saturation = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Saturation = value;
         }
 
         private void __get_Speed__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Speed;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Speed;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Speed__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Speed = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Speed = value;
         }
 
         private void __get_Zoom__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = value.Zoom;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float result = instance.Zoom;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __set_Zoom__SystemSingle(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::VRC.SDK3.Components.VRCCameraDollyPathPoint value = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            float value2 = heap.GetHeapVariable<float>(parameterAddresses[1]);
-            value.Zoom = value2;
+            global::VRC.SDK3.Components.VRCCameraDollyPathPoint instance = heap.GetHeapVariable<global::VRC.SDK3.Components.VRCCameraDollyPathPoint>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            float value = heap.GetHeapVariable<float>(parameterAddresses[1]);
+            instance.Zoom = value;
         }
 
         /// <summary>
@@ -1065,10 +1065,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_destroyCancellationToken__SystemThreadingCancellationToken(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.MonoBehaviour value = heap.GetHeapVariable<global::UnityEngine.MonoBehaviour>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            System.Threading.CancellationToken value2 = value.destroyCancellationToken;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::UnityEngine.MonoBehaviour instance = heap.GetHeapVariable<global::UnityEngine.MonoBehaviour>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            System.Threading.CancellationToken result = instance.destroyCancellationToken;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -1076,10 +1076,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_enabled__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Behaviour value = heap.GetHeapVariable<global::UnityEngine.Behaviour>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            bool value2 = value.enabled;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::UnityEngine.Behaviour instance = heap.GetHeapVariable<global::UnityEngine.Behaviour>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            bool result = instance.enabled;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -1087,20 +1087,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_gameObject__UnityEngineGameObject(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            global::UnityEngine.GameObject value2 = value.gameObject;
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            global::UnityEngine.GameObject result = instance.gameObject;
             // Screens the owning GameObject before it is handed back.
-            _filter.ApplyFilter(ref value2);
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         private void __get_name__SystemString(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Object value = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            string value2 = value.name;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::UnityEngine.Object instance = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string result = instance.name;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -1108,11 +1108,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_transform__UnityEngineTransform(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Component value = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            global::UnityEngine.Transform value2 = value.transform;
-            _filter.ApplyFilter(ref value2);
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::UnityEngine.Component instance = heap.GetHeapVariable<global::UnityEngine.Component>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            global::UnityEngine.Transform result = instance.transform;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -1121,12 +1121,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Object value = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            global::UnityEngine.Object value2 = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref value2);
-            bool value3 = value == value2;
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Object x = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref x);
+            global::UnityEngine.Object y = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref y);
+            bool result = x == y;
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -1135,10 +1135,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Implicit__UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Object value = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            bool value2 = value;
-            heap.SetHeapVariable(parameterAddresses[1], value2);
+            global::UnityEngine.Object exists = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref exists);
+            bool result = exists;
+            heap.SetHeapVariable(parameterAddresses[1], result);
         }
 
         /// <summary>
@@ -1147,12 +1147,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Object value = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            global::UnityEngine.Object value2 = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref value2);
-            bool value3 = value != value2;
-            heap.SetHeapVariable(parameterAddresses[2], value3);
+            global::UnityEngine.Object x = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref x);
+            global::UnityEngine.Object y = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref y);
+            bool result = x != y;
+            heap.SetHeapVariable(parameterAddresses[2], result);
         }
 
         /// <summary>
@@ -1160,10 +1160,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_enabled__SystemBoolean__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Behaviour value = heap.GetHeapVariable<global::UnityEngine.Behaviour>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            bool value2 = heap.GetHeapVariable<bool>(parameterAddresses[1]);
-            value.enabled = value2;
+            global::UnityEngine.Behaviour instance = heap.GetHeapVariable<global::UnityEngine.Behaviour>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            bool value = heap.GetHeapVariable<bool>(parameterAddresses[1]);
+            instance.enabled = value;
         }
 
         /// <summary>
@@ -1171,10 +1171,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_name__SystemString__SystemVoid(global::VRC.Udon.Common.Interfaces.IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            global::UnityEngine.Object value = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref value);
-            string value2 = heap.GetHeapVariable<string>(parameterAddresses[1]);
-            value.name = value2;
+            global::UnityEngine.Object instance = heap.GetHeapVariable<global::UnityEngine.Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            string value = heap.GetHeapVariable<string>(parameterAddresses[1]);
+            instance.name = value;
         }
     }
 }
