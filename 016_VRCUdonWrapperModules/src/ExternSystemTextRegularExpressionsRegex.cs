@@ -182,9 +182,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public UdonExternDelegate GetExternFunctionDelegate(string externFunctionSignature)
         {
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var externDelegate))
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out var functionDelegate))
             {
-                return externDelegate;
+                return functionDelegate;
             }
 
             // Same failure as the count lookup, so a signature missing from either table is
@@ -198,76 +198,76 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref i0);
-            var i1 = heap.GetHeapVariable<Object>(parameterAddresses[1]);
-            _filter.ApplyFilter(ref i1);
-            // A null i0 after filtering throws NullReferenceException here; the handler does not
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var obj = heap.GetHeapVariable<Object>(parameterAddresses[1]);
+            _filter.ApplyFilter(ref obj);
+            // A null instance after filtering throws NullReferenceException here; the handler does not
             // catch it.
-            var o = i0.Equals(i1);
-            heap.SetHeapVariable<bool>(parameterAddresses[2], o);
+            var result = instance.Equals(obj);
+            heap.SetHeapVariable<bool>(parameterAddresses[2], result);
         }
         private void __Escape__SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Static, so there is no instance slot. Slot 0 is the input and slot 1 the escaped
             // text. Regex.Escape throws ArgumentNullException on null.
-            var o = Regex.Escape(heap.GetHeapVariable<String>(parameterAddresses[0]));
-            heap.SetHeapVariable<String>(parameterAddresses[1], o);
+            var result = Regex.Escape(heap.GetHeapVariable<String>(parameterAddresses[0]));
+            heap.SetHeapVariable<String>(parameterAddresses[1], result);
         }
         private void __GetGroupNames__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Group names include the numbered groups as strings, with "0" for the whole match.
-            var o = heap.GetHeapVariable<Regex>(parameterAddresses[0]).GetGroupNames();
-            heap.SetHeapVariable<String[]>(parameterAddresses[1], o);
+            var result = heap.GetHeapVariable<Regex>(parameterAddresses[0]).GetGroupNames();
+            heap.SetHeapVariable<String[]>(parameterAddresses[1], result);
         }
         private void __GetGroupNumbers__SystemInt32Array(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var o = heap.GetHeapVariable<Regex>(parameterAddresses[0]).GetGroupNumbers();
-            heap.SetHeapVariable<Int32[]>(parameterAddresses[1], o);
+            var result = heap.GetHeapVariable<Regex>(parameterAddresses[0]).GetGroupNumbers();
+            heap.SetHeapVariable<Int32[]>(parameterAddresses[1], result);
         }
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Read as Object and filtered like Equals, so the hash is taken from the filtered
             // value.
-            var i0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref i0);
-            var o = i0.GetHashCode();
-            heap.SetHeapVariable<int>(parameterAddresses[1], o);
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetHashCode();
+            heap.SetHeapVariable<int>(parameterAddresses[1], result);
         }
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // The Type written to slot 1 is the runtime type of the filtered value.
-            var i0 = heap.GetHeapVariable<Object>(parameterAddresses[0]);
-            _filter.ApplyFilter(ref i0);
-            var o = i0.GetType();
-            heap.SetHeapVariable<Type>(parameterAddresses[1], o);
+            var instance = heap.GetHeapVariable<Object>(parameterAddresses[0]);
+            _filter.ApplyFilter(ref instance);
+            var result = instance.GetType();
+            heap.SetHeapVariable<Type>(parameterAddresses[1], result);
         }
         private void __GroupNameFromNumber__SystemInt32__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var i = heap.GetHeapVariable<Int32>(parameterAddresses[1]);
             // An unknown group number yields an empty string, not an exception.
-            var o = i0.GroupNameFromNumber(i1);
-            heap.SetHeapVariable<String>(parameterAddresses[2], o);
+            var result = instance.GroupNameFromNumber(i);
+            heap.SetHeapVariable<String>(parameterAddresses[2], result);
         }
         private void __GroupNumberFromName__SystemString__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var name = heap.GetHeapVariable<String>(parameterAddresses[1]);
             // An unknown group name yields -1, so callers must check for -1 before using the
             // number.
-            var o = i0.GroupNumberFromName(i1);
-            heap.SetHeapVariable<Int32>(parameterAddresses[2], o);
+            var result = instance.GroupNumberFromName(name);
+            heap.SetHeapVariable<Int32>(parameterAddresses[2], result);
         }
         private void __IsMatch__SystemString_SystemInt32__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            // i2 is the start position in i1. It must be between 0 and the length of i1, or Regex
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var startat = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            // startat is the start position in input. It must be between 0 and the length of input, or Regex
             // throws ArgumentOutOfRangeException.
-            var o = i0.IsMatch(i1, i2);
-            heap.SetHeapVariable<bool>(parameterAddresses[3], o);
+            var result = instance.IsMatch(input, startat);
+            heap.SetHeapVariable<bool>(parameterAddresses[3], result);
         }
         /// <summary>
         /// Static overload with a per-call timeout. Slot 0 is the input, slot 1 the pattern, 2 the
@@ -275,282 +275,282 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __IsMatch__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions_SystemTimeSpan__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var matchTimeout = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
             // The timeout must be positive or Regex.InfiniteMatchTimeout, otherwise
             // ArgumentOutOfRangeException. A match that runs past it throws
             // RegexMatchTimeoutException, and nothing here catches it.
-            var o = Regex.IsMatch(i0, i1, i2, i3);
-            heap.SetHeapVariable<bool>(parameterAddresses[4], o);
+            var result = Regex.IsMatch(input, pattern, options, matchTimeout);
+            heap.SetHeapVariable<bool>(parameterAddresses[4], result);
         }
         private void __IsMatch__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
             // Static calls compile the pattern on each call, using the shared static cache whose
             // size is set by set_CacheSize. A malformed pattern throws ArgumentException.
-            var o = Regex.IsMatch(i0, i1, i2);
-            heap.SetHeapVariable<bool>(parameterAddresses[3], o);
+            var result = Regex.IsMatch(input, pattern, options);
+            heap.SetHeapVariable<bool>(parameterAddresses[3], result);
         }
         private void __IsMatch__SystemString_SystemString__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = Regex.IsMatch(i0, i1);
-            heap.SetHeapVariable<bool>(parameterAddresses[2], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = Regex.IsMatch(input, pattern);
+            heap.SetHeapVariable<bool>(parameterAddresses[2], result);
         }
         private void __IsMatch__SystemString__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = i0.IsMatch(i1);
-            heap.SetHeapVariable<bool>(parameterAddresses[2], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = instance.IsMatch(input);
+            heap.SetHeapVariable<bool>(parameterAddresses[2], result);
         }
         private void __Match__SystemString_SystemInt32_SystemInt32__SystemTextRegularExpressionsMatch(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            // i2 is the start index and i3 the length of the substring searched. Example:
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var beginning = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            var length = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            // beginning is the start index and length the length of the substring searched. Example:
             // ("abcdef", 2, 3) searches only "cde".
-            var o = i0.Match(i1, i2, i3);
+            var result = instance.Match(input, beginning, length);
             // A failed search still stores a Match object, with Success false, rather than null.
-            heap.SetHeapVariable<Match>(parameterAddresses[4], o);
+            heap.SetHeapVariable<Match>(parameterAddresses[4], result);
         }
         private void __Match__SystemString_SystemInt32__SystemTextRegularExpressionsMatch(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            var o = i0.Match(i1, i2);
-            heap.SetHeapVariable<Match>(parameterAddresses[3], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var startat = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            var result = instance.Match(input, startat);
+            heap.SetHeapVariable<Match>(parameterAddresses[3], result);
         }
         private void __Match__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions_SystemTimeSpan__SystemTextRegularExpressionsMatch(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
-            var o = Regex.Match(i0, i1, i2, i3);
-            heap.SetHeapVariable<Match>(parameterAddresses[4], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var matchTimeout = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
+            var result = Regex.Match(input, pattern, options, matchTimeout);
+            heap.SetHeapVariable<Match>(parameterAddresses[4], result);
         }
         private void __Match__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions__SystemTextRegularExpressionsMatch(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var o = Regex.Match(i0, i1, i2);
-            heap.SetHeapVariable<Match>(parameterAddresses[3], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var result = Regex.Match(input, pattern, options);
+            heap.SetHeapVariable<Match>(parameterAddresses[3], result);
         }
         private void __Match__SystemString_SystemString__SystemTextRegularExpressionsMatch(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = Regex.Match(i0, i1);
-            heap.SetHeapVariable<Match>(parameterAddresses[2], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = Regex.Match(input, pattern);
+            heap.SetHeapVariable<Match>(parameterAddresses[2], result);
         }
         private void __Match__SystemString__SystemTextRegularExpressionsMatch(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = i0.Match(i1);
-            heap.SetHeapVariable<Match>(parameterAddresses[2], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = instance.Match(input);
+            heap.SetHeapVariable<Match>(parameterAddresses[2], result);
         }
         private void __Matches__SystemString_SystemInt32__SystemTextRegularExpressionsMatchCollection(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            // i2 is the start position. The collection is evaluated when it is first read, so a
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var startat = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            // startat is the start position. The collection is evaluated when it is first read, so a
             // timeout can surface later in code that reads it.
-            var o = i0.Matches(i1, i2);
-            heap.SetHeapVariable<MatchCollection>(parameterAddresses[3], o);
+            var result = instance.Matches(input, startat);
+            heap.SetHeapVariable<MatchCollection>(parameterAddresses[3], result);
         }
         private void __Matches__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions_SystemTimeSpan__SystemTextRegularExpressionsMatchCollection(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
-            var o = Regex.Matches(i0, i1, i2, i3);
-            heap.SetHeapVariable<MatchCollection>(parameterAddresses[4], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var matchTimeout = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
+            var result = Regex.Matches(input, pattern, options, matchTimeout);
+            heap.SetHeapVariable<MatchCollection>(parameterAddresses[4], result);
         }
         private void __Matches__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions__SystemTextRegularExpressionsMatchCollection(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var o = Regex.Matches(i0, i1, i2);
-            heap.SetHeapVariable<MatchCollection>(parameterAddresses[3], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var result = Regex.Matches(input, pattern, options);
+            heap.SetHeapVariable<MatchCollection>(parameterAddresses[3], result);
         }
         private void __Matches__SystemString_SystemString__SystemTextRegularExpressionsMatchCollection(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = Regex.Matches(i0, i1);
-            heap.SetHeapVariable<MatchCollection>(parameterAddresses[2], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = Regex.Matches(input, pattern);
+            heap.SetHeapVariable<MatchCollection>(parameterAddresses[2], result);
         }
         private void __Matches__SystemString__SystemTextRegularExpressionsMatchCollection(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = i0.Matches(i1);
-            heap.SetHeapVariable<MatchCollection>(parameterAddresses[2], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = instance.Matches(input);
+            heap.SetHeapVariable<MatchCollection>(parameterAddresses[2], result);
         }
         private void __Replace__SystemString_SystemString_SystemInt32_SystemInt32__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<String>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            var i4 = heap.GetHeapVariable<Int32>(parameterAddresses[4]);
-            // i3 is the maximum number of replacements, and -1 means all of them. i4 is the start
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var replacement = heap.GetHeapVariable<String>(parameterAddresses[2]);
+            var count = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            var startat = heap.GetHeapVariable<Int32>(parameterAddresses[4]);
+            // count is the maximum number of replacements, and -1 means all of them. startat is the start
             // position. Example: count 1 replaces only the first match.
-            var o = i0.Replace(i1, i2, i3, i4);
-            heap.SetHeapVariable<String>(parameterAddresses[5], o);
+            var result = instance.Replace(input, replacement, count, startat);
+            heap.SetHeapVariable<String>(parameterAddresses[5], result);
         }
         private void __Replace__SystemString_SystemString_SystemInt32__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<String>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            // i3 is the maximum number of replacements, and -1 replaces every match.
-            var o = i0.Replace(i1, i2, i3);
-            heap.SetHeapVariable<String>(parameterAddresses[4], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var replacement = heap.GetHeapVariable<String>(parameterAddresses[2]);
+            var count = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            // count is the maximum number of replacements, and -1 replaces every match.
+            var result = instance.Replace(input, replacement, count);
+            heap.SetHeapVariable<String>(parameterAddresses[4], result);
         }
         private void __Replace__SystemString_SystemString_SystemString_SystemTextRegularExpressionsRegexOptions_SystemTimeSpan__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<String>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[3]);
-            var i4 = heap.GetHeapVariable<TimeSpan>(parameterAddresses[4]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var replacement = heap.GetHeapVariable<String>(parameterAddresses[2]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[3]);
+            var matchTimeout = heap.GetHeapVariable<TimeSpan>(parameterAddresses[4]);
             // Static form with pattern, replacement, options and timeout in slots 1 to 4. The
             // result goes in slot 5, for a count of 6.
-            var o = Regex.Replace(i0, i1, i2, i3, i4);
-            heap.SetHeapVariable<String>(parameterAddresses[5], o);
+            var result = Regex.Replace(input, pattern, replacement, options, matchTimeout);
+            heap.SetHeapVariable<String>(parameterAddresses[5], result);
         }
         private void __Replace__SystemString_SystemString_SystemString_SystemTextRegularExpressionsRegexOptions__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<String>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[3]);
-            var o = Regex.Replace(i0, i1, i2, i3);
-            heap.SetHeapVariable<String>(parameterAddresses[4], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var replacement = heap.GetHeapVariable<String>(parameterAddresses[2]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[3]);
+            var result = Regex.Replace(input, pattern, replacement, options);
+            heap.SetHeapVariable<String>(parameterAddresses[4], result);
         }
         private void __Replace__SystemString_SystemString_SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<String>(parameterAddresses[2]);
-            var o = Regex.Replace(i0, i1, i2);
-            heap.SetHeapVariable<String>(parameterAddresses[3], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var replacement = heap.GetHeapVariable<String>(parameterAddresses[2]);
+            var result = Regex.Replace(input, pattern, replacement);
+            heap.SetHeapVariable<String>(parameterAddresses[3], result);
         }
         private void __Replace__SystemString_SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Instance form: slot 0 is the Regex, slot 1 the input and slot 2 the replacement. It
             // uses 4 slots, the same as the static three-string overload.
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<String>(parameterAddresses[2]);
-            var o = i0.Replace(i1, i2);
-            heap.SetHeapVariable<String>(parameterAddresses[3], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var replacement = heap.GetHeapVariable<String>(parameterAddresses[2]);
+            var result = instance.Replace(input, replacement);
+            heap.SetHeapVariable<String>(parameterAddresses[3], result);
         }
         private void __Split__SystemString_SystemInt32_SystemInt32__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
-            // i2 is the maximum number of pieces and i3 the start position. Count 0 splits as many
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            var startat = heap.GetHeapVariable<Int32>(parameterAddresses[3]);
+            // count is the maximum number of pieces and startat the start position. Count 0 splits as many
             // times as possible.
-            var o = i0.Split(i1, i2, i3);
-            heap.SetHeapVariable<String[]>(parameterAddresses[4], o);
+            var result = instance.Split(input, count, startat);
+            heap.SetHeapVariable<String[]>(parameterAddresses[4], result);
         }
         private void __Split__SystemString_SystemInt32__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
-            // i2 caps the number of array elements. Example: count 2 on "a,b,c" split on "," gives
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var count = heap.GetHeapVariable<Int32>(parameterAddresses[2]);
+            // count caps the number of array elements. Example: count 2 on "a,b,c" split on "," gives
             // "a" and "b,c".
-            var o = i0.Split(i1, i2);
-            heap.SetHeapVariable<String[]>(parameterAddresses[3], o);
+            var result = instance.Split(input, count);
+            heap.SetHeapVariable<String[]>(parameterAddresses[3], result);
         }
         private void __Split__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions_SystemTimeSpan__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var i3 = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
-            var o = Regex.Split(i0, i1, i2, i3);
-            heap.SetHeapVariable<String[]>(parameterAddresses[4], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var matchTimeout = heap.GetHeapVariable<TimeSpan>(parameterAddresses[3]);
+            var result = Regex.Split(input, pattern, options, matchTimeout);
+            heap.SetHeapVariable<String[]>(parameterAddresses[4], result);
         }
         private void __Split__SystemString_SystemString_SystemTextRegularExpressionsRegexOptions__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
-            var o = Regex.Split(i0, i1, i2);
-            heap.SetHeapVariable<String[]>(parameterAddresses[3], o);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[2]);
+            var result = Regex.Split(input, pattern, options);
+            heap.SetHeapVariable<String[]>(parameterAddresses[3], result);
         }
         private void __Split__SystemString_SystemString__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[1]);
             // Captured groups in the pattern are included in the resulting array between the
             // pieces.
-            var o = Regex.Split(i0, i1);
-            heap.SetHeapVariable<String[]>(parameterAddresses[2], o);
+            var result = Regex.Split(input, pattern);
+            heap.SetHeapVariable<String[]>(parameterAddresses[2], result);
         }
         private void __Split__SystemString__SystemStringArray(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<String>(parameterAddresses[1]);
-            var o = i0.Split(i1);
-            heap.SetHeapVariable<String[]>(parameterAddresses[2], o);
+            var instance = heap.GetHeapVariable<Regex>(parameterAddresses[0]);
+            var input = heap.GetHeapVariable<String>(parameterAddresses[1]);
+            var result = instance.Split(input);
+            heap.SetHeapVariable<String[]>(parameterAddresses[2], result);
         }
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Returns the pattern the Regex was built with.
-            var o = heap.GetHeapVariable<Regex>(parameterAddresses[0]).ToString();
-            heap.SetHeapVariable<String>(parameterAddresses[1], o);
+            var result = heap.GetHeapVariable<Regex>(parameterAddresses[0]).ToString();
+            heap.SetHeapVariable<String>(parameterAddresses[1], result);
         }
         private void __Unescape__SystemString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Regex.Unescape throws ArgumentException on an unrecognised escape sequence, and the
             // exception reaches the caller.
-            var o = Regex.Unescape(heap.GetHeapVariable<String>(parameterAddresses[0]));
-            heap.SetHeapVariable<String>(parameterAddresses[1], o);
+            var result = Regex.Unescape(heap.GetHeapVariable<String>(parameterAddresses[0]));
+            heap.SetHeapVariable<String>(parameterAddresses[1], result);
         }
         private void __ctor__SystemString_SystemTextRegularExpressionsRegexOptions_SystemTimeSpan__SystemTextRegularExpressionsRegex(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[1]);
-            var i2 = heap.GetHeapVariable<TimeSpan>(parameterAddresses[2]);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[1]);
+            var matchTimeout = heap.GetHeapVariable<TimeSpan>(parameterAddresses[2]);
             // The constructor validates the pattern, the option flags and the timeout at once. Any
             // of them can throw before slot 3 is written, so the result slot keeps its old value.
-            var o = new Regex(i0, i1, i2);
-            heap.SetHeapVariable<Regex>(parameterAddresses[3], o);
+            var result = new Regex(pattern, options, matchTimeout);
+            heap.SetHeapVariable<Regex>(parameterAddresses[3], result);
         }
         private void __ctor__SystemString_SystemTextRegularExpressionsRegexOptions__SystemTextRegularExpressionsRegex(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i0 = heap.GetHeapVariable<String>(parameterAddresses[0]);
-            var i1 = heap.GetHeapVariable<RegexOptions>(parameterAddresses[1]);
-            var o = new Regex(i0, i1);
-            heap.SetHeapVariable<Regex>(parameterAddresses[2], o);
+            var pattern = heap.GetHeapVariable<String>(parameterAddresses[0]);
+            var options = heap.GetHeapVariable<RegexOptions>(parameterAddresses[1]);
+            var result = new Regex(pattern, options);
+            heap.SetHeapVariable<Regex>(parameterAddresses[2], result);
         }
         private void __ctor__SystemString__SystemTextRegularExpressionsRegex(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Without a timeout argument, the Regex takes the default match timeout.
-            var o = new Regex(heap.GetHeapVariable<String>(parameterAddresses[0]));
-            heap.SetHeapVariable<Regex>(parameterAddresses[1], o);
+            var result = new Regex(heap.GetHeapVariable<String>(parameterAddresses[0]));
+            heap.SetHeapVariable<Regex>(parameterAddresses[1], result);
         }
         /// <summary>
         /// Static property with only a result slot, so the count is 1.
@@ -559,29 +559,29 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // CacheSize is process-wide, so its value reflects changes made by any script through
             // set_CacheSize.
-            var o = Regex.CacheSize;
-            heap.SetHeapVariable<Int32>(parameterAddresses[0], o);
+            var result = Regex.CacheSize;
+            heap.SetHeapVariable<Int32>(parameterAddresses[0], result);
         }
         private void __get_InfiniteMatchTimeout__SystemTimeSpan(IUdonHeap heap, Span<uint> parameterAddresses)
         {
             // Sentinel value accepted as "no timeout" by the overloads that take a TimeSpan.
-            var o = Regex.InfiniteMatchTimeout;
-            heap.SetHeapVariable<TimeSpan>(parameterAddresses[0], o);
+            var result = Regex.InfiniteMatchTimeout;
+            heap.SetHeapVariable<TimeSpan>(parameterAddresses[0], result);
         }
         private void __get_MatchTimeout__SystemTimeSpan(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var o = heap.GetHeapVariable<Regex>(parameterAddresses[0]).MatchTimeout;
-            heap.SetHeapVariable<TimeSpan>(parameterAddresses[1], o);
+            var result = heap.GetHeapVariable<Regex>(parameterAddresses[0]).MatchTimeout;
+            heap.SetHeapVariable<TimeSpan>(parameterAddresses[1], result);
         }
         private void __get_Options__SystemTextRegularExpressionsRegexOptions(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var o = heap.GetHeapVariable<Regex>(parameterAddresses[0]).Options;
-            heap.SetHeapVariable<RegexOptions>(parameterAddresses[1], o);
+            var result = heap.GetHeapVariable<Regex>(parameterAddresses[0]).Options;
+            heap.SetHeapVariable<RegexOptions>(parameterAddresses[1], result);
         }
         private void __get_RightToLeft__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var o = heap.GetHeapVariable<Regex>(parameterAddresses[0]).RightToLeft;
-            heap.SetHeapVariable<bool>(parameterAddresses[1], o);
+            var result = heap.GetHeapVariable<Regex>(parameterAddresses[0]).RightToLeft;
+            heap.SetHeapVariable<bool>(parameterAddresses[1], result);
         }
         /// <summary>
         /// Reads the new size from slot 0 and writes no result. The change applies to Regex's
@@ -589,10 +589,10 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __set_CacheSize__SystemInt32__SystemVoid(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            var i1 = heap.GetHeapVariable<Int32>(parameterAddresses[0]);
+            var value = heap.GetHeapVariable<Int32>(parameterAddresses[0]);
             // A negative value throws ArgumentOutOfRangeException, and 0 disables caching of
             // static-call patterns.
-            Regex.CacheSize = i1;
+            Regex.CacheSize = value;
         }
     }
 }
