@@ -148,9 +148,9 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         public int GetExternFunctionParameterCount(string externFunctionSignature)
         {
-            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int count))
+            if (_parameterCounts.Value.TryGetValue(externFunctionSignature, out int parameterCount))
             {
-                return count;
+                return parameterCount;
             }
 
             // An unknown signature fails loudly here rather than returning a default count. A
@@ -162,9 +162,9 @@ namespace VRC.Udon.Wrapper.Modules
         {
             // Every key in _parameterCounts must also be a key here. Otherwise a call would pass
             // the count lookup and then throw at this lookup.
-            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out UdonExternDelegate function))
+            if (_functionDelegates.Value.TryGetValue(externFunctionSignature, out UdonExternDelegate functionDelegate))
             {
-                return function;
+                return functionDelegate;
             }
             
             // This throws for the same reason as the count lookup. Returning null would defer the
@@ -184,16 +184,16 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __Equals__SystemObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            object v;
-            v = (heap.GetHeapVariable<object>(parameterAddresses[1]));
-            _filter.ApplyFilter(ref v);
+            UnityEngine.Object instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            object other;
+            other = (heap.GetHeapVariable<object>(parameterAddresses[1]));
+            _filter.ApplyFilter(ref other);
             // Equals is called on the instance, so a null instance in slot 0 throws here. A null
             // argument in slot 1 is simply passed to Equals.
-            bool r = l.Equals(v);
-            heap.SetHeapVariable(parameterAddresses[2], r);
+            bool result = instance.Equals(other);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -218,14 +218,14 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
                 // Slot 1 is the flag passed to the Unity lookup. The result goes to slot 3, and
                 // slot 2 is not read by this method even though the count of 4 reserves it.
-                UnityEngine.OcclusionPortal a1 = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>(b0);
+                UnityEngine.OcclusionPortal result = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>(includeInactive);
                 // The found portal, or null when none exists, is written to slot 3 without a
                 // second filter pass.
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
@@ -236,10 +236,10 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal a1 = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>(b0);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal result = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
         
@@ -253,15 +253,15 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            bool b1;
-            b1 = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
-            UnityEngine.Component a2 = instance.GetComponentInChildren(b0, b1);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            bool includeInactive;
+            includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
+            UnityEngine.Component result = instance.GetComponentInChildren(t, includeInactive);
             // The result can be any component type the script asked for, so it is filtered before
             // it is stored.
-            _filter.ApplyFilter(ref a2);
-            heap.SetHeapVariable(parameterAddresses[3], a2);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
 }
         
         /// <summary>
@@ -273,11 +273,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            UnityEngine.Component a1 = instance.GetComponentInChildren(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            UnityEngine.Component result = instance.GetComponentInChildren(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -300,8 +300,8 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                UnityEngine.OcclusionPortal a0 = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>();
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal result = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
@@ -310,8 +310,8 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                UnityEngine.OcclusionPortal a0 = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>();
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal result = instance.GetComponentInChildren<UnityEngine.OcclusionPortal>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
         
@@ -335,10 +335,10 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal a1 = instance.GetComponentInParent<UnityEngine.OcclusionPortal>(b0);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal result = instance.GetComponentInParent<UnityEngine.OcclusionPortal>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
@@ -347,10 +347,10 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal a1 = instance.GetComponentInParent<UnityEngine.OcclusionPortal>(b0);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal result = instance.GetComponentInParent<UnityEngine.OcclusionPortal>(includeInactive);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
         
@@ -364,13 +364,13 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            bool b1;
-            b1 = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
-            UnityEngine.Component a2 = instance.GetComponentInParent(b0, b1);
-            _filter.ApplyFilter(ref a2);
-            heap.SetHeapVariable(parameterAddresses[3], a2);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            bool includeInactive;
+            includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
+            UnityEngine.Component result = instance.GetComponentInParent(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
 }
         
         /// <summary>
@@ -382,11 +382,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            UnityEngine.Component a1 = instance.GetComponentInParent(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            UnityEngine.Component result = instance.GetComponentInParent(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -408,8 +408,8 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                UnityEngine.OcclusionPortal a0 = instance.GetComponentInParent<UnityEngine.OcclusionPortal>();
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal result = instance.GetComponentInParent<UnityEngine.OcclusionPortal>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
@@ -418,8 +418,8 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                UnityEngine.OcclusionPortal a0 = instance.GetComponentInParent<UnityEngine.OcclusionPortal>();
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal result = instance.GetComponentInParent<UnityEngine.OcclusionPortal>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
         
@@ -433,11 +433,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            string b0;
-            b0 = (heap.GetHeapVariable<string>(parameterAddresses[1]));
-            UnityEngine.Component a1 = instance.GetComponent(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            string type;
+            type = (heap.GetHeapVariable<string>(parameterAddresses[1]));
+            UnityEngine.Component result = instance.GetComponent(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         /// <summary>
@@ -449,11 +449,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            UnityEngine.Component a1 = instance.GetComponent(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            System.Type type;
+            type = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            UnityEngine.Component result = instance.GetComponent(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -475,8 +475,8 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                UnityEngine.OcclusionPortal a0 = instance.GetComponent<UnityEngine.OcclusionPortal>();
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal result = instance.GetComponent<UnityEngine.OcclusionPortal>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
@@ -485,8 +485,8 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                UnityEngine.OcclusionPortal a0 = instance.GetComponent<UnityEngine.OcclusionPortal>();
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal result = instance.GetComponent<UnityEngine.OcclusionPortal>();
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
         
@@ -510,14 +510,14 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> a0;
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> results;
                 // The list is filtered before the call so Unity only fills a filtered list. It is
                 // filtered again afterwards, because the call replaces its contents with the
                 // components it finds.
-                a0 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
-                _filter.ApplyFilter(ref a0);
-                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(a0);
-                _filter.ApplyFilter(ref a0);
+                results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(results);
+                _filter.ApplyFilter(ref results);
 }            else
             {
                 UnityEngine.GameObject instance;
@@ -525,11 +525,11 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> a0;
-                a0 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
-                _filter.ApplyFilter(ref a0);
-                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(a0);
-                _filter.ApplyFilter(ref a0);
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> results;
+                results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(results);
+                _filter.ApplyFilter(ref results);
 }        }
         
         
@@ -552,15 +552,15 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> a1;
-                a1 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> result;
+                result = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
                 // The filter runs on both sides of the fill, so the list is filtered when it goes
                 // in and after Unity has written to it.
-                _filter.ApplyFilter(ref a1);
-                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(b0, a1);
-                _filter.ApplyFilter(ref a1);
+                _filter.ApplyFilter(ref result);
+                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(includeInactive, result);
+                _filter.ApplyFilter(ref result);
 }            else
             {
                 UnityEngine.GameObject instance;
@@ -568,13 +568,13 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> a1;
-                a1 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
-                _filter.ApplyFilter(ref a1);
-                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(b0, a1);
-                _filter.ApplyFilter(ref a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> result;
+                result = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
+                _filter.ApplyFilter(ref result);
+                instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(includeInactive, result);
+                _filter.ApplyFilter(ref result);
 }        }
         
         private void __GetComponentsInChildren__SystemBoolean__TArray(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -595,12 +595,12 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal[] a1 = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(b0);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(includeInactive);
                 // The array is filtered before the heap stores it. An empty array is still stored.
-                _filter.ApplyFilter(ref a1);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
@@ -609,11 +609,11 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal[] a1 = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(b0);
-                _filter.ApplyFilter(ref a1);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
         
@@ -627,13 +627,13 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            bool b1;
-            b1 = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
-            UnityEngine.Component[] a2 = instance.GetComponentsInChildren(b0, b1);
-            _filter.ApplyFilter(ref a2);
-            heap.SetHeapVariable(parameterAddresses[3], a2);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            bool includeInactive;
+            includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
+            UnityEngine.Component[] result = instance.GetComponentsInChildren(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
 }
         
         /// <summary>
@@ -645,11 +645,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            UnityEngine.Component[] a1 = instance.GetComponentsInChildren(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            UnityEngine.Component[] result = instance.GetComponentsInChildren(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -670,9 +670,9 @@ namespace VRC.Udon.Wrapper.Modules
         
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
-                UnityEngine.OcclusionPortal[] a0 = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>();
-                _filter.ApplyFilter(ref a0);
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
@@ -680,9 +680,9 @@ namespace VRC.Udon.Wrapper.Modules
         
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
-                UnityEngine.OcclusionPortal[] a0 = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>();
-                _filter.ApplyFilter(ref a0);
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInChildren<UnityEngine.OcclusionPortal>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
         
@@ -705,13 +705,13 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> a1;
-                a1 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
-                _filter.ApplyFilter(ref a1);
-                instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(b0, a1);
-                _filter.ApplyFilter(ref a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> results;
+                results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(includeInactive, results);
+                _filter.ApplyFilter(ref results);
 }            else
             {
                 UnityEngine.GameObject instance;
@@ -719,13 +719,13 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> a1;
-                a1 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
-                _filter.ApplyFilter(ref a1);
-                instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(b0, a1);
-                _filter.ApplyFilter(ref a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> results;
+                results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[2]));
+                _filter.ApplyFilter(ref results);
+                instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(includeInactive, results);
+                _filter.ApplyFilter(ref results);
 }        }
         
         private void __GetComponentsInParent__SystemBoolean__TArray(IUdonHeap heap, Span<uint> parameterAddresses)
@@ -746,11 +746,11 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal[] a1 = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(b0);
-                _filter.ApplyFilter(ref a1);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
             else
             {
@@ -759,11 +759,11 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                bool b0;
-                b0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-                UnityEngine.OcclusionPortal[] a1 = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(b0);
-                _filter.ApplyFilter(ref a1);
-                heap.SetHeapVariable(parameterAddresses[3], a1);
+                bool includeInactive;
+                includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>(includeInactive);
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[3], result);
             }
         }
         
@@ -777,13 +777,13 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            bool b1;
-            b1 = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
-            UnityEngine.Component[] a2 = instance.GetComponentsInParent(b0, b1);
-            _filter.ApplyFilter(ref a2);
-            heap.SetHeapVariable(parameterAddresses[3], a2);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            bool includeInactive;
+            includeInactive = (heap.GetHeapVariable<bool>(parameterAddresses[2]));
+            UnityEngine.Component[] result = instance.GetComponentsInParent(t, includeInactive);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[3], result);
 }
         
         /// <summary>
@@ -795,11 +795,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            UnityEngine.Component[] a1 = instance.GetComponentsInParent(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            System.Type t;
+            t = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            UnityEngine.Component[] result = instance.GetComponentsInParent(t);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -820,9 +820,9 @@ namespace VRC.Udon.Wrapper.Modules
         
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
-                UnityEngine.OcclusionPortal[] a0 = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>();
-                _filter.ApplyFilter(ref a0);
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
@@ -830,9 +830,9 @@ namespace VRC.Udon.Wrapper.Modules
         
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
-                UnityEngine.OcclusionPortal[] a0 = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>();
-                _filter.ApplyFilter(ref a0);
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal[] result = instance.GetComponentsInParent<UnityEngine.OcclusionPortal>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
         
@@ -855,13 +855,13 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> b0;
-                b0 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> results;
+                results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
                 // The list is filtered before the fill and again afterwards, because the call
                 // rewrites what it holds.
-                _filter.ApplyFilter(ref b0);
-                instance.GetComponents<UnityEngine.OcclusionPortal>(b0);
-                _filter.ApplyFilter(ref b0);
+                _filter.ApplyFilter(ref results);
+                instance.GetComponents<UnityEngine.OcclusionPortal>(results);
+                _filter.ApplyFilter(ref results);
 }            else
             {
                 UnityEngine.GameObject instance;
@@ -869,11 +869,11 @@ namespace VRC.Udon.Wrapper.Modules
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
 
-                System.Collections.Generic.List<UnityEngine.OcclusionPortal> b0;
-                b0 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
-                _filter.ApplyFilter(ref b0);
-                instance.GetComponents<UnityEngine.OcclusionPortal>(b0);
-                _filter.ApplyFilter(ref b0);
+                System.Collections.Generic.List<UnityEngine.OcclusionPortal> results;
+                results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.OcclusionPortal>>(parameterAddresses[1]));
+                _filter.ApplyFilter(ref results);
+                instance.GetComponents<UnityEngine.OcclusionPortal>(results);
+                _filter.ApplyFilter(ref results);
 }        }
         
         /// <summary>
@@ -886,13 +886,13 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            System.Collections.Generic.List<UnityEngine.Component> b1;
-            b1 = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Component>>(parameterAddresses[2]));
-            _filter.ApplyFilter(ref b1);
-            instance.GetComponents(b0, b1);
-            _filter.ApplyFilter(ref b1);
+            System.Type type;
+            type = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            System.Collections.Generic.List<UnityEngine.Component> results;
+            results = (heap.GetHeapVariable<System.Collections.Generic.List<UnityEngine.Component>>(parameterAddresses[2]));
+            _filter.ApplyFilter(ref results);
+            instance.GetComponents(type, results);
+            _filter.ApplyFilter(ref results);
 }
         
         /// <summary>
@@ -904,11 +904,11 @@ namespace VRC.Udon.Wrapper.Modules
         
             instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
-            System.Type b0;
-            b0 = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
-            UnityEngine.Component[] a1 = instance.GetComponents(b0);
-            _filter.ApplyFilter(ref a1);
-            heap.SetHeapVariable(parameterAddresses[2], a1);
+            System.Type type;
+            type = (heap.GetHeapVariable<System.Type>(parameterAddresses[1]));
+            UnityEngine.Component[] result = instance.GetComponents(type);
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         
@@ -929,9 +929,9 @@ namespace VRC.Udon.Wrapper.Modules
         
                 instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
-                UnityEngine.OcclusionPortal[] a0 = instance.GetComponents<UnityEngine.OcclusionPortal>();
-                _filter.ApplyFilter(ref a0);
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal[] result = instance.GetComponents<UnityEngine.OcclusionPortal>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
             else
             {
@@ -939,9 +939,9 @@ namespace VRC.Udon.Wrapper.Modules
         
                 instance = (heap.GetHeapVariable<UnityEngine.GameObject>(parameterAddresses[0]));
                 _filter.ApplyFilter(ref instance);
-                UnityEngine.OcclusionPortal[] a0 = instance.GetComponents<UnityEngine.OcclusionPortal>();
-                _filter.ApplyFilter(ref a0);
-                heap.SetHeapVariable(parameterAddresses[2], a0);
+                UnityEngine.OcclusionPortal[] result = instance.GetComponents<UnityEngine.OcclusionPortal>();
+                _filter.ApplyFilter(ref result);
+                heap.SetHeapVariable(parameterAddresses[2], result);
             }
         }
         
@@ -950,11 +950,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetHashCode__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            int r = l.GetHashCode();
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Object instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetHashCode();
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -962,11 +962,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetInstanceID__SystemInt32(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            int r = l.GetInstanceID();
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Object instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            int result = instance.GetInstanceID();
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -975,20 +975,20 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __GetType__SystemType(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            object l;
-            l = (heap.GetHeapVariable<object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            Type r = l.GetType();
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            object instance;
+            instance = (heap.GetHeapVariable<object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            Type result = instance.GetType();
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         private void __ToString__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            string r = l.ToString();
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Object instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            string result = instance.ToString();
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -996,12 +996,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_gameObject__UnityEngineGameObject(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Component l;
-            l = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            UnityEngine.GameObject r = l.gameObject;
-            _filter.ApplyFilter(ref r);
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Component instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            UnityEngine.GameObject result = instance.gameObject;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -1010,11 +1010,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_name__SystemString(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            string r = l.name;
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Object instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            string result = instance.name;
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -1022,11 +1022,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_open__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.OcclusionPortal l;
-            l = (heap.GetHeapVariable<UnityEngine.OcclusionPortal>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            bool r = l.open;
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.OcclusionPortal instance;
+            instance = (heap.GetHeapVariable<UnityEngine.OcclusionPortal>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            bool result = instance.open;
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -1034,12 +1034,12 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __get_transform__UnityEngineTransform(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Component l;
-            l = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            UnityEngine.Transform r = l.transform;
-            _filter.ApplyFilter(ref r);
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Component instance;
+            instance = (heap.GetHeapVariable<UnityEngine.Component>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref instance);
+            UnityEngine.Transform result = instance.transform;
+            _filter.ApplyFilter(ref result);
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -1048,14 +1048,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Equality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            UnityEngine.Object v;
-            v = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]));
-            _filter.ApplyFilter(ref v);
-            bool r = l == v;
-            heap.SetHeapVariable(parameterAddresses[2], r);
+            UnityEngine.Object x;
+            x = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref x);
+            UnityEngine.Object y;
+            y = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]));
+            _filter.ApplyFilter(ref y);
+            bool result = x == y;
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         /// <summary>
@@ -1064,11 +1064,11 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Implicit__UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object v;
-            v = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref v);
-            bool r = (bool)v;
-            heap.SetHeapVariable(parameterAddresses[1], r);
+            UnityEngine.Object exists;
+            exists = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref exists);
+            bool result = (bool)exists;
+            heap.SetHeapVariable(parameterAddresses[1], result);
 }
         
         /// <summary>
@@ -1076,14 +1076,14 @@ namespace VRC.Udon.Wrapper.Modules
         /// </summary>
         private void __op_Inequality__UnityEngineObject_UnityEngineObject__SystemBoolean(IUdonHeap heap, Span<uint> parameterAddresses)
         {
-            UnityEngine.Object l;
-            l = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
-            _filter.ApplyFilter(ref l);
-            UnityEngine.Object v;
-            v = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]));
-            _filter.ApplyFilter(ref v);
-            bool r = l != v;
-            heap.SetHeapVariable(parameterAddresses[2], r);
+            UnityEngine.Object x;
+            x = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
+            _filter.ApplyFilter(ref x);
+            UnityEngine.Object y;
+            y = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[1]));
+            _filter.ApplyFilter(ref y);
+            bool result = x != y;
+            heap.SetHeapVariable(parameterAddresses[2], result);
 }
         
         /// <summary>
@@ -1097,9 +1097,9 @@ namespace VRC.Udon.Wrapper.Modules
             instance = (heap.GetHeapVariable<UnityEngine.Object>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
 
-            string v0;
-            v0 = (heap.GetHeapVariable<string>(parameterAddresses[1]));
-            instance.name = v0;
+            string value;
+            value = (heap.GetHeapVariable<string>(parameterAddresses[1]));
+            instance.name = value;
 }
         
         /// <summary>
@@ -1113,9 +1113,9 @@ namespace VRC.Udon.Wrapper.Modules
             instance = (heap.GetHeapVariable<UnityEngine.OcclusionPortal>(parameterAddresses[0]));
             _filter.ApplyFilter(ref instance);
 
-            bool v0;
-            v0 = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
-            instance.open = v0;
+            bool value;
+            value = (heap.GetHeapVariable<bool>(parameterAddresses[1]));
+            instance.open = value;
 }
     }
 }
