@@ -22,6 +22,18 @@ namespace Tests
             }
         }
 
+        // Blanks the elements of an argument array, as the host's filter does with values it blocks.
+        private sealed class BlankArrayFilter : IUdonSecurityFilter<UnityEngine.Object>
+        {
+            public void ApplyFilter<T>(ref T value)
+            {
+                if (value is object[] items)
+                {
+                    Array.Clear(items, 0, items.Length);
+                }
+            }
+        }
+
         // Lays the arguments on slots 0.., runs the extern and returns the heap; the result is in the last slot.
         private static IUdonHeap Run(IUdonWrapperModule module, string signature, params object[] arguments)
         {
@@ -58,6 +70,16 @@ namespace Tests
             IUdonHeap heap = Run(module, "__Append__SystemString__SystemTextStringBuilder", builder, "cd");
             Assert.Same(builder, heap.GetHeapVariable<System.Text.StringBuilder>(2));
             Assert.Equal("abcd", builder.ToString());
+        }
+
+        [Fact]
+        public void StringBuilderFormatsTheArgumentArrayOnlyAfterTheFilter()
+        {
+            var module = new ExternSystemTextStringBuilder(null, new BlankArrayFilter());
+            var builder = new System.Text.StringBuilder();
+            Run(module, "__AppendFormat__SystemString_SystemObjectArray__SystemTextStringBuilder", builder, "[{0}]", new object[] { "x" });
+            Run(module, "__AppendJoin__SystemString_SystemObjectArray__SystemTextStringBuilder", builder, ",", new object[] { "y" });
+            Assert.Equal("[]", builder.ToString());
         }
 
         [Fact]

@@ -178,8 +178,8 @@ namespace VRC.Udon.Wrapper.Modules
             var instance = heap.GetHeapVariable<StringBuilder>(parameterAddresses[0]);
             var p0 = heap.GetHeapVariable<string>(parameterAddresses[1]);
             var p1 = heap.GetHeapVariable<object[]>(parameterAddresses[2]);
-            var returnValue = instance.AppendFormat(p0, p1);
             _filter.ApplyFilter(ref p1);
+            var returnValue = instance.AppendFormat(p0, p1);
             _filter.ApplyFilter(ref instance);
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
@@ -241,8 +241,8 @@ namespace VRC.Udon.Wrapper.Modules
             var instance = heap.GetHeapVariable<StringBuilder>(parameterAddresses[0]);
             var p0 = heap.GetHeapVariable<char>(parameterAddresses[1]);
             var p1 = heap.GetHeapVariable<object[]>(parameterAddresses[2]);
-            var returnValue = instance.AppendJoin(p0, p1);
             _filter.ApplyFilter(ref p1);
+            var returnValue = instance.AppendJoin(p0, p1);
             _filter.ApplyFilter(ref instance);
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
@@ -268,8 +268,8 @@ namespace VRC.Udon.Wrapper.Modules
             var instance = heap.GetHeapVariable<StringBuilder>(parameterAddresses[0]);
             var p0 = heap.GetHeapVariable<string>(parameterAddresses[1]);
             var p1 = heap.GetHeapVariable<object[]>(parameterAddresses[2]);
-            var returnValue = instance.AppendJoin(p0, p1);
             _filter.ApplyFilter(ref p1);
+            var returnValue = instance.AppendJoin(p0, p1);
             _filter.ApplyFilter(ref instance);
             heap.SetHeapVariable(parameterAddresses[3], returnValue);
         }
