@@ -384,8 +384,8 @@ namespace VRC.Udon.Wrapper.Modules
             var arg1 = heap.GetHeapVariable<System.Int32>(parameterAddresses[2]);
             var arg2 = heap.GetHeapVariable<UnityEngine.CubemapFace>(parameterAddresses[3]);
             var arg3 = heap.GetHeapVariable<System.Int32>(parameterAddresses[4]);
-            instance.SetPixelData(arg0, arg1, arg2, arg3);
             _filter.ApplyFilter(ref arg0);
+            instance.SetPixelData(arg0, arg1, arg2, arg3);
         }
 
         /// <summary>
