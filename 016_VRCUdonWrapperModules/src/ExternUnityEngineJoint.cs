@@ -319,7 +319,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponent(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], _blacklist.IsBlacklisted(ret) ? null : ret);
         }
 
         /// <summary>
@@ -351,7 +351,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (string)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponent(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], _blacklist.IsBlacklisted(ret) ? null : ret);
         }
 
         /// <summary>
@@ -364,7 +364,7 @@ namespace VRC.Udon.Wrapper.Modules
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var includeInactive = (bool)heap.GetHeapVariable(parameterAddresses[1]);
             var ret = x.GetComponentInChildren(type, includeInactive);
-            heap.SetHeapVariable(parameterAddresses[2], ret);
+            heap.SetHeapVariable(parameterAddresses[2], _blacklist.IsBlacklisted(ret) ? null : ret);
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponentInChildren(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], _blacklist.IsBlacklisted(ret) ? null : ret);
         }
 
         /// <summary>
@@ -422,7 +422,7 @@ namespace VRC.Udon.Wrapper.Modules
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var includeInactive = (bool)heap.GetHeapVariable(parameterAddresses[1]);
             var ret = x.GetComponentsInChildren(type, includeInactive);
-            heap.SetHeapVariable(parameterAddresses[2], ret);
+            heap.SetHeapVariable(parameterAddresses[2], Array.ConvertAll(ret, c => _blacklist.IsBlacklisted(c) ? null : c));
         }
 
         public void __GetComponentsInChildren__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
@@ -430,7 +430,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponentsInChildren(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], Array.ConvertAll(ret, c => _blacklist.IsBlacklisted(c) ? null : c));
         }
 
         public void __GetComponentsInChildren__SystemBoolean__TArray(IUdonHeap heap, uint[] parameterAddresses)
@@ -504,7 +504,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponentInParent(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], _blacklist.IsBlacklisted(ret) ? null : ret);
         }
 
         public void __GetComponentInParent__T(IUdonHeap heap, uint[] parameterAddresses)
@@ -530,7 +530,7 @@ namespace VRC.Udon.Wrapper.Modules
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var includeInactive = (bool)heap.GetHeapVariable(parameterAddresses[1]);
             var ret = x.GetComponentsInParent(type, includeInactive);
-            heap.SetHeapVariable(parameterAddresses[2], ret);
+            heap.SetHeapVariable(parameterAddresses[2], Array.ConvertAll(ret, c => _blacklist.IsBlacklisted(c) ? null : c));
         }
 
         public void __GetComponentsInParent__SystemType__UnityEngineComponentArray(IUdonHeap heap, uint[] parameterAddresses)
@@ -538,7 +538,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponentsInParent(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], Array.ConvertAll(ret, c => _blacklist.IsBlacklisted(c) ? null : c));
         }
 
         public void __GetComponentsInParent__SystemBoolean__TArray(IUdonHeap heap, uint[] parameterAddresses)
@@ -594,7 +594,7 @@ namespace VRC.Udon.Wrapper.Modules
             var x = _componentGetter.GetComponent<Joint>();
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var ret = x.GetComponents(type);
-            heap.SetHeapVariable(parameterAddresses[1], ret);
+            heap.SetHeapVariable(parameterAddresses[1], Array.ConvertAll(ret, c => _blacklist.IsBlacklisted(c) ? null : c));
         }
 
         /// <summary>
@@ -607,6 +607,7 @@ namespace VRC.Udon.Wrapper.Modules
             var type = (global::System.Type)heap.GetHeapVariable(parameterAddresses[0]);
             var results = (List<Component>)heap.GetHeapVariable(parameterAddresses[1]);
             x.GetComponents(type, results);
+            for (var i = 0; i < results.Count; i++) results[i] = _blacklist.IsBlacklisted(results[i]) ? null : results[i];
         }
 
         /// <summary>
